@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// This is an empty serializable base type that union system messages derive from.
+/// </summary>
+[System.Serializable]
+public class AbstractUnionSysMsg
+{
+
+}

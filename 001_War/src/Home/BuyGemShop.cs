@@ -1,0 +1,17 @@
+using Logic;
+using UnityEngine;
+using PELDENO;
+using GlobalSurface;
+using GameUtils;
+using UnityEngine.UI;
+
+namespace Home
+{
+    /// <summary>
+    /// Empty component.
+    /// </summary>
+    public class BuyGemShop : MonoBehaviour
+    {
+     
+    }
+}

@@ -1,0 +1,31 @@
+using UnityEngine.UI;
+using PELDENO;
+using PBMessage;
+using Table;
+using NetWorkClient;
+using PFEffectNs;
+using UnityEngine;
+using Logic;
+using Common.WebAPI;
+using PELDENO;
+using Common.ConfigData;
+using System.Runtime.CompilerServices;
+using DG.Tweening;
+using PBMessage;
+using UnityEngine.UI;
+using PELDENO;
+
+namespace Home
+{
+    /// <summary>
+    /// Holds references only: the mail reward item container, the claim and delete buttons, and the
+    /// receive text.
+    /// </summary>
+    public class MailReceiveLogic : MonoBehaviour
+    {
+        public GameObject Panel_addItem;
+        public Button buttonLingQu;
+        public Button buttonDeltet;
+        public Text TextReceive;
+    }
+}

@@ -1,0 +1,14 @@
+using DG.Tweening.Plugins.Core.PathCore;
+using Net;
+using Protocol;
+using UnityEngine;
+
+namespace Logic
+{
+    /// <summary>
+    /// 管理器基类
+    /// </summary>
+    public  class BaseManager
+    {
+    }
+}

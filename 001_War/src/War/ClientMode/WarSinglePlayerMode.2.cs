@@ -1,0 +1,75 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using com.zentalia.message.pvp;
+using Message;
+using Table;
+using com.zentalia.message;
+using VideoEngine;
+using War.UI;
+using Common;
+using War.GameMode;
+using Logic;
+using Quest;
+
+namespace War.ClientMode
+{
+    /// <summary>
+    /// Base for offline modes; it drives the game mode itself instead of waiting for server frames.
+    /// </summary>
+    public abstract class WarSinglePlayerMode : WarClientMode
+    {
+        /// <summary>
+        /// Separate from the base State; Run checks only this field, so subclasses must set it to
+        /// START_GAME.
+        /// </summary>
+        public enum State
+        {
+            UN_ENTER,
+            START_GAME,
+            END,
+        }
+        public State state;
+        public WarSinglePlayerMode(int modeConfigIndex)
+            : base(modeConfigIndex, 0)
+        {
+            state = State.UN_ENTER;
+            // Added to the map the base constructor made.
+            netMsgMap.RegisterEvent(30007, OnStartBattleResponse);            
+        }
+
+        public virtual void OnGameOver()
+        {
+
+        }
+
+        //开始战斗
+        void OnStartBattleResponse(System.IO.MemoryStream memStream, int length)
+        {
+            StartBattleResponse msg = ProtoMsgHeader.GetMsg<StartBattleResponse>(memStream, length);
+            ErrorCode code = msg.state;
+            // A failed start is only logged; the mode keeps running.
+            if (code != ErrorCode.SUCCESS)
+                Debug.LogError(GameRoot.instance.languageController.GetStringById((int)code));
+        }
+
+
+        protected override IEnumerator StartLoad()
+        {
+            yield return base.StartLoad();
+            
+        }
+
+        public override void Run(float elapse)
+        {
+            //状态机制阶段
+            if (state == State.START_GAME && this.gameMode != null)
+            {
+                // Input is applied before the logic steps so this frame's commands take effect
+                // now.
+                RunUIInput();
+                this.gameMode.Run(elapse);
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace War.NetStrategy
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public class WarNetStrategy
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using global::ProtoBuf;
+
+namespace com.zentalia.message.chat
+{
+    /// <summary>
+    /// Each channel's wire value is fixed; adding a channel needs a new number above 3.
+    /// </summary>
+    [ProtoContract(Name = @"ChatType")]
+    public enum ChatType
+    {
+        [ProtoEnum(Name = @"WORLD", Value = 1)]
+        WORLD = 1,
+        [ProtoEnum(Name = @"TEAM", Value = 2)]
+        TEAM = 2,
+        [ProtoEnum(Name = @"UNION", Value = 3)]
+        UNION = 3
+    }
+}

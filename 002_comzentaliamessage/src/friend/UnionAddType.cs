@@ -1,0 +1,18 @@
+using global::ProtoBuf;
+
+namespace com.zentalia.message.friend
+{
+    /// <summary>
+    /// None of these values is zero, so an unset field does not decode as any of them.
+    /// </summary>
+    [ProtoContract(Name = @"UnionAddType")]
+    public enum UnionAddType
+    {
+        [ProtoEnum(Name = @"FREEDOM", Value = 1)]
+        FREEDOM = 1,
+        [ProtoEnum(Name = @"CANNOT", Value = 2)]
+        CANNOT = 2,
+        [ProtoEnum(Name = @"AUDIT", Value = 3)]
+        AUDIT = 3
+    }
+}

@@ -1,0 +1,36 @@
+namespace com.zentalia.message.pvp {
+    using global::System;
+    using global::System.ComponentModel;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using ProtoBuf;
+    using com.zentalia.message;
+
+    /// <summary>
+    /// Pushed when an invite is cancelled. It carries only the command type.
+    /// </summary>
+    [Serializable, ProtoContract(Name="NotifyCancelInviteResponse")]
+    public class NotifyCancelInviteResponse : IExtensible
+    {
+        private IExtension extensionObject;
+        private ProtobufMessageCommand _cmd = ProtobufMessageCommand.NotifyCancelInviteResponse;
+
+        [ProtoMember(1, IsRequired=false, Name="cmd", DataFormat=DataFormat.TwosComplement), DefaultValue(ProtobufMessageCommand.NotifyCancelInviteResponse)]
+        public ProtobufMessageCommand cmd
+        {
+            get
+            {
+                return this._cmd;
+            }
+            set
+            {
+                this._cmd = value;
+            }
+        }
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Reflection;
+using ProtoBuf;
+using ProtoBuf.Meta;
+public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+    private static void Write(com.zentalia.message.friend.UnionDetailRequest a, ProtoBuf.ProtoWriter b) {
+        // Only the exact type is handled here; a subclass would lose its own fields.
+        if (((object)(a.GetType()) != (object)(typeof(com.zentalia.message.friend.UnionDetailRequest)))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.friend.UnionDetailRequest), a.GetType());
+        }
+        com.zentalia.message.ProtobufMessageCommand cmd = a.cmd;
+        // The default command is left off the wire; a reader that gets no field 1 falls back to
+        // this same default.
+        if ((cmd != com.zentalia.message.ProtobufMessageCommand.IC_FRIEND_UNION_DETAIL_REQUEST)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+            // Unknown values are rejected after the field header is already written, so a failure
+            // leaves a partial field in the writer's output.
+            if (global::System.Enum.IsDefined(typeof(com.zentalia.message.ProtobufMessageCommand), cmd)) {
+                ProtoBuf.ProtoWriter.WriteInt32(((int)(cmd)), b);
+            }
+            else {
+                ProtoBuf.ProtoWriter.ThrowEnumException(b, cmd);
+            }
+        }
+        string unionId = a.unionId;
+        // Null and empty identifiers are both omitted, so the receiver cannot tell one from the
+        // other.
+        if (((unionId != null) 
+                    && (unionId != ""))) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
+            ProtoBuf.ProtoWriter.WriteString(unionId, b);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    }
+}

@@ -1,0 +1,376 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+/// <summary>
+/// Precompiled type model for the message types, with one hand-expanded writer per message.
+/// </summary>
+public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+    /// <summary>
+    /// Writes one exchange request in ascending field order: the command as field 1, then the item
+    /// id as field 2, then any extension data. Field 1 is skipped when cmd has the default value,
+    /// and field 2 is skipped when itemId is null or empty. An unknown command value throws,
+    /// leaving partial output in b.
+    /// </summary>
+    private static void Write(com.zentalia.message.activity.ExchangeActivityRequest a, ProtoBuf.ProtoWriter b) {
+        // Only the exact type is accepted, so a subclass is rejected instead of being written with
+        // just the base fields. The object casts avoid calling any overloaded equality operator on
+        // Type.
+        if ((object)(a.GetType()) != (object)(typeof(com.zentalia.message.activity.ExchangeActivityRequest)))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.activity.ExchangeActivityRequest), a.GetType());
+        {
+            // The command is read once into a local, so the check against the default and the
+            // switch both see the same value.
+            com.zentalia.message.ProtobufMessageCommand na = (((com.zentalia.message.activity.ExchangeActivityRequest)a).cmd);
+            // When cmd equals 34046, field 1 is left out entirely, so a reader that does not find
+            // field 1 must fall back to 34046. If this value changes, the reading side has to
+            // change with it, or requests carrying this command will decode as a different
+            // command.
+            if ((int)na != 34046)
+            {
+                // The header goes out before the switch checks the value. If the value is then
+                // rejected, the writer already holds a dangling field-1 tag, and the caller must
+                // discard the whole output rather than send it. The tag byte is (1 << 3) | 0 =
+                // 0x08.
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+                // This switch acts as a whitelist of the command values this writer accepts. Each
+                // listed value is written unchanged as a varint int32. For example, 20001 lies
+                // between 16384 and 2097151, so it takes 3 bytes after the 0x08 tag.
+                switch (((int)(na)))
+                {
+                    case 2003: global::ProtoBuf.ProtoWriter.WriteInt32((int)2003, b); break;
+                    case 2004: global::ProtoBuf.ProtoWriter.WriteInt32((int)2004, b); break;
+                    case 20001: global::ProtoBuf.ProtoWriter.WriteInt32((int)20001, b); break;
+                    case 20002: global::ProtoBuf.ProtoWriter.WriteInt32((int)20002, b); break;
+                    case 21001: global::ProtoBuf.ProtoWriter.WriteInt32((int)21001, b); break;
+                    case 21002: global::ProtoBuf.ProtoWriter.WriteInt32((int)21002, b); break;
+                    case 21003: global::ProtoBuf.ProtoWriter.WriteInt32((int)21003, b); break;
+                    case 21004: global::ProtoBuf.ProtoWriter.WriteInt32((int)21004, b); break;
+                    case 21111: global::ProtoBuf.ProtoWriter.WriteInt32((int)21111, b); break;
+                    case 22222: global::ProtoBuf.ProtoWriter.WriteInt32((int)22222, b); break;
+                    case 30001: global::ProtoBuf.ProtoWriter.WriteInt32((int)30001, b); break;
+                    case 30002: global::ProtoBuf.ProtoWriter.WriteInt32((int)30002, b); break;
+                    case 30003: global::ProtoBuf.ProtoWriter.WriteInt32((int)30003, b); break;
+                    case 30004: global::ProtoBuf.ProtoWriter.WriteInt32((int)30004, b); break;
+                    case 30005: global::ProtoBuf.ProtoWriter.WriteInt32((int)30005, b); break;
+                    case 30006: global::ProtoBuf.ProtoWriter.WriteInt32((int)30006, b); break;
+                    case 30007: global::ProtoBuf.ProtoWriter.WriteInt32((int)30007, b); break;
+                    case 30008: global::ProtoBuf.ProtoWriter.WriteInt32((int)30008, b); break;
+                    case 30009: global::ProtoBuf.ProtoWriter.WriteInt32((int)30009, b); break;
+                    case 30010: global::ProtoBuf.ProtoWriter.WriteInt32((int)30010, b); break;
+                    case 30011: global::ProtoBuf.ProtoWriter.WriteInt32((int)30011, b); break;
+                    case 30012: global::ProtoBuf.ProtoWriter.WriteInt32((int)30012, b); break;
+                    case 30013: global::ProtoBuf.ProtoWriter.WriteInt32((int)30013, b); break;
+                    case 30014: global::ProtoBuf.ProtoWriter.WriteInt32((int)30014, b); break;
+                    case 30015: global::ProtoBuf.ProtoWriter.WriteInt32((int)30015, b); break;
+                    case 30016: global::ProtoBuf.ProtoWriter.WriteInt32((int)30016, b); break;
+                    case 30017: global::ProtoBuf.ProtoWriter.WriteInt32((int)30017, b); break;
+                    case 30018: global::ProtoBuf.ProtoWriter.WriteInt32((int)30018, b); break;
+                    case 30019: global::ProtoBuf.ProtoWriter.WriteInt32((int)30019, b); break;
+                    case 30020: global::ProtoBuf.ProtoWriter.WriteInt32((int)30020, b); break;
+                    case 30021: global::ProtoBuf.ProtoWriter.WriteInt32((int)30021, b); break;
+                    case 30022: global::ProtoBuf.ProtoWriter.WriteInt32((int)30022, b); break;
+                    case 30023: global::ProtoBuf.ProtoWriter.WriteInt32((int)30023, b); break;
+                    case 30024: global::ProtoBuf.ProtoWriter.WriteInt32((int)30024, b); break;
+                    case 30025: global::ProtoBuf.ProtoWriter.WriteInt32((int)30025, b); break;
+                    case 30026: global::ProtoBuf.ProtoWriter.WriteInt32((int)30026, b); break;
+                    case 30027: global::ProtoBuf.ProtoWriter.WriteInt32((int)30027, b); break;
+                    case 30028: global::ProtoBuf.ProtoWriter.WriteInt32((int)30028, b); break;
+                    case 30029: global::ProtoBuf.ProtoWriter.WriteInt32((int)30029, b); break;
+                    case 30030: global::ProtoBuf.ProtoWriter.WriteInt32((int)30030, b); break;
+                    case 30031: global::ProtoBuf.ProtoWriter.WriteInt32((int)30031, b); break;
+                    case 30032: global::ProtoBuf.ProtoWriter.WriteInt32((int)30032, b); break;
+                    case 30033: global::ProtoBuf.ProtoWriter.WriteInt32((int)30033, b); break;
+                    case 30034: global::ProtoBuf.ProtoWriter.WriteInt32((int)30034, b); break;
+                    case 30035: global::ProtoBuf.ProtoWriter.WriteInt32((int)30035, b); break;
+                    case 30036: global::ProtoBuf.ProtoWriter.WriteInt32((int)30036, b); break;
+                    case 30037: global::ProtoBuf.ProtoWriter.WriteInt32((int)30037, b); break;
+                    case 30038: global::ProtoBuf.ProtoWriter.WriteInt32((int)30038, b); break;
+                    case 30039: global::ProtoBuf.ProtoWriter.WriteInt32((int)30039, b); break;
+                    case 30040: global::ProtoBuf.ProtoWriter.WriteInt32((int)30040, b); break;
+                    case 30041: global::ProtoBuf.ProtoWriter.WriteInt32((int)30041, b); break;
+                    case 30042: global::ProtoBuf.ProtoWriter.WriteInt32((int)30042, b); break;
+                    case 30043: global::ProtoBuf.ProtoWriter.WriteInt32((int)30043, b); break;
+                    case 30044: global::ProtoBuf.ProtoWriter.WriteInt32((int)30044, b); break;
+                    case 30045: global::ProtoBuf.ProtoWriter.WriteInt32((int)30045, b); break;
+                    case 30046: global::ProtoBuf.ProtoWriter.WriteInt32((int)30046, b); break;
+                    case 30047: global::ProtoBuf.ProtoWriter.WriteInt32((int)30047, b); break;
+                    case 30048: global::ProtoBuf.ProtoWriter.WriteInt32((int)30048, b); break;
+                    case 30049: global::ProtoBuf.ProtoWriter.WriteInt32((int)30049, b); break;
+                    case 30050: global::ProtoBuf.ProtoWriter.WriteInt32((int)30050, b); break;
+                    case 30054: global::ProtoBuf.ProtoWriter.WriteInt32((int)30054, b); break;
+                    case 30055: global::ProtoBuf.ProtoWriter.WriteInt32((int)30055, b); break;
+                    case 30056: global::ProtoBuf.ProtoWriter.WriteInt32((int)30056, b); break;
+                    case 30057: global::ProtoBuf.ProtoWriter.WriteInt32((int)30057, b); break;
+                    case 30058: global::ProtoBuf.ProtoWriter.WriteInt32((int)30058, b); break;
+                    case 30059: global::ProtoBuf.ProtoWriter.WriteInt32((int)30059, b); break;
+                    case 30060: global::ProtoBuf.ProtoWriter.WriteInt32((int)30060, b); break;
+                    case 30061: global::ProtoBuf.ProtoWriter.WriteInt32((int)30061, b); break;
+                    case 30062: global::ProtoBuf.ProtoWriter.WriteInt32((int)30062, b); break;
+                    case 30063: global::ProtoBuf.ProtoWriter.WriteInt32((int)30063, b); break;
+                    case 30064: global::ProtoBuf.ProtoWriter.WriteInt32((int)30064, b); break;
+                    case 30065: global::ProtoBuf.ProtoWriter.WriteInt32((int)30065, b); break;
+                    case 30066: global::ProtoBuf.ProtoWriter.WriteInt32((int)30066, b); break;
+                    case 30067: global::ProtoBuf.ProtoWriter.WriteInt32((int)30067, b); break;
+                    case 30068: global::ProtoBuf.ProtoWriter.WriteInt32((int)30068, b); break;
+                    case 30069: global::ProtoBuf.ProtoWriter.WriteInt32((int)30069, b); break;
+                    case 30070: global::ProtoBuf.ProtoWriter.WriteInt32((int)30070, b); break;
+                    case 30071: global::ProtoBuf.ProtoWriter.WriteInt32((int)30071, b); break;
+                    case 30072: global::ProtoBuf.ProtoWriter.WriteInt32((int)30072, b); break;
+                    case 30073: global::ProtoBuf.ProtoWriter.WriteInt32((int)30073, b); break;
+                    case 30074: global::ProtoBuf.ProtoWriter.WriteInt32((int)30074, b); break;
+                    case 30075: global::ProtoBuf.ProtoWriter.WriteInt32((int)30075, b); break;
+                    case 30076: global::ProtoBuf.ProtoWriter.WriteInt32((int)30076, b); break;
+                    case 30077: global::ProtoBuf.ProtoWriter.WriteInt32((int)30077, b); break;
+                    case 30078: global::ProtoBuf.ProtoWriter.WriteInt32((int)30078, b); break;
+                    case 30079: global::ProtoBuf.ProtoWriter.WriteInt32((int)30079, b); break;
+                    case 30080: global::ProtoBuf.ProtoWriter.WriteInt32((int)30080, b); break;
+                    case 30081: global::ProtoBuf.ProtoWriter.WriteInt32((int)30081, b); break;
+                    case 30082: global::ProtoBuf.ProtoWriter.WriteInt32((int)30082, b); break;
+                    case 30083: global::ProtoBuf.ProtoWriter.WriteInt32((int)30083, b); break;
+                    case 30084: global::ProtoBuf.ProtoWriter.WriteInt32((int)30084, b); break;
+                    case 30085: global::ProtoBuf.ProtoWriter.WriteInt32((int)30085, b); break;
+                    case 30086: global::ProtoBuf.ProtoWriter.WriteInt32((int)30086, b); break;
+                    case 30087: global::ProtoBuf.ProtoWriter.WriteInt32((int)30087, b); break;
+                    case 30088: global::ProtoBuf.ProtoWriter.WriteInt32((int)30088, b); break;
+                    case 30089: global::ProtoBuf.ProtoWriter.WriteInt32((int)30089, b); break;
+                    case 30099: global::ProtoBuf.ProtoWriter.WriteInt32((int)30099, b); break;
+                    case 30100: global::ProtoBuf.ProtoWriter.WriteInt32((int)30100, b); break;
+                    case 30101: global::ProtoBuf.ProtoWriter.WriteInt32((int)30101, b); break;
+                    case 30102: global::ProtoBuf.ProtoWriter.WriteInt32((int)30102, b); break;
+                    case 30103: global::ProtoBuf.ProtoWriter.WriteInt32((int)30103, b); break;
+                    case 30104: global::ProtoBuf.ProtoWriter.WriteInt32((int)30104, b); break;
+                    case 31001: global::ProtoBuf.ProtoWriter.WriteInt32((int)31001, b); break;
+                    case 31002: global::ProtoBuf.ProtoWriter.WriteInt32((int)31002, b); break;
+                    case 31003: global::ProtoBuf.ProtoWriter.WriteInt32((int)31003, b); break;
+                    case 31004: global::ProtoBuf.ProtoWriter.WriteInt32((int)31004, b); break;
+                    case 31005: global::ProtoBuf.ProtoWriter.WriteInt32((int)31005, b); break;
+                    case 31006: global::ProtoBuf.ProtoWriter.WriteInt32((int)31006, b); break;
+                    case 31007: global::ProtoBuf.ProtoWriter.WriteInt32((int)31007, b); break;
+                    case 31008: global::ProtoBuf.ProtoWriter.WriteInt32((int)31008, b); break;
+                    case 31009: global::ProtoBuf.ProtoWriter.WriteInt32((int)31009, b); break;
+                    case 31010: global::ProtoBuf.ProtoWriter.WriteInt32((int)31010, b); break;
+                    case 31011: global::ProtoBuf.ProtoWriter.WriteInt32((int)31011, b); break;
+                    case 31012: global::ProtoBuf.ProtoWriter.WriteInt32((int)31012, b); break;
+                    case 31013: global::ProtoBuf.ProtoWriter.WriteInt32((int)31013, b); break;
+                    case 31014: global::ProtoBuf.ProtoWriter.WriteInt32((int)31014, b); break;
+                    case 31015: global::ProtoBuf.ProtoWriter.WriteInt32((int)31015, b); break;
+                    case 31016: global::ProtoBuf.ProtoWriter.WriteInt32((int)31016, b); break;
+                    case 31017: global::ProtoBuf.ProtoWriter.WriteInt32((int)31017, b); break;
+                    case 31018: global::ProtoBuf.ProtoWriter.WriteInt32((int)31018, b); break;
+                    case 31019: global::ProtoBuf.ProtoWriter.WriteInt32((int)31019, b); break;
+                    case 31020: global::ProtoBuf.ProtoWriter.WriteInt32((int)31020, b); break;
+                    case 31021: global::ProtoBuf.ProtoWriter.WriteInt32((int)31021, b); break;
+                    case 31022: global::ProtoBuf.ProtoWriter.WriteInt32((int)31022, b); break;
+                    case 31023: global::ProtoBuf.ProtoWriter.WriteInt32((int)31023, b); break;
+                    case 31024: global::ProtoBuf.ProtoWriter.WriteInt32((int)31024, b); break;
+                    case 31025: global::ProtoBuf.ProtoWriter.WriteInt32((int)31025, b); break;
+                    case 31026: global::ProtoBuf.ProtoWriter.WriteInt32((int)31026, b); break;
+                    case 31027: global::ProtoBuf.ProtoWriter.WriteInt32((int)31027, b); break;
+                    case 31028: global::ProtoBuf.ProtoWriter.WriteInt32((int)31028, b); break;
+                    case 31029: global::ProtoBuf.ProtoWriter.WriteInt32((int)31029, b); break;
+                    case 31030: global::ProtoBuf.ProtoWriter.WriteInt32((int)31030, b); break;
+                    case 31031: global::ProtoBuf.ProtoWriter.WriteInt32((int)31031, b); break;
+                    case 31032: global::ProtoBuf.ProtoWriter.WriteInt32((int)31032, b); break;
+                    case 31033: global::ProtoBuf.ProtoWriter.WriteInt32((int)31033, b); break;
+                    case 31034: global::ProtoBuf.ProtoWriter.WriteInt32((int)31034, b); break;
+                    case 31035: global::ProtoBuf.ProtoWriter.WriteInt32((int)31035, b); break;
+                    case 31036: global::ProtoBuf.ProtoWriter.WriteInt32((int)31036, b); break;
+                    case 31037: global::ProtoBuf.ProtoWriter.WriteInt32((int)31037, b); break;
+                    case 31038: global::ProtoBuf.ProtoWriter.WriteInt32((int)31038, b); break;
+                    case 31039: global::ProtoBuf.ProtoWriter.WriteInt32((int)31039, b); break;
+                    case 31040: global::ProtoBuf.ProtoWriter.WriteInt32((int)31040, b); break;
+                    case 31041: global::ProtoBuf.ProtoWriter.WriteInt32((int)31041, b); break;
+                    case 31042: global::ProtoBuf.ProtoWriter.WriteInt32((int)31042, b); break;
+                    case 310043: global::ProtoBuf.ProtoWriter.WriteInt32((int)310043, b); break;
+                    case 31044: global::ProtoBuf.ProtoWriter.WriteInt32((int)31044, b); break;
+                    case 31045: global::ProtoBuf.ProtoWriter.WriteInt32((int)31045, b); break;
+                    case 32001: global::ProtoBuf.ProtoWriter.WriteInt32((int)32001, b); break;
+                    case 32002: global::ProtoBuf.ProtoWriter.WriteInt32((int)32002, b); break;
+                    case 32003: global::ProtoBuf.ProtoWriter.WriteInt32((int)32003, b); break;
+                    case 32004: global::ProtoBuf.ProtoWriter.WriteInt32((int)32004, b); break;
+                    case 32005: global::ProtoBuf.ProtoWriter.WriteInt32((int)32005, b); break;
+                    case 32006: global::ProtoBuf.ProtoWriter.WriteInt32((int)32006, b); break;
+                    case 32007: global::ProtoBuf.ProtoWriter.WriteInt32((int)32007, b); break;
+                    case 32008: global::ProtoBuf.ProtoWriter.WriteInt32((int)32008, b); break;
+                    case 32009: global::ProtoBuf.ProtoWriter.WriteInt32((int)32009, b); break;
+                    case 32010: global::ProtoBuf.ProtoWriter.WriteInt32((int)32010, b); break;
+                    case 32011: global::ProtoBuf.ProtoWriter.WriteInt32((int)32011, b); break;
+                    case 32012: global::ProtoBuf.ProtoWriter.WriteInt32((int)32012, b); break;
+                    case 32013: global::ProtoBuf.ProtoWriter.WriteInt32((int)32013, b); break;
+                    case 32014: global::ProtoBuf.ProtoWriter.WriteInt32((int)32014, b); break;
+                    case 33001: global::ProtoBuf.ProtoWriter.WriteInt32((int)33001, b); break;
+                    case 33002: global::ProtoBuf.ProtoWriter.WriteInt32((int)33002, b); break;
+                    case 33003: global::ProtoBuf.ProtoWriter.WriteInt32((int)33003, b); break;
+                    case 33004: global::ProtoBuf.ProtoWriter.WriteInt32((int)33004, b); break;
+                    case 33005: global::ProtoBuf.ProtoWriter.WriteInt32((int)33005, b); break;
+                    case 33006: global::ProtoBuf.ProtoWriter.WriteInt32((int)33006, b); break;
+                    case 34001: global::ProtoBuf.ProtoWriter.WriteInt32((int)34001, b); break;
+                    case 34002: global::ProtoBuf.ProtoWriter.WriteInt32((int)34002, b); break;
+                    case 34003: global::ProtoBuf.ProtoWriter.WriteInt32((int)34003, b); break;
+                    case 34004: global::ProtoBuf.ProtoWriter.WriteInt32((int)34004, b); break;
+                    case 34005: global::ProtoBuf.ProtoWriter.WriteInt32((int)34005, b); break;
+                    case 34006: global::ProtoBuf.ProtoWriter.WriteInt32((int)34006, b); break;
+                    case 34007: global::ProtoBuf.ProtoWriter.WriteInt32((int)34007, b); break;
+                    case 34008: global::ProtoBuf.ProtoWriter.WriteInt32((int)34008, b); break;
+                    case 34009: global::ProtoBuf.ProtoWriter.WriteInt32((int)34009, b); break;
+                    case 34010: global::ProtoBuf.ProtoWriter.WriteInt32((int)34010, b); break;
+                    case 34011: global::ProtoBuf.ProtoWriter.WriteInt32((int)34011, b); break;
+                    case 34012: global::ProtoBuf.ProtoWriter.WriteInt32((int)34012, b); break;
+                    case 34013: global::ProtoBuf.ProtoWriter.WriteInt32((int)34013, b); break;
+                    case 34014: global::ProtoBuf.ProtoWriter.WriteInt32((int)34014, b); break;
+                    case 34015: global::ProtoBuf.ProtoWriter.WriteInt32((int)34015, b); break;
+                    case 34016: global::ProtoBuf.ProtoWriter.WriteInt32((int)34016, b); break;
+                    case 34017: global::ProtoBuf.ProtoWriter.WriteInt32((int)34017, b); break;
+                    case 34018: global::ProtoBuf.ProtoWriter.WriteInt32((int)34018, b); break;
+                    case 34019: global::ProtoBuf.ProtoWriter.WriteInt32((int)34019, b); break;
+                    case 34020: global::ProtoBuf.ProtoWriter.WriteInt32((int)34020, b); break;
+                    case 34021: global::ProtoBuf.ProtoWriter.WriteInt32((int)34021, b); break;
+                    case 34022: global::ProtoBuf.ProtoWriter.WriteInt32((int)34022, b); break;
+                    case 34023: global::ProtoBuf.ProtoWriter.WriteInt32((int)34023, b); break;
+                    case 34024: global::ProtoBuf.ProtoWriter.WriteInt32((int)34024, b); break;
+                    case 34025: global::ProtoBuf.ProtoWriter.WriteInt32((int)34025, b); break;
+                    case 34026: global::ProtoBuf.ProtoWriter.WriteInt32((int)34026, b); break;
+                    case 34027: global::ProtoBuf.ProtoWriter.WriteInt32((int)34027, b); break;
+                    case 34028: global::ProtoBuf.ProtoWriter.WriteInt32((int)34028, b); break;
+                    case 34029: global::ProtoBuf.ProtoWriter.WriteInt32((int)34029, b); break;
+                    case 34030: global::ProtoBuf.ProtoWriter.WriteInt32((int)34030, b); break;
+                    case 34031: global::ProtoBuf.ProtoWriter.WriteInt32((int)34031, b); break;
+                    case 34032: global::ProtoBuf.ProtoWriter.WriteInt32((int)34032, b); break;
+                    case 34033: global::ProtoBuf.ProtoWriter.WriteInt32((int)34033, b); break;
+                    case 34034: global::ProtoBuf.ProtoWriter.WriteInt32((int)34034, b); break;
+                    case 34035: global::ProtoBuf.ProtoWriter.WriteInt32((int)34035, b); break;
+                    case 34036: global::ProtoBuf.ProtoWriter.WriteInt32((int)34036, b); break;
+                    case 34037: global::ProtoBuf.ProtoWriter.WriteInt32((int)34037, b); break;
+                    case 34038: global::ProtoBuf.ProtoWriter.WriteInt32((int)34038, b); break;
+                    case 34039: global::ProtoBuf.ProtoWriter.WriteInt32((int)34039, b); break;
+                    case 34040: global::ProtoBuf.ProtoWriter.WriteInt32((int)34040, b); break;
+                    case 34041: global::ProtoBuf.ProtoWriter.WriteInt32((int)34041, b); break;
+                    case 34042: global::ProtoBuf.ProtoWriter.WriteInt32((int)34042, b); break;
+                    case 34043: global::ProtoBuf.ProtoWriter.WriteInt32((int)34043, b); break;
+                    case 34044: global::ProtoBuf.ProtoWriter.WriteInt32((int)34044, b); break;
+                    case 34045: global::ProtoBuf.ProtoWriter.WriteInt32((int)34045, b); break;
+                    case 34046: global::ProtoBuf.ProtoWriter.WriteInt32((int)34046, b); break;
+                    case 34047: global::ProtoBuf.ProtoWriter.WriteInt32((int)34047, b); break;
+                    case 34048: global::ProtoBuf.ProtoWriter.WriteInt32((int)34048, b); break;
+                    case 34049: global::ProtoBuf.ProtoWriter.WriteInt32((int)34049, b); break;
+                    case 34050: global::ProtoBuf.ProtoWriter.WriteInt32((int)34050, b); break;
+                    case 34051: global::ProtoBuf.ProtoWriter.WriteInt32((int)34051, b); break;
+                    case 34052: global::ProtoBuf.ProtoWriter.WriteInt32((int)34052, b); break;
+                    case 34053: global::ProtoBuf.ProtoWriter.WriteInt32((int)34053, b); break;
+                    case 34054: global::ProtoBuf.ProtoWriter.WriteInt32((int)34054, b); break;
+                    case 34055: global::ProtoBuf.ProtoWriter.WriteInt32((int)34055, b); break;
+                    case 34056: global::ProtoBuf.ProtoWriter.WriteInt32((int)34056, b); break;
+                    case 34057: global::ProtoBuf.ProtoWriter.WriteInt32((int)34057, b); break;
+                    case 34058: global::ProtoBuf.ProtoWriter.WriteInt32((int)34058, b); break;
+                    case 34059: global::ProtoBuf.ProtoWriter.WriteInt32((int)34059, b); break;
+                    case 35001: global::ProtoBuf.ProtoWriter.WriteInt32((int)35001, b); break;
+                    case 35002: global::ProtoBuf.ProtoWriter.WriteInt32((int)35002, b); break;
+                    case 35003: global::ProtoBuf.ProtoWriter.WriteInt32((int)35003, b); break;
+                    case 35004: global::ProtoBuf.ProtoWriter.WriteInt32((int)35004, b); break;
+                    case 35008: global::ProtoBuf.ProtoWriter.WriteInt32((int)35008, b); break;
+                    case 35009: global::ProtoBuf.ProtoWriter.WriteInt32((int)35009, b); break;
+                    case 350010: global::ProtoBuf.ProtoWriter.WriteInt32((int)350010, b); break;
+                    case 350011: global::ProtoBuf.ProtoWriter.WriteInt32((int)350011, b); break;
+                    case 350012: global::ProtoBuf.ProtoWriter.WriteInt32((int)350012, b); break;
+                    case 36001: global::ProtoBuf.ProtoWriter.WriteInt32((int)36001, b); break;
+                    case 36002: global::ProtoBuf.ProtoWriter.WriteInt32((int)36002, b); break;
+                    case 36003: global::ProtoBuf.ProtoWriter.WriteInt32((int)36003, b); break;
+                    case 36004: global::ProtoBuf.ProtoWriter.WriteInt32((int)36004, b); break;
+                    case 36005: global::ProtoBuf.ProtoWriter.WriteInt32((int)36005, b); break;
+                    case 36006: global::ProtoBuf.ProtoWriter.WriteInt32((int)36006, b); break;
+                    case 36007: global::ProtoBuf.ProtoWriter.WriteInt32((int)36007, b); break;
+                    case 36008: global::ProtoBuf.ProtoWriter.WriteInt32((int)36008, b); break;
+                    case 36009: global::ProtoBuf.ProtoWriter.WriteInt32((int)36009, b); break;
+                    case 36010: global::ProtoBuf.ProtoWriter.WriteInt32((int)36010, b); break;
+                    case 36011: global::ProtoBuf.ProtoWriter.WriteInt32((int)36011, b); break;
+                    case 36012: global::ProtoBuf.ProtoWriter.WriteInt32((int)36012, b); break;
+                    case 36013: global::ProtoBuf.ProtoWriter.WriteInt32((int)36013, b); break;
+                    case 36014: global::ProtoBuf.ProtoWriter.WriteInt32((int)36014, b); break;
+                    case 40001: global::ProtoBuf.ProtoWriter.WriteInt32((int)40001, b); break;
+                    case 40002: global::ProtoBuf.ProtoWriter.WriteInt32((int)40002, b); break;
+                    case 40003: global::ProtoBuf.ProtoWriter.WriteInt32((int)40003, b); break;
+                    case 40004: global::ProtoBuf.ProtoWriter.WriteInt32((int)40004, b); break;
+                    case 40005: global::ProtoBuf.ProtoWriter.WriteInt32((int)40005, b); break;
+                    case 40006: global::ProtoBuf.ProtoWriter.WriteInt32((int)40006, b); break;
+                    case 40007: global::ProtoBuf.ProtoWriter.WriteInt32((int)40007, b); break;
+                    case 40008: global::ProtoBuf.ProtoWriter.WriteInt32((int)40008, b); break;
+                    case 40009: global::ProtoBuf.ProtoWriter.WriteInt32((int)40009, b); break;
+                    case 40010: global::ProtoBuf.ProtoWriter.WriteInt32((int)40010, b); break;
+                    case 40011: global::ProtoBuf.ProtoWriter.WriteInt32((int)40011, b); break;
+                    case 40012: global::ProtoBuf.ProtoWriter.WriteInt32((int)40012, b); break;
+                    case 40013: global::ProtoBuf.ProtoWriter.WriteInt32((int)40013, b); break;
+                    case 40014: global::ProtoBuf.ProtoWriter.WriteInt32((int)40014, b); break;
+                    case 40015: global::ProtoBuf.ProtoWriter.WriteInt32((int)40015, b); break;
+                    case 40016: global::ProtoBuf.ProtoWriter.WriteInt32((int)40016, b); break;
+                    case 40017: global::ProtoBuf.ProtoWriter.WriteInt32((int)40017, b); break;
+                    case 40018: global::ProtoBuf.ProtoWriter.WriteInt32((int)40018, b); break;
+                    case 40019: global::ProtoBuf.ProtoWriter.WriteInt32((int)40019, b); break;
+                    case 40020: global::ProtoBuf.ProtoWriter.WriteInt32((int)40020, b); break;
+                    case 40021: global::ProtoBuf.ProtoWriter.WriteInt32((int)40021, b); break;
+                    case 40022: global::ProtoBuf.ProtoWriter.WriteInt32((int)40022, b); break;
+                    case 40023: global::ProtoBuf.ProtoWriter.WriteInt32((int)40023, b); break;
+                    case 40024: global::ProtoBuf.ProtoWriter.WriteInt32((int)40024, b); break;
+                    case 40025: global::ProtoBuf.ProtoWriter.WriteInt32((int)40025, b); break;
+                    case 40026: global::ProtoBuf.ProtoWriter.WriteInt32((int)40026, b); break;
+                    case 40027: global::ProtoBuf.ProtoWriter.WriteInt32((int)40027, b); break;
+                    case 40028: global::ProtoBuf.ProtoWriter.WriteInt32((int)40028, b); break;
+                    case 40029: global::ProtoBuf.ProtoWriter.WriteInt32((int)40029, b); break;
+                    case 40030: global::ProtoBuf.ProtoWriter.WriteInt32((int)40030, b); break;
+                    case 40031: global::ProtoBuf.ProtoWriter.WriteInt32((int)40031, b); break;
+                    case 40032: global::ProtoBuf.ProtoWriter.WriteInt32((int)40032, b); break;
+                    case 40033: global::ProtoBuf.ProtoWriter.WriteInt32((int)40033, b); break;
+                    case 40034: global::ProtoBuf.ProtoWriter.WriteInt32((int)40034, b); break;
+                    case 40035: global::ProtoBuf.ProtoWriter.WriteInt32((int)40035, b); break;
+                    case 40036: global::ProtoBuf.ProtoWriter.WriteInt32((int)40036, b); break;
+                    case 40037: global::ProtoBuf.ProtoWriter.WriteInt32((int)40037, b); break;
+                    case 40038: global::ProtoBuf.ProtoWriter.WriteInt32((int)40038, b); break;
+                    case 40039: global::ProtoBuf.ProtoWriter.WriteInt32((int)40039, b); break;
+                    case 40040: global::ProtoBuf.ProtoWriter.WriteInt32((int)40040, b); break;
+                    case 40041: global::ProtoBuf.ProtoWriter.WriteInt32((int)40041, b); break;
+                    case 40042: global::ProtoBuf.ProtoWriter.WriteInt32((int)40042, b); break;
+                    case 40043: global::ProtoBuf.ProtoWriter.WriteInt32((int)40043, b); break;
+                    case 40044: global::ProtoBuf.ProtoWriter.WriteInt32((int)40044, b); break;
+                    case 40045: global::ProtoBuf.ProtoWriter.WriteInt32((int)40045, b); break;
+                    case 40046: global::ProtoBuf.ProtoWriter.WriteInt32((int)40046, b); break;
+                    case 40047: global::ProtoBuf.ProtoWriter.WriteInt32((int)40047, b); break;
+                    case 40048: global::ProtoBuf.ProtoWriter.WriteInt32((int)40048, b); break;
+                    case 40049: global::ProtoBuf.ProtoWriter.WriteInt32((int)40049, b); break;
+                    case 40050: global::ProtoBuf.ProtoWriter.WriteInt32((int)40050, b); break;
+                    case 40051: global::ProtoBuf.ProtoWriter.WriteInt32((int)40051, b); break;
+                    case 40052: global::ProtoBuf.ProtoWriter.WriteInt32((int)40052, b); break;
+                    case 40053: global::ProtoBuf.ProtoWriter.WriteInt32((int)40053, b); break;
+                    case 40054: global::ProtoBuf.ProtoWriter.WriteInt32((int)40054, b); break;
+                    case 40055: global::ProtoBuf.ProtoWriter.WriteInt32((int)40055, b); break;
+                    case 40056: global::ProtoBuf.ProtoWriter.WriteInt32((int)40056, b); break;
+                    case 40057: global::ProtoBuf.ProtoWriter.WriteInt32((int)40057, b); break;
+                    case 40058: global::ProtoBuf.ProtoWriter.WriteInt32((int)40058, b); break;
+                    // Any command value not listed above throws here, after the field header is
+                    // already written. Nothing is emitted for the unknown value itself. A new
+                    // command has to be added as its own case, or every request using it fails at
+                    // this point.
+                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, na); break;
+                }
+            }
+            {
+                // The item id is likewise read once, so the emptiness check and the write both use
+                // the same string.
+                string s = ((com.zentalia.message.activity.ExchangeActivityRequest)a).itemId;
+                // Both null and the empty string suppress field 2. On the wire the two cannot be
+                // told apart, so a reader will see the same absent field for either.
+                if ((s != null) && (s != ""))
+                {
+                    // The tag byte is (2 << 3) | 2 = 0x12. The string that follows is
+                    // length-prefixed UTF-8, so an id of "abc" is written as 0x12 0x03 followed by
+                    // the three bytes.
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
+                    global::ProtoBuf.ProtoWriter.WriteString(s, b);
+                }
+            }
+            // Extension data is appended after the known fields. Any fields the object carried but
+            // this writer does not know are therefore written after fields 1 and 2. The explicit
+            // cast throws InvalidCastException if the request does not implement IExtensible.
+            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        }
+    }
+}

@@ -1,0 +1,380 @@
+#pragma warning disable 1591
+
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class PBMessageSerializer : TypeModel {
+
+  /// <summary>
+  /// Reads one HeartbeatRequest from the reader and returns it, never null. If the caller passes an
+  /// existing obj, fields found in the stream are merged into it, and a missing field 1 leaves its
+  /// cmd unchanged. If obj is null, the instance is created on the first field, or at the end if
+  /// the message has no fields.
+  /// </summary>
+  private static com.zentalia.message.general.HeartbeatRequest Read(com.zentalia.message.general.HeartbeatRequest obj, ProtoReader reader)
+  {
+    // Starts at the enum's zero value. That value is never written to obj: obj.cmd is assigned
+    // only after the switch has matched a listed code, and the default branch throws instead.
+    com.zentalia.message.ProtobufMessageCommand cmd = default(com.zentalia.message.ProtobufMessageCommand);
+    int fieldNumber;
+    // ReadFieldHeader returns 0 at the end of the message or group, which ends the loop. If field
+    // 1 appears more than once, each occurrence overwrites obj.cmd, so the last one wins.
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber) {
+      case 1:
+        // The instance is created and registered with NoteObject before its fields are read, so
+        // protobuf-net's reference tracking sees the same object the caller gets back. The same
+        // create-and-note step is repeated in every branch and after the loop, so all paths return
+        // the same instance.
+        if (obj == null) ProtoReader.NoteObject(obj = new com.zentalia.message.general.HeartbeatRequest(), reader);
+        // The command travels as a plain varint int32, so any 32-bit value can arrive, negative
+        // ones included. The switch below is what limits it to known codes.
+        int enumValue = reader.ReadInt32();
+        // Acts as a whitelist. A value is accepted only if it exactly matches a case, and each
+        // case casts back the same number it matched. A new member added to ProtobufMessageCommand
+        // is rejected here until a matching case is added. Casting an int to an enum compiles
+        // whether or not a member has that value, so the compiler will not flag a mismatch.
+        switch(enumValue) {
+          // Codes are grouped in numeric runs. Numbers inside a run that have no case of their own
+          // are not accepted.
+          case (int) 2003: cmd = (com.zentalia.message.ProtobufMessageCommand)2003; break;
+          case (int) 2004: cmd = (com.zentalia.message.ProtobufMessageCommand)2004; break;
+          case (int) 20001: cmd = (com.zentalia.message.ProtobufMessageCommand)20001; break;
+          case (int) 20002: cmd = (com.zentalia.message.ProtobufMessageCommand)20002; break;
+          case (int) 21001: cmd = (com.zentalia.message.ProtobufMessageCommand)21001; break;
+          case (int) 21002: cmd = (com.zentalia.message.ProtobufMessageCommand)21002; break;
+          case (int) 21003: cmd = (com.zentalia.message.ProtobufMessageCommand)21003; break;
+          case (int) 21004: cmd = (com.zentalia.message.ProtobufMessageCommand)21004; break;
+          case (int) 21111: cmd = (com.zentalia.message.ProtobufMessageCommand)21111; break;
+          case (int) 22222: cmd = (com.zentalia.message.ProtobufMessageCommand)22222; break;
+          case (int) 30001: cmd = (com.zentalia.message.ProtobufMessageCommand)30001; break;
+          case (int) 30002: cmd = (com.zentalia.message.ProtobufMessageCommand)30002; break;
+          case (int) 30003: cmd = (com.zentalia.message.ProtobufMessageCommand)30003; break;
+          case (int) 30004: cmd = (com.zentalia.message.ProtobufMessageCommand)30004; break;
+          case (int) 30005: cmd = (com.zentalia.message.ProtobufMessageCommand)30005; break;
+          case (int) 30006: cmd = (com.zentalia.message.ProtobufMessageCommand)30006; break;
+          case (int) 30007: cmd = (com.zentalia.message.ProtobufMessageCommand)30007; break;
+          case (int) 30008: cmd = (com.zentalia.message.ProtobufMessageCommand)30008; break;
+          case (int) 30009: cmd = (com.zentalia.message.ProtobufMessageCommand)30009; break;
+          case (int) 30010: cmd = (com.zentalia.message.ProtobufMessageCommand)30010; break;
+          case (int) 30011: cmd = (com.zentalia.message.ProtobufMessageCommand)30011; break;
+          case (int) 30012: cmd = (com.zentalia.message.ProtobufMessageCommand)30012; break;
+          case (int) 30013: cmd = (com.zentalia.message.ProtobufMessageCommand)30013; break;
+          case (int) 30014: cmd = (com.zentalia.message.ProtobufMessageCommand)30014; break;
+          case (int) 30015: cmd = (com.zentalia.message.ProtobufMessageCommand)30015; break;
+          case (int) 30016: cmd = (com.zentalia.message.ProtobufMessageCommand)30016; break;
+          case (int) 30017: cmd = (com.zentalia.message.ProtobufMessageCommand)30017; break;
+          case (int) 30018: cmd = (com.zentalia.message.ProtobufMessageCommand)30018; break;
+          case (int) 30019: cmd = (com.zentalia.message.ProtobufMessageCommand)30019; break;
+          case (int) 30020: cmd = (com.zentalia.message.ProtobufMessageCommand)30020; break;
+          case (int) 30021: cmd = (com.zentalia.message.ProtobufMessageCommand)30021; break;
+          case (int) 30022: cmd = (com.zentalia.message.ProtobufMessageCommand)30022; break;
+          case (int) 30023: cmd = (com.zentalia.message.ProtobufMessageCommand)30023; break;
+          case (int) 30024: cmd = (com.zentalia.message.ProtobufMessageCommand)30024; break;
+          case (int) 30025: cmd = (com.zentalia.message.ProtobufMessageCommand)30025; break;
+          case (int) 30026: cmd = (com.zentalia.message.ProtobufMessageCommand)30026; break;
+          case (int) 30027: cmd = (com.zentalia.message.ProtobufMessageCommand)30027; break;
+          case (int) 30028: cmd = (com.zentalia.message.ProtobufMessageCommand)30028; break;
+          case (int) 30029: cmd = (com.zentalia.message.ProtobufMessageCommand)30029; break;
+          case (int) 30030: cmd = (com.zentalia.message.ProtobufMessageCommand)30030; break;
+          case (int) 30031: cmd = (com.zentalia.message.ProtobufMessageCommand)30031; break;
+          case (int) 30032: cmd = (com.zentalia.message.ProtobufMessageCommand)30032; break;
+          case (int) 30033: cmd = (com.zentalia.message.ProtobufMessageCommand)30033; break;
+          case (int) 30034: cmd = (com.zentalia.message.ProtobufMessageCommand)30034; break;
+          case (int) 30035: cmd = (com.zentalia.message.ProtobufMessageCommand)30035; break;
+          case (int) 30036: cmd = (com.zentalia.message.ProtobufMessageCommand)30036; break;
+          case (int) 30037: cmd = (com.zentalia.message.ProtobufMessageCommand)30037; break;
+          case (int) 30038: cmd = (com.zentalia.message.ProtobufMessageCommand)30038; break;
+          case (int) 30039: cmd = (com.zentalia.message.ProtobufMessageCommand)30039; break;
+          case (int) 30040: cmd = (com.zentalia.message.ProtobufMessageCommand)30040; break;
+          case (int) 30041: cmd = (com.zentalia.message.ProtobufMessageCommand)30041; break;
+          case (int) 30042: cmd = (com.zentalia.message.ProtobufMessageCommand)30042; break;
+          case (int) 30043: cmd = (com.zentalia.message.ProtobufMessageCommand)30043; break;
+          case (int) 30044: cmd = (com.zentalia.message.ProtobufMessageCommand)30044; break;
+          case (int) 30045: cmd = (com.zentalia.message.ProtobufMessageCommand)30045; break;
+          case (int) 30046: cmd = (com.zentalia.message.ProtobufMessageCommand)30046; break;
+          case (int) 30047: cmd = (com.zentalia.message.ProtobufMessageCommand)30047; break;
+          case (int) 30048: cmd = (com.zentalia.message.ProtobufMessageCommand)30048; break;
+          case (int) 30049: cmd = (com.zentalia.message.ProtobufMessageCommand)30049; break;
+          case (int) 30050: cmd = (com.zentalia.message.ProtobufMessageCommand)30050; break;
+          // 30051, 30052 and 30053 have no case, so a message carrying any of them goes to the
+          // default branch and throws.
+          case (int) 30054: cmd = (com.zentalia.message.ProtobufMessageCommand)30054; break;
+          case (int) 30055: cmd = (com.zentalia.message.ProtobufMessageCommand)30055; break;
+          case (int) 30056: cmd = (com.zentalia.message.ProtobufMessageCommand)30056; break;
+          case (int) 30057: cmd = (com.zentalia.message.ProtobufMessageCommand)30057; break;
+          case (int) 30058: cmd = (com.zentalia.message.ProtobufMessageCommand)30058; break;
+          case (int) 30059: cmd = (com.zentalia.message.ProtobufMessageCommand)30059; break;
+          case (int) 30060: cmd = (com.zentalia.message.ProtobufMessageCommand)30060; break;
+          case (int) 30061: cmd = (com.zentalia.message.ProtobufMessageCommand)30061; break;
+          case (int) 30062: cmd = (com.zentalia.message.ProtobufMessageCommand)30062; break;
+          case (int) 30063: cmd = (com.zentalia.message.ProtobufMessageCommand)30063; break;
+          case (int) 30064: cmd = (com.zentalia.message.ProtobufMessageCommand)30064; break;
+          case (int) 30065: cmd = (com.zentalia.message.ProtobufMessageCommand)30065; break;
+          case (int) 30066: cmd = (com.zentalia.message.ProtobufMessageCommand)30066; break;
+          case (int) 30067: cmd = (com.zentalia.message.ProtobufMessageCommand)30067; break;
+          case (int) 30068: cmd = (com.zentalia.message.ProtobufMessageCommand)30068; break;
+          case (int) 30069: cmd = (com.zentalia.message.ProtobufMessageCommand)30069; break;
+          case (int) 30070: cmd = (com.zentalia.message.ProtobufMessageCommand)30070; break;
+          case (int) 30071: cmd = (com.zentalia.message.ProtobufMessageCommand)30071; break;
+          case (int) 30072: cmd = (com.zentalia.message.ProtobufMessageCommand)30072; break;
+          case (int) 30073: cmd = (com.zentalia.message.ProtobufMessageCommand)30073; break;
+          case (int) 30074: cmd = (com.zentalia.message.ProtobufMessageCommand)30074; break;
+          case (int) 30075: cmd = (com.zentalia.message.ProtobufMessageCommand)30075; break;
+          case (int) 30076: cmd = (com.zentalia.message.ProtobufMessageCommand)30076; break;
+          case (int) 30077: cmd = (com.zentalia.message.ProtobufMessageCommand)30077; break;
+          case (int) 30078: cmd = (com.zentalia.message.ProtobufMessageCommand)30078; break;
+          case (int) 30079: cmd = (com.zentalia.message.ProtobufMessageCommand)30079; break;
+          case (int) 30080: cmd = (com.zentalia.message.ProtobufMessageCommand)30080; break;
+          case (int) 30081: cmd = (com.zentalia.message.ProtobufMessageCommand)30081; break;
+          case (int) 30082: cmd = (com.zentalia.message.ProtobufMessageCommand)30082; break;
+          case (int) 30083: cmd = (com.zentalia.message.ProtobufMessageCommand)30083; break;
+          case (int) 30084: cmd = (com.zentalia.message.ProtobufMessageCommand)30084; break;
+          case (int) 30085: cmd = (com.zentalia.message.ProtobufMessageCommand)30085; break;
+          case (int) 30086: cmd = (com.zentalia.message.ProtobufMessageCommand)30086; break;
+          case (int) 30087: cmd = (com.zentalia.message.ProtobufMessageCommand)30087; break;
+          case (int) 30088: cmd = (com.zentalia.message.ProtobufMessageCommand)30088; break;
+          case (int) 30089: cmd = (com.zentalia.message.ProtobufMessageCommand)30089; break;
+          // 30090 through 30098 have no case and are rejected like any other unlisted value.
+          case (int) 30099: cmd = (com.zentalia.message.ProtobufMessageCommand)30099; break;
+          case (int) 30100: cmd = (com.zentalia.message.ProtobufMessageCommand)30100; break;
+          case (int) 30101: cmd = (com.zentalia.message.ProtobufMessageCommand)30101; break;
+          case (int) 30102: cmd = (com.zentalia.message.ProtobufMessageCommand)30102; break;
+          case (int) 30103: cmd = (com.zentalia.message.ProtobufMessageCommand)30103; break;
+          case (int) 30104: cmd = (com.zentalia.message.ProtobufMessageCommand)30104; break;
+          case (int) 31001: cmd = (com.zentalia.message.ProtobufMessageCommand)31001; break;
+          case (int) 31002: cmd = (com.zentalia.message.ProtobufMessageCommand)31002; break;
+          case (int) 31003: cmd = (com.zentalia.message.ProtobufMessageCommand)31003; break;
+          case (int) 31004: cmd = (com.zentalia.message.ProtobufMessageCommand)31004; break;
+          case (int) 31005: cmd = (com.zentalia.message.ProtobufMessageCommand)31005; break;
+          case (int) 31006: cmd = (com.zentalia.message.ProtobufMessageCommand)31006; break;
+          case (int) 31007: cmd = (com.zentalia.message.ProtobufMessageCommand)31007; break;
+          case (int) 31008: cmd = (com.zentalia.message.ProtobufMessageCommand)31008; break;
+          case (int) 31009: cmd = (com.zentalia.message.ProtobufMessageCommand)31009; break;
+          case (int) 31010: cmd = (com.zentalia.message.ProtobufMessageCommand)31010; break;
+          case (int) 31011: cmd = (com.zentalia.message.ProtobufMessageCommand)31011; break;
+          case (int) 31012: cmd = (com.zentalia.message.ProtobufMessageCommand)31012; break;
+          case (int) 31013: cmd = (com.zentalia.message.ProtobufMessageCommand)31013; break;
+          case (int) 31014: cmd = (com.zentalia.message.ProtobufMessageCommand)31014; break;
+          case (int) 31015: cmd = (com.zentalia.message.ProtobufMessageCommand)31015; break;
+          case (int) 31016: cmd = (com.zentalia.message.ProtobufMessageCommand)31016; break;
+          case (int) 31017: cmd = (com.zentalia.message.ProtobufMessageCommand)31017; break;
+          case (int) 31018: cmd = (com.zentalia.message.ProtobufMessageCommand)31018; break;
+          case (int) 31019: cmd = (com.zentalia.message.ProtobufMessageCommand)31019; break;
+          case (int) 31020: cmd = (com.zentalia.message.ProtobufMessageCommand)31020; break;
+          case (int) 31021: cmd = (com.zentalia.message.ProtobufMessageCommand)31021; break;
+          case (int) 31022: cmd = (com.zentalia.message.ProtobufMessageCommand)31022; break;
+          case (int) 31023: cmd = (com.zentalia.message.ProtobufMessageCommand)31023; break;
+          case (int) 31024: cmd = (com.zentalia.message.ProtobufMessageCommand)31024; break;
+          case (int) 31025: cmd = (com.zentalia.message.ProtobufMessageCommand)31025; break;
+          case (int) 31026: cmd = (com.zentalia.message.ProtobufMessageCommand)31026; break;
+          case (int) 31027: cmd = (com.zentalia.message.ProtobufMessageCommand)31027; break;
+          case (int) 31028: cmd = (com.zentalia.message.ProtobufMessageCommand)31028; break;
+          case (int) 31029: cmd = (com.zentalia.message.ProtobufMessageCommand)31029; break;
+          case (int) 31030: cmd = (com.zentalia.message.ProtobufMessageCommand)31030; break;
+          case (int) 31031: cmd = (com.zentalia.message.ProtobufMessageCommand)31031; break;
+          case (int) 31032: cmd = (com.zentalia.message.ProtobufMessageCommand)31032; break;
+          case (int) 31033: cmd = (com.zentalia.message.ProtobufMessageCommand)31033; break;
+          case (int) 31034: cmd = (com.zentalia.message.ProtobufMessageCommand)31034; break;
+          case (int) 31035: cmd = (com.zentalia.message.ProtobufMessageCommand)31035; break;
+          case (int) 31036: cmd = (com.zentalia.message.ProtobufMessageCommand)31036; break;
+          case (int) 31037: cmd = (com.zentalia.message.ProtobufMessageCommand)31037; break;
+          case (int) 31038: cmd = (com.zentalia.message.ProtobufMessageCommand)31038; break;
+          case (int) 31039: cmd = (com.zentalia.message.ProtobufMessageCommand)31039; break;
+          case (int) 31040: cmd = (com.zentalia.message.ProtobufMessageCommand)31040; break;
+          case (int) 31041: cmd = (com.zentalia.message.ProtobufMessageCommand)31041; break;
+          case (int) 31042: cmd = (com.zentalia.message.ProtobufMessageCommand)31042; break;
+          case (int) 310043: cmd = (com.zentalia.message.ProtobufMessageCommand)310043; break;
+          case (int) 31044: cmd = (com.zentalia.message.ProtobufMessageCommand)31044; break;
+          case (int) 31045: cmd = (com.zentalia.message.ProtobufMessageCommand)31045; break;
+          case (int) 32001: cmd = (com.zentalia.message.ProtobufMessageCommand)32001; break;
+          case (int) 32002: cmd = (com.zentalia.message.ProtobufMessageCommand)32002; break;
+          case (int) 32003: cmd = (com.zentalia.message.ProtobufMessageCommand)32003; break;
+          case (int) 32004: cmd = (com.zentalia.message.ProtobufMessageCommand)32004; break;
+          case (int) 32005: cmd = (com.zentalia.message.ProtobufMessageCommand)32005; break;
+          case (int) 32006: cmd = (com.zentalia.message.ProtobufMessageCommand)32006; break;
+          case (int) 32007: cmd = (com.zentalia.message.ProtobufMessageCommand)32007; break;
+          case (int) 32008: cmd = (com.zentalia.message.ProtobufMessageCommand)32008; break;
+          case (int) 32009: cmd = (com.zentalia.message.ProtobufMessageCommand)32009; break;
+          case (int) 32010: cmd = (com.zentalia.message.ProtobufMessageCommand)32010; break;
+          case (int) 32011: cmd = (com.zentalia.message.ProtobufMessageCommand)32011; break;
+          case (int) 32012: cmd = (com.zentalia.message.ProtobufMessageCommand)32012; break;
+          case (int) 32013: cmd = (com.zentalia.message.ProtobufMessageCommand)32013; break;
+          case (int) 32014: cmd = (com.zentalia.message.ProtobufMessageCommand)32014; break;
+          case (int) 33001: cmd = (com.zentalia.message.ProtobufMessageCommand)33001; break;
+          case (int) 33002: cmd = (com.zentalia.message.ProtobufMessageCommand)33002; break;
+          case (int) 33003: cmd = (com.zentalia.message.ProtobufMessageCommand)33003; break;
+          case (int) 33004: cmd = (com.zentalia.message.ProtobufMessageCommand)33004; break;
+          case (int) 33005: cmd = (com.zentalia.message.ProtobufMessageCommand)33005; break;
+          case (int) 33006: cmd = (com.zentalia.message.ProtobufMessageCommand)33006; break;
+          case (int) 34001: cmd = (com.zentalia.message.ProtobufMessageCommand)34001; break;
+          case (int) 34002: cmd = (com.zentalia.message.ProtobufMessageCommand)34002; break;
+          case (int) 34003: cmd = (com.zentalia.message.ProtobufMessageCommand)34003; break;
+          case (int) 34004: cmd = (com.zentalia.message.ProtobufMessageCommand)34004; break;
+          case (int) 34005: cmd = (com.zentalia.message.ProtobufMessageCommand)34005; break;
+          case (int) 34006: cmd = (com.zentalia.message.ProtobufMessageCommand)34006; break;
+          case (int) 34007: cmd = (com.zentalia.message.ProtobufMessageCommand)34007; break;
+          case (int) 34008: cmd = (com.zentalia.message.ProtobufMessageCommand)34008; break;
+          case (int) 34009: cmd = (com.zentalia.message.ProtobufMessageCommand)34009; break;
+          case (int) 34010: cmd = (com.zentalia.message.ProtobufMessageCommand)34010; break;
+          case (int) 34011: cmd = (com.zentalia.message.ProtobufMessageCommand)34011; break;
+          case (int) 34012: cmd = (com.zentalia.message.ProtobufMessageCommand)34012; break;
+          case (int) 34013: cmd = (com.zentalia.message.ProtobufMessageCommand)34013; break;
+          case (int) 34014: cmd = (com.zentalia.message.ProtobufMessageCommand)34014; break;
+          case (int) 34015: cmd = (com.zentalia.message.ProtobufMessageCommand)34015; break;
+          case (int) 34016: cmd = (com.zentalia.message.ProtobufMessageCommand)34016; break;
+          case (int) 34017: cmd = (com.zentalia.message.ProtobufMessageCommand)34017; break;
+          case (int) 34018: cmd = (com.zentalia.message.ProtobufMessageCommand)34018; break;
+          case (int) 34019: cmd = (com.zentalia.message.ProtobufMessageCommand)34019; break;
+          case (int) 34020: cmd = (com.zentalia.message.ProtobufMessageCommand)34020; break;
+          case (int) 34021: cmd = (com.zentalia.message.ProtobufMessageCommand)34021; break;
+          case (int) 34022: cmd = (com.zentalia.message.ProtobufMessageCommand)34022; break;
+          case (int) 34023: cmd = (com.zentalia.message.ProtobufMessageCommand)34023; break;
+          case (int) 34024: cmd = (com.zentalia.message.ProtobufMessageCommand)34024; break;
+          case (int) 34025: cmd = (com.zentalia.message.ProtobufMessageCommand)34025; break;
+          case (int) 34026: cmd = (com.zentalia.message.ProtobufMessageCommand)34026; break;
+          case (int) 34027: cmd = (com.zentalia.message.ProtobufMessageCommand)34027; break;
+          case (int) 34028: cmd = (com.zentalia.message.ProtobufMessageCommand)34028; break;
+          case (int) 34029: cmd = (com.zentalia.message.ProtobufMessageCommand)34029; break;
+          case (int) 34030: cmd = (com.zentalia.message.ProtobufMessageCommand)34030; break;
+          case (int) 34031: cmd = (com.zentalia.message.ProtobufMessageCommand)34031; break;
+          case (int) 34032: cmd = (com.zentalia.message.ProtobufMessageCommand)34032; break;
+          case (int) 34033: cmd = (com.zentalia.message.ProtobufMessageCommand)34033; break;
+          case (int) 34034: cmd = (com.zentalia.message.ProtobufMessageCommand)34034; break;
+          case (int) 34035: cmd = (com.zentalia.message.ProtobufMessageCommand)34035; break;
+          case (int) 34036: cmd = (com.zentalia.message.ProtobufMessageCommand)34036; break;
+          case (int) 34037: cmd = (com.zentalia.message.ProtobufMessageCommand)34037; break;
+          case (int) 34038: cmd = (com.zentalia.message.ProtobufMessageCommand)34038; break;
+          case (int) 34039: cmd = (com.zentalia.message.ProtobufMessageCommand)34039; break;
+          case (int) 34040: cmd = (com.zentalia.message.ProtobufMessageCommand)34040; break;
+          case (int) 34041: cmd = (com.zentalia.message.ProtobufMessageCommand)34041; break;
+          case (int) 34042: cmd = (com.zentalia.message.ProtobufMessageCommand)34042; break;
+          case (int) 34043: cmd = (com.zentalia.message.ProtobufMessageCommand)34043; break;
+          case (int) 34044: cmd = (com.zentalia.message.ProtobufMessageCommand)34044; break;
+          case (int) 34045: cmd = (com.zentalia.message.ProtobufMessageCommand)34045; break;
+          case (int) 34046: cmd = (com.zentalia.message.ProtobufMessageCommand)34046; break;
+          case (int) 34047: cmd = (com.zentalia.message.ProtobufMessageCommand)34047; break;
+          case (int) 34048: cmd = (com.zentalia.message.ProtobufMessageCommand)34048; break;
+          case (int) 34049: cmd = (com.zentalia.message.ProtobufMessageCommand)34049; break;
+          case (int) 34050: cmd = (com.zentalia.message.ProtobufMessageCommand)34050; break;
+          case (int) 34051: cmd = (com.zentalia.message.ProtobufMessageCommand)34051; break;
+          case (int) 34052: cmd = (com.zentalia.message.ProtobufMessageCommand)34052; break;
+          case (int) 34053: cmd = (com.zentalia.message.ProtobufMessageCommand)34053; break;
+          case (int) 34054: cmd = (com.zentalia.message.ProtobufMessageCommand)34054; break;
+          case (int) 34055: cmd = (com.zentalia.message.ProtobufMessageCommand)34055; break;
+          case (int) 34056: cmd = (com.zentalia.message.ProtobufMessageCommand)34056; break;
+          case (int) 34057: cmd = (com.zentalia.message.ProtobufMessageCommand)34057; break;
+          case (int) 34058: cmd = (com.zentalia.message.ProtobufMessageCommand)34058; break;
+          case (int) 34059: cmd = (com.zentalia.message.ProtobufMessageCommand)34059; break;
+          case (int) 35001: cmd = (com.zentalia.message.ProtobufMessageCommand)35001; break;
+          case (int) 35002: cmd = (com.zentalia.message.ProtobufMessageCommand)35002; break;
+          case (int) 35003: cmd = (com.zentalia.message.ProtobufMessageCommand)35003; break;
+          case (int) 35004: cmd = (com.zentalia.message.ProtobufMessageCommand)35004; break;
+          // 35005, 35006 and 35007 have no case and are rejected.
+          case (int) 35008: cmd = (com.zentalia.message.ProtobufMessageCommand)35008; break;
+          case (int) 35009: cmd = (com.zentalia.message.ProtobufMessageCommand)35009; break;
+          case (int) 350010: cmd = (com.zentalia.message.ProtobufMessageCommand)350010; break;
+          case (int) 350011: cmd = (com.zentalia.message.ProtobufMessageCommand)350011; break;
+          case (int) 350012: cmd = (com.zentalia.message.ProtobufMessageCommand)350012; break;
+          case (int) 36001: cmd = (com.zentalia.message.ProtobufMessageCommand)36001; break;
+          case (int) 36002: cmd = (com.zentalia.message.ProtobufMessageCommand)36002; break;
+          case (int) 36003: cmd = (com.zentalia.message.ProtobufMessageCommand)36003; break;
+          case (int) 36004: cmd = (com.zentalia.message.ProtobufMessageCommand)36004; break;
+          case (int) 36005: cmd = (com.zentalia.message.ProtobufMessageCommand)36005; break;
+          case (int) 36006: cmd = (com.zentalia.message.ProtobufMessageCommand)36006; break;
+          case (int) 36007: cmd = (com.zentalia.message.ProtobufMessageCommand)36007; break;
+          case (int) 36008: cmd = (com.zentalia.message.ProtobufMessageCommand)36008; break;
+          case (int) 36009: cmd = (com.zentalia.message.ProtobufMessageCommand)36009; break;
+          case (int) 36010: cmd = (com.zentalia.message.ProtobufMessageCommand)36010; break;
+          case (int) 36011: cmd = (com.zentalia.message.ProtobufMessageCommand)36011; break;
+          case (int) 36012: cmd = (com.zentalia.message.ProtobufMessageCommand)36012; break;
+          case (int) 36013: cmd = (com.zentalia.message.ProtobufMessageCommand)36013; break;
+          case (int) 36014: cmd = (com.zentalia.message.ProtobufMessageCommand)36014; break;
+          case (int) 40001: cmd = (com.zentalia.message.ProtobufMessageCommand)40001; break;
+          case (int) 40002: cmd = (com.zentalia.message.ProtobufMessageCommand)40002; break;
+          case (int) 40003: cmd = (com.zentalia.message.ProtobufMessageCommand)40003; break;
+          case (int) 40004: cmd = (com.zentalia.message.ProtobufMessageCommand)40004; break;
+          case (int) 40005: cmd = (com.zentalia.message.ProtobufMessageCommand)40005; break;
+          case (int) 40006: cmd = (com.zentalia.message.ProtobufMessageCommand)40006; break;
+          case (int) 40007: cmd = (com.zentalia.message.ProtobufMessageCommand)40007; break;
+          case (int) 40008: cmd = (com.zentalia.message.ProtobufMessageCommand)40008; break;
+          case (int) 40009: cmd = (com.zentalia.message.ProtobufMessageCommand)40009; break;
+          case (int) 40010: cmd = (com.zentalia.message.ProtobufMessageCommand)40010; break;
+          case (int) 40011: cmd = (com.zentalia.message.ProtobufMessageCommand)40011; break;
+          case (int) 40012: cmd = (com.zentalia.message.ProtobufMessageCommand)40012; break;
+          case (int) 40013: cmd = (com.zentalia.message.ProtobufMessageCommand)40013; break;
+          case (int) 40014: cmd = (com.zentalia.message.ProtobufMessageCommand)40014; break;
+          case (int) 40015: cmd = (com.zentalia.message.ProtobufMessageCommand)40015; break;
+          case (int) 40016: cmd = (com.zentalia.message.ProtobufMessageCommand)40016; break;
+          case (int) 40017: cmd = (com.zentalia.message.ProtobufMessageCommand)40017; break;
+          case (int) 40018: cmd = (com.zentalia.message.ProtobufMessageCommand)40018; break;
+          case (int) 40019: cmd = (com.zentalia.message.ProtobufMessageCommand)40019; break;
+          case (int) 40020: cmd = (com.zentalia.message.ProtobufMessageCommand)40020; break;
+          case (int) 40021: cmd = (com.zentalia.message.ProtobufMessageCommand)40021; break;
+          case (int) 40022: cmd = (com.zentalia.message.ProtobufMessageCommand)40022; break;
+          case (int) 40023: cmd = (com.zentalia.message.ProtobufMessageCommand)40023; break;
+          case (int) 40024: cmd = (com.zentalia.message.ProtobufMessageCommand)40024; break;
+          case (int) 40025: cmd = (com.zentalia.message.ProtobufMessageCommand)40025; break;
+          case (int) 40026: cmd = (com.zentalia.message.ProtobufMessageCommand)40026; break;
+          case (int) 40027: cmd = (com.zentalia.message.ProtobufMessageCommand)40027; break;
+          case (int) 40028: cmd = (com.zentalia.message.ProtobufMessageCommand)40028; break;
+          case (int) 40029: cmd = (com.zentalia.message.ProtobufMessageCommand)40029; break;
+          case (int) 40030: cmd = (com.zentalia.message.ProtobufMessageCommand)40030; break;
+          case (int) 40031: cmd = (com.zentalia.message.ProtobufMessageCommand)40031; break;
+          case (int) 40032: cmd = (com.zentalia.message.ProtobufMessageCommand)40032; break;
+          case (int) 40033: cmd = (com.zentalia.message.ProtobufMessageCommand)40033; break;
+          case (int) 40034: cmd = (com.zentalia.message.ProtobufMessageCommand)40034; break;
+          case (int) 40035: cmd = (com.zentalia.message.ProtobufMessageCommand)40035; break;
+          case (int) 40036: cmd = (com.zentalia.message.ProtobufMessageCommand)40036; break;
+          case (int) 40037: cmd = (com.zentalia.message.ProtobufMessageCommand)40037; break;
+          case (int) 40038: cmd = (com.zentalia.message.ProtobufMessageCommand)40038; break;
+          case (int) 40039: cmd = (com.zentalia.message.ProtobufMessageCommand)40039; break;
+          case (int) 40040: cmd = (com.zentalia.message.ProtobufMessageCommand)40040; break;
+          case (int) 40041: cmd = (com.zentalia.message.ProtobufMessageCommand)40041; break;
+          case (int) 40042: cmd = (com.zentalia.message.ProtobufMessageCommand)40042; break;
+          case (int) 40043: cmd = (com.zentalia.message.ProtobufMessageCommand)40043; break;
+          case (int) 40044: cmd = (com.zentalia.message.ProtobufMessageCommand)40044; break;
+          case (int) 40045: cmd = (com.zentalia.message.ProtobufMessageCommand)40045; break;
+          case (int) 40046: cmd = (com.zentalia.message.ProtobufMessageCommand)40046; break;
+          case (int) 40047: cmd = (com.zentalia.message.ProtobufMessageCommand)40047; break;
+          case (int) 40048: cmd = (com.zentalia.message.ProtobufMessageCommand)40048; break;
+          case (int) 40049: cmd = (com.zentalia.message.ProtobufMessageCommand)40049; break;
+          case (int) 40050: cmd = (com.zentalia.message.ProtobufMessageCommand)40050; break;
+          case (int) 40051: cmd = (com.zentalia.message.ProtobufMessageCommand)40051; break;
+          case (int) 40052: cmd = (com.zentalia.message.ProtobufMessageCommand)40052; break;
+          case (int) 40053: cmd = (com.zentalia.message.ProtobufMessageCommand)40053; break;
+          case (int) 40054: cmd = (com.zentalia.message.ProtobufMessageCommand)40054; break;
+          case (int) 40055: cmd = (com.zentalia.message.ProtobufMessageCommand)40055; break;
+          case (int) 40056: cmd = (com.zentalia.message.ProtobufMessageCommand)40056; break;
+          case (int) 40057: cmd = (com.zentalia.message.ProtobufMessageCommand)40057; break;
+          case (int) 40058: cmd = (com.zentalia.message.ProtobufMessageCommand)40058; break;
+          // ThrowEnumException throws a protobuf-net exception, so the break after it is never
+          // reached. The read aborts before obj.cmd is assigned, and the caller gets no object
+          // from this call. Because the instance was already created and noted above, an obj
+          // passed in by the caller may already hold values read from earlier fields in the
+          // stream.
+          default: reader.ThrowEnumException(typeof (com.zentalia.message.ProtobufMessageCommand), enumValue); break;
+        }
+        // Only reached with a value that matched a case above. obj is non-null here because it was
+        // created at the start of this branch.
+        obj.cmd = cmd;
+        break;
+      // Any field number other than 1 is kept rather than skipped, so it can be written back out
+      // unchanged. AppendExtensionData takes an IExtensible, so HeartbeatRequest has to implement
+      // that interface for this call to compile. Removing this branch would drop unknown fields,
+      // which then would not survive a read-then-write round trip.
+      default:
+        // Created here as well, so an unknown field that arrives before field 1, or without it,
+        // still has an object to attach to.
+        if (obj == null) ProtoReader.NoteObject(obj = new com.zentalia.message.general.HeartbeatRequest(), reader);
+        reader.AppendExtensionData(obj);
+        break;
+    }
+    // Covers an empty message, and a null obj with a stream that ends immediately. The loop body
+    // never runs, so without this line the method would return null instead of an object with
+    // default values.
+    if (obj == null) ProtoReader.NoteObject(obj = new com.zentalia.message.general.HeartbeatRequest(), reader);    return obj;
+  }
+
+}
+
+#pragma warning restore 1591

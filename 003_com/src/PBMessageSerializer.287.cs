@@ -1,0 +1,1598 @@
+public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel {
+	/// <summary>
+	/// Writes one PackInfoRequest to the protobuf-net writer: the cmd field as field 1, then any
+	/// extension data. Field order on the wire follows the order of the calls below, so field 1
+	/// always precedes the appended extension bytes.
+	/// </summary>
+	private static void Write(global::com.zentalia.message.pack.PackInfoRequest a, global::ProtoBuf.ProtoWriter b) {
+		// The check is an exact type match, not an "is" test, so a subclass of PackInfoRequest is
+		// rejected rather than serialized as its base type with its own members silently dropped.
+		if((object.ReferenceEquals(((object)((a).GetType())), typeof(global::com.zentalia.message.pack.PackInfoRequest)) == false)) {
+			// ThrowUnexpectedSubtype raises an exception, so nothing has been written to the
+			// writer yet when a subtype is refused.
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.pack.PackInfoRequest), ((object)((a).GetType())));
+		}
+		// The cmd member is cast to the enum so the switch and the enum exception below both work
+		// on ProtobufMessageCommand values.
+		global::com.zentalia.message.ProtobufMessageCommand c = (global::com.zentalia.message.ProtobufMessageCommand)((a).cmd);
+		// 33001 is treated as the default value for this field and is left off the wire entirely.
+		// A reader that applies the same default gets 33001 back when field 1 is absent, so this
+		// number must match the default on the reading side or a round trip changes the value.
+		if(((int)(c)) != ((int)33001)) {
+			// The header is written before the value is known to be valid. If the switch reaches
+			// its default case, the exception leaves a header with no value behind it, so the
+			// writer's output must not be used after that exception.
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+			// Each known code is written as its own numeric value, so the wire value equals the
+			// enum's integer value. A code is accepted only when it has a case here; adding an
+			// enum member without adding a case makes serialization of that member throw.
+			switch (((int)(c))) {
+				case ((int)2003):
+				{
+					// WriteInt32 under a Variant header writes the value as a varint; for 2003
+					// that takes two bytes.
+					global::ProtoBuf.ProtoWriter.WriteInt32(2003, b);
+					break;
+				}
+				case ((int)2004):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(2004, b);
+					break;
+				}
+				case ((int)20001):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(20001, b);
+					break;
+				}
+				case ((int)20002):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(20002, b);
+					break;
+				}
+				case ((int)21001):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(21001, b);
+					break;
+				}
+				case ((int)21002):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(21002, b);
+					break;
+				}
+				case ((int)21003):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(21003, b);
+					break;
+				}
+				case ((int)21004):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(21004, b);
+					break;
+				}
+				case ((int)21111):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(21111, b);
+					break;
+				}
+				case ((int)22222):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(22222, b);
+					break;
+				}
+				case ((int)30001):
+				{
+					// Codes in the 30000 range take three varint bytes each; 30001 fits because it
+					// is below 2,097,152, the largest value plus one that three 7-bit groups can
+					// hold.
+					global::ProtoBuf.ProtoWriter.WriteInt32(30001, b);
+					break;
+				}
+				case ((int)30002):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30002, b);
+					break;
+				}
+				case ((int)30003):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30003, b);
+					break;
+				}
+				case ((int)30004):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30004, b);
+					break;
+				}
+				case ((int)30005):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30005, b);
+					break;
+				}
+				case ((int)30006):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30006, b);
+					break;
+				}
+				case ((int)30007):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30007, b);
+					break;
+				}
+				case ((int)30008):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30008, b);
+					break;
+				}
+				case ((int)30009):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30009, b);
+					break;
+				}
+				case ((int)30010):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30010, b);
+					break;
+				}
+				case ((int)30011):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30011, b);
+					break;
+				}
+				case ((int)30012):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30012, b);
+					break;
+				}
+				case ((int)30013):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30013, b);
+					break;
+				}
+				case ((int)30014):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30014, b);
+					break;
+				}
+				case ((int)30015):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30015, b);
+					break;
+				}
+				case ((int)30016):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30016, b);
+					break;
+				}
+				case ((int)30017):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30017, b);
+					break;
+				}
+				case ((int)30018):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30018, b);
+					break;
+				}
+				case ((int)30019):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30019, b);
+					break;
+				}
+				case ((int)30020):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30020, b);
+					break;
+				}
+				case ((int)30021):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30021, b);
+					break;
+				}
+				case ((int)30022):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30022, b);
+					break;
+				}
+				case ((int)30023):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30023, b);
+					break;
+				}
+				case ((int)30024):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30024, b);
+					break;
+				}
+				case ((int)30025):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30025, b);
+					break;
+				}
+				case ((int)30026):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30026, b);
+					break;
+				}
+				case ((int)30027):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30027, b);
+					break;
+				}
+				case ((int)30028):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30028, b);
+					break;
+				}
+				case ((int)30029):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30029, b);
+					break;
+				}
+				case ((int)30030):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30030, b);
+					break;
+				}
+				case ((int)30031):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30031, b);
+					break;
+				}
+				case ((int)30032):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30032, b);
+					break;
+				}
+				case ((int)30033):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30033, b);
+					break;
+				}
+				case ((int)30034):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30034, b);
+					break;
+				}
+				case ((int)30035):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30035, b);
+					break;
+				}
+				case ((int)30036):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30036, b);
+					break;
+				}
+				case ((int)30037):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30037, b);
+					break;
+				}
+				case ((int)30038):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30038, b);
+					break;
+				}
+				case ((int)30039):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30039, b);
+					break;
+				}
+				case ((int)30040):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30040, b);
+					break;
+				}
+				case ((int)30041):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30041, b);
+					break;
+				}
+				case ((int)30042):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30042, b);
+					break;
+				}
+				case ((int)30043):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30043, b);
+					break;
+				}
+				case ((int)30044):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30044, b);
+					break;
+				}
+				case ((int)30045):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30045, b);
+					break;
+				}
+				case ((int)30046):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30046, b);
+					break;
+				}
+				case ((int)30047):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30047, b);
+					break;
+				}
+				case ((int)30048):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30048, b);
+					break;
+				}
+				case ((int)30049):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30049, b);
+					break;
+				}
+				case ((int)30050):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30050, b);
+					break;
+				}
+				// The run of cases jumps from 30050 to 30054 and again from 30089 to 30099 below,
+				// so 30051 to 30053 and 30090 to 30098 fall through to the default case and throw.
+				case ((int)30054):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30054, b);
+					break;
+				}
+				case ((int)30055):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30055, b);
+					break;
+				}
+				case ((int)30056):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30056, b);
+					break;
+				}
+				case ((int)30057):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30057, b);
+					break;
+				}
+				case ((int)30058):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30058, b);
+					break;
+				}
+				case ((int)30059):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30059, b);
+					break;
+				}
+				case ((int)30060):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30060, b);
+					break;
+				}
+				case ((int)30061):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30061, b);
+					break;
+				}
+				case ((int)30062):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30062, b);
+					break;
+				}
+				case ((int)30063):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30063, b);
+					break;
+				}
+				case ((int)30064):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30064, b);
+					break;
+				}
+				case ((int)30065):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30065, b);
+					break;
+				}
+				case ((int)30066):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30066, b);
+					break;
+				}
+				case ((int)30067):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30067, b);
+					break;
+				}
+				case ((int)30068):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30068, b);
+					break;
+				}
+				case ((int)30069):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30069, b);
+					break;
+				}
+				case ((int)30070):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30070, b);
+					break;
+				}
+				case ((int)30071):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30071, b);
+					break;
+				}
+				case ((int)30072):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30072, b);
+					break;
+				}
+				case ((int)30073):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30073, b);
+					break;
+				}
+				case ((int)30074):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30074, b);
+					break;
+				}
+				case ((int)30075):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30075, b);
+					break;
+				}
+				case ((int)30076):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30076, b);
+					break;
+				}
+				case ((int)30077):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30077, b);
+					break;
+				}
+				case ((int)30078):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30078, b);
+					break;
+				}
+				case ((int)30079):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30079, b);
+					break;
+				}
+				case ((int)30080):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30080, b);
+					break;
+				}
+				case ((int)30081):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30081, b);
+					break;
+				}
+				case ((int)30082):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30082, b);
+					break;
+				}
+				case ((int)30083):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30083, b);
+					break;
+				}
+				case ((int)30084):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30084, b);
+					break;
+				}
+				case ((int)30085):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30085, b);
+					break;
+				}
+				case ((int)30086):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30086, b);
+					break;
+				}
+				case ((int)30087):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30087, b);
+					break;
+				}
+				case ((int)30088):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30088, b);
+					break;
+				}
+				case ((int)30089):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30089, b);
+					break;
+				}
+				case ((int)30099):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30099, b);
+					break;
+				}
+				case ((int)30100):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30100, b);
+					break;
+				}
+				case ((int)30101):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30101, b);
+					break;
+				}
+				case ((int)30102):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30102, b);
+					break;
+				}
+				case ((int)30103):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30103, b);
+					break;
+				}
+				case ((int)30104):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(30104, b);
+					break;
+				}
+				case ((int)31001):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31001, b);
+					break;
+				}
+				case ((int)31002):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31002, b);
+					break;
+				}
+				case ((int)31003):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31003, b);
+					break;
+				}
+				case ((int)31004):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31004, b);
+					break;
+				}
+				case ((int)31005):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31005, b);
+					break;
+				}
+				case ((int)31006):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31006, b);
+					break;
+				}
+				case ((int)31007):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31007, b);
+					break;
+				}
+				case ((int)31008):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31008, b);
+					break;
+				}
+				case ((int)31009):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31009, b);
+					break;
+				}
+				case ((int)31010):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31010, b);
+					break;
+				}
+				case ((int)31011):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31011, b);
+					break;
+				}
+				case ((int)31012):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31012, b);
+					break;
+				}
+				case ((int)31013):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31013, b);
+					break;
+				}
+				case ((int)31014):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31014, b);
+					break;
+				}
+				case ((int)31015):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31015, b);
+					break;
+				}
+				case ((int)31016):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31016, b);
+					break;
+				}
+				case ((int)31017):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31017, b);
+					break;
+				}
+				case ((int)31018):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31018, b);
+					break;
+				}
+				case ((int)31019):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31019, b);
+					break;
+				}
+				case ((int)31020):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31020, b);
+					break;
+				}
+				case ((int)31021):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31021, b);
+					break;
+				}
+				case ((int)31022):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31022, b);
+					break;
+				}
+				case ((int)31023):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31023, b);
+					break;
+				}
+				case ((int)31024):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31024, b);
+					break;
+				}
+				case ((int)31025):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31025, b);
+					break;
+				}
+				case ((int)31026):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31026, b);
+					break;
+				}
+				case ((int)31027):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31027, b);
+					break;
+				}
+				case ((int)31028):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31028, b);
+					break;
+				}
+				case ((int)31029):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31029, b);
+					break;
+				}
+				case ((int)31030):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31030, b);
+					break;
+				}
+				case ((int)31031):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31031, b);
+					break;
+				}
+				case ((int)31032):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31032, b);
+					break;
+				}
+				case ((int)31033):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31033, b);
+					break;
+				}
+				case ((int)31034):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31034, b);
+					break;
+				}
+				case ((int)31035):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31035, b);
+					break;
+				}
+				case ((int)31036):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31036, b);
+					break;
+				}
+				case ((int)31037):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31037, b);
+					break;
+				}
+				case ((int)31038):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31038, b);
+					break;
+				}
+				case ((int)31039):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31039, b);
+					break;
+				}
+				case ((int)31040):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31040, b);
+					break;
+				}
+				case ((int)31041):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31041, b);
+					break;
+				}
+				case ((int)31042):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31042, b);
+					break;
+				}
+				// This case value is 310043, not 31043, so an enum value of 31043 has no case and
+				// throws, while 310043 is written as given. It still fits in three varint bytes,
+				// since 310043 is below 2,097,152.
+				case ((int)310043):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(310043, b);
+					break;
+				}
+				case ((int)31044):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31044, b);
+					break;
+				}
+				case ((int)31045):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(31045, b);
+					break;
+				}
+				case ((int)32001):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(32001, b);
+					break;
+				}
+				case ((int)32002):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(32002, b);
+					break;
+				}
+				case ((int)32003):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(32003, b);
+					break;
+				}
+				case ((int)32004):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(32004, b);
+					break;
+				}
+				case ((int)32005):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(32005, b);
+					break;
+				}
+				case ((int)32006):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(32006, b);
+					break;
+				}
+				case ((int)32007):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(32007, b);
+					break;
+				}
+				case ((int)32008):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(32008, b);
+					break;
+				}
+				case ((int)32009):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(32009, b);
+					break;
+				}
+				case ((int)32010):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(32010, b);
+					break;
+				}
+				case ((int)32011):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(32011, b);
+					break;
+				}
+				case ((int)32012):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(32012, b);
+					break;
+				}
+				case ((int)32013):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(32013, b);
+					break;
+				}
+				case ((int)32014):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(32014, b);
+					break;
+				}
+				// This case is never reached, because the outer check already skips 33001 before
+				// the switch; the value is encoded only by its absence.
+				case ((int)33001):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(33001, b);
+					break;
+				}
+				case ((int)33002):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(33002, b);
+					break;
+				}
+				case ((int)33003):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(33003, b);
+					break;
+				}
+				case ((int)33004):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(33004, b);
+					break;
+				}
+				case ((int)33005):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(33005, b);
+					break;
+				}
+				case ((int)33006):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(33006, b);
+					break;
+				}
+				case ((int)34001):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34001, b);
+					break;
+				}
+				case ((int)34002):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34002, b);
+					break;
+				}
+				case ((int)34003):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34003, b);
+					break;
+				}
+				case ((int)34004):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34004, b);
+					break;
+				}
+				case ((int)34005):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34005, b);
+					break;
+				}
+				case ((int)34006):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34006, b);
+					break;
+				}
+				case ((int)34007):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34007, b);
+					break;
+				}
+				case ((int)34008):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34008, b);
+					break;
+				}
+				case ((int)34009):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34009, b);
+					break;
+				}
+				case ((int)34010):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34010, b);
+					break;
+				}
+				case ((int)34011):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34011, b);
+					break;
+				}
+				case ((int)34012):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34012, b);
+					break;
+				}
+				case ((int)34013):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34013, b);
+					break;
+				}
+				case ((int)34014):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34014, b);
+					break;
+				}
+				case ((int)34015):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34015, b);
+					break;
+				}
+				case ((int)34016):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34016, b);
+					break;
+				}
+				case ((int)34017):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34017, b);
+					break;
+				}
+				case ((int)34018):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34018, b);
+					break;
+				}
+				case ((int)34019):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34019, b);
+					break;
+				}
+				case ((int)34020):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34020, b);
+					break;
+				}
+				case ((int)34021):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34021, b);
+					break;
+				}
+				case ((int)34022):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34022, b);
+					break;
+				}
+				case ((int)34023):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34023, b);
+					break;
+				}
+				case ((int)34024):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34024, b);
+					break;
+				}
+				case ((int)34025):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34025, b);
+					break;
+				}
+				case ((int)34026):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34026, b);
+					break;
+				}
+				case ((int)34027):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34027, b);
+					break;
+				}
+				case ((int)34028):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34028, b);
+					break;
+				}
+				case ((int)34029):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34029, b);
+					break;
+				}
+				case ((int)34030):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34030, b);
+					break;
+				}
+				case ((int)34031):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34031, b);
+					break;
+				}
+				case ((int)34032):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34032, b);
+					break;
+				}
+				case ((int)34033):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34033, b);
+					break;
+				}
+				case ((int)34034):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34034, b);
+					break;
+				}
+				case ((int)34035):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34035, b);
+					break;
+				}
+				case ((int)34036):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34036, b);
+					break;
+				}
+				case ((int)34037):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34037, b);
+					break;
+				}
+				case ((int)34038):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34038, b);
+					break;
+				}
+				case ((int)34039):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34039, b);
+					break;
+				}
+				case ((int)34040):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34040, b);
+					break;
+				}
+				case ((int)34041):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34041, b);
+					break;
+				}
+				case ((int)34042):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34042, b);
+					break;
+				}
+				case ((int)34043):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34043, b);
+					break;
+				}
+				case ((int)34044):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34044, b);
+					break;
+				}
+				case ((int)34045):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34045, b);
+					break;
+				}
+				case ((int)34046):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34046, b);
+					break;
+				}
+				case ((int)34047):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34047, b);
+					break;
+				}
+				case ((int)34048):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34048, b);
+					break;
+				}
+				case ((int)34049):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34049, b);
+					break;
+				}
+				case ((int)34050):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34050, b);
+					break;
+				}
+				case ((int)34051):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34051, b);
+					break;
+				}
+				case ((int)34052):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34052, b);
+					break;
+				}
+				case ((int)34053):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34053, b);
+					break;
+				}
+				case ((int)34054):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34054, b);
+					break;
+				}
+				case ((int)34055):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34055, b);
+					break;
+				}
+				case ((int)34056):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34056, b);
+					break;
+				}
+				case ((int)34057):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34057, b);
+					break;
+				}
+				case ((int)34058):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34058, b);
+					break;
+				}
+				case ((int)34059):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(34059, b);
+					break;
+				}
+				case ((int)35001):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(35001, b);
+					break;
+				}
+				case ((int)35002):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(35002, b);
+					break;
+				}
+				case ((int)35003):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(35003, b);
+					break;
+				}
+				case ((int)35004):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(35004, b);
+					break;
+				}
+				// The cases jump from 35004 to 35008, so 35005 to 35007 reach the default case and
+				// throw.
+				case ((int)35008):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(35008, b);
+					break;
+				}
+				case ((int)35009):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(35009, b);
+					break;
+				}
+				// The values 350010, 350011 and 350012 are written exactly as they stand, each as
+				// a three-byte varint, while 35010 to 35012 have no case and throw.
+				case ((int)350010):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(350010, b);
+					break;
+				}
+				case ((int)350011):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(350011, b);
+					break;
+				}
+				case ((int)350012):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(350012, b);
+					break;
+				}
+				case ((int)36001):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(36001, b);
+					break;
+				}
+				case ((int)36002):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(36002, b);
+					break;
+				}
+				case ((int)36003):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(36003, b);
+					break;
+				}
+				case ((int)36004):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(36004, b);
+					break;
+				}
+				case ((int)36005):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(36005, b);
+					break;
+				}
+				case ((int)36006):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(36006, b);
+					break;
+				}
+				case ((int)36007):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(36007, b);
+					break;
+				}
+				case ((int)36008):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(36008, b);
+					break;
+				}
+				case ((int)36009):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(36009, b);
+					break;
+				}
+				case ((int)36010):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(36010, b);
+					break;
+				}
+				case ((int)36011):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(36011, b);
+					break;
+				}
+				case ((int)36012):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(36012, b);
+					break;
+				}
+				case ((int)36013):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(36013, b);
+					break;
+				}
+				case ((int)36014):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(36014, b);
+					break;
+				}
+				case ((int)40001):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40001, b);
+					break;
+				}
+				case ((int)40002):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40002, b);
+					break;
+				}
+				case ((int)40003):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40003, b);
+					break;
+				}
+				case ((int)40004):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40004, b);
+					break;
+				}
+				case ((int)40005):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40005, b);
+					break;
+				}
+				case ((int)40006):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40006, b);
+					break;
+				}
+				case ((int)40007):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40007, b);
+					break;
+				}
+				case ((int)40008):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40008, b);
+					break;
+				}
+				case ((int)40009):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40009, b);
+					break;
+				}
+				case ((int)40010):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40010, b);
+					break;
+				}
+				case ((int)40011):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40011, b);
+					break;
+				}
+				case ((int)40012):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40012, b);
+					break;
+				}
+				case ((int)40013):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40013, b);
+					break;
+				}
+				case ((int)40014):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40014, b);
+					break;
+				}
+				case ((int)40015):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40015, b);
+					break;
+				}
+				case ((int)40016):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40016, b);
+					break;
+				}
+				case ((int)40017):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40017, b);
+					break;
+				}
+				case ((int)40018):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40018, b);
+					break;
+				}
+				case ((int)40019):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40019, b);
+					break;
+				}
+				case ((int)40020):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40020, b);
+					break;
+				}
+				case ((int)40021):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40021, b);
+					break;
+				}
+				case ((int)40022):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40022, b);
+					break;
+				}
+				case ((int)40023):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40023, b);
+					break;
+				}
+				case ((int)40024):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40024, b);
+					break;
+				}
+				case ((int)40025):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40025, b);
+					break;
+				}
+				case ((int)40026):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40026, b);
+					break;
+				}
+				case ((int)40027):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40027, b);
+					break;
+				}
+				case ((int)40028):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40028, b);
+					break;
+				}
+				case ((int)40029):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40029, b);
+					break;
+				}
+				case ((int)40030):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40030, b);
+					break;
+				}
+				case ((int)40031):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40031, b);
+					break;
+				}
+				case ((int)40032):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40032, b);
+					break;
+				}
+				case ((int)40033):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40033, b);
+					break;
+				}
+				case ((int)40034):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40034, b);
+					break;
+				}
+				case ((int)40035):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40035, b);
+					break;
+				}
+				case ((int)40036):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40036, b);
+					break;
+				}
+				case ((int)40037):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40037, b);
+					break;
+				}
+				case ((int)40038):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40038, b);
+					break;
+				}
+				case ((int)40039):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40039, b);
+					break;
+				}
+				case ((int)40040):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40040, b);
+					break;
+				}
+				case ((int)40041):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40041, b);
+					break;
+				}
+				case ((int)40042):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40042, b);
+					break;
+				}
+				case ((int)40043):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40043, b);
+					break;
+				}
+				case ((int)40044):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40044, b);
+					break;
+				}
+				case ((int)40045):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40045, b);
+					break;
+				}
+				case ((int)40046):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40046, b);
+					break;
+				}
+				case ((int)40047):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40047, b);
+					break;
+				}
+				case ((int)40048):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40048, b);
+					break;
+				}
+				case ((int)40049):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40049, b);
+					break;
+				}
+				case ((int)40050):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40050, b);
+					break;
+				}
+				case ((int)40051):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40051, b);
+					break;
+				}
+				case ((int)40052):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40052, b);
+					break;
+				}
+				case ((int)40053):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40053, b);
+					break;
+				}
+				case ((int)40054):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40054, b);
+					break;
+				}
+				case ((int)40055):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40055, b);
+					break;
+				}
+				case ((int)40056):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40056, b);
+					break;
+				}
+				case ((int)40057):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40057, b);
+					break;
+				}
+				case ((int)40058):
+				{
+					global::ProtoBuf.ProtoWriter.WriteInt32(40058, b);
+					break;
+				}
+				// Any integer with no case above, including an undefined value cast into the enum,
+				// ends here.
+				default:
+				{
+					// ThrowEnumException raises an error that reports the writer and the value c,
+					// so a code the wire format does not define is never written silently.
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(b, c);
+					break;
+				}
+			}
+		}
+		// Extension data kept on the object, such as fields read earlier that this type does not
+		// declare, is written after field 1. This lets unknown fields survive a read-then-write
+		// round trip. It is reached only when no exception was thrown above, including when cmd
+		// was 33001 and field 1 was skipped.
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+	}
+}

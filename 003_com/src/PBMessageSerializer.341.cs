@@ -1,0 +1,1453 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+public sealed partial class PBMessageSerializer :  ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Fills an IAPPayFinishResponse from the reader field by field and returns it. obj may be null
+    /// on entry. In that case an instance is made the first time any field is seen, or at the end
+    /// for an empty message, so the result is never null. When obj is not null, the fields read
+    /// here overwrite its values, and a field missing from the input keeps the value obj already
+    /// had. Field 1 becomes cmd, field 2 becomes state, and every other field number is kept as
+    /// extension data.
+    /// </summary>
+    private static com.zentalia.message.player.IAPPayFinishResponse Read(com.zentalia.message.player.IAPPayFinishResponse obj, ProtoBuf.ProtoReader source)
+    {
+        // A local is used instead of writing straight into obj.cmd, so the field is written once,
+        // after the number has been checked. Every branch of the inner switch assigns it, which
+        // the compiler requires before line 952 reads it.
+        com.zentalia.message.ProtobufMessageCommand cmd;
+        // ReadFieldHeader returns 0 at the end of the message, which ends the loop, and fields may
+        // arrive in any order. A field number that appears more than once is read each time, and
+        // the last value wins because each case overwrites. The switch is the whole loop body, so
+        // each continue moves on to the next header.
+        while(source.ReadFieldHeader()>0)
+        switch(source.FieldNumber)
+        {
+        // Unknown field numbers land here. Storing them as extension data keeps them for a later
+        // write and also moves the reader past their payload. Without this call the reader would
+        // stay inside the field, and the next header read would start in the wrong place.
+        default:
+            // Each branch creates the instance only when it is first needed. NoteObject registers
+            // it with the reader before anything is stored, so the reader's object tracking sees
+            // the same instance that is returned.
+            if((object)obj == null) ProtoReader.NoteObject(obj = new com.zentalia.message.player.IAPPayFinishResponse(), source);
+            // The cast needs IAPPayFinishResponse to implement IExtensible. If it ever stopped
+            // doing so, this would throw InvalidCastException at run time instead of failing to
+            // compile.
+            source.AppendExtensionData((IExtensible)obj);
+            continue;
+        case (1):
+            if((object)obj == null) ProtoReader.NoteObject(obj = new com.zentalia.message.player.IAPPayFinishResponse(), source);
+            // Command numbers are read as plain int32 varints. Any value above 16383 takes three
+            // bytes on the wire. For example, 30001 needs fifteen bits, and two varint bytes carry
+            // only fourteen.
+            int id = source.ReadInt32();
+            // Only the numbers listed below are accepted, and anything else throws before obj.cmd
+            // is touched. When a member is added to ProtobufMessageCommand, a case has to be added
+            // here as well, or replies carrying it are rejected.
+            switch(id)
+            {
+            // 2003 and 2004 are the only accepted values below 20001. 0, the default of an int
+            // field, is not listed here and throws.
+            case 2003:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)2003;
+                break;
+            case 2004:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)2004;
+                break;
+            // 20001 and 20002 form a pair of their own. Everything from 20003 to 21000 throws.
+            case 20001:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)20001;
+                break;
+            case 20002:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)20002;
+                break;
+            // 21001 to 21004 are accepted, followed by the lone values 21111 and 22222. Every
+            // other value between 21005 and 30000 throws.
+            case 21001:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)21001;
+                break;
+            case 21002:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)21002;
+                break;
+            case 21003:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)21003;
+                break;
+            case 21004:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)21004;
+                break;
+            case 21111:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)21111;
+                break;
+            case 22222:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)22222;
+                break;
+            // 30001 to 30050 run without a gap. 30051, 30052 and 30053 are not listed, so a reply
+            // carrying any of them is rejected.
+            case 30001:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30001;
+                break;
+            case 30002:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30002;
+                break;
+            case 30003:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30003;
+                break;
+            case 30004:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30004;
+                break;
+            case 30005:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30005;
+                break;
+            case 30006:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30006;
+                break;
+            case 30007:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30007;
+                break;
+            case 30008:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30008;
+                break;
+            case 30009:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30009;
+                break;
+            case 30010:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30010;
+                break;
+            case 30011:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30011;
+                break;
+            case 30012:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30012;
+                break;
+            case 30013:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30013;
+                break;
+            case 30014:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30014;
+                break;
+            case 30015:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30015;
+                break;
+            case 30016:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30016;
+                break;
+            case 30017:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30017;
+                break;
+            case 30018:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30018;
+                break;
+            case 30019:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30019;
+                break;
+            case 30020:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30020;
+                break;
+            case 30021:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30021;
+                break;
+            case 30022:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30022;
+                break;
+            case 30023:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30023;
+                break;
+            case 30024:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30024;
+                break;
+            case 30025:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30025;
+                break;
+            case 30026:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30026;
+                break;
+            case 30027:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30027;
+                break;
+            case 30028:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30028;
+                break;
+            case 30029:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30029;
+                break;
+            case 30030:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30030;
+                break;
+            case 30031:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30031;
+                break;
+            case 30032:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30032;
+                break;
+            case 30033:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30033;
+                break;
+            case 30034:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30034;
+                break;
+            case 30035:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30035;
+                break;
+            case 30036:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30036;
+                break;
+            case 30037:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30037;
+                break;
+            case 30038:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30038;
+                break;
+            case 30039:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30039;
+                break;
+            case 30040:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30040;
+                break;
+            case 30041:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30041;
+                break;
+            case 30042:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30042;
+                break;
+            case 30043:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30043;
+                break;
+            case 30044:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30044;
+                break;
+            case 30045:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30045;
+                break;
+            case 30046:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30046;
+                break;
+            case 30047:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30047;
+                break;
+            case 30048:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30048;
+                break;
+            case 30049:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30049;
+                break;
+            case 30050:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30050;
+                break;
+            // 30054 to 30089 are contiguous. 30090 through 30098 are not listed and throw.
+            case 30054:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30054;
+                break;
+            case 30055:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30055;
+                break;
+            case 30056:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30056;
+                break;
+            case 30057:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30057;
+                break;
+            case 30058:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30058;
+                break;
+            case 30059:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30059;
+                break;
+            case 30060:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30060;
+                break;
+            case 30061:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30061;
+                break;
+            case 30062:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30062;
+                break;
+            case 30063:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30063;
+                break;
+            case 30064:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30064;
+                break;
+            case 30065:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30065;
+                break;
+            case 30066:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30066;
+                break;
+            case 30067:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30067;
+                break;
+            case 30068:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30068;
+                break;
+            case 30069:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30069;
+                break;
+            case 30070:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30070;
+                break;
+            case 30071:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30071;
+                break;
+            case 30072:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30072;
+                break;
+            case 30073:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30073;
+                break;
+            case 30074:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30074;
+                break;
+            case 30075:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30075;
+                break;
+            case 30076:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30076;
+                break;
+            case 30077:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30077;
+                break;
+            case 30078:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30078;
+                break;
+            case 30079:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30079;
+                break;
+            case 30080:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30080;
+                break;
+            case 30081:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30081;
+                break;
+            case 30082:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30082;
+                break;
+            case 30083:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30083;
+                break;
+            case 30084:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30084;
+                break;
+            case 30085:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30085;
+                break;
+            case 30086:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30086;
+                break;
+            case 30087:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30087;
+                break;
+            case 30088:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30088;
+                break;
+            case 30089:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30089;
+                break;
+            // 30099 to 30104 close the 30xxx block. 30105 and above, up to 31000, throw.
+            case 30099:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30099;
+                break;
+            case 30100:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30100;
+                break;
+            case 30101:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30101;
+                break;
+            case 30102:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30102;
+                break;
+            case 30103:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30103;
+                break;
+            case 30104:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)30104;
+                break;
+            case 31001:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31001;
+                break;
+            case 31002:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31002;
+                break;
+            case 31003:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31003;
+                break;
+            case 31004:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31004;
+                break;
+            case 31005:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31005;
+                break;
+            case 31006:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31006;
+                break;
+            case 31007:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31007;
+                break;
+            case 31008:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31008;
+                break;
+            case 31009:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31009;
+                break;
+            case 31010:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31010;
+                break;
+            case 31011:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31011;
+                break;
+            case 31012:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31012;
+                break;
+            case 31013:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31013;
+                break;
+            case 31014:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31014;
+                break;
+            case 31015:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31015;
+                break;
+            case 31016:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31016;
+                break;
+            case 31017:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31017;
+                break;
+            case 31018:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31018;
+                break;
+            case 31019:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31019;
+                break;
+            case 31020:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31020;
+                break;
+            case 31021:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31021;
+                break;
+            case 31022:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31022;
+                break;
+            case 31023:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31023;
+                break;
+            case 31024:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31024;
+                break;
+            case 31025:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31025;
+                break;
+            case 31026:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31026;
+                break;
+            case 31027:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31027;
+                break;
+            case 31028:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31028;
+                break;
+            case 31029:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31029;
+                break;
+            case 31030:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31030;
+                break;
+            case 31031:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31031;
+                break;
+            case 31032:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31032;
+                break;
+            case 31033:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31033;
+                break;
+            case 31034:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31034;
+                break;
+            case 31035:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31035;
+                break;
+            case 31036:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31036;
+                break;
+            case 31037:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31037;
+                break;
+            case 31038:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31038;
+                break;
+            case 31039:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31039;
+                break;
+            case 31040:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31040;
+                break;
+            case 31041:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31041;
+                break;
+            case 31042:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31042;
+                break;
+            case 310043:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)310043;
+                break;
+            case 31044:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31044;
+                break;
+            case 31045:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)31045;
+                break;
+            // 32001 to 32014 are accepted. 32015 through 33000 throw.
+            case 32001:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)32001;
+                break;
+            case 32002:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)32002;
+                break;
+            case 32003:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)32003;
+                break;
+            case 32004:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)32004;
+                break;
+            case 32005:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)32005;
+                break;
+            case 32006:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)32006;
+                break;
+            case 32007:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)32007;
+                break;
+            case 32008:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)32008;
+                break;
+            case 32009:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)32009;
+                break;
+            case 32010:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)32010;
+                break;
+            case 32011:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)32011;
+                break;
+            case 32012:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)32012;
+                break;
+            case 32013:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)32013;
+                break;
+            case 32014:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)32014;
+                break;
+            // 33001 to 33006 are accepted. 33007 through 34000 throw.
+            case 33001:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)33001;
+                break;
+            case 33002:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)33002;
+                break;
+            case 33003:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)33003;
+                break;
+            case 33004:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)33004;
+                break;
+            case 33005:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)33005;
+                break;
+            case 33006:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)33006;
+                break;
+            // 34001 to 34059 run without a gap. 34060 through 35000 throw.
+            case 34001:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34001;
+                break;
+            case 34002:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34002;
+                break;
+            case 34003:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34003;
+                break;
+            case 34004:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34004;
+                break;
+            case 34005:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34005;
+                break;
+            case 34006:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34006;
+                break;
+            case 34007:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34007;
+                break;
+            case 34008:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34008;
+                break;
+            case 34009:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34009;
+                break;
+            case 34010:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34010;
+                break;
+            case 34011:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34011;
+                break;
+            case 34012:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34012;
+                break;
+            case 34013:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34013;
+                break;
+            case 34014:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34014;
+                break;
+            case 34015:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34015;
+                break;
+            case 34016:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34016;
+                break;
+            case 34017:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34017;
+                break;
+            case 34018:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34018;
+                break;
+            case 34019:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34019;
+                break;
+            case 34020:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34020;
+                break;
+            case 34021:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34021;
+                break;
+            case 34022:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34022;
+                break;
+            case 34023:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34023;
+                break;
+            case 34024:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34024;
+                break;
+            case 34025:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34025;
+                break;
+            case 34026:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34026;
+                break;
+            case 34027:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34027;
+                break;
+            case 34028:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34028;
+                break;
+            case 34029:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34029;
+                break;
+            case 34030:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34030;
+                break;
+            case 34031:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34031;
+                break;
+            case 34032:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34032;
+                break;
+            case 34033:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34033;
+                break;
+            case 34034:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34034;
+                break;
+            case 34035:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34035;
+                break;
+            case 34036:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34036;
+                break;
+            case 34037:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34037;
+                break;
+            case 34038:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34038;
+                break;
+            case 34039:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34039;
+                break;
+            case 34040:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34040;
+                break;
+            case 34041:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34041;
+                break;
+            case 34042:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34042;
+                break;
+            case 34043:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34043;
+                break;
+            case 34044:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34044;
+                break;
+            case 34045:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34045;
+                break;
+            case 34046:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34046;
+                break;
+            case 34047:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34047;
+                break;
+            case 34048:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34048;
+                break;
+            case 34049:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34049;
+                break;
+            case 34050:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34050;
+                break;
+            case 34051:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34051;
+                break;
+            case 34052:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34052;
+                break;
+            case 34053:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34053;
+                break;
+            case 34054:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34054;
+                break;
+            case 34055:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34055;
+                break;
+            case 34056:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34056;
+                break;
+            case 34057:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34057;
+                break;
+            case 34058:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34058;
+                break;
+            case 34059:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)34059;
+                break;
+            // 35001 to 35004 are accepted. 35005, 35006 and 35007 are not listed and throw.
+            case 35001:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)35001;
+                break;
+            case 35002:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)35002;
+                break;
+            case 35003:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)35003;
+                break;
+            case 35004:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)35004;
+                break;
+            case 35008:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)35008;
+                break;
+            case 35009:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)35009;
+                break;
+            case 350010:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)350010;
+                break;
+            case 350011:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)350011;
+                break;
+            case 350012:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)350012;
+                break;
+            // 36001 to 36014 are accepted. Nothing between 36015 and 40000 is listed.
+            case 36001:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)36001;
+                break;
+            case 36002:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)36002;
+                break;
+            case 36003:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)36003;
+                break;
+            case 36004:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)36004;
+                break;
+            case 36005:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)36005;
+                break;
+            case 36006:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)36006;
+                break;
+            case 36007:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)36007;
+                break;
+            case 36008:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)36008;
+                break;
+            case 36009:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)36009;
+                break;
+            case 36010:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)36010;
+                break;
+            case 36011:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)36011;
+                break;
+            case 36012:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)36012;
+                break;
+            case 36013:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)36013;
+                break;
+            case 36014:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)36014;
+                break;
+            // 40001 to 40058 run without a gap and are the last block before the default. Any
+            // command above 40058 that is not listed elsewhere throws.
+            case 40001:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40001;
+                break;
+            case 40002:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40002;
+                break;
+            case 40003:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40003;
+                break;
+            case 40004:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40004;
+                break;
+            case 40005:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40005;
+                break;
+            case 40006:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40006;
+                break;
+            case 40007:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40007;
+                break;
+            case 40008:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40008;
+                break;
+            case 40009:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40009;
+                break;
+            case 40010:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40010;
+                break;
+            case 40011:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40011;
+                break;
+            case 40012:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40012;
+                break;
+            case 40013:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40013;
+                break;
+            case 40014:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40014;
+                break;
+            case 40015:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40015;
+                break;
+            case 40016:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40016;
+                break;
+            case 40017:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40017;
+                break;
+            case 40018:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40018;
+                break;
+            case 40019:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40019;
+                break;
+            case 40020:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40020;
+                break;
+            case 40021:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40021;
+                break;
+            case 40022:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40022;
+                break;
+            case 40023:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40023;
+                break;
+            case 40024:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40024;
+                break;
+            case 40025:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40025;
+                break;
+            case 40026:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40026;
+                break;
+            case 40027:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40027;
+                break;
+            case 40028:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40028;
+                break;
+            case 40029:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40029;
+                break;
+            case 40030:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40030;
+                break;
+            case 40031:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40031;
+                break;
+            case 40032:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40032;
+                break;
+            case 40033:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40033;
+                break;
+            case 40034:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40034;
+                break;
+            case 40035:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40035;
+                break;
+            case 40036:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40036;
+                break;
+            case 40037:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40037;
+                break;
+            case 40038:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40038;
+                break;
+            case 40039:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40039;
+                break;
+            case 40040:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40040;
+                break;
+            case 40041:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40041;
+                break;
+            case 40042:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40042;
+                break;
+            case 40043:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40043;
+                break;
+            case 40044:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40044;
+                break;
+            case 40045:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40045;
+                break;
+            case 40046:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40046;
+                break;
+            case 40047:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40047;
+                break;
+            case 40048:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40048;
+                break;
+            case 40049:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40049;
+                break;
+            case 40050:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40050;
+                break;
+            case 40051:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40051;
+                break;
+            case 40052:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40052;
+                break;
+            case 40053:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40053;
+                break;
+            case 40054:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40054;
+                break;
+            case 40055:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40055;
+                break;
+            case 40056:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40056;
+                break;
+            case 40057:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40057;
+                break;
+            case 40058:
+                cmd = (com.zentalia.message.ProtobufMessageCommand)40058;
+                break;
+            // Every value not listed above ends up here, including 0 and all negative numbers.
+            default:
+                // ThrowEnumException raises a ProtoException naming the enum type and the rejected
+                // number, so the whole read fails. If the caller passed in obj, any fields already
+                // read into it stay changed.
+                source.ThrowEnumException(typeof(com.zentalia.message.ProtobufMessageCommand), id);
+                // The compiler cannot tell that the call above never returns, so cmd needs a value
+                // on this path before line 952 reads it. The line is not expected to run, because
+                // ThrowEnumException throws.
+                cmd = default(com.zentalia.message.ProtobufMessageCommand);
+                break;
+            }
+            // Written only after the number has passed the check. A repeated field 1 replaces the
+            // earlier command.
+            obj.cmd = cmd;
+            continue;
+        case (2):
+            if((object)obj == null) ProtoReader.NoteObject(obj = new com.zentalia.message.player.IAPPayFinishResponse(), source);
+            // The negative codes listed below travel sign-extended as int32. Each of -10, -100,
+            // -101 and -201 therefore takes ten bytes on the wire, not one or two.
+            int id0 = source.ReadInt32();
+            // Unlike field 1, no local is used here. Each case assigns obj.state directly, so
+            // obj.state changes only when the code is recognised.
+            switch(id0)
+            {
+            // 0 is accepted here, unlike in the command list. A sender that writes the numeric
+            // default for this field still gets through.
+            case 0:
+                obj.state = (com.zentalia.message.ErrorCode)0;
+                break;
+            // Negative codes come before the positive ones. The order of the cases has no effect
+            // on which value matches.
+            case -10:
+                obj.state = (com.zentalia.message.ErrorCode)(-10);
+                break;
+            case -100:
+                obj.state = (com.zentalia.message.ErrorCode)(-100);
+                break;
+            case -101:
+                obj.state = (com.zentalia.message.ErrorCode)(-101);
+                break;
+            case -201:
+                obj.state = (com.zentalia.message.ErrorCode)(-201);
+                break;
+            // 1 to 3 are accepted. 4 through 79 are not listed and throw.
+            case 1:
+                obj.state = (com.zentalia.message.ErrorCode)1;
+                break;
+            case 2:
+                obj.state = (com.zentalia.message.ErrorCode)2;
+                break;
+            case 3:
+                obj.state = (com.zentalia.message.ErrorCode)3;
+                break;
+            // 80 to 88 are accepted. 89 through 99 throw.
+            case 80:
+                obj.state = (com.zentalia.message.ErrorCode)80;
+                break;
+            case 81:
+                obj.state = (com.zentalia.message.ErrorCode)81;
+                break;
+            case 82:
+                obj.state = (com.zentalia.message.ErrorCode)82;
+                break;
+            case 83:
+                obj.state = (com.zentalia.message.ErrorCode)83;
+                break;
+            case 84:
+                obj.state = (com.zentalia.message.ErrorCode)84;
+                break;
+            case 85:
+                obj.state = (com.zentalia.message.ErrorCode)85;
+                break;
+            case 86:
+                obj.state = (com.zentalia.message.ErrorCode)86;
+                break;
+            case 87:
+                obj.state = (com.zentalia.message.ErrorCode)87;
+                break;
+            case 88:
+                obj.state = (com.zentalia.message.ErrorCode)88;
+                break;
+            // 100 to 120 are accepted. 121 through 129 throw.
+            case 100:
+                obj.state = (com.zentalia.message.ErrorCode)100;
+                break;
+            case 101:
+                obj.state = (com.zentalia.message.ErrorCode)101;
+                break;
+            case 102:
+                obj.state = (com.zentalia.message.ErrorCode)102;
+                break;
+            case 103:
+                obj.state = (com.zentalia.message.ErrorCode)103;
+                break;
+            case 104:
+                obj.state = (com.zentalia.message.ErrorCode)104;
+                break;
+            case 105:
+                obj.state = (com.zentalia.message.ErrorCode)105;
+                break;
+            case 106:
+                obj.state = (com.zentalia.message.ErrorCode)106;
+                break;
+            case 107:
+                obj.state = (com.zentalia.message.ErrorCode)107;
+                break;
+            case 108:
+                obj.state = (com.zentalia.message.ErrorCode)108;
+                break;
+            case 109:
+                obj.state = (com.zentalia.message.ErrorCode)109;
+                break;
+            case 110:
+                obj.state = (com.zentalia.message.ErrorCode)110;
+                break;
+            case 111:
+                obj.state = (com.zentalia.message.ErrorCode)111;
+                break;
+            case 112:
+                obj.state = (com.zentalia.message.ErrorCode)112;
+                break;
+            case 113:
+                obj.state = (com.zentalia.message.ErrorCode)113;
+                break;
+            case 114:
+                obj.state = (com.zentalia.message.ErrorCode)114;
+                break;
+            case 115:
+                obj.state = (com.zentalia.message.ErrorCode)115;
+                break;
+            case 116:
+                obj.state = (com.zentalia.message.ErrorCode)116;
+                break;
+            case 117:
+                obj.state = (com.zentalia.message.ErrorCode)117;
+                break;
+            case 118:
+                obj.state = (com.zentalia.message.ErrorCode)118;
+                break;
+            case 119:
+                obj.state = (com.zentalia.message.ErrorCode)119;
+                break;
+            case 120:
+                obj.state = (com.zentalia.message.ErrorCode)120;
+                break;
+            // From here on, every code needs two varint bytes, because values from 128 up no
+            // longer fit in seven bits. 130 to 132 are accepted, and 133 through 139 throw.
+            case 130:
+                obj.state = (com.zentalia.message.ErrorCode)130;
+                break;
+            case 131:
+                obj.state = (com.zentalia.message.ErrorCode)131;
+                break;
+            case 132:
+                obj.state = (com.zentalia.message.ErrorCode)132;
+                break;
+            // 140 to 156 are accepted. 157 and 158 are not listed and throw.
+            case 140:
+                obj.state = (com.zentalia.message.ErrorCode)140;
+                break;
+            case 141:
+                obj.state = (com.zentalia.message.ErrorCode)141;
+                break;
+            case 142:
+                obj.state = (com.zentalia.message.ErrorCode)142;
+                break;
+            case 143:
+                obj.state = (com.zentalia.message.ErrorCode)143;
+                break;
+            case 144:
+                obj.state = (com.zentalia.message.ErrorCode)144;
+                break;
+            case 145:
+                obj.state = (com.zentalia.message.ErrorCode)145;
+                break;
+            case 146:
+                obj.state = (com.zentalia.message.ErrorCode)146;
+                break;
+            case 147:
+                obj.state = (com.zentalia.message.ErrorCode)147;
+                break;
+            case 148:
+                obj.state = (com.zentalia.message.ErrorCode)148;
+                break;
+            case 149:
+                obj.state = (com.zentalia.message.ErrorCode)149;
+                break;
+            case 150:
+                obj.state = (com.zentalia.message.ErrorCode)150;
+                break;
+            case 151:
+                obj.state = (com.zentalia.message.ErrorCode)151;
+                break;
+            case 152:
+                obj.state = (com.zentalia.message.ErrorCode)152;
+                break;
+            case 153:
+                obj.state = (com.zentalia.message.ErrorCode)153;
+                break;
+            case 154:
+                obj.state = (com.zentalia.message.ErrorCode)154;
+                break;
+            case 155:
+                obj.state = (com.zentalia.message.ErrorCode)155;
+                break;
+            case 156:
+                obj.state = (com.zentalia.message.ErrorCode)156;
+                break;
+            // 159 to 214 run without a gap. 215 through 239 throw.
+            case 159:
+                obj.state = (com.zentalia.message.ErrorCode)159;
+                break;
+            case 160:
+                obj.state = (com.zentalia.message.ErrorCode)160;
+                break;
+            case 161:
+                obj.state = (com.zentalia.message.ErrorCode)161;
+                break;
+            case 162:
+                obj.state = (com.zentalia.message.ErrorCode)162;
+                break;
+            case 163:
+                obj.state = (com.zentalia.message.ErrorCode)163;
+                break;
+            case 164:
+                obj.state = (com.zentalia.message.ErrorCode)164;
+                break;
+            case 165:
+                obj.state = (com.zentalia.message.ErrorCode)165;
+                break;
+            case 166:
+                obj.state = (com.zentalia.message.ErrorCode)166;
+                break;
+            case 167:
+                obj.state = (com.zentalia.message.ErrorCode)167;
+                break;
+            case 168:
+                obj.state = (com.zentalia.message.ErrorCode)168;
+                break;
+            case 169:
+                obj.state = (com.zentalia.message.ErrorCode)169;
+                break;
+            case 170:
+                obj.state = (com.zentalia.message.ErrorCode)170;
+                break;
+            case 171:
+                obj.state = (com.zentalia.message.ErrorCode)171;
+                break;
+            case 172:
+                obj.state = (com.zentalia.message.ErrorCode)172;
+                break;
+            case 173:
+                obj.state = (com.zentalia.message.ErrorCode)173;
+                break;
+            case 174:
+                obj.state = (com.zentalia.message.ErrorCode)174;
+                break;
+            case 175:
+                obj.state = (com.zentalia.message.ErrorCode)175;
+                break;
+            case 176:
+                obj.state = (com.zentalia.message.ErrorCode)176;
+                break;
+            case 177:
+                obj.state = (com.zentalia.message.ErrorCode)177;
+                break;
+            case 178:
+                obj.state = (com.zentalia.message.ErrorCode)178;
+                break;
+            case 179:
+                obj.state = (com.zentalia.message.ErrorCode)179;
+                break;
+            case 180:
+                obj.state = (com.zentalia.message.ErrorCode)180;
+                break;
+            case 181:
+                obj.state = (com.zentalia.message.ErrorCode)181;
+                break;
+            case 182:
+                obj.state = (com.zentalia.message.ErrorCode)182;
+                break;
+            case 183:
+                obj.state = (com.zentalia.message.ErrorCode)183;
+                break;
+            case 184:
+                obj.state = (com.zentalia.message.ErrorCode)184;
+                break;
+            case 185:
+                obj.state = (com.zentalia.message.ErrorCode)185;
+                break;
+            case 186:
+                obj.state = (com.zentalia.message.ErrorCode)186;
+                break;
+            case 187:
+                obj.state = (com.zentalia.message.ErrorCode)187;
+                break;
+            case 188:
+                obj.state = (com.zentalia.message.ErrorCode)188;
+                break;
+            case 189:
+                obj.state = (com.zentalia.message.ErrorCode)189;
+                break;
+            case 190:
+                obj.state = (com.zentalia.message.ErrorCode)190;
+                break;
+            case 191:
+                obj.state = (com.zentalia.message.ErrorCode)191;
+                break;
+            case 192:
+                obj.state = (com.zentalia.message.ErrorCode)192;
+                break;
+            case 193:
+                obj.state = (com.zentalia.message.ErrorCode)193;
+                break;
+            case 194:
+                obj.state = (com.zentalia.message.ErrorCode)194;
+                break;
+            case 195:
+                obj.state = (com.zentalia.message.ErrorCode)195;
+                break;
+            case 196:
+                obj.state = (com.zentalia.message.ErrorCode)196;
+                break;
+            case 197:
+                obj.state = (com.zentalia.message.ErrorCode)197;
+                break;
+            case 198:
+                obj.state = (com.zentalia.message.ErrorCode)198;
+                break;
+            case 199:
+                obj.state = (com.zentalia.message.ErrorCode)199;
+                break;
+            case 200:
+                obj.state = (com.zentalia.message.ErrorCode)200;
+                break;
+            case 201:
+                obj.state = (com.zentalia.message.ErrorCode)201;
+                break;
+            case 202:
+                obj.state = (com.zentalia.message.ErrorCode)202;
+                break;
+            case 203:
+                obj.state = (com.zentalia.message.ErrorCode)203;
+                break;
+            case 204:
+                obj.state = (com.zentalia.message.ErrorCode)204;
+                break;
+            case 205:
+                obj.state = (com.zentalia.message.ErrorCode)205;
+                break;
+            case 206:
+                obj.state = (com.zentalia.message.ErrorCode)206;
+                break;
+            case 207:
+                obj.state = (com.zentalia.message.ErrorCode)207;
+                break;
+            case 208:
+                obj.state = (com.zentalia.message.ErrorCode)208;
+                break;
+            case 209:
+                obj.state = (com.zentalia.message.ErrorCode)209;
+                break;
+            case 210:
+                obj.state = (com.zentalia.message.ErrorCode)210;
+                break;
+            case 211:
+                obj.state = (com.zentalia.message.ErrorCode)211;
+                break;
+            case 212:
+                obj.state = (com.zentalia.message.ErrorCode)212;
+                break;
+            case 213:
+                obj.state = (com.zentalia.message.ErrorCode)213;
+                break;
+            case 214:
+                obj.state = (com.zentalia.message.ErrorCode)214;
+                break;
+            // 240 to 247 are accepted. 248 and 249 throw.
+            case 240:
+                obj.state = (com.zentalia.message.ErrorCode)240;
+                break;
+            case 241:
+                obj.state = (com.zentalia.message.ErrorCode)241;
+                break;
+            case 242:
+                obj.state = (com.zentalia.message.ErrorCode)242;
+                break;
+            case 243:
+                obj.state = (com.zentalia.message.ErrorCode)243;
+                break;
+            case 244:
+                obj.state = (com.zentalia.message.ErrorCode)244;
+                break;
+            case 245:
+                obj.state = (com.zentalia.message.ErrorCode)245;
+                break;
+            case 246:
+                obj.state = (com.zentalia.message.ErrorCode)246;
+                break;
+            case 247:
+                obj.state = (com.zentalia.message.ErrorCode)247;
+                break;
+            // 250 to 260 are accepted. 261 through 269 throw.
+            case 250:
+                obj.state = (com.zentalia.message.ErrorCode)250;
+                break;
+            case 251:
+                obj.state = (com.zentalia.message.ErrorCode)251;
+                break;
+            case 252:
+                obj.state = (com.zentalia.message.ErrorCode)252;
+                break;
+            case 253:
+                obj.state = (com.zentalia.message.ErrorCode)253;
+                break;
+            case 254:
+                obj.state = (com.zentalia.message.ErrorCode)254;
+                break;
+            case 255:
+                obj.state = (com.zentalia.message.ErrorCode)255;
+                break;
+            case 256:
+                obj.state = (com.zentalia.message.ErrorCode)256;
+                break;
+            case 257:
+                obj.state = (com.zentalia.message.ErrorCode)257;
+                break;
+            case 258:
+                obj.state = (com.zentalia.message.ErrorCode)258;
+                break;
+            case 259:
+                obj.state = (com.zentalia.message.ErrorCode)259;
+                break;
+            case 260:
+                obj.state = (com.zentalia.message.ErrorCode)260;
+                break;
+            // 270 and 271 are the largest accepted codes, and anything above them throws.
+            case 270:
+                obj.state = (com.zentalia.message.ErrorCode)270;
+                break;
+            case 271:
+                obj.state = (com.zentalia.message.ErrorCode)271;
+                break;
+            // Reached for every code not listed, including 0-adjacent gaps such as 4 and any
+            // negative value other than the four above.
+            default:
+                // Throws a ProtoException, and obj.state keeps the value it had. No dummy
+                // assignment follows, unlike the command branch, because obj.state is a field and
+                // the compiler does not track fields for definite assignment.
+                source.ThrowEnumException(typeof(com.zentalia.message.ErrorCode), id0);
+                break;
+            }
+            // Moves on to the next field header. If a later field is rejected, the state stored
+            // here has already been written.
+            continue;
+        }
+        // Reached once the input has no more fields. If there were no fields at all and no obj was
+        // passed in, the instance is made here. An empty message therefore yields a new object
+        // with default field values, never null.
+        if((object)obj == null) ProtoReader.NoteObject(obj = new com.zentalia.message.player.IAPPayFinishResponse(), source);
+        return obj;
+    }
+}
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006

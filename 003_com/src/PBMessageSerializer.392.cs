@@ -1,0 +1,36 @@
+using System;
+using com.zentalia.message;
+
+public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+{
+	private static void Write(com.zentalia.message.player.PayGoldRequest a, ProtoBuf.ProtoWriter b)
+	{
+		if (a.GetType() != typeof(com.zentalia.message.player.PayGoldRequest))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.player.PayGoldRequest), a.GetType());
+		}
+		com.zentalia.message.ProtobufMessageCommand protobufMessageCommand = a.cmd;
+		// The default command is left off the wire, so a message carrying CMD_PAY_GOLD_REQUEST
+		// writes no field 1.
+		if (protobufMessageCommand != com.zentalia.message.ProtobufMessageCommand.CMD_PAY_GOLD_REQUEST)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+			if (Enum.IsDefined(typeof(com.zentalia.message.ProtobufMessageCommand), protobufMessageCommand))
+			{
+				ProtoBuf.ProtoWriter.WriteInt32((int)protobufMessageCommand, b);
+			}
+			else
+			{
+				ProtoBuf.ProtoWriter.ThrowEnumException(b, protobufMessageCommand);
+			}
+		}
+		string text = a.id;
+		// Null and empty ids are both omitted, so the written message cannot tell them apart.
+		if (text != null && text != "")
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
+			ProtoBuf.ProtoWriter.WriteString(text, b);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+	}
+}

@@ -1,0 +1,1010 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using g = global::System.Collections.Generic;
+using global::System.ComponentModel;
+using stream = global::System.IO.Stream;
+using xmlW = global::System.Xml.XmlWriter;
+using xmlR = global::System.Xml.XmlReader;
+using m = global::com.zentalia.message.pvp;
+using msg = global::com.zentalia.message;
+using sg = com.zentalia.message.pvp;
+public sealed partial class PBMessageSerializer : TypeModel {
+    /// <summary>
+    /// Writes one BattleMatchRequest to dest in protocol-buffer form. Output is at most field 1,
+    /// the command code as a varint, followed by any extension data held on the object. Nothing
+    /// else of the message is written here, so any field added to the type needs its own write step
+    /// added to this method.
+    /// </summary>
+    private static void Write(m::BattleMatchRequest obj, ProtoBuf.ProtoWriter dest) {
+        // The check compares exact runtime types, so an instance of any class derived from
+        // BattleMatchRequest is rejected instead of being written as its base. A null obj fails
+        // here too, because calling GetType on null throws NullReferenceException before any byte
+        // reaches dest.
+        if((((object)(obj)).GetType() != typeof(m::BattleMatchRequest))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(m::BattleMatchRequest), ((object)(obj)).GetType());
+        }
+        // The command is read once into a local. The comparison on the next line and the switch
+        // below therefore see the same value.
+        msg::ProtobufMessageCommand value = ((m::BattleMatchRequest)obj).cmd;
+        // The value 40001 is treated as the field's default and is left off the wire entirely,
+        // header included. A reader that uses the same default gets 40001 back when field 1 is
+        // absent. A reader with a different default would not, so this number has to match the
+        // default the reading side assumes. For every other value the header and the value are
+        // both written.
+        if(((int)value != 40001)) {
+            // Field number 1 with the varint wire type gives the single tag byte 0x08, computed as
+            // (1 << 3) | 0. The header goes out before the switch decides whether the value is
+            // accepted. If the default branch throws, dest already holds this tag with no value
+            // after it, so the stream written so far is incomplete and should not be used as a
+            // finished message.
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            // The switch is the full list of command codes this writer accepts. Each case writes
+            // back the same integer it matched, so the switch converts nothing; it only filters
+            // the value. A new ProtobufMessageCommand member that has no case here reaches the
+            // default branch and throws. Every new command therefore needs a case added here.
+            // Codes that sit inside a numeric run but are not listed, such as 30051 to 30053,
+            // 30090 to 30098 or 35005 to 35007, are rejected the same way as wholly unknown
+            // values.
+            switch((int)value) {
+                case 2003:
+                    // Varint encoding uses seven bits per byte, so values from 128 up to 16383
+                    // take two bytes. For example, 2003 is written as 0xD3 0x0F. Here 2003 = 15 *
+                    // 128 + 83; the low seven bits give 83 (0x53), the continuation bit makes it
+                    // 0xD3, and the remaining 15 gives 0x0F. With the tag byte the whole field is
+                    // three bytes.
+                    ProtoWriter.WriteInt32(2003, dest);
+                    break;
+                case 2004:
+                    ProtoWriter.WriteInt32(2004, dest);
+                    break;
+                case 20001:
+                    // Codes of 16384 and above need three varint bytes, and that holds for
+                    // everything from here down. For example, 30001 = 1 * 16384 + 106 * 128 + 49,
+                    // which is written as 0xB1 0xEA 0x01. With the tag byte the field is four
+                    // bytes.
+                    ProtoWriter.WriteInt32(20001, dest);
+                    break;
+                case 20002:
+                    ProtoWriter.WriteInt32(20002, dest);
+                    break;
+                case 21001:
+                    ProtoWriter.WriteInt32(21001, dest);
+                    break;
+                case 21002:
+                    ProtoWriter.WriteInt32(21002, dest);
+                    break;
+                case 21003:
+                    ProtoWriter.WriteInt32(21003, dest);
+                    break;
+                case 21004:
+                    ProtoWriter.WriteInt32(21004, dest);
+                    break;
+                case 21111:
+                    ProtoWriter.WriteInt32(21111, dest);
+                    break;
+                case 22222:
+                    ProtoWriter.WriteInt32(22222, dest);
+                    break;
+                // The 30000 run begins here. It is split by the values that are left out of the
+                // list, and those values throw rather than being written.
+                case 30001:
+                    ProtoWriter.WriteInt32(30001, dest);
+                    break;
+                case 30002:
+                    ProtoWriter.WriteInt32(30002, dest);
+                    break;
+                case 30003:
+                    ProtoWriter.WriteInt32(30003, dest);
+                    break;
+                case 30004:
+                    ProtoWriter.WriteInt32(30004, dest);
+                    break;
+                case 30005:
+                    ProtoWriter.WriteInt32(30005, dest);
+                    break;
+                case 30006:
+                    ProtoWriter.WriteInt32(30006, dest);
+                    break;
+                case 30007:
+                    ProtoWriter.WriteInt32(30007, dest);
+                    break;
+                case 30008:
+                    ProtoWriter.WriteInt32(30008, dest);
+                    break;
+                case 30009:
+                    ProtoWriter.WriteInt32(30009, dest);
+                    break;
+                case 30010:
+                    ProtoWriter.WriteInt32(30010, dest);
+                    break;
+                case 30011:
+                    ProtoWriter.WriteInt32(30011, dest);
+                    break;
+                case 30012:
+                    ProtoWriter.WriteInt32(30012, dest);
+                    break;
+                case 30013:
+                    ProtoWriter.WriteInt32(30013, dest);
+                    break;
+                case 30014:
+                    ProtoWriter.WriteInt32(30014, dest);
+                    break;
+                case 30015:
+                    ProtoWriter.WriteInt32(30015, dest);
+                    break;
+                case 30016:
+                    ProtoWriter.WriteInt32(30016, dest);
+                    break;
+                case 30017:
+                    ProtoWriter.WriteInt32(30017, dest);
+                    break;
+                case 30018:
+                    ProtoWriter.WriteInt32(30018, dest);
+                    break;
+                case 30019:
+                    ProtoWriter.WriteInt32(30019, dest);
+                    break;
+                case 30020:
+                    ProtoWriter.WriteInt32(30020, dest);
+                    break;
+                case 30021:
+                    ProtoWriter.WriteInt32(30021, dest);
+                    break;
+                case 30022:
+                    ProtoWriter.WriteInt32(30022, dest);
+                    break;
+                case 30023:
+                    ProtoWriter.WriteInt32(30023, dest);
+                    break;
+                case 30024:
+                    ProtoWriter.WriteInt32(30024, dest);
+                    break;
+                case 30025:
+                    ProtoWriter.WriteInt32(30025, dest);
+                    break;
+                case 30026:
+                    ProtoWriter.WriteInt32(30026, dest);
+                    break;
+                case 30027:
+                    ProtoWriter.WriteInt32(30027, dest);
+                    break;
+                case 30028:
+                    ProtoWriter.WriteInt32(30028, dest);
+                    break;
+                case 30029:
+                    ProtoWriter.WriteInt32(30029, dest);
+                    break;
+                case 30030:
+                    ProtoWriter.WriteInt32(30030, dest);
+                    break;
+                case 30031:
+                    ProtoWriter.WriteInt32(30031, dest);
+                    break;
+                case 30032:
+                    ProtoWriter.WriteInt32(30032, dest);
+                    break;
+                case 30033:
+                    ProtoWriter.WriteInt32(30033, dest);
+                    break;
+                case 30034:
+                    ProtoWriter.WriteInt32(30034, dest);
+                    break;
+                case 30035:
+                    ProtoWriter.WriteInt32(30035, dest);
+                    break;
+                case 30036:
+                    ProtoWriter.WriteInt32(30036, dest);
+                    break;
+                case 30037:
+                    ProtoWriter.WriteInt32(30037, dest);
+                    break;
+                case 30038:
+                    ProtoWriter.WriteInt32(30038, dest);
+                    break;
+                case 30039:
+                    ProtoWriter.WriteInt32(30039, dest);
+                    break;
+                case 30040:
+                    ProtoWriter.WriteInt32(30040, dest);
+                    break;
+                case 30041:
+                    ProtoWriter.WriteInt32(30041, dest);
+                    break;
+                case 30042:
+                    ProtoWriter.WriteInt32(30042, dest);
+                    break;
+                case 30043:
+                    ProtoWriter.WriteInt32(30043, dest);
+                    break;
+                case 30044:
+                    ProtoWriter.WriteInt32(30044, dest);
+                    break;
+                case 30045:
+                    ProtoWriter.WriteInt32(30045, dest);
+                    break;
+                case 30046:
+                    ProtoWriter.WriteInt32(30046, dest);
+                    break;
+                case 30047:
+                    ProtoWriter.WriteInt32(30047, dest);
+                    break;
+                case 30048:
+                    ProtoWriter.WriteInt32(30048, dest);
+                    break;
+                case 30049:
+                    ProtoWriter.WriteInt32(30049, dest);
+                    break;
+                case 30050:
+                    ProtoWriter.WriteInt32(30050, dest);
+                    break;
+                // Codes 30051 to 30053 have no case, so they go to the default branch and throw.
+                case 30054:
+                    ProtoWriter.WriteInt32(30054, dest);
+                    break;
+                case 30055:
+                    ProtoWriter.WriteInt32(30055, dest);
+                    break;
+                case 30056:
+                    ProtoWriter.WriteInt32(30056, dest);
+                    break;
+                case 30057:
+                    ProtoWriter.WriteInt32(30057, dest);
+                    break;
+                case 30058:
+                    ProtoWriter.WriteInt32(30058, dest);
+                    break;
+                case 30059:
+                    ProtoWriter.WriteInt32(30059, dest);
+                    break;
+                case 30060:
+                    ProtoWriter.WriteInt32(30060, dest);
+                    break;
+                case 30061:
+                    ProtoWriter.WriteInt32(30061, dest);
+                    break;
+                case 30062:
+                    ProtoWriter.WriteInt32(30062, dest);
+                    break;
+                case 30063:
+                    ProtoWriter.WriteInt32(30063, dest);
+                    break;
+                case 30064:
+                    ProtoWriter.WriteInt32(30064, dest);
+                    break;
+                case 30065:
+                    ProtoWriter.WriteInt32(30065, dest);
+                    break;
+                case 30066:
+                    ProtoWriter.WriteInt32(30066, dest);
+                    break;
+                case 30067:
+                    ProtoWriter.WriteInt32(30067, dest);
+                    break;
+                case 30068:
+                    ProtoWriter.WriteInt32(30068, dest);
+                    break;
+                case 30069:
+                    ProtoWriter.WriteInt32(30069, dest);
+                    break;
+                case 30070:
+                    ProtoWriter.WriteInt32(30070, dest);
+                    break;
+                case 30071:
+                    ProtoWriter.WriteInt32(30071, dest);
+                    break;
+                case 30072:
+                    ProtoWriter.WriteInt32(30072, dest);
+                    break;
+                case 30073:
+                    ProtoWriter.WriteInt32(30073, dest);
+                    break;
+                case 30074:
+                    ProtoWriter.WriteInt32(30074, dest);
+                    break;
+                case 30075:
+                    ProtoWriter.WriteInt32(30075, dest);
+                    break;
+                case 30076:
+                    ProtoWriter.WriteInt32(30076, dest);
+                    break;
+                case 30077:
+                    ProtoWriter.WriteInt32(30077, dest);
+                    break;
+                case 30078:
+                    ProtoWriter.WriteInt32(30078, dest);
+                    break;
+                case 30079:
+                    ProtoWriter.WriteInt32(30079, dest);
+                    break;
+                case 30080:
+                    ProtoWriter.WriteInt32(30080, dest);
+                    break;
+                case 30081:
+                    ProtoWriter.WriteInt32(30081, dest);
+                    break;
+                case 30082:
+                    ProtoWriter.WriteInt32(30082, dest);
+                    break;
+                case 30083:
+                    ProtoWriter.WriteInt32(30083, dest);
+                    break;
+                case 30084:
+                    ProtoWriter.WriteInt32(30084, dest);
+                    break;
+                case 30085:
+                    ProtoWriter.WriteInt32(30085, dest);
+                    break;
+                case 30086:
+                    ProtoWriter.WriteInt32(30086, dest);
+                    break;
+                case 30087:
+                    ProtoWriter.WriteInt32(30087, dest);
+                    break;
+                case 30088:
+                    ProtoWriter.WriteInt32(30088, dest);
+                    break;
+                case 30089:
+                    ProtoWriter.WriteInt32(30089, dest);
+                    break;
+                // Codes 30090 to 30098 have no case, so they go to the default branch and throw.
+                case 30099:
+                    ProtoWriter.WriteInt32(30099, dest);
+                    break;
+                case 30100:
+                    ProtoWriter.WriteInt32(30100, dest);
+                    break;
+                case 30101:
+                    ProtoWriter.WriteInt32(30101, dest);
+                    break;
+                case 30102:
+                    ProtoWriter.WriteInt32(30102, dest);
+                    break;
+                case 30103:
+                    ProtoWriter.WriteInt32(30103, dest);
+                    break;
+                case 30104:
+                    ProtoWriter.WriteInt32(30104, dest);
+                    break;
+                case 31001:
+                    ProtoWriter.WriteInt32(31001, dest);
+                    break;
+                case 31002:
+                    ProtoWriter.WriteInt32(31002, dest);
+                    break;
+                case 31003:
+                    ProtoWriter.WriteInt32(31003, dest);
+                    break;
+                case 31004:
+                    ProtoWriter.WriteInt32(31004, dest);
+                    break;
+                case 31005:
+                    ProtoWriter.WriteInt32(31005, dest);
+                    break;
+                case 31006:
+                    ProtoWriter.WriteInt32(31006, dest);
+                    break;
+                case 31007:
+                    ProtoWriter.WriteInt32(31007, dest);
+                    break;
+                case 31008:
+                    ProtoWriter.WriteInt32(31008, dest);
+                    break;
+                case 31009:
+                    ProtoWriter.WriteInt32(31009, dest);
+                    break;
+                case 31010:
+                    ProtoWriter.WriteInt32(31010, dest);
+                    break;
+                case 31011:
+                    ProtoWriter.WriteInt32(31011, dest);
+                    break;
+                case 31012:
+                    ProtoWriter.WriteInt32(31012, dest);
+                    break;
+                case 31013:
+                    ProtoWriter.WriteInt32(31013, dest);
+                    break;
+                case 31014:
+                    ProtoWriter.WriteInt32(31014, dest);
+                    break;
+                case 31015:
+                    ProtoWriter.WriteInt32(31015, dest);
+                    break;
+                case 31016:
+                    ProtoWriter.WriteInt32(31016, dest);
+                    break;
+                case 31017:
+                    ProtoWriter.WriteInt32(31017, dest);
+                    break;
+                case 31018:
+                    ProtoWriter.WriteInt32(31018, dest);
+                    break;
+                case 31019:
+                    ProtoWriter.WriteInt32(31019, dest);
+                    break;
+                case 31020:
+                    ProtoWriter.WriteInt32(31020, dest);
+                    break;
+                case 31021:
+                    ProtoWriter.WriteInt32(31021, dest);
+                    break;
+                case 31022:
+                    ProtoWriter.WriteInt32(31022, dest);
+                    break;
+                case 31023:
+                    ProtoWriter.WriteInt32(31023, dest);
+                    break;
+                case 31024:
+                    ProtoWriter.WriteInt32(31024, dest);
+                    break;
+                case 31025:
+                    ProtoWriter.WriteInt32(31025, dest);
+                    break;
+                case 31026:
+                    ProtoWriter.WriteInt32(31026, dest);
+                    break;
+                case 31027:
+                    ProtoWriter.WriteInt32(31027, dest);
+                    break;
+                case 31028:
+                    ProtoWriter.WriteInt32(31028, dest);
+                    break;
+                case 31029:
+                    ProtoWriter.WriteInt32(31029, dest);
+                    break;
+                case 31030:
+                    ProtoWriter.WriteInt32(31030, dest);
+                    break;
+                case 31031:
+                    ProtoWriter.WriteInt32(31031, dest);
+                    break;
+                case 31032:
+                    ProtoWriter.WriteInt32(31032, dest);
+                    break;
+                case 31033:
+                    ProtoWriter.WriteInt32(31033, dest);
+                    break;
+                case 31034:
+                    ProtoWriter.WriteInt32(31034, dest);
+                    break;
+                case 31035:
+                    ProtoWriter.WriteInt32(31035, dest);
+                    break;
+                case 31036:
+                    ProtoWriter.WriteInt32(31036, dest);
+                    break;
+                case 31037:
+                    ProtoWriter.WriteInt32(31037, dest);
+                    break;
+                case 31038:
+                    ProtoWriter.WriteInt32(31038, dest);
+                    break;
+                case 31039:
+                    ProtoWriter.WriteInt32(31039, dest);
+                    break;
+                case 31040:
+                    ProtoWriter.WriteInt32(31040, dest);
+                    break;
+                case 31041:
+                    ProtoWriter.WriteInt32(31041, dest);
+                    break;
+                case 31042:
+                    ProtoWriter.WriteInt32(31042, dest);
+                    break;
+                // This case matches the value 310043, the six-digit number exactly as written
+                // here. That value still fits in a three-byte varint, because 310043 is below
+                // 2097152 (2 to the power 21). A request whose command is 31043 has no matching
+                // case and throws.
+                case 310043:
+                    ProtoWriter.WriteInt32(310043, dest);
+                    break;
+                case 31044:
+                    ProtoWriter.WriteInt32(31044, dest);
+                    break;
+                case 31045:
+                    ProtoWriter.WriteInt32(31045, dest);
+                    break;
+                case 32001:
+                    ProtoWriter.WriteInt32(32001, dest);
+                    break;
+                case 32002:
+                    ProtoWriter.WriteInt32(32002, dest);
+                    break;
+                case 32003:
+                    ProtoWriter.WriteInt32(32003, dest);
+                    break;
+                case 32004:
+                    ProtoWriter.WriteInt32(32004, dest);
+                    break;
+                case 32005:
+                    ProtoWriter.WriteInt32(32005, dest);
+                    break;
+                case 32006:
+                    ProtoWriter.WriteInt32(32006, dest);
+                    break;
+                case 32007:
+                    ProtoWriter.WriteInt32(32007, dest);
+                    break;
+                case 32008:
+                    ProtoWriter.WriteInt32(32008, dest);
+                    break;
+                case 32009:
+                    ProtoWriter.WriteInt32(32009, dest);
+                    break;
+                case 32010:
+                    ProtoWriter.WriteInt32(32010, dest);
+                    break;
+                case 32011:
+                    ProtoWriter.WriteInt32(32011, dest);
+                    break;
+                case 32012:
+                    ProtoWriter.WriteInt32(32012, dest);
+                    break;
+                case 32013:
+                    ProtoWriter.WriteInt32(32013, dest);
+                    break;
+                case 32014:
+                    ProtoWriter.WriteInt32(32014, dest);
+                    break;
+                case 33001:
+                    ProtoWriter.WriteInt32(33001, dest);
+                    break;
+                case 33002:
+                    ProtoWriter.WriteInt32(33002, dest);
+                    break;
+                case 33003:
+                    ProtoWriter.WriteInt32(33003, dest);
+                    break;
+                case 33004:
+                    ProtoWriter.WriteInt32(33004, dest);
+                    break;
+                case 33005:
+                    ProtoWriter.WriteInt32(33005, dest);
+                    break;
+                case 33006:
+                    ProtoWriter.WriteInt32(33006, dest);
+                    break;
+                case 34001:
+                    ProtoWriter.WriteInt32(34001, dest);
+                    break;
+                case 34002:
+                    ProtoWriter.WriteInt32(34002, dest);
+                    break;
+                case 34003:
+                    ProtoWriter.WriteInt32(34003, dest);
+                    break;
+                case 34004:
+                    ProtoWriter.WriteInt32(34004, dest);
+                    break;
+                case 34005:
+                    ProtoWriter.WriteInt32(34005, dest);
+                    break;
+                case 34006:
+                    ProtoWriter.WriteInt32(34006, dest);
+                    break;
+                case 34007:
+                    ProtoWriter.WriteInt32(34007, dest);
+                    break;
+                case 34008:
+                    ProtoWriter.WriteInt32(34008, dest);
+                    break;
+                case 34009:
+                    ProtoWriter.WriteInt32(34009, dest);
+                    break;
+                case 34010:
+                    ProtoWriter.WriteInt32(34010, dest);
+                    break;
+                case 34011:
+                    ProtoWriter.WriteInt32(34011, dest);
+                    break;
+                case 34012:
+                    ProtoWriter.WriteInt32(34012, dest);
+                    break;
+                case 34013:
+                    ProtoWriter.WriteInt32(34013, dest);
+                    break;
+                case 34014:
+                    ProtoWriter.WriteInt32(34014, dest);
+                    break;
+                case 34015:
+                    ProtoWriter.WriteInt32(34015, dest);
+                    break;
+                case 34016:
+                    ProtoWriter.WriteInt32(34016, dest);
+                    break;
+                case 34017:
+                    ProtoWriter.WriteInt32(34017, dest);
+                    break;
+                case 34018:
+                    ProtoWriter.WriteInt32(34018, dest);
+                    break;
+                case 34019:
+                    ProtoWriter.WriteInt32(34019, dest);
+                    break;
+                case 34020:
+                    ProtoWriter.WriteInt32(34020, dest);
+                    break;
+                case 34021:
+                    ProtoWriter.WriteInt32(34021, dest);
+                    break;
+                case 34022:
+                    ProtoWriter.WriteInt32(34022, dest);
+                    break;
+                case 34023:
+                    ProtoWriter.WriteInt32(34023, dest);
+                    break;
+                case 34024:
+                    ProtoWriter.WriteInt32(34024, dest);
+                    break;
+                case 34025:
+                    ProtoWriter.WriteInt32(34025, dest);
+                    break;
+                case 34026:
+                    ProtoWriter.WriteInt32(34026, dest);
+                    break;
+                case 34027:
+                    ProtoWriter.WriteInt32(34027, dest);
+                    break;
+                case 34028:
+                    ProtoWriter.WriteInt32(34028, dest);
+                    break;
+                case 34029:
+                    ProtoWriter.WriteInt32(34029, dest);
+                    break;
+                case 34030:
+                    ProtoWriter.WriteInt32(34030, dest);
+                    break;
+                case 34031:
+                    ProtoWriter.WriteInt32(34031, dest);
+                    break;
+                case 34032:
+                    ProtoWriter.WriteInt32(34032, dest);
+                    break;
+                case 34033:
+                    ProtoWriter.WriteInt32(34033, dest);
+                    break;
+                case 34034:
+                    ProtoWriter.WriteInt32(34034, dest);
+                    break;
+                case 34035:
+                    ProtoWriter.WriteInt32(34035, dest);
+                    break;
+                case 34036:
+                    ProtoWriter.WriteInt32(34036, dest);
+                    break;
+                case 34037:
+                    ProtoWriter.WriteInt32(34037, dest);
+                    break;
+                case 34038:
+                    ProtoWriter.WriteInt32(34038, dest);
+                    break;
+                case 34039:
+                    ProtoWriter.WriteInt32(34039, dest);
+                    break;
+                case 34040:
+                    ProtoWriter.WriteInt32(34040, dest);
+                    break;
+                case 34041:
+                    ProtoWriter.WriteInt32(34041, dest);
+                    break;
+                case 34042:
+                    ProtoWriter.WriteInt32(34042, dest);
+                    break;
+                case 34043:
+                    ProtoWriter.WriteInt32(34043, dest);
+                    break;
+                case 34044:
+                    ProtoWriter.WriteInt32(34044, dest);
+                    break;
+                case 34045:
+                    ProtoWriter.WriteInt32(34045, dest);
+                    break;
+                case 34046:
+                    ProtoWriter.WriteInt32(34046, dest);
+                    break;
+                case 34047:
+                    ProtoWriter.WriteInt32(34047, dest);
+                    break;
+                case 34048:
+                    ProtoWriter.WriteInt32(34048, dest);
+                    break;
+                case 34049:
+                    ProtoWriter.WriteInt32(34049, dest);
+                    break;
+                case 34050:
+                    ProtoWriter.WriteInt32(34050, dest);
+                    break;
+                case 34051:
+                    ProtoWriter.WriteInt32(34051, dest);
+                    break;
+                case 34052:
+                    ProtoWriter.WriteInt32(34052, dest);
+                    break;
+                case 34053:
+                    ProtoWriter.WriteInt32(34053, dest);
+                    break;
+                case 34054:
+                    ProtoWriter.WriteInt32(34054, dest);
+                    break;
+                case 34055:
+                    ProtoWriter.WriteInt32(34055, dest);
+                    break;
+                case 34056:
+                    ProtoWriter.WriteInt32(34056, dest);
+                    break;
+                case 34057:
+                    ProtoWriter.WriteInt32(34057, dest);
+                    break;
+                case 34058:
+                    ProtoWriter.WriteInt32(34058, dest);
+                    break;
+                case 34059:
+                    ProtoWriter.WriteInt32(34059, dest);
+                    break;
+                // Codes 35005 to 35007 have no case and throw.
+                case 35001:
+                    ProtoWriter.WriteInt32(35001, dest);
+                    break;
+                case 35002:
+                    ProtoWriter.WriteInt32(35002, dest);
+                    break;
+                case 35003:
+                    ProtoWriter.WriteInt32(35003, dest);
+                    break;
+                case 35004:
+                    ProtoWriter.WriteInt32(35004, dest);
+                    break;
+                case 35008:
+                    ProtoWriter.WriteInt32(35008, dest);
+                    break;
+                case 35009:
+                    ProtoWriter.WriteInt32(35009, dest);
+                    break;
+                // The cases 350010, 350011 and 350012 match those six-digit values exactly as
+                // written. The five-digit values 35010, 35011 and 35012 have no case and throw.
+                case 350010:
+                    ProtoWriter.WriteInt32(350010, dest);
+                    break;
+                case 350011:
+                    ProtoWriter.WriteInt32(350011, dest);
+                    break;
+                case 350012:
+                    ProtoWriter.WriteInt32(350012, dest);
+                    break;
+                case 36001:
+                    ProtoWriter.WriteInt32(36001, dest);
+                    break;
+                case 36002:
+                    ProtoWriter.WriteInt32(36002, dest);
+                    break;
+                case 36003:
+                    ProtoWriter.WriteInt32(36003, dest);
+                    break;
+                case 36004:
+                    ProtoWriter.WriteInt32(36004, dest);
+                    break;
+                case 36005:
+                    ProtoWriter.WriteInt32(36005, dest);
+                    break;
+                case 36006:
+                    ProtoWriter.WriteInt32(36006, dest);
+                    break;
+                case 36007:
+                    ProtoWriter.WriteInt32(36007, dest);
+                    break;
+                case 36008:
+                    ProtoWriter.WriteInt32(36008, dest);
+                    break;
+                case 36009:
+                    ProtoWriter.WriteInt32(36009, dest);
+                    break;
+                case 36010:
+                    ProtoWriter.WriteInt32(36010, dest);
+                    break;
+                case 36011:
+                    ProtoWriter.WriteInt32(36011, dest);
+                    break;
+                case 36012:
+                    ProtoWriter.WriteInt32(36012, dest);
+                    break;
+                case 36013:
+                    ProtoWriter.WriteInt32(36013, dest);
+                    break;
+                case 36014:
+                    ProtoWriter.WriteInt32(36014, dest);
+                    break;
+                // A request carrying 40001 is already skipped by the check at the top of the
+                // method, so the value never reaches this switch through that method.
+                case 40001:
+                    ProtoWriter.WriteInt32(40001, dest);
+                    break;
+                case 40002:
+                    ProtoWriter.WriteInt32(40002, dest);
+                    break;
+                case 40003:
+                    ProtoWriter.WriteInt32(40003, dest);
+                    break;
+                case 40004:
+                    ProtoWriter.WriteInt32(40004, dest);
+                    break;
+                case 40005:
+                    ProtoWriter.WriteInt32(40005, dest);
+                    break;
+                case 40006:
+                    ProtoWriter.WriteInt32(40006, dest);
+                    break;
+                case 40007:
+                    ProtoWriter.WriteInt32(40007, dest);
+                    break;
+                case 40008:
+                    ProtoWriter.WriteInt32(40008, dest);
+                    break;
+                case 40009:
+                    ProtoWriter.WriteInt32(40009, dest);
+                    break;
+                case 40010:
+                    ProtoWriter.WriteInt32(40010, dest);
+                    break;
+                case 40011:
+                    ProtoWriter.WriteInt32(40011, dest);
+                    break;
+                case 40012:
+                    ProtoWriter.WriteInt32(40012, dest);
+                    break;
+                case 40013:
+                    ProtoWriter.WriteInt32(40013, dest);
+                    break;
+                case 40014:
+                    ProtoWriter.WriteInt32(40014, dest);
+                    break;
+                case 40015:
+                    ProtoWriter.WriteInt32(40015, dest);
+                    break;
+                case 40016:
+                    ProtoWriter.WriteInt32(40016, dest);
+                    break;
+                case 40017:
+                    ProtoWriter.WriteInt32(40017, dest);
+                    break;
+                case 40018:
+                    ProtoWriter.WriteInt32(40018, dest);
+                    break;
+                case 40019:
+                    ProtoWriter.WriteInt32(40019, dest);
+                    break;
+                case 40020:
+                    ProtoWriter.WriteInt32(40020, dest);
+                    break;
+                case 40021:
+                    ProtoWriter.WriteInt32(40021, dest);
+                    break;
+                case 40022:
+                    ProtoWriter.WriteInt32(40022, dest);
+                    break;
+                case 40023:
+                    ProtoWriter.WriteInt32(40023, dest);
+                    break;
+                case 40024:
+                    ProtoWriter.WriteInt32(40024, dest);
+                    break;
+                case 40025:
+                    ProtoWriter.WriteInt32(40025, dest);
+                    break;
+                case 40026:
+                    ProtoWriter.WriteInt32(40026, dest);
+                    break;
+                case 40027:
+                    ProtoWriter.WriteInt32(40027, dest);
+                    break;
+                case 40028:
+                    ProtoWriter.WriteInt32(40028, dest);
+                    break;
+                case 40029:
+                    ProtoWriter.WriteInt32(40029, dest);
+                    break;
+                case 40030:
+                    ProtoWriter.WriteInt32(40030, dest);
+                    break;
+                case 40031:
+                    ProtoWriter.WriteInt32(40031, dest);
+                    break;
+                case 40032:
+                    ProtoWriter.WriteInt32(40032, dest);
+                    break;
+                case 40033:
+                    ProtoWriter.WriteInt32(40033, dest);
+                    break;
+                case 40034:
+                    ProtoWriter.WriteInt32(40034, dest);
+                    break;
+                case 40035:
+                    ProtoWriter.WriteInt32(40035, dest);
+                    break;
+                case 40036:
+                    ProtoWriter.WriteInt32(40036, dest);
+                    break;
+                case 40037:
+                    ProtoWriter.WriteInt32(40037, dest);
+                    break;
+                case 40038:
+                    ProtoWriter.WriteInt32(40038, dest);
+                    break;
+                case 40039:
+                    ProtoWriter.WriteInt32(40039, dest);
+                    break;
+                case 40040:
+                    ProtoWriter.WriteInt32(40040, dest);
+                    break;
+                case 40041:
+                    ProtoWriter.WriteInt32(40041, dest);
+                    break;
+                case 40042:
+                    ProtoWriter.WriteInt32(40042, dest);
+                    break;
+                case 40043:
+                    ProtoWriter.WriteInt32(40043, dest);
+                    break;
+                case 40044:
+                    ProtoWriter.WriteInt32(40044, dest);
+                    break;
+                case 40045:
+                    ProtoWriter.WriteInt32(40045, dest);
+                    break;
+                case 40046:
+                    ProtoWriter.WriteInt32(40046, dest);
+                    break;
+                case 40047:
+                    ProtoWriter.WriteInt32(40047, dest);
+                    break;
+                case 40048:
+                    ProtoWriter.WriteInt32(40048, dest);
+                    break;
+                case 40049:
+                    ProtoWriter.WriteInt32(40049, dest);
+                    break;
+                case 40050:
+                    ProtoWriter.WriteInt32(40050, dest);
+                    break;
+                case 40051:
+                    ProtoWriter.WriteInt32(40051, dest);
+                    break;
+                case 40052:
+                    ProtoWriter.WriteInt32(40052, dest);
+                    break;
+                case 40053:
+                    ProtoWriter.WriteInt32(40053, dest);
+                    break;
+                case 40054:
+                    ProtoWriter.WriteInt32(40054, dest);
+                    break;
+                case 40055:
+                    ProtoWriter.WriteInt32(40055, dest);
+                    break;
+                case 40056:
+                    ProtoWriter.WriteInt32(40056, dest);
+                    break;
+                case 40057:
+                    ProtoWriter.WriteInt32(40057, dest);
+                    break;
+                case 40058:
+                    ProtoWriter.WriteInt32(40058, dest);
+                    break;
+                // Any value not listed above ends up here, including numbers that were cast into
+                // the enum without being named members of it. ThrowEnumException raises an
+                // exception with dest passed along for context. When that happens, the extension
+                // data below is not written for this object.
+                default:
+                    ProtoWriter.ThrowEnumException(dest, value);
+                    break;
+            }
+        }
+        // Fields that were read earlier but are not known to this type, and were kept on the
+        // object as extension data, are written back after field 1. This lets a message that was
+        // read and then written again keep those fields instead of dropping them. The step runs
+        // whether or not field 1 was written, so a request holding the default command can still
+        // carry extension data. The cast requires BattleMatchRequest to implement IExtensible; if
+        // the type does not, the cast throws InvalidCastException after field 1 has already been
+        // written.
+        ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+    }
+}

@@ -1,0 +1,388 @@
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+	/// <summary>
+	/// Writes one ReceiveMedalRewardRequest to the protobuf stream as up to three varint fields (1
+	/// = cmd, 2 = index, 3 = type), followed by any extension data kept on the object. Fields
+	/// holding their default value are left out entirely, so a reader must treat a missing field as
+	/// that default rather than as an error.
+	/// </summary>
+	private static void Write(global::com.zentalia.message.activity.ReceiveMedalRewardRequest obj, ProtoBuf.ProtoWriter dest) {
+		// Only the exact type is accepted. An instance of a derived class is rejected before
+		// anything is written, because this method knows only the base fields and would silently
+		// drop whatever the subclass adds. Keeping the check first also means a rejected object
+		// leaves the stream untouched.
+		if (obj.GetType() != typeof(global::com.zentalia.message.activity.ReceiveMedalRewardRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.activity.ReceiveMedalRewardRequest), obj.GetType());
+
+		// Command 34054 is treated as this field's default and is never written, which saves bytes
+		// on the wire. The reading side must assume the same default, otherwise a missing field 1
+		// would be decoded as a different command. If the default ever changes, this comparison
+		// has to change with it, and so does the reader.
+		if(obj.cmd != (global::com.zentalia.message.ProtobufMessageCommand)34054) {
+			// The field header goes out before the switch validates the value. For an unknown
+			// command the exception is raised after the header bytes are already in dest, so the
+			// caller must discard the whole buffer on failure and not send what was written so
+			// far.
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			// The switch works as a whitelist of command codes this serializer accepts. Only a
+			// matching case reaches the actual write at the bottom; every other value, including
+			// codes that fall inside the gaps between the listed ranges, ends in the exception.
+			switch (obj.cmd) {
+        // Any value not listed below throws instead of being written. An enum variable can hold
+        // any integer, so without this branch an out-of-range command would go to the server
+        // unchecked. Placing default first has no effect on matching.
+        default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.cmd); break;
+				// All the cases fall through to a single write. To accept a new command, add its
+				// code as another case label here. Leaving it out makes every message carrying
+				// that code fail at serialization time, even if the enum already declares it.
+				case (global::com.zentalia.message.ProtobufMessageCommand)2003:
+        case (global::com.zentalia.message.ProtobufMessageCommand)2004:
+        case (global::com.zentalia.message.ProtobufMessageCommand)20001:
+        case (global::com.zentalia.message.ProtobufMessageCommand)20002:
+        case (global::com.zentalia.message.ProtobufMessageCommand)21001:
+        case (global::com.zentalia.message.ProtobufMessageCommand)21002:
+        case (global::com.zentalia.message.ProtobufMessageCommand)21003:
+        case (global::com.zentalia.message.ProtobufMessageCommand)21004:
+        case (global::com.zentalia.message.ProtobufMessageCommand)21111:
+        case (global::com.zentalia.message.ProtobufMessageCommand)22222:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30001:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30002:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30003:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30004:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30005:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30006:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30007:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30008:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30009:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30010:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30011:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30012:
+                                        case (global::com.zentalia.message.ProtobufMessageCommand)30013:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30014:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30015:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30016:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30017:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30018:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30019:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30020:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30021:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30022:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30023:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30024:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30025:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30026:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30027:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30028:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30029:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30030:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30031:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30032:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30033:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30034:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30035:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30036:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30037:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30038:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30039:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30040:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30041:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30042:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30043:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30044:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30045:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30046:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30047:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30048:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30049:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30050:
+                                                                                                // The listed codes are not contiguous. Each range
+                                                                                                // stops and restarts where the listed values do, so
+                                                                                                // a code that sits numerically between two ranges is
+                                                                                                // still rejected.
+                                                                                                case (global::com.zentalia.message.ProtobufMessageCommand)30054:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30055:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30056:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30057:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30058:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30059:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30060:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30061:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30062:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30063:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30064:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30065:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30066:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30067:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30068:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30069:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30070:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30071:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30072:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30073:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30074:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30075:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30076:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30077:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30078:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30079:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30080:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30081:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30082:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30083:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30084:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30085:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30086:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30087:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30088:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30089:
+                // Another jump in the sequence. Only the exact values listed are accepted, not
+                // every number between the lowest and highest case.
+                case (global::com.zentalia.message.ProtobufMessageCommand)30099:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30100:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30101:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30102:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30103:
+        case (global::com.zentalia.message.ProtobufMessageCommand)30104:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31001:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31002:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31003:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31004:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31005:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31006:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31007:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31008:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31009:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31010:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31011:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31012:
+                                        case (global::com.zentalia.message.ProtobufMessageCommand)31013:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31014:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31015:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31016:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31017:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31018:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31019:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31020:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31021:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31022:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31023:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31024:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31025:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31026:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31027:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31028:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31029:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31030:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31031:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31032:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31033:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31034:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31035:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31036:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31037:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31038:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31039:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31040:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31041:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31042:
+        // This label and the ones around it are matched by exact numeric value. The digits written
+        // in each case label are the value that gets accepted, whatever the neighbouring labels
+        // suggest.
+        case (global::com.zentalia.message.ProtobufMessageCommand)310043:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31044:
+        case (global::com.zentalia.message.ProtobufMessageCommand)31045:
+                                                                                                case (global::com.zentalia.message.ProtobufMessageCommand)32001:
+        case (global::com.zentalia.message.ProtobufMessageCommand)32002:
+        case (global::com.zentalia.message.ProtobufMessageCommand)32003:
+        case (global::com.zentalia.message.ProtobufMessageCommand)32004:
+        case (global::com.zentalia.message.ProtobufMessageCommand)32005:
+        case (global::com.zentalia.message.ProtobufMessageCommand)32006:
+        case (global::com.zentalia.message.ProtobufMessageCommand)32007:
+        case (global::com.zentalia.message.ProtobufMessageCommand)32008:
+        case (global::com.zentalia.message.ProtobufMessageCommand)32009:
+        case (global::com.zentalia.message.ProtobufMessageCommand)32010:
+        case (global::com.zentalia.message.ProtobufMessageCommand)32011:
+        case (global::com.zentalia.message.ProtobufMessageCommand)32012:
+        case (global::com.zentalia.message.ProtobufMessageCommand)32013:
+        case (global::com.zentalia.message.ProtobufMessageCommand)32014:
+                                                case (global::com.zentalia.message.ProtobufMessageCommand)33001:
+        case (global::com.zentalia.message.ProtobufMessageCommand)33002:
+        case (global::com.zentalia.message.ProtobufMessageCommand)33003:
+        case (global::com.zentalia.message.ProtobufMessageCommand)33004:
+        case (global::com.zentalia.message.ProtobufMessageCommand)33005:
+        case (global::com.zentalia.message.ProtobufMessageCommand)33006:
+                        case (global::com.zentalia.message.ProtobufMessageCommand)34001:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34002:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34003:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34004:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34005:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34006:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34007:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34008:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34009:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34010:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34011:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34012:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34013:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34014:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34015:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34016:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34017:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34018:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34019:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34020:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34021:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34022:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34023:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34024:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34025:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34026:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34027:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34028:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34029:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34030:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34031:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34032:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34033:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34034:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34035:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34036:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34037:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34038:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34039:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34040:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34041:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34042:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34043:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34044:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34045:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34046:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34047:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34048:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34049:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34050:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34051:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34052:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34053:
+        // 34054 is also a valid case here. It never reaches the switch, though, because the
+        // default check above skips the whole field for that value before the switch runs.
+        case (global::com.zentalia.message.ProtobufMessageCommand)34054:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34055:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34056:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34057:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34058:
+        case (global::com.zentalia.message.ProtobufMessageCommand)34059:
+                        case (global::com.zentalia.message.ProtobufMessageCommand)35001:
+        case (global::com.zentalia.message.ProtobufMessageCommand)35002:
+        case (global::com.zentalia.message.ProtobufMessageCommand)35003:
+        case (global::com.zentalia.message.ProtobufMessageCommand)35004:
+        case (global::com.zentalia.message.ProtobufMessageCommand)35008:
+        case (global::com.zentalia.message.ProtobufMessageCommand)35009:
+        // These labels are likewise compared by their exact integer value; neighbouring labels do
+        // not imply a pattern.
+        case (global::com.zentalia.message.ProtobufMessageCommand)350010:
+        case (global::com.zentalia.message.ProtobufMessageCommand)350011:
+        case (global::com.zentalia.message.ProtobufMessageCommand)350012:
+                        case (global::com.zentalia.message.ProtobufMessageCommand)36001:
+        case (global::com.zentalia.message.ProtobufMessageCommand)36002:
+        case (global::com.zentalia.message.ProtobufMessageCommand)36003:
+        case (global::com.zentalia.message.ProtobufMessageCommand)36004:
+        case (global::com.zentalia.message.ProtobufMessageCommand)36005:
+        case (global::com.zentalia.message.ProtobufMessageCommand)36006:
+        case (global::com.zentalia.message.ProtobufMessageCommand)36007:
+        case (global::com.zentalia.message.ProtobufMessageCommand)36008:
+        case (global::com.zentalia.message.ProtobufMessageCommand)36009:
+        case (global::com.zentalia.message.ProtobufMessageCommand)36010:
+        case (global::com.zentalia.message.ProtobufMessageCommand)36011:
+        case (global::com.zentalia.message.ProtobufMessageCommand)36012:
+        case (global::com.zentalia.message.ProtobufMessageCommand)36013:
+        case (global::com.zentalia.message.ProtobufMessageCommand)36014:
+                        case (global::com.zentalia.message.ProtobufMessageCommand)40001:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40002:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40003:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40004:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40005:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40006:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40007:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40008:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40009:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40010:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40011:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40012:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40013:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40014:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40015:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40016:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40017:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40018:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40019:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40020:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40021:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40022:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40023:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40024:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40025:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40026:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40027:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40028:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40029:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40030:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40031:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40032:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40033:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40034:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40035:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40036:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40037:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40038:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40039:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40040:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40041:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40042:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40043:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40044:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40045:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40046:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40047:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40048:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40049:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40050:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40051:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40052:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40053:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40054:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40055:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40056:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40057:
+        case (global::com.zentalia.message.ProtobufMessageCommand)40058:
+                // The enum is written as its underlying int value in a varint. Negative values
+                // would take ten bytes on the wire, but every accepted code here is positive. For
+                // example, 2003 encodes in two bytes.
+                ProtoBuf.ProtoWriter.WriteInt32((int)obj.cmd, dest);
+                break;
+			}
+		}
+		// Zero is the default for index and is omitted, so the server cannot distinguish an
+		// explicit 0 from an absent field. Any value other than zero is written, negatives
+		// included.
+		var val0 = obj.index;
+		if (val0 != 0)
+		{
+			// Field numbers 1, 2 and 3 are part of the wire contract with the server. Renumbering
+			// any of them breaks compatibility with the other side even if the names stay the
+			// same.
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+		}
+		// Same rule as index: zero is left out. For example, type = 0 and index = 0 together give
+		// a message that may hold nothing but field 1, or be empty if cmd is also 34054.
+		var val1 = obj.type;
+		if (val1 != 0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+		}
+		// Fields the object picked up when it was read but does not declare itself are appended
+		// unchanged after the known fields. This keeps unknown data intact on a read-then-write
+		// round trip. It has to come last so the known fields keep their order ahead of it.
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+	}
+}
