@@ -41,7 +41,7 @@ public class ChangeLanguageUIWindow : MonoBehaviour
         }
         else
         {
-            GameRoot.instance.SetGameState(StateMachineType.login);
+            GameRoot.instance.SetGameState((int)GameState.LOGIN);
         }
     }
 

@@ -1,4 +1,3 @@
-using I2.Loc;
 using Logic;
 using UnityEngine;
 using UnityEngine.UI;

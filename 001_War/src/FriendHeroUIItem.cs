@@ -9,9 +9,7 @@ using UnityEngine.UI;
 using GameUtils;
 using Message;
 using Newtonsoft.Json;
-using GM.Utils;
 
-using PBMessage;
 using Table;
 using DG.Tweening;
 /// <summary>

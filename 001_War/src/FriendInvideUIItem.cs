@@ -5,6 +5,7 @@ using GameUtils;
 
 using Home;
 using Logic;
+using Table;
 using System;
 using TMPro;
 using UnityEngine;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Logic;
 using PELDENO;
-using PFWidgets;
 using UnityEngine;
 using UnityEngine.UI;
 using Home;

@@ -11,6 +11,8 @@ public class GameDefine : MonoBehaviour
     // 当前使用的服务器
     public SERVER_TYPE serverType = SERVER_TYPE.dorvito;
     public SERVER_RESOUCE_TYPE resouceType = SERVER_RESOUCE_TYPE.测试资源服;
+    // Address of a server on this machine; when set, Host and resourceUrl point at it instead of serverType's.
+    public string localServer;
 
 /// <summary>
 /// 网络中数据读写使用的缓存区的最大字节，但超过这个数时，为超大数据
@@ -67,6 +69,7 @@ public const int NET_MAX_DATA_SIZE = 1024;
     {
         get
         {
+            if (!string.IsNullOrEmpty(localServer)) return localServer;
             switch (serverType)
             {
                 case SERVER_TYPE.dorvito:
@@ -106,6 +109,7 @@ public const int NET_MAX_DATA_SIZE = 1024;
     {
         get
         {
+            if (!string.IsNullOrEmpty(localServer)) return localServer + "Resources/";
             switch (resouceType)
             {
                 case SERVER_RESOUCE_TYPE.测试资源服:

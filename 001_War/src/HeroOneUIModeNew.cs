@@ -3,7 +3,7 @@ using Logic;
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
-using Logic.PackManager;
+using static Logic.PackManager;
 using Home;
 using Table;
 using System.Collections.Generic;

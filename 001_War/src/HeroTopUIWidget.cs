@@ -4,13 +4,11 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using System.Timers;
-using UI;
 using com.zentalia.message.player;
 using GameUtils;
 using Home;
 using Table;
 using TMPro;
-using Main;
 
 public class HeroTopUIWidget : MonoBehaviour
 {

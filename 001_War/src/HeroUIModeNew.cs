@@ -2,13 +2,11 @@ using System.Collections.Generic;
 using UnityEngine;
 using Common;
 using Table;
-using Map;
 using Home;
 using Logic;
 using GameUtils;
 using TMPro;
 using DG.Tweening;
-using com.zentalia.message.home;
 
 /// <summary>
 /// Full hero collection screen: owned heroes are laid out in one grid and missing heroes in a

@@ -5,16 +5,12 @@ using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
 using PELDENO;
-using CMD;
-using com.zentalia.message.common;
 using com.zentalia.message.player;
-using com.zentalia.message.code;
 using Message;
 using Table;
 using DG.Tweening;
 using Home;
 using Common;
-using com.zentalia.message.df;
 
 /// <summary>
 /// Settings panel. The choices are saved in PlayerPrefs and applied to the running game as they
@@ -103,7 +99,7 @@ public class HomeSettingsUI : TUINode<HomeSettingsUI> {
         }
         else
         {
-            GameRoot.instance.SetGameState((int)GameState.TYPE.LOGIN);
+            GameRoot.instance.SetGameState((int)GameState.LOGIN);
         }
     }
     public void OnMusicVolumeValueChanged(float value) {

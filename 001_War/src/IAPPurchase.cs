@@ -62,6 +62,7 @@ using Message;
             paras.Add("token", msg.token);
             paras.Add("orderId", msg.orderId);
             paras.Add("iapid", iapid);
+            UnityToAndroid(Newtonsoft.Json.JsonConvert.SerializeObject(paras));
         }
 		else
 		{
@@ -128,6 +129,14 @@ using Message;
     //请求交易结果
     public void Request_PayFinish(string payload, string mOriginalJson)
     {
+         com.zentalia.message.player.IAPPayFinishRequest request = new com.zentalia.message.player.IAPPayFinishRequest();
+         request.iapid = iapid;
+         request.token = token;
+         // The platform hands back as payload the order it was given.
+         request.orderId = payload;
+         request.mOriginalJson = mOriginalJson;
+         LogicSystem.Single.netMsgMap.RegisterEvent(30077, Response_IAPPayFinish);
+         GameRoot.instance.SendData((int)request.cmd, request);
     }
     public void Response_IAPPayFinish(MemoryStream memStream, int length)
     {

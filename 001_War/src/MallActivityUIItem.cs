@@ -3,20 +3,17 @@ using UnityEngine.UI;
 using Common;
 using Logic;
 using TMPro;
-using Map;
 using Table;
 using UnityEngine.SceneManagement;
 using System;
 using GameUtils;
 using com.zentalia.message.mall;
 using Home;
-using Skill;
 using DG.Tweening;
 using System.IO;
 using com.zentalia.message.player;
 using com.zentalia.message;
 using Message;
-using com.zentalia.message.guide;
 
 /// <summary>
 /// A single shop offer tile. It either shows a priced hero, skin or goods item with an optional

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using Logic;
-using com.zentalia.message.common;
-using com.zentalia.message.task;
 using com.zentalia.message.mall;
 using Message;
 using Table;

@@ -1,7 +1,6 @@
 using Logic;
 using GameUtils;
 using Table;
-using UI;
 using UnityEngine;
 using TMPro;
 using System;

@@ -1,7 +1,5 @@
 using Common;
-using Common.Data;
 using Logic;
-using Message.Proto.Message;
 using Table;
 using UnityEngine;
 using UnityEngine.UI;

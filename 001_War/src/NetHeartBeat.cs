@@ -5,6 +5,7 @@ using UnityEngine;
 using Logic;
 using Table;
 using Message;
+using Command = com.zentalia.message.ProtobufMessageCommand;
 using com.zentalia.message.general;
 using Utils;
 
@@ -29,7 +30,7 @@ public class NetHeartBeat
         __currentHeartElapse = 0;
         __isReconnect = false;
         __requestMsg = new HeartbeatRequest();
-        GameRoot.instance.commonMsgLogic.netMsgMap.RegisterEvent((int)Command.HEARTBEAT_RESPONSE, OnHeartBeatResponse);
+        GameRoot.instance.commonMsgLogic.netMsgMap.RegisterEvent((int)Command.HeartbeatResponse, OnHeartBeatResponse);
     }
 
     /// <summary>
@@ -39,7 +40,7 @@ public class NetHeartBeat
     ~NetHeartBeat()
     {
         if (GameRoot.instance!=null && GameRoot.instance.commonMsgLogic != null && GameRoot.instance.commonMsgLogic.netMsgMap != null)
-            GameRoot.instance.commonMsgLogic.netMsgMap.UnRegisterMessage((int)Command.HEARTBEAT_RESPONSE, OnHeartBeatResponse);
+            GameRoot.instance.commonMsgLogic.netMsgMap.UnRegisterMessage((int)Command.HeartbeatResponse, OnHeartBeatResponse);
     }
 
     void OnHeartBeatResponse(MemoryStream memStream, int length)

@@ -6,13 +6,10 @@ using UnityEngine;
 using UnityEngine.UI;
 using DG.Tweening;
 using com.zentalia.message.player;
-using com.zentalia.message.war;
 using Utils;
 using Message;
-using UI;
 using TMPro;
 using Table;
-using Main;
 using GameUtils;
 
 public class PlayerHeadFrame : MonoBehaviour

@@ -1,7 +1,6 @@
 using System;
 using GameUtils;
 using PELDENO;
-using PFWidgets;
 using Table;
 using UnityEngine;
 using UnityEngine.AI;
@@ -10,7 +9,6 @@ using Logic;
 using Home;
 using ProtoBuf;
 using DG.Tweening;
-using PBMessage;
 using TMPro;
 
 

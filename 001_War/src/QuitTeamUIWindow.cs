@@ -1,13 +1,11 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Engine.Math;
 using Message;
 using Logic;
 using Table;
 using com.zentalia.message;
 using com.zentalia.message.friend;
 using com.zentalia.message.general;
-using com.zentalia.message.game;
 using System.IO;
 /// <summary>
 /// Confirmation pop-up for leaving the player's own team; it sends the exit request and, on

@@ -1,8 +1,6 @@
-using com.zentalia.weapon.cache;
 using DG.Tweening;
 using Home;
 using Logic;
-using protocol.protobuf;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,11 +11,8 @@ using Message;
 using CommonUI;
 using Utils;
 using Audio;
-using Game;
-using Game.Data;
 using com.zentalia.message.activity;
 using com.zentalia.message;
-using ServerTable;
 
 /// <summary>
 /// One challenge-task slot. __type picks what a click does: 0 after Init with isHave false or after

@@ -1,6 +1,5 @@
 using System.IO;
 using com.zentalia.message;
-using com.zentalia.message.battle;
 using com.zentalia.message.friend;
 using Logic;
 using Message;

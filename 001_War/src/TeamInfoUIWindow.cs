@@ -2,8 +2,6 @@ using com.zentalia.message;
 using com.zentalia.message.activity;
 using com.zentalia.message.friend;
 using com.zentalia.message.player;
-using com.zentalia.message.pve;
-using com.zentalia.message.task;
 using DG.Tweening;
 using Home;
 using Logic;
@@ -17,7 +15,6 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using Utils;
-using WXReply;
 using Common;
 using Table;
 

@@ -1,11 +1,8 @@
 using Common;
-using Common.Data;
 using Logic;
-using Message.Proto.Message;
 using Table;
 using UnityEngine;
 using UnityEngine.UI;
-using UI.UIPoolManager;
 using com.zentalia.message;
 using com.zentalia.message.friend;
 using Home;

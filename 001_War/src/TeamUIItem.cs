@@ -9,7 +9,6 @@ using UnityEngine.UI;
 using GameUtils;
 using Message;
 using Newtonsoft.Json;
-using GM.Utils;
 using DG.Tweening;
 /// <summary>
 /// One team row in a ranking list, with the top three styled apart when isTop is set.

@@ -1,8 +1,6 @@
-using Game.Data;
 using GameUtils;
 using Home;
 using Logic;
-using protocol.protobuf;
 using System;
 using Table;
 using UnityEngine;

@@ -1,7 +1,7 @@
 using ProtoBuf.Meta;
 using ProtoBuf;
 
-public sealed class PBMessageSerializer : TypeModel {
+public sealed partial class PBMessageSerializer : TypeModel {
   /// <summary>
   /// Fills an existing request when one is passed in, so fields read here merge into it; otherwise
   /// the request is built lazily, and it is always non-null on return. Field 1 sets cmd from a

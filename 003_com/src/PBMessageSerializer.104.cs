@@ -47,10 +47,10 @@ case 2004 :
 command = com.zentalia.message.ProtobufMessageCommand.MSG_GET_MAIN_SIMPLE_DATA_RESPONSE;
 break;
 case 20001 :
-command = com.zentalia.message.ProtobufMessageCommand.MSG_LOGIN_REQUEST;
+command = com.zentalia.message.ProtobufMessageCommand.LoginRequest;
 break;
 case 20002 :
-command = com.zentalia.message.ProtobufMessageCommand.MSG_LOGIN_RESPONSE;
+command = com.zentalia.message.ProtobufMessageCommand.LoginResponse;
 break;
 case 21001 :
 command = com.zentalia.message.ProtobufMessageCommand.MSG_GET_DEVELOPMODL_REQUEST;

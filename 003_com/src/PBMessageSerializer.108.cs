@@ -48,7 +48,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
 				case ProtobufMessageCommand.ActivityListInfo_Req:
 				case ProtobufMessageCommand.LuckHongbao_Click_Req:
 				case ProtobufMessageCommand.GiftListRequest:
-				case ProtobufMessageCommand.ShopListRequest:
+				case ProtobufMessageCommand.InitGameDataResponse:
 				case ProtobufMessageCommand.BarrageRequest:
 				case ProtobufMessageCommand.AccessRequest:
 				case ProtobufMessageCommand.UpdateSystemLogin:

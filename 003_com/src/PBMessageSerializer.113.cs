@@ -2,7 +2,7 @@
 /// Precompiled protobuf-net serializer model; this part reads one SignInListRequest from the
 /// stream.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads into instance if one is passed, otherwise creates one; never returns null, even for an

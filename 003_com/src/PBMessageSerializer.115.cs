@@ -109,7 +109,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                             cmd = com.zentalia.message.ProtobufMessageCommand.RANKING;
                             break;
                         case 30007:
-                            cmd = com.zentalia.message.ProtobufMessageCommand.ARENA;
+                            cmd = com.zentalia.message.ProtobufMessageCommand.SyncBalanceRequest;
                             break;
                         case 30008:
                             cmd = com.zentalia.message.ProtobufMessageCommand.ARENA_PVP;

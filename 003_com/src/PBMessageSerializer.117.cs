@@ -3,7 +3,7 @@
 /// handles one concrete message type and produces standard protocol-buffer wire format. Its output
 /// is readable by any reader using the same field numbers and defaults.
 /// </summary>
-public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel {
   /// <summary>
   /// Writes one UnlockMedalRequest to the given writer. The message must be non-null and of exactly
   /// this type. The only known field written is cmd as field 1, and it is omitted when it equals

@@ -1,4 +1,4 @@
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Fills the given request, or a new one if value is null, from the fields left in the reader;
     /// the result is never null, so an empty stream still yields an empty request with cmd left at

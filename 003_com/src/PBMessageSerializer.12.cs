@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class PBMessageSerializer : TypeModel {
+public sealed partial class PBMessageSerializer : TypeModel {
 
 					/// <summary>
 					/// Fills an ActivityPosterListResponse from the reader's current message and

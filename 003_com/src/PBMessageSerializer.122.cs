@@ -26,18 +26,6 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         return values;
     }
 
-    /// <summary>
-    /// Both ends are inclusive: 30001 to 30050 adds 50 codes. If first is greater than last,
-    /// nothing is added.
-    /// </summary>
-    private static void AddCommandRange(global::System.Collections.Generic.HashSet<int> values, int first, int last)
-    {
-        for (int value = first; value <= last; value++)
-        {
-            values.Add(value);
-        }
-    }
-
     private static com.zentalia.message.activity.UpdateChallengeQuestRequest Read(com.zentalia.message.activity.UpdateChallengeQuestRequest instance, ProtoBuf.ProtoReader source)
     {
         com.zentalia.message.ProtobufMessageCommand cmd = default;

@@ -3,27 +3,7 @@ using ProtoBuf.Meta;
 using com.zentalia;
 using com.zentalia.message;
 using com.zentalia.message.activity;
-using com.zentalia.message.activity_conf;
-using com.zentalia.message.application;
-using com.zentalia.message.battle;
-using com.zentalia.message.campuswar;
-using com.zentalia.message.camp_battle;
-using com.zentalia.message.coin;
-using com.zentalia.message.coliseum;
-using com.zentalia.message.exchange;
-using com.zentalia.message.guild;
-using com.zentalia.message.item;
-using com.zentalia.message.magic;
-using com.zentalia.message.normal_conf;
-using com.zentalia.message.operatives;
 using com.zentalia.message.player;
-using com.zentalia.message.shop;
-using com.zentalia.message.sq_multiple_battle;
-using com.zentalia.message.stage;
-using com.zentalia.message.star;
-using com.zentalia.message.sweep;
-using com.zentalia.message.task;
-using com.zentalia.message.team_battle;
 
 public sealed partial class PBMessageSerializer : TypeModel {
     /// <summary>

@@ -4,7 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     private static ChatRequest Read(ChatRequest obj, ProtoReader reader)
     {

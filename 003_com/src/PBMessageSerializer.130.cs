@@ -1050,7 +1050,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					errorCode = com.zentalia.message.ErrorCode.MAIL_LIST_NOT_EXIST;
 					break;
 				case 101:
-					errorCode = com.zentalia.message.ErrorCode.MAIL_NOT_EXIST;
+					errorCode = com.zentalia.message.ErrorCode.DIAMOND_NOT_ENOUGH;
 					break;
 				case 102:
 					errorCode = com.zentalia.message.ErrorCode.MAIL_NOT_EXIST2;

@@ -1,4 +1,4 @@
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Fields are written in ascending field-number order, each only when it differs from its
     /// default, so a default value costs no bytes and reads back as that default.

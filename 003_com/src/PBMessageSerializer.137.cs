@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net serializer. Each Write overload emits one message type field by field,
 /// in field-number order, straight into a ProtoWriter.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Writes a ShieldChatRequest as field 1 (cmd, varint enum) and field 2 (playerId,
@@ -113,10 +113,10 @@ public sealed class PBMessageSerializer : TypeModel
                     case com.zentalia.message.ProtobufMessageCommand.BATTLE_BEGIN_RESPONSE:
                         ProtoWriter.WriteInt32((int)30006, dest);
                         break;
-                    case com.zentalia.message.ProtobufMessageCommand.BATTLE_OVER_REQUEST:
+                    case com.zentalia.message.ProtobufMessageCommand.ModifyHeadResponse:
                         ProtoWriter.WriteInt32((int)30007, dest);
                         break;
-                    case com.zentalia.message.ProtobufMessageCommand.BATTLE_OVER_RESPONSE:
+                    case com.zentalia.message.ProtobufMessageCommand.SyncBalanceRequest:
                         ProtoWriter.WriteInt32((int)30008, dest);
                         break;
                     case com.zentalia.message.ProtobufMessageCommand.BATTLE_STOP_TIMER_REQUEST:

@@ -2,7 +2,7 @@
 /// Writes ShieldChatResponse as protobuf fields: field 1 holds cmd, field 2 holds state, then any
 /// retained extension data.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(com.zentalia.message.chat.ShieldChatResponse obj, ProtoBuf.ProtoWriter dest) {
     // Only the exact type is accepted; a subclass throws here instead of being written as a
     // ShieldChatResponse and losing its extra members.

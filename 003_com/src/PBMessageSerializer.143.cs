@@ -3,7 +3,7 @@ using com.zentalia.message.friend;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
   /// <summary>
   /// Writes an AddFriendListRequest in protobuf form: field 1 holds the command as a varint-encoded

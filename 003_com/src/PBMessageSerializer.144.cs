@@ -70,7 +70,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                         protobufMessageCommand = com.zentalia.message.ProtobufMessageCommand.CS_VERSION;
                         break;
                     case 20002:
-                        protobufMessageCommand = com.zentalia.message.ProtobufMessageCommand.CS_LOGIN;
+                        protobufMessageCommand = com.zentalia.message.ProtobufMessageCommand.LoginResponse;
                         break;
                     case 21001:
                         protobufMessageCommand = com.zentalia.message.ProtobufMessageCommand.CS_CHANGE_PASSWORD_REQUEST;

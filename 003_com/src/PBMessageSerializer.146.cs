@@ -1,4 +1,4 @@
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one message into the given instance, or into a new one when null is passed; every

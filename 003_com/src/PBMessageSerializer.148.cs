@@ -8,7 +8,7 @@ using com.zentalia.message;
 /// Serializes AddFriendRequest in field order 1, 2, 3, skipping each field that holds its default
 /// value, then appends any unknown extension data.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel {
+public sealed partial class PBMessageSerializer : TypeModel {
 	private static void Write(AddFriendRequest a, ProtoWriter b) {
 		// Only the exact type is accepted; a subclass would carry members this writer never emits,
 		// so it throws instead.

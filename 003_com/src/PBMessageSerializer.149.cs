@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// ProtobufMessageCommand or ErrorCode changes the bytes on the wire for any peer that already
 /// knows the old number.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Writes one AddFriendResponse to dest as a sequence of fields with no length prefix. Framing
     /// or length prefixing, if any, belongs to the caller. The field order is fixed: cmd (1), then

@@ -2,7 +2,7 @@
 /// Hand-written protobuf-net type model whose static Read methods rebuild messages from the wire
 /// format without reflection.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one BuyMedalHonorRequest from the reader. If instance is non-null, fields read from
@@ -68,7 +68,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                                 _cmd = global::com.zentalia.message.ProtobufMessageCommand.CMD_PING_REQ;
                                 break;
                             case (int)(21004):
-                                _cmd = global::com.zentalia.message.ProtobufMessageCommand.CMD_PING_RES;
+                                _cmd = global::com.zentalia.message.ProtobufMessageCommand.HeartbeatResponse;
                                 break;
                             case (int)(21111):
                                 _cmd = global::com.zentalia.message.ProtobufMessageCommand.CMD_NORMAL_RES;
@@ -353,16 +353,16 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                                 _cmd = global::com.zentalia.message.ProtobufMessageCommand.CMD_GET_UPDATE_MATCH_SCORE_RES;
                                 break;
                             case (int)(31001):
-                                _cmd = global::com.zentalia.message.ProtobufMessageCommand.CMD_ADD_FRIEND_REQ;
+                                _cmd = global::com.zentalia.message.ProtobufMessageCommand.PlayerFriendListRequest;
                                 break;
                             case (int)(31002):
-                                _cmd = global::com.zentalia.message.ProtobufMessageCommand.CMD_ADD_FRIEND_RES;
+                                _cmd = global::com.zentalia.message.ProtobufMessageCommand.PlayerFriendListResponse;
                                 break;
                             case (int)(31003):
-                                _cmd = global::com.zentalia.message.ProtobufMessageCommand.CMD_DELETE_FRIEND_REQ;
+                                _cmd = global::com.zentalia.message.ProtobufMessageCommand.FindFriendRequest;
                                 break;
                             case (int)(31004):
-                                _cmd = global::com.zentalia.message.ProtobufMessageCommand.CMD_DELETE_FRIEND_RES;
+                                _cmd = global::com.zentalia.message.ProtobufMessageCommand.FindFriendResponse;
                                 break;
                             case (int)(31005):
                                 _cmd = global::com.zentalia.message.ProtobufMessageCommand.CMD_INVITING_REQ;
@@ -758,10 +758,10 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                                 _cmd = global::com.zentalia.message.ProtobufMessageCommand.CMD_STAGE_START_NOTIFY;
                                 break;
                             case (int)(36001):
-                                _cmd = global::com.zentalia.message.ProtobufMessageCommand.CMD_CHAT_REQ;
+                                _cmd = global::com.zentalia.message.ProtobufMessageCommand.MallInfoRequest;
                                 break;
                             case (int)(36002):
-                                _cmd = global::com.zentalia.message.ProtobufMessageCommand.CMD_CHAT_RES;
+                                _cmd = global::com.zentalia.message.ProtobufMessageCommand.MallInfoResponse;
                                 break;
                             case (int)(36003):
                                 _cmd = global::com.zentalia.message.ProtobufMessageCommand.CMD_ADD_BLACK_REQ;

@@ -1,4 +1,4 @@
-public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel {
 		private static void Write(global::com.zentalia.message.friend.CreateUnionRequest obj, global::ProtoBuf.ProtoWriter dest) {
 			if(((object)obj.GetType()) != ((object)typeof(global::com.zentalia.message.friend.CreateUnionRequest))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.friend.CreateUnionRequest), obj.GetType());
 			// field:1

@@ -3,7 +3,7 @@
 /// type. Each method has to keep exactly the field numbers and enum wire values that the sending
 /// side uses.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Reads one CreateUnionResponse from the reader and returns it. A non-null obj is merged into,
     /// so fields missing from the stream keep the values obj already had. A null obj is created on
@@ -394,7 +394,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                         case -101: state = global::com.zentalia.message.ErrorCode.UNACTIVATED_PASSWORD_CANNOT_WITHDRAW; break;
                         case -201: state = global::com.zentalia.message.ErrorCode.RSA_DECRYPT_ILLEGAL_DATA__SOCKET_CLOSED; break;
                         case 1: state = global::com.zentalia.message.ErrorCode.CLIENT_ERROR; break;
-                        case 2: state = global::com.zentalia.message.ErrorCode.SERVER_ERROR; break;
+                        case 2: state = global::com.zentalia.message.ErrorCode.DATA_NOT_MACTH; break;
                         case 3: state = global::com.zentalia.message.ErrorCode.SERVER_FORBIDDEN; break;
                         case 80: state = global::com.zentalia.message.ErrorCode.PASSWORD; break;
                         case 81: state = global::com.zentalia.message.ErrorCode.ORIGINAL_PASSWORD; break;

@@ -2,7 +2,7 @@ using ProtoBuf;
 using System;
 using System.Reflection;
 
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills a DeleteFriendRequest from a protobuf stream and returns it. The caller may pass an

@@ -2,7 +2,7 @@ using ProtoBuf;
 using System;
 using ProtoBuf.Meta;
 
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills an existing instance when one is given, else creates one on first field; an empty

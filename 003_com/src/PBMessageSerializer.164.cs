@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// reflection. The field numbers and enum wire values it writes must match the reading side
 /// exactly.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Writes a FindFriendRequest as a protobuf message. The command goes in field 1 as a varint,

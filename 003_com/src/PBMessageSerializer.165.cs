@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Hand-written TypeModel serializer. Each Read method decodes one message type straight from a
 /// ProtoReader, without reflection over attributes.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Merges one FindFriendRequest from the reader into a. If a is null, an instance is created
@@ -48,7 +48,7 @@ public sealed class PBMessageSerializer : TypeModel
 				if (e == 2003) d = com.zentalia.message.ProtobufMessageCommand.CS_HEART;
 				else if (e == 2004) d = com.zentalia.message.ProtobufMessageCommand.SC_HEART;
 				else if (e == 20001) d = com.zentalia.message.ProtobufMessageCommand.CS_LOGIN;
-				else if (e == 20002) d = com.zentalia.message.ProtobufMessageCommand.SC_LOGIN;
+				else if (e == 20002) d = com.zentalia.message.ProtobufMessageCommand.LoginResponse;
 				else if (e == 21001) d = com.zentalia.message.ProtobufMessageCommand.CS_CREATE_ROLE;
 				else if (e == 21002) d = com.zentalia.message.ProtobufMessageCommand.SC_CREATE_ROLE;
 				else if (e == 21003) d = com.zentalia.message.ProtobufMessageCommand.CS_GET_ROLE_INFO;
@@ -153,8 +153,8 @@ public sealed class PBMessageSerializer : TypeModel
 				else if (e == 31004) d = com.zentalia.message.ProtobufMessageCommand.SC_SEARCH_GUILD_LIST;
 				else if (e == 31005) d = com.zentalia.message.ProtobufMessageCommand.CS_GET_GUILD_DETAIL_INFO;
 				else if (e == 31006) d = com.zentalia.message.ProtobufMessageCommand.SC_GET_GUILD_DETAIL_INFO;
-				else if (e == 31007) d = com.zentalia.message.ProtobufMessageCommand.CS_CREATE_GUILD;
-				else if (e == 31008) d = com.zentalia.message.ProtobufMessageCommand.SC_CREATE_GUILD;
+				else if (e == 31007) d = com.zentalia.message.ProtobufMessageCommand.DeleteFriendRequest;
+				else if (e == 31008) d = com.zentalia.message.ProtobufMessageCommand.DeleteFriendResponse;
 				else if (e == 31009) d = com.zentalia.message.ProtobufMessageCommand.CS_APPLY_ADD_GUILD;
 				else if (e == 31010) d = com.zentalia.message.ProtobufMessageCommand.SC_APPLY_ADD_GUILD;
 				else if (e == 31011) d = com.zentalia.message.ProtobufMessageCommand.CS_GET_GUILD_APPLY_LIST;
@@ -165,8 +165,8 @@ public sealed class PBMessageSerializer : TypeModel
 				else if (e == 31016) d = com.zentalia.message.ProtobufMessageCommand.SC_KICK_ROLE;
 				else if (e == 31017) d = com.zentalia.message.ProtobufMessageCommand.CS_DISMISS_GUILD;
 				else if (e == 31018) d = com.zentalia.message.ProtobufMessageCommand.SC_DISMISS_GUILD;
-				else if (e == 31019) d = com.zentalia.message.ProtobufMessageCommand.CS_QUIT_GUILD;
-				else if (e == 31020) d = com.zentalia.message.ProtobufMessageCommand.SC_QUIT_GUILD;
+				else if (e == 31019) d = com.zentalia.message.ProtobufMessageCommand.UpdatePlayerStateRequest;
+				else if (e == 31020) d = com.zentalia.message.ProtobufMessageCommand.UpdatePlayerStateResponse;
 				else if (e == 31021) d = com.zentalia.message.ProtobufMessageCommand.CS_INVITE_JOIN_GUILD;
 				else if (e == 31022) d = com.zentalia.message.ProtobufMessageCommand.SC_INVITE_JOIN_GUILD;
 				else if (e == 31023) d = com.zentalia.message.ProtobufMessageCommand.CS_CHANGE_GUILD_OFFICIAL;

@@ -1,22 +1,9 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
-using com.zentalia.message.account;
-using com.zentalia.message.battle;
-using com.zentalia.message.bossinvasion;
-using com.zentalia.message.feedback;
 using com.zentalia.message;
 using com.zentalia.message.friend;
 using com.zentalia.message.mail;
-using com.zentalia.message.personalboss;
-using com.zentalia.message.prevent;
-using com.zentalia.message.pvp3v3;
-using com.zentalia.message.pvpplunder;
-using com.zentalia.message.pwdbt;
-using com.zentalia.message.rank;
-using com.zentalia.message.shop;
-using com.zentalia.message.tower;
-using com.zentalia.message.vip;
 
 public sealed partial class PBMessageSerializer : TypeModel
 {
@@ -1037,13 +1024,13 @@ public sealed partial class PBMessageSerializer : TypeModel
 					state = com.zentalia.message.ErrorCode.FRIEND_ADD_REQUEST_ALREADY_SEND;
 					break;
 				case 1:
-					state = com.zentalia.message.ErrorCode.SERVER_ERROR;
+					state = com.zentalia.message.ErrorCode.DATA_NOT_EXIST;
 					break;
 				case 2:
-					state = com.zentalia.message.ErrorCode.CLIENT_ERROR;
+					state = com.zentalia.message.ErrorCode.DATA_NOT_MACTH;
 					break;
 				case 3:
-					state = com.zentalia.message.ErrorCode.BAG_FULL;
+					state = com.zentalia.message.ErrorCode.DATA_NOT_SYNC;
 					break;
 				case 80:
 					state = com.zentalia.message.ErrorCode.PLUNDER_ALREADY_PLUNDERED;
@@ -1136,13 +1123,13 @@ public sealed partial class PBMessageSerializer : TypeModel
 					state = com.zentalia.message.ErrorCode.COPY_SWEEP_TITLE_NOT_ENOUGH;
 					break;
 				case 130:
-					state = com.zentalia.message.ErrorCode.DIAMOND_NOT_ENOUGH;
+					state = com.zentalia.message.ErrorCode.BATTLING_NOT_QUIT;
 					break;
 				case 131:
 					state = com.zentalia.message.ErrorCode.IRON_NOT_ENOUGH;
 					break;
 				case 132:
-					state = com.zentalia.message.ErrorCode.GOLD_NOT_ENOUGH;
+					state = com.zentalia.message.ErrorCode.TEAM_PLAYER_SUSPENDED;
 					break;
 				case 140:
 					state = com.zentalia.message.ErrorCode.TASK_NO_TASK_ID;
@@ -1228,7 +1215,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 					state = com.zentalia.message.ErrorCode.VIP_NOT_HAVE_PRIVILEGE;
 					break;
 				case 172:
-					state = com.zentalia.message.ErrorCode.VIP_LEVEL_NOT_ENOUGH;
+					state = com.zentalia.message.ErrorCode.HERO_MAX_LEVEL;
 					break;
 				case 173:
 					state = com.zentalia.message.ErrorCode.VIP_LEVEL_NOT_UPGRADE;
@@ -1255,7 +1242,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 					state = com.zentalia.message.ErrorCode.TOWER_NOT_OPEN;
 					break;
 				case 181:
-					state = com.zentalia.message.ErrorCode.BOSS_NOT_OPEN;
+					state = com.zentalia.message.ErrorCode.ITEM_USE_NUM_ERROR;
 					break;
 				case 182:
 					state = com.zentalia.message.ErrorCode.HURT_REWARD_RECORD_ALREADY_REVEICE;

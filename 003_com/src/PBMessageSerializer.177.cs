@@ -1018,7 +1018,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         case com.zentalia.message.ErrorCode.TOKEN_NO_EXIST:
           ProtoWriter.WriteInt32(80, writer);
           break;
-        case com.zentalia.message.ErrorCode.TOKEN_EXPIRED:
+        case com.zentalia.message.ErrorCode.PASSWORD_ERROR:
           ProtoWriter.WriteInt32(81, writer);
           break;
         case com.zentalia.message.ErrorCode.TOKEN_INVALID:

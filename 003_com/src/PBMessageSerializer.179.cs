@@ -1,5 +1,5 @@
 using System;
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes one NotifyUnionSystemMsgResponse in field order: cmd as field 1, state as field 2,

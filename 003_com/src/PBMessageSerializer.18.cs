@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Builds or fills a ChallengeQuestListRequest from a protobuf-net reader. When instance is

@@ -121,7 +121,7 @@ using ProtoBuf.Meta;
                     {
                         // Codes in this range map to the connection-level messages.
                         case 2003:
-                            tmp = global::com.zentalia.message.ProtobufMessageCommand.LOGIN_RESPONSE;
+                            tmp = global::com.zentalia.message.ProtobufMessageCommand.WCBattleFinishRequest;
                             break;
                         case 2004:
                             tmp = global::com.zentalia.message.ProtobufMessageCommand.LOGOUT;
@@ -152,7 +152,7 @@ using ProtoBuf.Meta;
                             break;
                         // This group of codes maps to player responses and notifications.
                         case 30001:
-                            tmp = global::com.zentalia.message.ProtobufMessageCommand.PLAYER_LOGIN_RESPONSE;
+                            tmp = global::com.zentalia.message.ProtobufMessageCommand.InitGameDataRequest;
                             break;
                         case 30002:
                             tmp = global::com.zentalia.message.ProtobufMessageCommand.PLAYER_GET_ALL_INFO_RESPONSE;

@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 using PBMESSAGE = com.zentalia.message;
 using PBMESSAGE_ACTIVITY = com.zentalia.message.activity;
 
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Serializes one ChallengeQuestListResponse as protobuf fields 1, 2, 3 and 10, in that order,
@@ -94,7 +94,7 @@ public sealed class PBMessageSerializer : TypeModel
 				case PBMESSAGE.ProtobufMessageCommand.FRIEND_RESPOND_RESPONSE:
 					ProtoWriter.WriteInt32( 30009, Writer );
 					break;
-				case PBMESSAGE.ProtobufMessageCommand.FRIEND_DELETE_RESPONSE:
+				case PBMESSAGE.ProtobufMessageCommand.ChangeBalanceResponse:
 					ProtoWriter.WriteInt32( 30010, Writer );
 					break;
 				case PBMESSAGE.ProtobufMessageCommand.FRIEND_BLACK_ADD_RESPONSE:
@@ -160,7 +160,7 @@ public sealed class PBMessageSerializer : TypeModel
 				case PBMESSAGE.ProtobufMessageCommand.TEAM_KICK_RESPONSE:
 					ProtoWriter.WriteInt32( 30031, Writer );
 					break;
-				case PBMESSAGE.ProtobufMessageCommand.TEAM_INVITE_RESPONSE:
+				case PBMESSAGE.ProtobufMessageCommand.PayHeroResponse:
 					ProtoWriter.WriteInt32( 30032, Writer );
 					break;
 				case PBMESSAGE.ProtobufMessageCommand.TEAM_APPLY_RESPONSE:
@@ -520,7 +520,7 @@ public sealed class PBMessageSerializer : TypeModel
 				case PBMESSAGE.ProtobufMessageCommand.FAV_ITEM_INFUSE_RESPONSE:
 					ProtoWriter.WriteInt32( 32014, Writer );
 					break;
-				case PBMESSAGE.ProtobufMessageCommand.USER_CREATE_RESPONSE:
+				case PBMESSAGE.ProtobufMessageCommand.DemandMailResponse:
 					ProtoWriter.WriteInt32( 33001, Writer );
 					break;
 				case PBMESSAGE.ProtobufMessageCommand.USER_TAKEAWARD_RESPONSE:

@@ -287,7 +287,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						case 36012: local_cmd = global::com.zentalia.message.ProtobufMessageCommand.SC_UPDATE_GUILD_MALL; break;
 						case 36013: local_cmd = global::com.zentalia.message.ProtobufMessageCommand.CS_CHANGE_GUILD_GOODS_STATUS; break;
 						case 36014: local_cmd = global::com.zentalia.message.ProtobufMessageCommand.SC_CHANGE_GUILD_GOODS_STATUS; break;
-						case 40001: local_cmd = global::com.zentalia.message.ProtobufMessageCommand.CS_CREATE_GUILD; break;
+						case 40001: local_cmd = global::com.zentalia.message.ProtobufMessageCommand.BattleMatchRequest; break;
 						case 40002: local_cmd = global::com.zentalia.message.ProtobufMessageCommand.SC_CREATE_GUILD; break;
 						case 40003: local_cmd = global::com.zentalia.message.ProtobufMessageCommand.CS_GET_GUILD_SEARCH_TOKEN; break;
 						case 40004: local_cmd = global::com.zentalia.message.ProtobufMessageCommand.SC_GET_GUILD_SEARCH_TOKEN; break;
@@ -305,7 +305,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						case 40016: local_cmd = global::com.zentalia.message.ProtobufMessageCommand.SC_APPROVE_GUILD; break;
 						case 40017: local_cmd = global::com.zentalia.message.ProtobufMessageCommand.CS_DELUSER_GUILD; break;
 						case 40018: local_cmd = global::com.zentalia.message.ProtobufMessageCommand.SC_DELUSER_GUILD; break;
-						case 40019: local_cmd = global::com.zentalia.message.ProtobufMessageCommand.CS_QUIT_GUILD; break;
+						case 40019: local_cmd = global::com.zentalia.message.ProtobufMessageCommand.ExitRoomRequest; break;
 						case 40020: local_cmd = global::com.zentalia.message.ProtobufMessageCommand.SC_QUIT_GUILD; break;
 						case 40021: local_cmd = global::com.zentalia.message.ProtobufMessageCommand.CS_SET_GUILD_POST; break;
 						case 40022: local_cmd = global::com.zentalia.message.ProtobufMessageCommand.SC_SET_GUILD_POST; break;

@@ -1,7 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
-using com.proto.data;
 using com.zentalia.message;
 
 // WARNING THIS CODE IS GENERATED

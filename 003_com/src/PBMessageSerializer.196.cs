@@ -4,7 +4,7 @@
 /// ProtobufMessageCommand enum. Field 2 is the player id as a string. Every other field number is
 /// kept as extension data.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Decodes one RemoveFeedbackFriendRequest from the reader's current position and returns it. A

@@ -5,7 +5,7 @@
 /// decodes one message type field by field and checks enum values against the numbers listed in its
 /// switches.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills a SettingDoNotDisturbResponse from the reader. The caller may pass an existing

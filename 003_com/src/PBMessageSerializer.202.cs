@@ -2,12 +2,7 @@ using System.Runtime.CompilerServices;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using com.zentalia.message;
-using com.zentalia.message.CreatureCatcher;
-using com.zentalia.message.emaildata;
 using com.zentalia.message.friend;
-using com.zentalia.message.haim;
-using com.zentalia.message.timeline;
-using com.zentalia.proto.jingling;
 
 /// <summary>
 /// Hand-written serializer model for protobuf-net. Each Write overload emits one message type's
@@ -15,7 +10,7 @@ using com.zentalia.proto.jingling;
 /// This file shows only the overload for ShieldAddListRequest, the friend-list request that blocks
 /// a player.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes a ShieldAddListRequest as field 1 (the command code, as a varint), followed by any
@@ -235,7 +230,7 @@ public sealed class PBMessageSerializer : TypeModel
 			case ProtobufMessageCommand.ADD_FRIEND_DEGREE_RES:
 				ProtoWriter.WriteInt32(30047, b);
 				break;
-			case ProtobufMessageCommand.FRIEND_LIST_REQ:
+			case ProtobufMessageCommand.RedDotRequest:
 				ProtoWriter.WriteInt32(30048, b);
 				break;
 			case ProtobufMessageCommand.FRIEND_LIST_RES:

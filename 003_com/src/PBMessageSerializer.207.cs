@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using ProtoBuf;
 using ProtoBuf.Meta;
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(com.zentalia.message.friend.UnionDetailRequest a, ProtoBuf.ProtoWriter b) {
         // Only the exact type is handled here; a subclass would lose its own fields.
         if (((object)(a.GetType()) != (object)(typeof(com.zentalia.message.friend.UnionDetailRequest)))) {

@@ -1,7 +1,7 @@
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 #pragma warning disable CS0612, CS0618, CS1591
-public sealed class PBMessageSerializer : TypeModel {
+public sealed partial class PBMessageSerializer : TypeModel {
 		/// <summary>
 		/// Fills in the given UnionExitRequest, or a new one when result is null, from the reader.
 		/// The return value is never null: an empty message still yields an object. Only field 1 is
@@ -78,10 +78,10 @@ public sealed class PBMessageSerializer : TypeModel {
 					cmd = com.zentalia.message.ProtobufMessageCommand.UnionCurMemberCountResponse;
 					break;
 				case 20001:
-					cmd = com.zentalia.message.ProtobufMessageCommand.UnionCreateRequest;
+					cmd = com.zentalia.message.ProtobufMessageCommand.LoginRequest;
 					break;
 				case 20002:
-					cmd = com.zentalia.message.ProtobufMessageCommand.UnionCreateResponse;
+					cmd = com.zentalia.message.ProtobufMessageCommand.LoginResponse;
 					break;
 				case 21001:
 					cmd = com.zentalia.message.ProtobufMessageCommand.UnionLoginRequest;
@@ -103,7 +103,7 @@ public sealed class PBMessageSerializer : TypeModel {
 				// 22222 is the code whose member name matches this message type. The reader still
 				// accepts any listed command in field 1, not just this one.
 				case 22222:
-					cmd = com.zentalia.message.ProtobufMessageCommand.UnionExitRequest;
+					cmd = com.zentalia.message.ProtobufMessageCommand.FrameInfoRequest;
 					break;
 				case 30001:
 					cmd = com.zentalia.message.ProtobufMessageCommand.CombineBonusPushSetRequest;

@@ -1,42 +1,10 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using combattdm;
-using forceuploadver;
-using http.protocol;
-using http.record.protocol;
-using module.global;
-using newdq;
-using newequip;
-using newmonster;
-using newrequpdate;
-using question;
 using com.zentalia.message;
-using com.zentalia.message.gameconn;
-using com.zentalia.message.login;
-using com.zentalia.message.time;
-using com.zentalia.message.package;
-using com.zentalia.message.guide;
-using com.zentalia.message.battle;
-using com.zentalia.message.npc;
-using com.zentalia.message.diary;
-using com.zentalia.message.shop;
 using com.zentalia.message.player;
-using com.zentalia.message.peck;
-using com.zentalia.message.rank;
 using com.zentalia.message.mail;
-using com.zentalia.message.group;
-using com.zentalia.message.fellow;
-using com.zentalia.message.offline;
-using com.zentalia.message.statistics;
-using com.zentalia.message.uform;
 using com.zentalia.message.friend;
-using com.zentalia.message.system;
-using com.zentalia.message.chatting;
-using com.zentalia.message.channel;
-using com.zentalia.message.sg;
-using com.zentalia.message.npc2;
-using crazyserver;
 public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
@@ -628,7 +596,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case ProtobufMessageCommand.GET_UFORM_REQUEST:
 				ProtoWriter.WriteInt32(34015, dest);
 				break;
-			case ProtobufMessageCommand.ADD_FRIEND_REQUEST:
+			case ProtobufMessageCommand.ActivityListRequest:
 				ProtoWriter.WriteInt32(34016, dest);
 				break;
 			case ProtobufMessageCommand.NEW_FRIEND_LIST_REQUEST:

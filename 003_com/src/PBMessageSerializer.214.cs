@@ -89,10 +89,10 @@
                 case global::com.zentalia.message.ProtobufMessageCommand.UnionPreJoinResponse:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)30009, dest);
                 break;
-                case global::com.zentalia.message.ProtobufMessageCommand.UnionJoinRequest:
+                case global::com.zentalia.message.ProtobufMessageCommand.ChangeBalanceResponse:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)30010, dest);
                 break;
-                case global::com.zentalia.message.ProtobufMessageCommand.UnionJoinResponse:
+                case global::com.zentalia.message.ProtobufMessageCommand.ModifyNameRequest:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)30011, dest);
                 break;
                 case global::com.zentalia.message.ProtobufMessageCommand.UnionJoinApproveRequest:
@@ -224,10 +224,10 @@
                 case global::com.zentalia.message.ProtobufMessageCommand.UnionInfoMultiGetResponse:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)30057, dest);
                 break;
-                case global::com.zentalia.message.ProtobufMessageCommand.UnionCreateRequest:
+                case global::com.zentalia.message.ProtobufMessageCommand.ReWarInfoResponse:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)30058, dest);
                 break;
-                case global::com.zentalia.message.ProtobufMessageCommand.UnionCreateResponse:
+                case global::com.zentalia.message.ProtobufMessageCommand.UpdateGuideRequest:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)30059, dest);
                 break;
                 case global::com.zentalia.message.ProtobufMessageCommand.UnionCardRequest:
@@ -521,7 +521,7 @@
                 case global::com.zentalia.message.ProtobufMessageCommand.FriendInfoResponse:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)33002, dest);
                 break;
-                case global::com.zentalia.message.ProtobufMessageCommand.FriendAddRequest:
+                case global::com.zentalia.message.ProtobufMessageCommand.PackInfoResponse:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)33003, dest);
                 break;
                 case global::com.zentalia.message.ProtobufMessageCommand.FriendAddResponse:
@@ -722,10 +722,10 @@
                 case global::com.zentalia.message.ProtobufMessageCommand.MailGetResponse:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)35004, dest);
                 break;
-                case global::com.zentalia.message.ProtobufMessageCommand.MailReadRequest:
+                case global::com.zentalia.message.ProtobufMessageCommand.BroadcastChatResponse:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)35008, dest);
                 break;
-                case global::com.zentalia.message.ProtobufMessageCommand.MailReadResponse:
+                case global::com.zentalia.message.ProtobufMessageCommand.SecretChatRequest:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)35009, dest);
                 break;
                 case global::com.zentalia.message.ProtobufMessageCommand.MailRemoveRequest:
@@ -964,13 +964,13 @@
             global::com.zentalia.message.ErrorCode val2 = instance.state;
             // SUCCESS is the default and produces no bytes, so a successful reply carries no field
             // 2 at all. The header byte for field 2 with varint wire type is (2 << 3) | 0 = 16.
-            if(val2 != global::com.zentalia.message.ErrorCode.SUCCESS) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            if(val2 != global::com.zentalia.message.ErrorCode.DATA_NOT_MACTH) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
             switch(val2)
             {
-                case global::com.zentalia.message.ErrorCode.SUCCESS:
+                case global::com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::com.zentalia.message.ErrorCode.SYSTEM_ERROR:
+                case global::com.zentalia.message.ErrorCode.OK:
                 // Negative codes go through WriteInt32, which in the protobuf wire format
                 // sign-extends to 64 bits. So -10, -100, -101 and -201 each take ten varint bytes
                 // rather than one or two.

@@ -1,4 +1,4 @@
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     private static com.zentalia.message.friend.UnionKickResponse Read(com.zentalia.message.friend.UnionKickResponse obj, ProtoBuf.ProtoReader reader)
     {

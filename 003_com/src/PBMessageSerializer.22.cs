@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// <summary>
 /// Precompiled type model for the message types, with one hand-expanded writer per message.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Writes one exchange request in ascending field order: the command as field 1, then the item
     /// id as field 2, then any extension data. Field 1 is skipped when cmd has the default value,

@@ -1,7 +1,7 @@
 /// <summary>
 /// Serializer model that provides the read routine for the request message below.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Reads one UpdatePlayerStateRequest from the reader. When `_` is non-null, fields are merged

@@ -2,7 +2,7 @@
 /// Code-first protobuf-net model that writes messages through explicit per-type Write methods
 /// rather than reflection, so the byte layout is fixed by the code below.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Writes one UpdatePlayerStateResponse to b in field order: the command as field 1, each
     /// player state entry as field 2, then any extension data the object carries. Fields are

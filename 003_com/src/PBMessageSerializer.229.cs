@@ -5,7 +5,7 @@
 /// Serializer model for the message types. Each Write method encodes one type by hand, with a fixed
 /// field order and explicit enum handling.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
 
 	/// <summary>

@@ -2,40 +2,8 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using com.zentalia.message;
 using com.zentalia.message.activity;
-using com.zentalia.message.bag;
-using com.zentalia.message.battle;
-using com.zentalia.message.boss;
 using com.zentalia.message.chat;
-using com.zentalia.message.dynamicItem;
-using com.zentalia.message.emailpb;
-using com.zentalia.message.fairyland;
-using com.zentalia.message.fairylandWing;
-using com.zentalia.message.fairylandXunBao;
-using com.zentalia.message.festivalAct;
-using com.zentalia.message.friendpb;
-using com.zentalia.message.gm;
-using com.zentalia.message.guildpb;
-using com.zentalia.message.guildWars;
-using com.zentalia.message.hero;
-using com.zentalia.message.heroWing;
-using com.zentalia.message.login;
 using com.zentalia.message.mail;
-using com.zentalia.message.mallpb;
-using com.zentalia.message.mergeserver;
-using com.zentalia.message.monster;
-using com.zentalia.message.mountClimbing;
-using com.zentalia.message.net;
-using com.zentalia.message.notice;
-using com.zentalia.message.otherpb;
-using com.zentalia.message.otherpb.pk;
-using com.zentalia.message.rankpb;
-using com.zentalia.message.recharge;
-using com.zentalia.message.sessionfish;
-using com.zentalia.message.skill;
-using com.zentalia.message.task;
-using com.zentalia.message.util;
-using com.zentalia.message.xbow;
-using com.zentalia.message.yuanGu;
 
 public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel {
 	/// <summary>
@@ -116,8 +84,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						case 30025: cmd = com.zentalia.message.ProtobufMessageCommand.EQUIP_INFO_REQUEST /* code 30025 */; break;
 						case 30026: cmd = com.zentalia.message.ProtobufMessageCommand.EQUIP_INFO_RESPONSE /* code 30026 */; break;
 						case 30027: cmd = com.zentalia.message.ProtobufMessageCommand.MOVE_TO_REQUEST /* code 30027 */; break;
-						case 30028: cmd = com.zentalia.message.ProtobufMessageCommand.USE_SKILL_REQUEST /* code 30028 */; break;
-						case 30029: cmd = com.zentalia.message.ProtobufMessageCommand.USE_SKILL_RESPONSE /* code 30029 */; break;
+						case 30028: cmd = com.zentalia.message.ProtobufMessageCommand.PayMysteryShopRequest /* code 30028 */; break;
+						case 30029: cmd = com.zentalia.message.ProtobufMessageCommand.PayMysteryShopResponse /* code 30029 */; break;
 						case 30030: cmd = com.zentalia.message.ProtobufMessageCommand.REVEAL_SKILL_REQUEST /* code 30030 */; break;
 						case 30031: cmd = com.zentalia.message.ProtobufMessageCommand.REVEAL_SKILL_RESPONSE /* code 30031 */; break;
 						case 30032: cmd = com.zentalia.message.ProtobufMessageCommand.AMIMATION_COMPLETE_REQUEST /* code 30032 */; break;
@@ -187,7 +155,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						case 31001: cmd = com.zentalia.message.ProtobufMessageCommand.UNION_CHAT_REQUEST /* code 31001 */; break;
 						case 31002: cmd = com.zentalia.message.ProtobufMessageCommand.UNION_CHAT_RESPONSE /* code 31002 */; break;
 						case 31003: cmd = com.zentalia.message.ProtobufMessageCommand.MESSAGE_REQUEST /* code 31003 */; break;
-						case 31004: cmd = com.zentalia.message.ProtobufMessageCommand.TIME_REQUEST /* code 31004 */; break;
+						case 31004: cmd = com.zentalia.message.ProtobufMessageCommand.FindFriendResponse /* code 31004 */; break;
 						case 31005: cmd = com.zentalia.message.ProtobufMessageCommand.ADD_SERVERMESSAGE_REQUEST /* code 31005 */; break;
 						case 31006: cmd = com.zentalia.message.ProtobufMessageCommand.ADD_SIGLESERVER_MESSAGE_REQUEST /* code 31006 */; break;
 						case 31007: cmd = com.zentalia.message.ProtobufMessageCommand.TYPE_MESSAGE_REQUEST /* code 31007 */; break;
@@ -207,7 +175,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						case 31021: cmd = com.zentalia.message.ProtobufMessageCommand.MISS_CHAT_COMPLETE /* code 31021 */; break;
 						case 31022: cmd = com.zentalia.message.ProtobufMessageCommand.LOCATE_BROADCAST /* code 31022 */; break;
 						case 31023: cmd = com.zentalia.message.ProtobufMessageCommand.FACTION_WISH_REQUEST /* code 31023 */; break;
-						case 31024: cmd = com.zentalia.message.ProtobufMessageCommand.UPGRADE_REQUEST /* code 31024 */; break;
+						case 31024: cmd = com.zentalia.message.ProtobufMessageCommand.SettingDoNotDisturbResponse /* code 31024 */; break;
 						case 31025: cmd = com.zentalia.message.ProtobufMessageCommand.USE_CNT_RESPONSE /* code 31025 */; break;
 						case 31026: cmd = com.zentalia.message.ProtobufMessageCommand.PLANTFORM_SYSTEM_MESSAGE_REQUEST /* code 31026 */; break;
 						case 31027: cmd = com.zentalia.message.ProtobufMessageCommand.SHOW_ERROR_LIST_REQUEST /* code 31027 */; break;
@@ -232,7 +200,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 						case 310043: cmd = com.zentalia.message.ProtobufMessageCommand.FRIEND_ADD_FRIENDDEGREE /* code 310043 */; break;
 						case 31044: cmd = com.zentalia.message.ProtobufMessageCommand.BROADCAST_SPEAKER_INFO /* code 31044 */; break;
 						case 31045: cmd = com.zentalia.message.ProtobufMessageCommand.REJECT_ADD_FRIENDDEGREE /* code 31045 */; break;
-						case 32001: cmd = com.zentalia.message.ProtobufMessageCommand.LOGIN_REQUEST /* code 32001 */; break;
+						case 32001: cmd = com.zentalia.message.ProtobufMessageCommand.MailListRequest /* code 32001 */; break;
 						case 32002: cmd = com.zentalia.message.ProtobufMessageCommand.LOGIN_REDIRECT_RESPONSE /* code 32002 */; break;
 						case 32003: cmd = com.zentalia.message.ProtobufMessageCommand.CREATE_ROLE_REQUEST /* code 32003 */; break;
 						case 32004: cmd = com.zentalia.message.ProtobufMessageCommand.FULL_INFO_REQUEST /* code 32004 */; break;

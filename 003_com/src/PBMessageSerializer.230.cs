@@ -1,7 +1,7 @@
 /// <summary>
 /// TypeModel subclass that holds hand-written readers for protobuf-net messages.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Builds or fills an ErrorResponse from the reader's current message, field by field, until
@@ -46,12 +46,12 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                         // to be matched to its member by name and not by pattern.
                         switch (tmp = source.ReadInt32())
                         {
-                            case 2003: _cmd = com.zentalia.message.ProtobufMessageCommand.HeartbeatResponse; break;
-                            case 2004: _cmd = com.zentalia.message.ProtobufMessageCommand.HeartbeatRequest; break;
+                            case 2003: _cmd = com.zentalia.message.ProtobufMessageCommand.WCBattleFinishRequest; break;
+                            case 2004: _cmd = com.zentalia.message.ProtobufMessageCommand.WCBattleFinishResponse; break;
                             case 20001: _cmd = com.zentalia.message.ProtobufMessageCommand.RegisterResponse; break;
                             case 20002: _cmd = com.zentalia.message.ProtobufMessageCommand.RegisterRequest; break;
-                            case 21001: _cmd = com.zentalia.message.ProtobufMessageCommand.LoginResponse; break;
-                            case 21002: _cmd = com.zentalia.message.ProtobufMessageCommand.LoginRequest; break;
+                            case 21001: _cmd = com.zentalia.message.ProtobufMessageCommand.LoginGameRequest; break;
+                            case 21002: _cmd = com.zentalia.message.ProtobufMessageCommand.LoginGameResponse; break;
                             case 21003: _cmd = com.zentalia.message.ProtobufMessageCommand.LoginNotify; break;
                             case 21004: _cmd = com.zentalia.message.ProtobufMessageCommand.KickUserNotify; break;
                             case 21111: _cmd = com.zentalia.message.ProtobufMessageCommand.LogoutRequest; break;
@@ -128,8 +128,8 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                             case 30073: _cmd = com.zentalia.message.ProtobufMessageCommand.EquipUpgradeResponse; break;
                             case 30074: _cmd = com.zentalia.message.ProtobufMessageCommand.MaterialUpgradeRequest; break;
                             case 30075: _cmd = com.zentalia.message.ProtobufMessageCommand.MaterialUpgradeResponse; break;
-                            case 30076: _cmd = com.zentalia.message.ProtobufMessageCommand.VipUpgradeRequest; break;
-                            case 30077: _cmd = com.zentalia.message.ProtobufMessageCommand.VipUpgradeResponse; break;
+                            case 30076: _cmd = com.zentalia.message.ProtobufMessageCommand.IAPPayFinishRequest; break;
+                            case 30077: _cmd = com.zentalia.message.ProtobufMessageCommand.IAPPayFinishResponse; break;
                             case 30078: _cmd = com.zentalia.message.ProtobufMessageCommand.VipBuyPhysicalRequest; break;
                             case 30079: _cmd = com.zentalia.message.ProtobufMessageCommand.VipBuyPhysicalResponse; break;
                             case 30080: _cmd = com.zentalia.message.ProtobufMessageCommand.VipBuyGoldRequest; break;
@@ -152,10 +152,10 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                             case 31002: _cmd = com.zentalia.message.ProtobufMessageCommand.MailFetchResponse; break;
                             case 31003: _cmd = com.zentalia.message.ProtobufMessageCommand.MailAttachAllRequest; break;
                             case 31004: _cmd = com.zentalia.message.ProtobufMessageCommand.MailAttachAllResponse; break;
-                            case 31005: _cmd = com.zentalia.message.ProtobufMessageCommand.MailDeleteRequest; break;
-                            case 31006: _cmd = com.zentalia.message.ProtobufMessageCommand.MailDeleteResponse; break;
-                            case 31007: _cmd = com.zentalia.message.ProtobufMessageCommand.MailReadRequest; break;
-                            case 31008: _cmd = com.zentalia.message.ProtobufMessageCommand.MailReadResponse; break;
+                            case 31005: _cmd = com.zentalia.message.ProtobufMessageCommand.AddFriendRequest; break;
+                            case 31006: _cmd = com.zentalia.message.ProtobufMessageCommand.AddFriendResponse; break;
+                            case 31007: _cmd = com.zentalia.message.ProtobufMessageCommand.DeleteFriendRequest; break;
+                            case 31008: _cmd = com.zentalia.message.ProtobufMessageCommand.DeleteFriendResponse; break;
                             case 31009: _cmd = com.zentalia.message.ProtobufMessageCommand.MailAttachRequest; break;
                             case 31010: _cmd = com.zentalia.message.ProtobufMessageCommand.MailAttachResponse; break;
                             case 31011: _cmd = com.zentalia.message.ProtobufMessageCommand.ActiveConfigRequest; break;
@@ -172,8 +172,8 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                             case 31022: _cmd = com.zentalia.message.ProtobufMessageCommand.RaceSubmitResponse; break;
                             case 31023: _cmd = com.zentalia.message.ProtobufMessageCommand.SearchUserRequest; break;
                             case 31024: _cmd = com.zentalia.message.ProtobufMessageCommand.SearchUserResponse; break;
-                            case 31025: _cmd = com.zentalia.message.ProtobufMessageCommand.FriendDeleteRequest; break;
-                            case 31026: _cmd = com.zentalia.message.ProtobufMessageCommand.FriendDeleteResponse; break;
+                            case 31025: _cmd = com.zentalia.message.ProtobufMessageCommand.CreateUnionRequest; break;
+                            case 31026: _cmd = com.zentalia.message.ProtobufMessageCommand.CreateUnionResponse; break;
                             case 31027: _cmd = com.zentalia.message.ProtobufMessageCommand.FriendBatchSearchRequest; break;
                             case 31028: _cmd = com.zentalia.message.ProtobufMessageCommand.FriendBatchSearchResponse; break;
                             case 31029: _cmd = com.zentalia.message.ProtobufMessageCommand.FriendBatchAddRequest; break;
@@ -205,8 +205,8 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                             case 32010: _cmd = com.zentalia.message.ProtobufMessageCommand.ChargeGmResponse; break;
                             case 32011: _cmd = com.zentalia.message.ProtobufMessageCommand.ChargeReportRequest; break;
                             case 32012: _cmd = com.zentalia.message.ProtobufMessageCommand.ChargeReportResponse; break;
-                            case 32013: _cmd = com.zentalia.message.ProtobufMessageCommand.ReconnectRequest; break;
-                            case 32014: _cmd = com.zentalia.message.ProtobufMessageCommand.ReconnectResponse; break;
+                            case 32013: _cmd = com.zentalia.message.ProtobufMessageCommand.DemandMailRequest; break;
+                            case 32014: _cmd = com.zentalia.message.ProtobufMessageCommand.DemandMailResponse; break;
                             case 33001: _cmd = com.zentalia.message.ProtobufMessageCommand.PubchannelSubscribeRequest; break;
                             case 33002: _cmd = com.zentalia.message.ProtobufMessageCommand.PubchannelSubscribeResponse; break;
                             case 33003: _cmd = com.zentalia.message.ProtobufMessageCommand.PubchannelBlockRequest; break;
@@ -349,8 +349,8 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                             case 40052: _cmd = com.zentalia.message.ProtobufMessageCommand.RcOneVsOneMeResponse; break;
                             case 40053: _cmd = com.zentalia.message.ProtobufMessageCommand.GuildNewRequest; break;
                             case 40054: _cmd = com.zentalia.message.ProtobufMessageCommand.GuildNewResponse; break;
-                            case 40055: _cmd = com.zentalia.message.ProtobufMessageCommand.GuildJoinRequest; break;
-                            case 40056: _cmd = com.zentalia.message.ProtobufMessageCommand.GuildJoinResponse; break;
+                            case 40055: _cmd = com.zentalia.message.ProtobufMessageCommand.BattleInviteSettingResponse; break;
+                            case 40056: _cmd = com.zentalia.message.ProtobufMessageCommand.NotifyInviteSettingResponse; break;
                             case 40057: _cmd = com.zentalia.message.ProtobufMessageCommand.GuildFetchRequest; break;
                             case 40058: _cmd = com.zentalia.message.ProtobufMessageCommand.GuildFetchResponse; break;
                             // Any command number not listed above makes the reader throw, so the
@@ -376,7 +376,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                         switch (tmp = source.ReadInt32())
                         {
                             case 0: _state = com.zentalia.message.ErrorCode.SUCCESS; break;
-                            case -10: _state = com.zentalia.message.ErrorCode.FAILURE; break;
+                            case -10: _state = com.zentalia.message.ErrorCode.CLIENT_MSG_ERROR; break;
                             case -100: _state = com.zentalia.message.ErrorCode.VERSION_ERR; break;
                             case -101: _state = com.zentalia.message.ErrorCode.RES_ERR; break;
                             case -201: _state = com.zentalia.message.ErrorCode.SIGN_ERR; break;
@@ -384,9 +384,9 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                             case 2: _state = com.zentalia.message.ErrorCode.DATA_FORMAT_ERR; break;
                             case 3: _state = com.zentalia.message.ErrorCode.CANNOT_USE; break;
                             case 80: _state = com.zentalia.message.ErrorCode.SOCIETY_INFO_NOT_DEIND; break;
-                            case 81: _state = com.zentalia.message.ErrorCode.USER_NOT_EXIST; break;
+                            case 81: _state = com.zentalia.message.ErrorCode.TOKEN_ILLEGAL; break;
                             case 82: _state = com.zentalia.message.ErrorCode.USER_CONTACTS_CANNOT_NULL; break;
-                            case 83: _state = com.zentalia.message.ErrorCode.FRIEND_FULL; break;
+                            case 83: _state = com.zentalia.message.ErrorCode.USER_OTHER_LOGIN; break;
                             case 84: _state = com.zentalia.message.ErrorCode.FRIEND_REPEAT; break;
                             case 85: _state = com.zentalia.message.ErrorCode.FRIEND_NICK_LEN; break;
                             case 86: _state = com.zentalia.message.ErrorCode.FRIED_ALEADY_SEND_NUM_ERROR; break;

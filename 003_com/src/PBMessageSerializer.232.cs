@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 /// Type model whose serialization is hand-written per message type. Each Write method emits fields
 /// in a fixed order, so the order of calls inside a method is part of the wire format.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Writes one heartbeat request. The steps run in a fixed order: the type check, then the

@@ -1,4 +1,4 @@
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     private static com.zentalia.message.general.LoginGameRequest Read(com.zentalia.message.general.LoginGameRequest instance, ProtoBuf.ProtoReader source)
     {
         int fieldNumber;

@@ -2,7 +2,7 @@
 /// Hand-written protobuf-net model for HeroInfoMsgData. Field numbers 1 to 7 and 100 are the wire
 /// contract, so the writer and reader must keep them in step.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
 	private static void Write(com.zentalia.message.HeroInfoMsgData obj, ProtoBuf.ProtoWriter dest)
 	{

@@ -6,7 +6,7 @@ using System;
 /// Serializer with a hand-written writer for each message type. It writes straight to a ProtoWriter
 /// instead of building the layout from the message's attributes at run time.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes one DemandMailRequest. Fields go out in field-number order: field 1 is the command

@@ -970,11 +970,11 @@ public sealed partial class PBMessageSerializer : TypeModel {
          var val2 = obj.state;
          // Example: a status of PASSWD_ERROR writes header 2 followed by 2, while SUCCESS writes
          // nothing for this field.
-         if (val2 != ErrorCode.SUCCESS) {
+         if (val2 != ErrorCode.DATA_NOT_MACTH) {
              ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
              switch (val2) {
                  // Because of the guard above, this case is never reached.
-                 case ErrorCode.SUCCESS:
+                 case ErrorCode.DATA_NOT_MACTH:
                      ProtoWriter.WriteInt32(0, writer);
                      break;
                  // The negative statuses are written through WriteInt32 as varints. In protobuf, a
@@ -995,7 +995,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                  // The positive statuses begin at 1 and are grouped in ranges with gaps, for
                  // example 3 to 80 and 156 to 159. Each number is set explicitly and must match
                  // the readers.
-                 case ErrorCode.USER_NOT_FOUND:
+                 case ErrorCode.DATA_NOT_EXIST:
                      ProtoWriter.WriteInt32(1, writer);
                      break;
                  case ErrorCode.PASSWD_ERROR:
@@ -1193,7 +1193,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                  case ErrorCode.BUY_CERREAR_VIP_FAIL:
                      ProtoWriter.WriteInt32(171, writer);
                      break;
-                 case ErrorCode.DIAMOND_NOT_ENOUGH:
+                 case ErrorCode.LIENESS_BOX_RECEIVED:
                      ProtoWriter.WriteInt32(172, writer);
                      break;
                  case ErrorCode.COIN_NOT_ENOUGH:
@@ -1202,7 +1202,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                  case ErrorCode.GIFT_ID_NULL:
                      ProtoWriter.WriteInt32(174, writer);
                      break;
-                 case ErrorCode.PARAMETER_ERROR:
+                 case ErrorCode.PLAYER_LEVEL_NOT_ENOUGH:
                      ProtoWriter.WriteInt32(175, writer);
                      break;
                  case ErrorCode.DUPLICATE_BUY:

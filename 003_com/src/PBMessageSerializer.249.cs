@@ -1,4 +1,4 @@
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills an ExtractMailResponse from the reader and returns it. The value may be null, in which
@@ -42,10 +42,10 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                         case 22222: cmd = com.zentalia.message.ProtobufMessageCommand.ERROR_TIPS_NOTIFY; break;
                         case 30001: cmd = com.zentalia.message.ProtobufMessageCommand.REGISTER_ACCOUNT_REQUEST; break;
                         case 30002: cmd = com.zentalia.message.ProtobufMessageCommand.REGISTER_ACCOUNT_RESPONSE; break;
-                        case 30003: cmd = com.zentalia.message.ProtobufMessageCommand.LOGIN_REQUEST; break;
-                        case 30004: cmd = com.zentalia.message.ProtobufMessageCommand.LOGIN_RESPONSE; break;
-                        case 30005: cmd = com.zentalia.message.ProtobufMessageCommand.LOGOUT_REQUEST; break;
-                        case 30006: cmd = com.zentalia.message.ProtobufMessageCommand.LOGOUT_RESPONSE; break;
+                        case 30003: cmd = com.zentalia.message.ProtobufMessageCommand.SkillUpLevelRequest; break;
+                        case 30004: cmd = com.zentalia.message.ProtobufMessageCommand.SkillUpLevelResponse; break;
+                        case 30005: cmd = com.zentalia.message.ProtobufMessageCommand.ModifyHeadRequest; break;
+                        case 30006: cmd = com.zentalia.message.ProtobufMessageCommand.ModifyHeadResponse; break;
                         case 30007: cmd = com.zentalia.message.ProtobufMessageCommand.CHECK_EXPIRE_REQUEST; break;
                         case 30008: cmd = com.zentalia.message.ProtobufMessageCommand.CHECK_EXPIRE_RESPONSE; break;
                         case 30009: cmd = com.zentalia.message.ProtobufMessageCommand.EXCHANGE_INIT_REQUEST; break;
@@ -358,9 +358,9 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                         // by ReadInt32 as full signed values. As plain varints, each of them takes
                         // ten bytes on the wire, for example -10.
                         case 0: state = com.zentalia.message.ErrorCode.DONE; break;
-                        case -10: state = com.zentalia.message.ErrorCode.TOKEN_EXPIRED; break;
+                        case -10: state = com.zentalia.message.ErrorCode.CLIENT_MSG_ERROR; break;
                         case -100: state = com.zentalia.message.ErrorCode.INVALID_CHECKCODE; break;
-                        case -101: state = com.zentalia.message.ErrorCode.INVALID_PASSWORD; break;
+                        case -101: state = com.zentalia.message.ErrorCode.REDIS_ERROR; break;
                         case -201: state = com.zentalia.message.ErrorCode.INVALID_PHONE_CODE; break;
                         case 1: state = com.zentalia.message.ErrorCode.ORGNISATION_CODE_EXIST; break;
                         case 2: state = com.zentalia.message.ErrorCode.ORGNISATION_NAME_EXIST; break;
@@ -372,7 +372,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                         case 84: state = com.zentalia.message.ErrorCode.ACCOUNT_STASHED; break;
                         case 85: state = com.zentalia.message.ErrorCode.ACCOUNT_APPROVED; break;
                         case 86: state = com.zentalia.message.ErrorCode.ACCOUNT_DESTROYED; break;
-                        case 87: state = com.zentalia.message.ErrorCode.ACCOUNT_NOT_EXIST; break;
+                        case 87: state = com.zentalia.message.ErrorCode.GAME_CLOSE; break;
                         case 88: state = com.zentalia.message.ErrorCode.ACCOUNT_VERIFY_PASS_ERROR; break;
                         case 100: state = com.zentalia.message.ErrorCode.CONTACTS_ADD_SELF; break;
                         case 101: state = com.zentalia.message.ErrorCode.CONTACTS_EXIST; break;

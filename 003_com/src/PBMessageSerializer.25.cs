@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Hand-written type model: each message type gets its own static reader that maps wire field
 /// numbers straight onto members, with no reflection at read time.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Reads one ExchangeActivityResponse from the reader's current position until the end of the
@@ -696,7 +696,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					command = com.zentalia.message.ProtobufMessageCommand.SC_RESPONSE_SET_GROUP_NOTICE;
 					break;
 				case 34040:
-					command = com.zentalia.message.ProtobufMessageCommand.CS_CLOSE_GROUP_NOTICE;
+					command = com.zentalia.message.ProtobufMessageCommand.ReceiveFirstChargeRequest;
 					break;
 				case 34041:
 					command = com.zentalia.message.ProtobufMessageCommand.SC_RESPONSE_CLOSE_GROUP_NOTICE;
@@ -1087,7 +1087,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					errorCode = com.zentalia.message.ErrorCode.LOGIN_REPLACE;
 					break;
 				case 103:
-					errorCode = com.zentalia.message.ErrorCode.USER_EXIST;
+					errorCode = com.zentalia.message.ErrorCode.PLAYER_NOT_EXIST;
 					break;
 				case 104:
 					errorCode = com.zentalia.message.ErrorCode.CONTACT_NOT_EXIST;
@@ -1162,7 +1162,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					errorCode = com.zentalia.message.ErrorCode.IS_NOT_FRIEND;
 					break;
 				case 144:
-					errorCode = com.zentalia.message.ErrorCode.FRIEND_NOT_EXIST;
+					errorCode = com.zentalia.message.ErrorCode.GORW_QUEST_RECEIVED;
 					break;
 				case 145:
 					errorCode = com.zentalia.message.ErrorCode.MOVED_TO_BLACK_LIST;
@@ -1264,7 +1264,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					errorCode = com.zentalia.message.ErrorCode.MOOD_ISNULL;
 					break;
 				case 180:
-					errorCode = com.zentalia.message.ErrorCode.USER_NOT_EXIST;
+					errorCode = com.zentalia.message.ErrorCode.ITEM_SELL_NUM_ERROR;
 					break;
 				case 181:
 					errorCode = com.zentalia.message.ErrorCode.UPLOADED_MOOD_SWITCH;
@@ -1276,7 +1276,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					errorCode = com.zentalia.message.ErrorCode.EXCHANGE_CODE_ACTED;
 					break;
 				case 184:
-					errorCode = com.zentalia.message.ErrorCode.EXCHANGE_CODE_USED;
+					errorCode = com.zentalia.message.ErrorCode.QUALIFYING_CLOSED;
 					break;
 				case 185:
 					errorCode = com.zentalia.message.ErrorCode.EXCHANGE_CODE_EXPIRED;
@@ -1303,7 +1303,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					errorCode = com.zentalia.message.ErrorCode.REACH_LIMIT;
 					break;
 				case 193:
-					errorCode = com.zentalia.message.ErrorCode.NO_REWARD;
+					errorCode = com.zentalia.message.ErrorCode.SIGN_IN_NOT_FINISH;
 					break;
 				case 194:
 					errorCode = com.zentalia.message.ErrorCode.ORDER_SERVER_ERROR;
@@ -1351,7 +1351,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					errorCode = com.zentalia.message.ErrorCode.TEMPLATE_GROUP_NOT_EXIST;
 					break;
 				case 209:
-					errorCode = com.zentalia.message.ErrorCode.GROUP_NOT_EXIST;
+					errorCode = com.zentalia.message.ErrorCode.AD_BATTLE_REWARD_MAX;
 					break;
 				case 210:
 					errorCode = com.zentalia.message.ErrorCode.NO_OPERATING_RIGHTS;

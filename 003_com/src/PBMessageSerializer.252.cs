@@ -1,4 +1,4 @@
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
   /// <summary>
   /// Writes one GiveMailResponse as protobuf fields: cmd as field 1, then state as field 2, then
@@ -657,7 +657,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
       global::com.zentalia.message.ErrorCode val = obj.state;
       // OK, value 0, is the default here and is never written. A success response therefore
       // carries no field 2 at all.
-      if(val != com.zentalia.message.ErrorCode.OK) // 0
+      if(val != com.zentalia.message.ErrorCode.LOST_CENTER_ERROR) // 0
       {
         // Field 2 with wire type Varint gives the header byte (2 << 3) | 0 = 0x10. For example,
         // ERROR_MAIL_PLAYER_TIMES (80) then follows as the single byte 0x50, since values below
@@ -667,8 +667,8 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         // a case here as well, or it reaches the throwing default.
         switch(val)
         {
-          case com.zentalia.message.ErrorCode.OK: // 0
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.OK, dest); break;
+          case com.zentalia.message.ErrorCode.LOST_CENTER_ERROR: // 0
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.LOST_CENTER_ERROR, dest); break;
           // Negative codes pass through WriteInt32, which protobuf sign-extends to 64 bits. Each
           // such value therefore takes ten varint bytes on the wire, and a reader must decode it
           // as int32 to get the negative number back.
@@ -742,12 +742,12 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ERROR_MAIL_OPEN_SEND, dest); break;
           case com.zentalia.message.ErrorCode.ERROR_MAIL_CLOSED: // 118
             ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ERROR_MAIL_CLOSED, dest); break;
-          case com.zentalia.message.ErrorCode.ERROR_MAIL_NOT_EXIST: // 119
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ERROR_MAIL_NOT_EXIST, dest); break;
+          case com.zentalia.message.ErrorCode.ROOM_MATCHING: // 119
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ROOM_MATCHING, dest); break;
           case com.zentalia.message.ErrorCode.ERROR_MAIL_NO_SIGNUP: // 120
             ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ERROR_MAIL_NO_SIGNUP, dest); break;
-          case com.zentalia.message.ErrorCode.ERROR_MAIL_FULL: // 130
-            ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ERROR_MAIL_FULL, dest); break;
+          case com.zentalia.message.ErrorCode.BATTLING_NOT_QUIT: // 130
+            ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.BATTLING_NOT_QUIT, dest); break;
           case com.zentalia.message.ErrorCode.ERROR_MAIL_EXPIRED: // 131
             ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ERROR_MAIL_EXPIRED, dest); break;
           case com.zentalia.message.ErrorCode.ERROR_MAIL_CARD_ALL_GIVEN: // 132

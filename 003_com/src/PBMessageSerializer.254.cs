@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 using com.zentalia.message.mail;
 
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
    /// <summary>
    /// Reads one MailListRequest from the protobuf stream and returns it. If value is non-null, the

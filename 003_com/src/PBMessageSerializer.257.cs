@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// field-number order, then any extension data. The bytes must match what the server's decoder
 /// expects for the same field numbers and wire types.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Writes one ReadMailRequest as two optional fields: field 1 is the command code as a varint,
@@ -47,7 +47,7 @@ public sealed class PBMessageSerializer : TypeModel
             {
                 // Values from 128 to 16383 take two varint bytes. Most codes below, from 20001 up,
                 // take three bytes, because anything from 16384 to 2097151 needs three.
-                case (int)(global::com.zentalia.message.ProtobufMessageCommand.CMD_LOGIN): ProtoWriter.WriteInt32(2003, dest); break;
+                case (int)(global::com.zentalia.message.ProtobufMessageCommand.WCBattleFinishRequest): ProtoWriter.WriteInt32(2003, dest); break;
                 case (int)(global::com.zentalia.message.ProtobufMessageCommand.CMD_RELOGIN): ProtoWriter.WriteInt32(2004, dest); break;
                 case (int)(global::com.zentalia.message.ProtobufMessageCommand.SC_PlayerLogMessage): ProtoWriter.WriteInt32(20001, dest); break;
                 case (int)(global::com.zentalia.message.ProtobufMessageCommand.CS_PlayerLogin): ProtoWriter.WriteInt32(20002, dest); break;

@@ -1,5 +1,4 @@
 using com.zentalia.message;
-using com.zentalia.message.register;
 using com.zentalia.message.activity;
 using ProtoBuf;
 using ProtoBuf.Meta;
@@ -10,7 +9,7 @@ using pb = global::ProtoBuf;
 /// Type model that reads protobuf-net messages through hand-written per-type Read methods instead
 /// of reflection.
 /// </summary>
-public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 {
   /// <summary>
   /// Fills the given instance, or a new one if it is null, from the fields of one message in

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Serializer type model holding a hand-written reader for the read-mail reply; each wire value is
 /// matched against an explicit case list rather than converted by reflection.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Reads one ReadMailResponse from the current message. When value is passed in, fields found
@@ -999,7 +999,7 @@ public sealed class PBMessageSerializer : TypeModel
 							_state = global::com.zentalia.message.ErrorCode.SUCCESS;
 							break;
 						case -10:
-							_state = global::com.zentalia.message.ErrorCode.NOT_ENOUGH_MONEY;
+							_state = global::com.zentalia.message.ErrorCode.CLIENT_MSG_ERROR;
 							break;
 						case -100:
 							_state = global::com.zentalia.message.ErrorCode.SYS_ERROR;
@@ -1011,10 +1011,10 @@ public sealed class PBMessageSerializer : TypeModel
 							_state = global::com.zentalia.message.ErrorCode.ERROR_NOT_LOGIN;
 							break;
 						case 1:
-							_state = global::com.zentalia.message.ErrorCode.PASSWORD_ERROR;
+							_state = global::com.zentalia.message.ErrorCode.DATA_NOT_EXIST;
 							break;
 						case 2:
-							_state = global::com.zentalia.message.ErrorCode.NULL_NAME;
+							_state = global::com.zentalia.message.ErrorCode.DATA_NOT_MACTH;
 							break;
 						case 3:
 							_state = global::com.zentalia.message.ErrorCode.USER_EXISTED;
@@ -1065,10 +1065,10 @@ public sealed class PBMessageSerializer : TypeModel
 							_state = global::com.zentalia.message.ErrorCode.ITEM_ID_ERROR;
 							break;
 						case 106:
-							_state = global::com.zentalia.message.ErrorCode.ITEM_COUNT_ERROR;
+							_state = global::com.zentalia.message.ErrorCode.CHAT_FREQUENT;
 							break;
 						case 107:
-							_state = global::com.zentalia.message.ErrorCode.ITEM_TYPE_ERROR;
+							_state = global::com.zentalia.message.ErrorCode.PLAYER_OFFLINE;
 							break;
 						case 108:
 							_state = global::com.zentalia.message.ErrorCode.IAP_NOT_LEGAL;
@@ -1341,7 +1341,7 @@ public sealed class PBMessageSerializer : TypeModel
 							_state = global::com.zentalia.message.ErrorCode.ERROR_NOT_INVITER;
 							break;
 						case 241:
-							_state = global::com.zentalia.message.ErrorCode.ERROR_NOT_IN_GUILD;
+							_state = global::com.zentalia.message.ErrorCode.PROP_EXP_NOT_ENOUGH;
 							break;
 						case 242:
 							_state = global::com.zentalia.message.ErrorCode.ERROR_EXIT_TOO_OFTEN;

@@ -2,7 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 
-public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 {
     private static void Write(com.zentalia.message.mail.RemoveMailRequest instance, ProtoWriter dest)
     {

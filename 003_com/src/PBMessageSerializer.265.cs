@@ -29,17 +29,6 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         AddCommandRange(values, 40001, 40058);
         return values;
     }
-
-    private static void AddCommandRange(System.Collections.Generic.HashSet<int> values, int first, int last)
-    {
-        // Both ends are inclusive, e.g. (36001, 36014) adds 14 codes; first > last adds none, and
-        // duplicates are ignored by the set.
-        for (int value = first; value <= last; value++)
-        {
-            values.Add(value);
-        }
-    }
-
     private static void Write(com.zentalia.message.mall.MallInfoRequest obj, ProtoBuf.ProtoWriter dest)
     {
         // Check the type being serialized

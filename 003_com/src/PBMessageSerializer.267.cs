@@ -364,7 +364,7 @@ public sealed partial class PBMessageSerializer:ProtoBuf.Meta.TypeModel
 		// SUCCESS is treated as the default for field 2 and is left off the wire, so a successful
 		// reply carries no state bytes at all. A reader must supply SUCCESS when field 2 is
 		// absent, or successful replies will decode with whatever that reader's default is.
-		if (stateValue != com.zentalia.message.ErrorCode.SUCCESS)
+		if (stateValue != com.zentalia.message.ErrorCode.LOST_CENTER_ERROR)
 		{
 		// Field 2 as a varint gives tag (2 << 3) | 0 = 16, a single byte 0x10. As with the
 		// command, the header is written before validation, so a rejected state leaves a partial
@@ -375,7 +375,7 @@ public sealed partial class PBMessageSerializer:ProtoBuf.Meta.TypeModel
 		// code throws instead of reporting the error to the client.
 		switch (stateValue)
 		{
-		case com.zentalia.message.ErrorCode.SUCCESS:
+		case com.zentalia.message.ErrorCode.LOST_CENTER_ERROR:
 		case com.zentalia.message.ErrorCode.OBSTRUCT:
 		case com.zentalia.message.ErrorCode.AUTH_ID_NULL:
 		case com.zentalia.message.ErrorCode.AUTH_ID_FAILURE:

@@ -48,8 +48,8 @@ public sealed partial class PBMessageSerializer : TypeModel
                     {
                         case 2003: command = com.zentalia.message.ProtobufMessageCommand.ShopOfGold; break;
                         case 2004: command = com.zentalia.message.ProtobufMessageCommand.ShopRefresh; break;
-                        case 20001: command = com.zentalia.message.ProtobufMessageCommand.ShopInfoRequest; break;
-                        case 20002: command = com.zentalia.message.ProtobufMessageCommand.ShopInfoResponse; break;
+                        case 20001: command = com.zentalia.message.ProtobufMessageCommand.LoginRequest; break;
+                        case 20002: command = com.zentalia.message.ProtobufMessageCommand.LoginResponse; break;
                         case 21001: command = com.zentalia.message.ProtobufMessageCommand.StrengthenInfoRequest; break;
                         case 21002: command = com.zentalia.message.ProtobufMessageCommand.StrengthenInfoResponse; break;
                         case 21003: command = com.zentalia.message.ProtobufMessageCommand.StrengthenEquipSuccess; break;
@@ -281,8 +281,8 @@ public sealed partial class PBMessageSerializer : TypeModel
                         case 350010: command = com.zentalia.message.ProtobufMessageCommand.SecretRealmActivityStageChangeNotice; break;
                         case 350011: command = com.zentalia.message.ProtobufMessageCommand.SecretRealmForActivityMercenariesRequest; break;
                         case 350012: command = com.zentalia.message.ProtobufMessageCommand.SecretRealmUpdataMercenariesInfoNotice; break;
-                        case 36001: command = com.zentalia.message.ProtobufMessageCommand.ExchangeItemRequest; break;
-                        case 36002: command = com.zentalia.message.ProtobufMessageCommand.ExchangeItemResponse; break;
+                        case 36001: command = com.zentalia.message.ProtobufMessageCommand.MallInfoRequest; break;
+                        case 36002: command = com.zentalia.message.ProtobufMessageCommand.MallInfoResponse; break;
                         case 36003: command = com.zentalia.message.ProtobufMessageCommand.WelfareCheckInRequest; break;
                         case 36004: command = com.zentalia.message.ProtobufMessageCommand.WelfareCheckInResponse; break;
                         case 36005: command = com.zentalia.message.ProtobufMessageCommand.GetAfternoonDrawRequest; break;
@@ -293,8 +293,8 @@ public sealed partial class PBMessageSerializer : TypeModel
                         case 36010: command = com.zentalia.message.ProtobufMessageCommand.GetAfternoonDrawNoticeResponse; break;
                         case 36011: command = com.zentalia.message.ProtobufMessageCommand.ActivationCodeRequest; break;
                         case 36012: command = com.zentalia.message.ProtobufMessageCommand.ActivationCodeResponse; break;
-                        case 36013: command = com.zentalia.message.ProtobufMessageCommand.ShareRequest; break;
-                        case 36014: command = com.zentalia.message.ProtobufMessageCommand.ShareResponse; break;
+                        case 36013: command = com.zentalia.message.ProtobufMessageCommand.ReceiveOnlineRewardRequest; break;
+                        case 36014: command = com.zentalia.message.ProtobufMessageCommand.ReceiveOnlineRewardResponse; break;
                         case 40001: command = com.zentalia.message.ProtobufMessageCommand.ConfigCacheRequest; break;
                         case 40002: command = com.zentalia.message.ProtobufMessageCommand.ConfigCacheResponse; break;
                         case 40003: command = com.zentalia.message.ProtobufMessageCommand.ConfigCacheIsValidRequest; break;
@@ -494,14 +494,14 @@ public sealed partial class PBMessageSerializer : TypeModel
                         case 245: state = com.zentalia.message.ErrorCode.RECOVER_PLAYER_ERROR; break;
                         case 246: state = com.zentalia.message.ErrorCode.RECOVER_GHOST_ERROR; break;
                         case 247: state = com.zentalia.message.ErrorCode.RECOVER_GUARDIAN_ERROR; break;
-                        case 250: state = com.zentalia.message.ErrorCode.FRIEND_MAX; break;
+                        case 250: state = com.zentalia.message.ErrorCode.UNION_NOT_EXIST; break;
                         case 251: state = com.zentalia.message.ErrorCode.FRIEND_NO_POWER; break;
                         case 252: state = com.zentalia.message.ErrorCode.FRIEND_NO_VIGOUR; break;
                         case 253: state = com.zentalia.message.ErrorCode.FRIEND_NO_LIMIT; break;
                         case 254: state = com.zentalia.message.ErrorCode.FRIEND_NO_FIND; break;
                         case 255: state = com.zentalia.message.ErrorCode.FRIEND_REFUSE; break;
                         case 256: state = com.zentalia.message.ErrorCode.FRIEND_APPLY_CD; break;
-                        case 257: state = com.zentalia.message.ErrorCode.FRIEND_NOT_EXIST; break;
+                        case 257: state = com.zentalia.message.ErrorCode.UNION_EXIT_UNION; break;
                         case 258: state = com.zentalia.message.ErrorCode.FRIEND_SELF; break;
                         case 259: state = com.zentalia.message.ErrorCode.FRIEND_RECOMMEND_FAIL; break;
                         case 260: state = com.zentalia.message.ErrorCode.FRIEND_COIN_NOT_ENOUGH; break;

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Sealed model built on protobuf-net's TypeModel. Its static Write methods encode a message field
 /// by field through ProtoWriter, without reflection at write time.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// This writes at most one known field, field 1 holding the command number, and then any

@@ -31,20 +31,20 @@ public sealed partial class PBMessageSerializer : TypeModel
             // renumbered in C#. Changing any number here changes what the other side decodes.
             switch (cmd)
             {
-                case com.zentalia.message.ProtobufMessageCommand.HEART_BEAT_REQUEST:
+                case com.zentalia.message.ProtobufMessageCommand.WCBattleFinishRequest:
                     // Example: 2003 as a varint is two bytes. 2003 = 15 * 128 + 83, so the bytes
                     // are 0xD3 (83 with the high bit set) and then 0x0F.
                     ProtoBuf.ProtoWriter.WriteInt32(2003, writer);
                     break;
-                case com.zentalia.message.ProtobufMessageCommand.HEART_BEAT_RESPONSE:
+                case com.zentalia.message.ProtobufMessageCommand.WCBattleFinishRequest:
                     ProtoBuf.ProtoWriter.WriteInt32(2004, writer);
                     break;
-                case com.zentalia.message.ProtobufMessageCommand.LOGIN_REQUEST:
+                case com.zentalia.message.ProtobufMessageCommand.WCBattleFinishResponse:
                     // From here on the numbers are five-digit values, each a three-byte varint.
                     // For example, 20001 encodes as 0xA1 0x9C 0x01.
                     ProtoBuf.ProtoWriter.WriteInt32(20001, writer);
                     break;
-                case com.zentalia.message.ProtobufMessageCommand.LOGIN_RESPONSE:
+                case com.zentalia.message.ProtobufMessageCommand.LoginRequest:
                     ProtoBuf.ProtoWriter.WriteInt32(20002, writer);
                     break;
                 case com.zentalia.message.ProtobufMessageCommand.BROADCAST_NOTICE_REQUEST:
@@ -1054,7 +1054,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case com.zentalia.message.ErrorCode.SERVER_UPDATE:
                     ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                     break;
-                case com.zentalia.message.ErrorCode.USER_NOT_LOGIN:
+                case com.zentalia.message.ErrorCode.ITEM_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32(103, writer);
                     break;
                 case com.zentalia.message.ErrorCode.GET_GAME_FISH_LEVEL_ERROR:
@@ -1063,7 +1063,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case com.zentalia.message.ErrorCode.SET_GAME_FISH_LEVEL_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(105, writer);
                     break;
-                case com.zentalia.message.ErrorCode.GOLD_NOT_ENOUGH:
+                case com.zentalia.message.ErrorCode.SKIN_TICKET_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32(106, writer);
                     break;
                 case com.zentalia.message.ErrorCode.CALC_FISH_REWARD:

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Serialization model whose Read overloads fill a message object from a ProtoReader, one field
 /// header at a time.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Fills a ShopRefreshBuyGoodsRequest from the reader and returns it. If value is null, a new

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// Serializer model for the protocol's message types. Each Read method fills one message type from
 /// a protobuf-net stream.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Fills a GrowQuestListRequest from the stream and returns it. When obj is null, a new

@@ -8,7 +8,7 @@ using com.zentalia.message.mall;
 /// Hand-written protobuf-net model: reads messages field by field instead of relying on runtime
 /// reflection.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Fills x when it is given, otherwise creates one lazily; an empty stream still yields a new

@@ -2,7 +2,7 @@
 /// Serializer model with one explicit write method per message type. The class is sealed, so no
 /// subclass can override these writers.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
   /// <summary>
   /// Writes a ShopResourceBuyGoodsResponse as at most two varint fields, field 1 (cmd) and then
@@ -1005,10 +1005,10 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           break;
         // OK is 1 rather than 0, so success is never the omitted default. It is always written
         // explicitly, as the two bytes 0x10 0x01.
-        case global::com.zentalia.message.ErrorCode.OK:
+        case global::com.zentalia.message.ErrorCode.DATA_NOT_EXIST:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::com.zentalia.message.ErrorCode.ParameterError:
+        case global::com.zentalia.message.ErrorCode.DATA_NOT_EXIST:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         case global::com.zentalia.message.ErrorCode.ServerError:
@@ -1097,7 +1097,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         case global::com.zentalia.message.ErrorCode.FriendGiftHasGot:
           ProtoBuf.ProtoWriter.WriteInt32(117, dest);
           break;
-        case global::com.zentalia.message.ErrorCode.NotOnline:
+        case global::com.zentalia.message.ErrorCode.ROOM_PERMISSION_DENIED:
           ProtoBuf.ProtoWriter.WriteInt32(118, dest);
           break;
         case global::com.zentalia.message.ErrorCode.NotShortCutChat:
@@ -1196,7 +1196,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         case global::com.zentalia.message.ErrorCode.NotCompletionCurLoad:
           ProtoBuf.ProtoWriter.WriteInt32(168, dest);
           break;
-        case global::com.zentalia.message.ErrorCode.ItemNotExist:
+        case global::com.zentalia.message.ErrorCode.SKILL_SELECTED:
           ProtoBuf.ProtoWriter.WriteInt32(169, dest);
           break;
         case global::com.zentalia.message.ErrorCode.NotEquipItemType:

@@ -1,4 +1,4 @@
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Builds or fills a ShopResourceBuyGoodsResponse from the reader. When value is null, an
@@ -279,9 +279,9 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     case 350010: cmdDecoded = com.zentalia.message.ProtobufMessageCommand.WORLD_WAR_WEEK_RANKING; break;
                     case 350011: cmdDecoded = com.zentalia.message.ProtobufMessageCommand.WORLD_WAR_DAY_STASTICS; break;
                     case 350012: cmdDecoded = com.zentalia.message.ProtobufMessageCommand.WORLD_WAR_RANK_LAST_WEEK; break;
-                    case 36001: cmdDecoded = com.zentalia.message.ProtobufMessageCommand.TEAM_INFO; break;
+                    case 36001: cmdDecoded = com.zentalia.message.ProtobufMessageCommand.MallInfoRequest; break;
                     case 36002: cmdDecoded = com.zentalia.message.ProtobufMessageCommand.TEAM_INVITE; break;
-                    case 36003: cmdDecoded = com.zentalia.message.ProtobufMessageCommand.TEAM_CREATE; break;
+                    case 36003: cmdDecoded = com.zentalia.message.ProtobufMessageCommand.ShopActivityBuyGoodsRequest; break;
                     case 36004: cmdDecoded = com.zentalia.message.ProtobufMessageCommand.TEAM_JION; break;
                     case 36005: cmdDecoded = com.zentalia.message.ProtobufMessageCommand.TEAM_LEAVE; break;
                     case 36006: cmdDecoded = com.zentalia.message.ProtobufMessageCommand.TEAM_ACCEPT; break;
@@ -388,7 +388,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     case -100: stateDecoded = com.zentalia.message.ErrorCode.USER_NOT_EXSIT; break;
                     case -101: stateDecoded = com.zentalia.message.ErrorCode.USER_PASSWORD_NOT_MATCH; break;
                     case -201: stateDecoded = com.zentalia.message.ErrorCode.INVALID_REQUEST; break;
-                    case 1: stateDecoded = com.zentalia.message.ErrorCode.SERVER_ERROR; break;
+                    case 1: stateDecoded = com.zentalia.message.ErrorCode.DATA_NOT_EXIST; break;
                     case 2: stateDecoded = com.zentalia.message.ErrorCode.MESSAGE_NOT_FOUND; break;
                     case 3: stateDecoded = com.zentalia.message.ErrorCode.SERVER_BUSY; break;
                     case 80: stateDecoded = com.zentalia.message.ErrorCode.BAG_SPACE_NOT_ENOUGH; break;
@@ -459,7 +459,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     case 174: stateDecoded = com.zentalia.message.ErrorCode.ALREADY_OPEN_INITIATIVE_BLOCK_CHALLANGE; break;
                     case 175: stateDecoded = com.zentalia.message.ErrorCode.ONLY_CAN_OPEN_MONSTER_HORDE_80_LEVEL; break;
                     case 176: stateDecoded = com.zentalia.message.ErrorCode.ROLE_MAZE_PRE_NOT_ENOUGH; break;
-                    case 177: stateDecoded = com.zentalia.message.ErrorCode.LEVEL_NOT_ENOUGH; break;
+                    case 177: stateDecoded = com.zentalia.message.ErrorCode.PLAYER_NOT_SELECT; break;
                     case 178: stateDecoded = com.zentalia.message.ErrorCode.LEVEL_NO_SMELTING_NOT_COST; break;
                     case 179: stateDecoded = com.zentalia.message.ErrorCode.SONG_GE_FLAG_NOT_CLEAR; break;
                     case 180: stateDecoded = com.zentalia.message.ErrorCode.FRIEND_GET_FLOWER_NUM_OVER_LIMIT; break;

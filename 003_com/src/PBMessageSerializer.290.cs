@@ -1,4 +1,4 @@
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     private static void Write(com.zentalia.message.pack.SellItemRequest obj, ProtoBuf.ProtoWriter writer)
     {

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Serializer built on protobuf-net's TypeModel. Each Write overload emits one message type's
 /// fields in ascending field-number order, then any extension data the message carries.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Writes a UseItemRequest as field 1 (cmd, varint), field 2 (itemId, length-delimited string)

@@ -731,7 +731,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 case com.zentalia.message.ProtobufMessageCommand.MAIL_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(34052, writer);
                     break;
-                case com.zentalia.message.ProtobufMessageCommand.MAIL_RESPONSE:
+                case com.zentalia.message.ProtobufMessageCommand.MonthQuestListRequest:
                     global::ProtoBuf.ProtoWriter.WriteInt32(34053, writer);
                     break;
                 case com.zentalia.message.ProtobufMessageCommand.RABBITRENAME:
@@ -819,7 +819,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 // Nothing here ties cmd to the message being written; any member with a case is
                 // accepted. With USE_ITEM_RESPONSE, field 1 is 0x08 followed by 36012 as 0xAC 0x99
                 // 0x02. That is 44 + 25 * 128 + 2 * 16384, so the field takes four bytes in all.
-                case com.zentalia.message.ProtobufMessageCommand.USE_ITEM_RESPONSE:
+                case com.zentalia.message.ProtobufMessageCommand.OnlineRewardInfoResponse:
                     global::ProtoBuf.ProtoWriter.WriteInt32(36012, writer);
                     break;
                 case com.zentalia.message.ProtobufMessageCommand.FRIENDDETAILS_REQ:
@@ -1049,7 +1049,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                     break;
                 // Codes from 1 to 127 fit in one varint byte. NOT_ENOUGH_MONEY goes out as 0x10
                 // 0x01.
-                case com.zentalia.message.ErrorCode.NOT_ENOUGH_MONEY:
+                case com.zentalia.message.ErrorCode.DATA_NOT_EXIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case com.zentalia.message.ErrorCode.ME_NO_NAME:
@@ -1224,7 +1224,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 case com.zentalia.message.ErrorCode.COLORED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(161, writer);
                     break;
-                case com.zentalia.message.ErrorCode.MONEY_NOT_ENOUGH:
+                case com.zentalia.message.ErrorCode.SKIN_EXIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(162, writer);
                     break;
                 case com.zentalia.message.ErrorCode.FISH_NOT_ENOUGH:
@@ -1236,7 +1236,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 case com.zentalia.message.ErrorCode.SELFPOINTS_NOT_ENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(165, writer);
                     break;
-                case com.zentalia.message.ErrorCode.ITEM_NOT_ENOUGH:
+                case com.zentalia.message.ErrorCode.NAME_EXIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(166, writer);
                     break;
                 case com.zentalia.message.ErrorCode.POINTS_NOT_ENOUGH:
@@ -1380,7 +1380,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 case com.zentalia.message.ErrorCode.NOT_IN_ACTIVITY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(213, writer);
                     break;
-                case com.zentalia.message.ErrorCode.GOLD_NOT_ENOUGH:
+                case com.zentalia.message.ErrorCode.ILLEGAL_PAY_TOKEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(214, writer);
                     break;
                 // 215 to 239 are never written; this range runs from 240 to 247.
@@ -1402,7 +1402,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 case com.zentalia.message.ErrorCode.ARENA_NOT_IN_RULE_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(245, writer);
                     break;
-                case com.zentalia.message.ErrorCode.COIN_NOT_ENOUGH:
+                case com.zentalia.message.ErrorCode.GOODS_AD_CDING:
                     global::ProtoBuf.ProtoWriter.WriteInt32(246, writer);
                     break;
                 case com.zentalia.message.ErrorCode.CANNOT_EVOL:

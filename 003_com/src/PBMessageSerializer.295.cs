@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	private static void Write(global::com.zentalia.message.player.Back2LoginRequest instance, ProtoWriter dest)
 	{

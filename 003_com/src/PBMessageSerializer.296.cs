@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// methods follow the library's pattern: take an optional existing value and the reader, and return
 /// the populated object.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Returns the instance that field 1 (the command) was read into. A null input becomes a new
@@ -53,7 +53,7 @@ public sealed class PBMessageSerializer : TypeModel
 					protobufMessageCommand = com.zentalia.message.ProtobufMessageCommand.SERVER_PLAYER_RSP_CREATEPLAYER;
 					break;
 				case 20001:
-					protobufMessageCommand = com.zentalia.message.ProtobufMessageCommand.CLIENT_LOGIN_REQUEST;
+					protobufMessageCommand = com.zentalia.message.ProtobufMessageCommand.LoginRequest;
 					break;
 				case 20002:
 					protobufMessageCommand = com.zentalia.message.ProtobufMessageCommand.SERVER_LOGIN_RESPONSE;

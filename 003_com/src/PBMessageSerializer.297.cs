@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// its known fields first and any stored extension data last, so a message's bytes depend only on
 /// the object's field values and that extension data.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     #region Write routines
     /// <summary>

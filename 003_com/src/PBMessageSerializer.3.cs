@@ -70,7 +70,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
 							case 21003: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_LOGIN_REQUEST; break;
 							case 21004: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_LOGIN_RESPONSE; break;
 							case 21111: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_KEEPLIVE; break;
-							case 22222: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_LOGOUT; break;
+							case 22222: cmd = com.zentalia.message.ProtobufMessageCommand.FrameInfoRequest; break;
 							case 30001: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_ACHIEVEMENT_CHECKINFO; break;
 							case 30002: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_ACHIEVEMENT_CHECKIN; break;
 							case 30003: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_ACHIEVEMENT_CHECKIN_AWARD; break;
@@ -314,10 +314,10 @@ public sealed partial class PBMessageSerializer : TypeModel {
 							case 40002: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_LOTTERY; break;
 							case 40003: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_ADDLIST; break;
 							case 40004: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_LIST; break;
-							case 40005: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_DELETE; break;
+							case 40005: cmd = com.zentalia.message.ProtobufMessageCommand.BattleQuitMatchResponse; break;
 							case 40006: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_GIVES; break;
-							case 40007: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_APPLY; break;
-							case 40008: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_AGREE; break;
+							case 40007: cmd = com.zentalia.message.ProtobufMessageCommand.BattleFinishResponse; break;
+							case 40008: cmd = com.zentalia.message.ProtobufMessageCommand.BattleInviteRequest; break;
 							case 40009: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_INVITELIST; break;
 							case 40010: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_INVITEAWARD; break;
 							case 40011: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_LIKES_INFO; break;
@@ -334,7 +334,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
 							case 40022: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_FB_INVITE; break;
 							case 40023: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_FB_ADDLIST; break;
 							case 40024: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_FB_AGREE; break;
-							case 40025: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_SEARCH; break;
+							case 40025: cmd = com.zentalia.message.ProtobufMessageCommand.PraisePlayerRequest; break;
 							case 40026: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_APPLY_ACTIVITYINFO; break;
 							case 40027: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_APPLY_ACTIVITYSEND; break;
 							case 40028: cmd = com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_APPLY_EXCHANGESEND; break;

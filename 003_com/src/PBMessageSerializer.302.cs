@@ -2,7 +2,7 @@
 /// Type model holding hand-written per-message writers; each Write method emits one message's
 /// fields in ascending field-number order as protobuf key/value pairs.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one BattleFinishADRewardResponse as fields 1 (cmd), 2 (state) and 3 (adNum), then any

@@ -413,7 +413,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					cmd = com.zentalia.message.ProtobufMessageCommand.CMD_GET_NBHIWG_SWITCH_RSP;
 					break;
 				case 31001:
-					cmd = com.zentalia.message.ProtobufMessageCommand.CMD_LOGIN;
+					cmd = com.zentalia.message.ProtobufMessageCommand.PlayerFriendListRequest;
 					break;
 				case 31002:
 					cmd = com.zentalia.message.ProtobufMessageCommand.CMD_RET_PLAYER_INFO;
@@ -431,7 +431,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					cmd = com.zentalia.message.ProtobufMessageCommand.CMD_BALANCE_PUSH_ACK;
 					break;
 				case 31007:
-					cmd = com.zentalia.message.ProtobufMessageCommand.CMD_LOGOUT;
+					cmd = com.zentalia.message.ProtobufMessageCommand.DeleteFriendRequest;
 					break;
 				case 31008:
 					cmd = com.zentalia.message.ProtobufMessageCommand.CMD_TRANSFER_TO_GAME;
@@ -871,7 +871,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					cmd = com.zentalia.message.ProtobufMessageCommand.CMD_BUY_AUTH_POINT_RSP;
 					break;
 				case 40005:
-					cmd = com.zentalia.message.ProtobufMessageCommand.CMD_GET_SHOP_LIST;
+					cmd = com.zentalia.message.ProtobufMessageCommand.BattleQuitMatchResponse;
 					break;
 				case 40006:
 					cmd = com.zentalia.message.ProtobufMessageCommand.CMD_SHOP_LIST_RET;

@@ -2,10 +2,9 @@ using System.Diagnostics.CodeAnalysis;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using com.zentalia.message;
-using com.zentalia.message.login;
 using com.zentalia.message.pack;
 using com.zentalia.message.player;
-public sealed class PBMessageSerializer : TypeModel {
+public sealed partial class PBMessageSerializer : TypeModel {
     /// <summary>
     /// Writes one ComplicatedConditionInfoResponse to the protobuf stream as field 1 (cmd) and
     /// field 2 (state), each as a varint, followed by any stored extension data.

@@ -1,6 +1,6 @@
 using ProtoBuf;
 
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills a ComplicatedConditionInfoResponse from the reader and returns it. When instance is

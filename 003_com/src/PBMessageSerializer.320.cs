@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net TypeModel for ExpMsgData; field 1 is the balance event kind, 2 the
 /// level and 3 the experience amount, all as varint int32.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     private static void Write(global::com.zentalia.message.player.ExpMsgData obj, ProtoWriter writer)
     {

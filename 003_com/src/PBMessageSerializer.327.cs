@@ -45,7 +45,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                     // From here on each case writes one fixed varint after the 0x08 header. For
                     // example, 2003 is below 16384, so it takes two varint bytes and the whole
                     // field takes three bytes.
-                    case global::com.zentalia.message.ProtobufMessageCommand.CLIENT_LOGIN_REQUEST:
+                    case global::com.zentalia.message.ProtobufMessageCommand.WCBattleFinishRequest:
                         // WriteInt32 with varint wire type encodes non-negative values in 1 to 5
                         // bytes. Every number in this table is positive, so none takes the
                         // ten-byte form used for negative Int32 values.
@@ -80,7 +80,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                     case global::com.zentalia.message.ProtobufMessageCommand.CLIENT_WEIXIN_BIND_ACCOUNT_REQUEST:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)22222, dest);
                         break;
-                    case global::com.zentalia.message.ProtobufMessageCommand.CLIENT_GET_PLAYER_INFO_REQUEST:
+                    case global::com.zentalia.message.ProtobufMessageCommand.FrameInfoRequest:
                         // Cases in the same range sit next to each other. When inserting a member,
                         // keep each number unique within the table, or two commands would become
                         // indistinguishable on the wire.

@@ -219,10 +219,10 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 case com.zentalia.message.ProtobufMessageCommand.PlayerMasterTaskRewardResponse: global::ProtoBuf.ProtoWriter.WriteInt32((int)34012, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.PlayerADConfigRequest: global::ProtoBuf.ProtoWriter.WriteInt32((int)34013, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.PlayerADConfigResponse: global::ProtoBuf.ProtoWriter.WriteInt32((int)34014, writer); break;
-                case com.zentalia.message.ProtobufMessageCommand.HomeADRewardRequest: global::ProtoBuf.ProtoWriter.WriteInt32((int)34015, writer); break;
+                case com.zentalia.message.ProtobufMessageCommand.ActivityListRequest: global::ProtoBuf.ProtoWriter.WriteInt32((int)34015, writer); break;
                 // This is the command for this message's own type. It is still written like any
                 // other member, because only 30071 is omitted.
-                case com.zentalia.message.ProtobufMessageCommand.HomeADRewardResponse: global::ProtoBuf.ProtoWriter.WriteInt32((int)34016, writer); break;
+                case com.zentalia.message.ProtobufMessageCommand.ActivityListResponse: global::ProtoBuf.ProtoWriter.WriteInt32((int)34016, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.GetADTaskInfoRequest: global::ProtoBuf.ProtoWriter.WriteInt32((int)34017, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.GetADTaskInfoResponse: global::ProtoBuf.ProtoWriter.WriteInt32((int)34018, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.ADTaskRecordRequest: global::ProtoBuf.ProtoWriter.WriteInt32((int)34019, writer); break;

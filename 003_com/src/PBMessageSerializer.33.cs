@@ -1,4 +1,4 @@
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Fills a LimitActivityDataRequest from the reader, reusing the passed-in instance when one is
     /// given and creating one only when it is null. An empty stream still yields a new, default

@@ -101,7 +101,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 					state_ = ErrorCode.MESSAGE_EXPIRED;
 					break;
 				case 3:
-					state_ = ErrorCode.SYSTEM_ERROR;
+					state_ = ErrorCode.DATA_NOT_SYNC;
 					break;
 				case 80:
 					state_ = ErrorCode.EXIST_ROLE;
@@ -191,10 +191,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 					state_ = ErrorCode.ITEM_ALL_CAN_BUY_ONE_DAY;
 					break;
 				case 120:
-					state_ = ErrorCode.MAX_LEVEL;
+					state_ = ErrorCode.ERROR_ALREADY_MATCHING;
 					break;
 				case 130:
-					state_ = ErrorCode.MAIL_NOT_EXIST;
+					state_ = ErrorCode.BATTLING_NOT_QUIT;
 					break;
 				case 131:
 					state_ = ErrorCode.MAIL_STATE_ERROR;

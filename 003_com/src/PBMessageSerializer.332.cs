@@ -2,7 +2,7 @@
 /// Serializer model built on protobuf-net's TypeModel. The Read method here turns the wire fields
 /// of an IAPBuyRequest into an object, one field header at a time.
 /// </summary>
-public sealed class PBMessageSerializer
+public sealed partial class PBMessageSerializer
 	: global::ProtoBuf.Meta.TypeModel
 {
 

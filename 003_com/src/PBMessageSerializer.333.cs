@@ -20,7 +20,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 	/// member needs either its own case or its number added here. Order and duplicates in this
 	/// array do not affect the result, because Array.IndexOf only tests whether a value is present.
 	/// </summary>
-	private static readonly Int32[] KnownCommandValues =
+	private static readonly Int32[] IAPBuyResponseCommandValues =
 	{
 		2003, 2004, 20001, 20002, 21001, 21002, 21003, 21004, 21111, 22222,
 		30001, 30002, 30003, 30004, 30005, 30006, 30007, 30008, 30009, 30010,
@@ -109,7 +109,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 				default:
 					// Array.IndexOf returns -1 when the value is absent. The scan is linear over
 					// the whole table, and it runs only for numbers that have no named case.
-					if (Array.IndexOf(KnownCommandValues, (Int32)(model.cmd)) >= 0)
+					if (Array.IndexOf(IAPBuyResponseCommandValues, (Int32)(model.cmd)) >= 0)
 						ProtoWriter.WriteInt32((Int32)(model.cmd), writer);
 					else
 						ProtoWriter.ThrowEnumException(writer, model.cmd);

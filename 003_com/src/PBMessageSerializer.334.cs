@@ -51,10 +51,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                         case 21111: cmd = com.zentalia.message.ProtobufMessageCommand.NTF_PUSH_LOGIN; break;
                         case 22222: cmd = com.zentalia.message.ProtobufMessageCommand.HEART; break;
                         case 30001: cmd = com.zentalia.message.ProtobufMessageCommand.ADD_FRIEND_REQ; break;
-                        case 30002: cmd = com.zentalia.message.ProtobufMessageCommand.ADD_FRIEND_RES; break;
+                        case 30002: cmd = com.zentalia.message.ProtobufMessageCommand.InitGameDataResponse; break;
                         case 30003: cmd = com.zentalia.message.ProtobufMessageCommand.ADD_FRIEND_RET; break;
                         case 30004: cmd = com.zentalia.message.ProtobufMessageCommand.DEL_FRIEND_REQ; break;
-                        case 30005: cmd = com.zentalia.message.ProtobufMessageCommand.DEL_FRIEND_RES; break;
+                        case 30005: cmd = com.zentalia.message.ProtobufMessageCommand.ModifyHeadRequest; break;
                         case 30006: cmd = com.zentalia.message.ProtobufMessageCommand.DEL_FRIEND_RET; break;
                         case 30007: cmd = com.zentalia.message.ProtobufMessageCommand.GET_ALL_HY_REQ; break;
                         case 30008: cmd = com.zentalia.message.ProtobufMessageCommand.GET_ALL_HY_RES; break;
@@ -95,8 +95,8 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                         case 30043: cmd = com.zentalia.message.ProtobufMessageCommand.SET_FRIEND_LABEL_REQ; break;
                         case 30044: cmd = com.zentalia.message.ProtobufMessageCommand.SET_FRIEND_LABEL_RES; break;
                         case 30045: cmd = com.zentalia.message.ProtobufMessageCommand.SET_FRIEND_LABEL_RET; break;
-                        case 30046: cmd = com.zentalia.message.ProtobufMessageCommand.SEND_GIFT_REQ; break;
-                        case 30047: cmd = com.zentalia.message.ProtobufMessageCommand.SEND_GIFT_RES; break;
+                        case 30046: cmd = com.zentalia.message.ProtobufMessageCommand.HeroUpLevelResponse; break;
+                        case 30047: cmd = com.zentalia.message.ProtobufMessageCommand.RedDotRequest; break;
                         case 30048: cmd = com.zentalia.message.ProtobufMessageCommand.SEND_GIFT_RET; break;
                         case 30049: cmd = com.zentalia.message.ProtobufMessageCommand.SET_FRIEND_GIFT_STATE_NTF; break;
                         case 30050: cmd = com.zentalia.message.ProtobufMessageCommand.RECEIVE_GIFT_NFT; break;

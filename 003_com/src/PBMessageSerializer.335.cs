@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// values written here are the contract with whatever reads the stream, so changing any of them
 /// changes the wire format.
 /// </summary>
-public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one IAPPayCancelRequest as protobuf fields 1 to 5, in ascending field order, followed

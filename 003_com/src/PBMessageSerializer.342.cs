@@ -1,6 +1,6 @@
 using ProtoBuf.Meta;
 
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	private static global::com.zentalia.message.player.InitGameDataRequest Read(global::com.zentalia.message.player.InitGameDataRequest _this, global::ProtoBuf.ProtoReader source)
 	{

@@ -64,7 +64,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 					cmd = com.zentalia.message.ProtobufMessageCommand.Register;
 					break;
 				case 21002:
-					cmd = com.zentalia.message.ProtobufMessageCommand.Login;
+					cmd = com.zentalia.message.ProtobufMessageCommand.LoginGameResponse;
 					break;
 				case 21003:
 					cmd = com.zentalia.message.ProtobufMessageCommand.LoginByPhone;
@@ -253,7 +253,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 					cmd = com.zentalia.message.ProtobufMessageCommand.StageRankingListNoPage;
 					break;
 				case 30062:
-					cmd = com.zentalia.message.ProtobufMessageCommand.Practice;
+					cmd = com.zentalia.message.ProtobufMessageCommand.VIPInfoResponse;
 					break;
 				case 30063:
 					cmd = com.zentalia.message.ProtobufMessageCommand.PracticeViewSlot;
@@ -457,7 +457,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 					cmd = com.zentalia.message.ProtobufMessageCommand.BroadcastContent;
 					break;
 				case 31035:
-					cmd = com.zentalia.message.ProtobufMessageCommand.Challenge;
+					cmd = com.zentalia.message.ProtobufMessageCommand.RecommendUnionListRequest;
 					break;
 				case 31036:
 					cmd = com.zentalia.message.ProtobufMessageCommand.ChallengeScore;
@@ -493,7 +493,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 					cmd = com.zentalia.message.ProtobufMessageCommand.AccessWechatOfficialAccounts;
 					break;
 				case 32002:
-					cmd = com.zentalia.message.ProtobufMessageCommand.BindPhone;
+					cmd = com.zentalia.message.ProtobufMessageCommand.MailListResponse;
 					break;
 				case 32003:
 					cmd = com.zentalia.message.ProtobufMessageCommand.SendResetPasswordCode;
@@ -508,7 +508,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 					cmd = com.zentalia.message.ProtobufMessageCommand.ChangeHeadIcon;
 					break;
 				case 32007:
-					cmd = com.zentalia.message.ProtobufMessageCommand.ChangeName;
+					cmd = com.zentalia.message.ProtobufMessageCommand.RemoveMailRequest;
 					break;
 				case 32008:
 					cmd = com.zentalia.message.ProtobufMessageCommand.GetUserSdkInfo;
@@ -562,7 +562,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 					cmd = com.zentalia.message.ProtobufMessageCommand.GetAllMailsAward;
 					break;
 				case 34005:
-					cmd = com.zentalia.message.ProtobufMessageCommand.DeleteMail;
+					cmd = com.zentalia.message.ProtobufMessageCommand.ChallengeQuestListRequest;
 					break;
 				case 34006:
 					cmd = com.zentalia.message.ProtobufMessageCommand.DelFriendApply;
@@ -796,7 +796,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 					cmd = com.zentalia.message.ProtobufMessageCommand.ActivityCrossWarOpen;
 					break;
 				case 40001:
-					cmd = com.zentalia.message.ProtobufMessageCommand.CreateTeam;
+					cmd = com.zentalia.message.ProtobufMessageCommand.BattleMatchRequest;
 					break;
 				case 40002:
 					cmd = com.zentalia.message.ProtobufMessageCommand.MatchCancel;
@@ -856,7 +856,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 					cmd = com.zentalia.message.ProtobufMessageCommand.ChangeTeamMode;
 					break;
 				case 40021:
-					cmd = com.zentalia.message.ProtobufMessageCommand.TeamOpen;
+					cmd = com.zentalia.message.ProtobufMessageCommand.NotifyExitRoomResponse;
 					break;
 				case 40022:
 					cmd = com.zentalia.message.ProtobufMessageCommand.TeamReady;
@@ -865,7 +865,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 					cmd = com.zentalia.message.ProtobufMessageCommand.TeamChangeTeamPosition;
 					break;
 				case 40024:
-					cmd = com.zentalia.message.ProtobufMessageCommand.TeamInvite;
+					cmd = com.zentalia.message.ProtobufMessageCommand.NotifyKickRoomResponse;
 					break;
 				case 40025:
 					cmd = com.zentalia.message.ProtobufMessageCommand.TeamResponseInvite;

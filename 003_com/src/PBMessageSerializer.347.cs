@@ -2,7 +2,7 @@
 /// Serializer that reads messages directly against the ProtoReader API, one field at a time,
 /// without going through a reflection-based model.
 /// </summary>
-public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 {
   /// <summary>
   /// Decodes one ModifyHeadRequest from the reader. If instance is null, a new object is created
@@ -57,7 +57,7 @@ public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
           }
         case 20001:
           {
-            cmd = global::com.zentalia.message.ProtobufMessageCommand.LOGIN_REQUEST;
+            cmd = global::com.zentalia.message.ProtobufMessageCommand.LoginRequest;
             break;
           }
         case 20002:
@@ -157,7 +157,7 @@ public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
           }
         case 30013:
           {
-            cmd = global::com.zentalia.message.ProtobufMessageCommand.ADD_FRIEND_REQUEST;
+            cmd = global::com.zentalia.message.ProtobufMessageCommand.SelectHeroResponse;
             break;
           }
         case 30014:
@@ -187,7 +187,7 @@ public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
           }
         case 30019:
           {
-            cmd = global::com.zentalia.message.ProtobufMessageCommand.DELETE_FRIEND_REQUEST;
+            cmd = global::com.zentalia.message.ProtobufMessageCommand.PayGoldResponse;
             break;
           }
         case 30020:
@@ -367,12 +367,12 @@ public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
           }
         case 30058:
           {
-            cmd = global::com.zentalia.message.ProtobufMessageCommand.OPEN_BOX_REQUEST;
+            cmd = global::com.zentalia.message.ProtobufMessageCommand.UpdateGuideRequest;
             break;
           }
         case 30059:
           {
-            cmd = global::com.zentalia.message.ProtobufMessageCommand.OPEN_BOX_RESPONSE;
+            cmd = global::com.zentalia.message.ProtobufMessageCommand.Back2LoginRequest;
             break;
           }
         case 30060:

@@ -238,10 +238,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case ProtobufMessageCommand.CMD_MY_WITHDRAW_RES:
 				ProtoWriter.WriteInt32(30061, writer);
 				break;
-			case ProtobufMessageCommand.CMD_WITHDRAW_RECORD_REQ:
+			case ProtobufMessageCommand.VIPInfoRequest:
 				ProtoWriter.WriteInt32(30062, writer);
 				break;
-			case ProtobufMessageCommand.CMD_WITHDRAW_RECORD_RES:
+			case ProtobufMessageCommand.VIPInfoResponse:
 				ProtoWriter.WriteInt32(30063, writer);
 				break;
 			case ProtobufMessageCommand.CMD_DAILY_GAME_RECORD_REQ:
@@ -965,17 +965,17 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// Field 2 is left out when state is NONE, on the same default-value rule as the command
 		// field.
 		ErrorCode state = group.state;
-		if (state != ErrorCode.NONE)
+		if (state != ErrorCode.DATA_NOT_MACTH)
 		{
 			// Field 2 with varint wire type gives the single tag byte 0x10, just as field 1 gave
 			// 0x08.
 			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
 			switch (state)
 			{
-			case ErrorCode.NONE:
+			case ErrorCode.DATA_NOT_MACTH:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case ErrorCode.SERVER_ERROR:
+			case ErrorCode.OK:
 				// Negative codes are written through WriteInt32, which sign-extends them to 64
 				// bits. As a result -10, -100, -101 and -201 each take ten bytes on the wire.
 				ProtoWriter.WriteInt32(-10, writer);
@@ -989,7 +989,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case ErrorCode.LOGIN_OFF_GAME_ERROR:
 				ProtoWriter.WriteInt32(-201, writer);
 				break;
-			case ErrorCode.SUCCESS:
+			case ErrorCode.LOST_CENTER_ERROR:
 				// Positive status codes below 128 fit in one varint byte. Codes from 128 to 271
 				// take two.
 				ProtoWriter.WriteInt32(1, writer);

@@ -41,12 +41,12 @@ public sealed partial class PBMessageSerializer : TypeModel {
               case 2004: obj.cmd = com.zentalia.message.ProtobufMessageCommand.PLAYER_LOGIN_RESPONSE; break;
               case 20001: obj.cmd = com.zentalia.message.ProtobufMessageCommand.GET_PLAYERS_INFO_REQUEST; break;
               case 20002: obj.cmd = com.zentalia.message.ProtobufMessageCommand.GET_PLAYERS_INFO_RESPONSE; break;
-              case 21001: obj.cmd = com.zentalia.message.ProtobufMessageCommand.MODIFY_NAME_REQUEST; break;
-              case 21002: obj.cmd = com.zentalia.message.ProtobufMessageCommand.MODIFY_NAME_RESPONSE; break;
-              case 21003: obj.cmd = com.zentalia.message.ProtobufMessageCommand.MODIFY_HEAD_REQUEST; break;
-              case 21004: obj.cmd = com.zentalia.message.ProtobufMessageCommand.MODIFY_HEAD_RESPONSE; break;
+              case 21001: obj.cmd = com.zentalia.message.ProtobufMessageCommand.LoginGameRequest; break;
+              case 21002: obj.cmd = com.zentalia.message.ProtobufMessageCommand.LoginGameResponse; break;
+              case 21003: obj.cmd = com.zentalia.message.ProtobufMessageCommand.HeartbeatRequest; break;
+              case 21004: obj.cmd = com.zentalia.message.ProtobufMessageCommand.HeartbeatResponse; break;
               case 21111: obj.cmd = com.zentalia.message.ProtobufMessageCommand.LOTTERY_REQUEST; break;
-              case 22222: obj.cmd = com.zentalia.message.ProtobufMessageCommand.LOTTERY_RESPONSE; break;
+              case 22222: obj.cmd = com.zentalia.message.ProtobufMessageCommand.FrameInfoRequest; break;
               case 30001: obj.cmd = com.zentalia.message.ProtobufMessageCommand.ROOM_ROULETTE_REQUEST; break;
               case 30002: obj.cmd = com.zentalia.message.ProtobufMessageCommand.ROOM_ROULETTE_RESPONSE; break;
               case 30003: obj.cmd = com.zentalia.message.ProtobufMessageCommand.ENTER_ROOM_ROULETTE_REQUEST; break;
@@ -59,8 +59,8 @@ public sealed partial class PBMessageSerializer : TypeModel {
               case 30010: obj.cmd = com.zentalia.message.ProtobufMessageCommand.ROULETTE_REBET_RESPONSE; break;
               case 30011: obj.cmd = com.zentalia.message.ProtobufMessageCommand.ROULETTE_DOUBLE_REQUEST; break;
               case 30012: obj.cmd = com.zentalia.message.ProtobufMessageCommand.ROULETTE_DOUBLE_RESPONSE; break;
-              case 30013: obj.cmd = com.zentalia.message.ProtobufMessageCommand.QUEUE_REQUEST; break;
-              case 30014: obj.cmd = com.zentalia.message.ProtobufMessageCommand.QUEUE_RESPONSE; break;
+              case 30013: obj.cmd = com.zentalia.message.ProtobufMessageCommand.SelectHeroResponse; break;
+              case 30014: obj.cmd = com.zentalia.message.ProtobufMessageCommand.SelectSkillRequest; break;
               case 30015: obj.cmd = com.zentalia.message.ProtobufMessageCommand.GET_ROULETTE_LIST_REQUEST; break;
               case 30016: obj.cmd = com.zentalia.message.ProtobufMessageCommand.GET_ROULETTE_LIST_RESPONSE; break;
               case 30017: obj.cmd = com.zentalia.message.ProtobufMessageCommand.GET_ROULETTE_VIEW_REQUEST; break;
@@ -376,7 +376,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
               case -10: obj.state = com.zentalia.message.ErrorCode.SERVER_TIMEOUT_EXIT; break;
               case -100: obj.state = com.zentalia.message.ErrorCode.RECHARGE_FAILURE; break;
               case -101: obj.state = com.zentalia.message.ErrorCode.ANIMATION_FAILURE; break;
-              case -201: obj.state = com.zentalia.message.ErrorCode.MONEY_NOT_ENOUGH; break;
+              case -201: obj.state = com.zentalia.message.ErrorCode.LOST_CENTER_ERROR; break;
               case 1: obj.state = com.zentalia.message.ErrorCode.WRONG_STATUS; break;
               case 2: obj.state = com.zentalia.message.ErrorCode.INNER_EXCEPTION; break;
               case 3: obj.state = com.zentalia.message.ErrorCode.PROTOCOL_INEXISTENCE; break;
@@ -445,7 +445,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
               case 170: obj.state = com.zentalia.message.ErrorCode.HAS_CHOICE_TASK; break;
               case 171: obj.state = com.zentalia.message.ErrorCode.ZERO_NO_CHOICE_TASK; break;
               case 172: obj.state = com.zentalia.message.ErrorCode.ACTIVE_LINK_INVALID; break;
-              case 173: obj.state = com.zentalia.message.ErrorCode.ACTIVITY_NOT_OPEN; break;
+              case 173: obj.state = com.zentalia.message.ErrorCode.HERO_EXP_NOT_ENOUGH; break;
               case 174: obj.state = com.zentalia.message.ErrorCode.POOL_NOT_ENOUGH; break;
               case 175: obj.state = com.zentalia.message.ErrorCode.HAS_EXCHANGE_TICKET; break;
               case 176: obj.state = com.zentalia.message.ErrorCode.EXCHANGE_NUM_LIMIT; break;
@@ -488,8 +488,8 @@ public sealed partial class PBMessageSerializer : TypeModel {
               case 213: obj.state = com.zentalia.message.ErrorCode.RENT_INDIRECT_REWARD_ALREADY_GET; break;
               case 214: obj.state = com.zentalia.message.ErrorCode.RENTCODE_REWARD_NOT_ENOUGH; break;
               case 240: obj.state = com.zentalia.message.ErrorCode.ROOM_ACC_NOT_JOIN; break;
-              case 241: obj.state = com.zentalia.message.ErrorCode.CODE_HAS_USED; break;
-              case 242: obj.state = com.zentalia.message.ErrorCode.CODE_ERR; break;
+              case 241: obj.state = com.zentalia.message.ErrorCode.PROP_EXP_NOT_ENOUGH; break;
+              case 242: obj.state = com.zentalia.message.ErrorCode.GOODS_NOT_EXIST; break;
               case 243: obj.state = com.zentalia.message.ErrorCode.ROOM_NOT_EXSIT; break;
               case 244: obj.state = com.zentalia.message.ErrorCode.ROOM_PASSWORD_NOT_MATCH; break;
               case 245: obj.state = com.zentalia.message.ErrorCode.MAC_ERR; break;

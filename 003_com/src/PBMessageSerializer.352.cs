@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class PBMessageSerializer : TypeModel {
+public sealed partial class PBMessageSerializer : TypeModel {
 	private static void Write(global::com.zentalia.message.player.ModifyHeroTalentResponse value, ProtoBuf.ProtoWriter dest) {
 		// Only the exact type is accepted. A subclass could carry fields this writer knows nothing
 		// about, so it is rejected instead of being silently written as its base type.
@@ -351,24 +351,24 @@ public sealed class PBMessageSerializer : TypeModel {
 				// Negative values passed to WriteInt32 are sign-extended to 64 bits in the varint.
 				// -10, -100, -101 and -201 each take 10 bytes on the wire, while the positive
 				// codes below take 1 or 2.
-				case global::com.zentalia.message.ErrorCode.TOKEN_INVALID: ProtoBuf.ProtoWriter.WriteInt32(-10, dest); break;
+				case global::com.zentalia.message.ErrorCode.CLIENT_MSG_ERROR: ProtoBuf.ProtoWriter.WriteInt32(-10, dest); break;
 				case global::com.zentalia.message.ErrorCode.MESSAGE_PARSE_ERROR: ProtoBuf.ProtoWriter.WriteInt32(-100, dest); break;
 				case global::com.zentalia.message.ErrorCode.NO_SUCH_MESSAGE: ProtoBuf.ProtoWriter.WriteInt32(-101, dest); break;
 				case global::com.zentalia.message.ErrorCode.RESPONSE_TOO_LARGE: ProtoBuf.ProtoWriter.WriteInt32(-201, dest); break;
 				// Positive codes start at 1. Values up to 127 fit in one varint byte; for example,
 				// 80 becomes the single byte 0x50.
-				case global::com.zentalia.message.ErrorCode.SYSTEM_ERROR: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+				case global::com.zentalia.message.ErrorCode.DATA_NOT_EXIST: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
 				case global::com.zentalia.message.ErrorCode.BAD_REQUEST: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-				case global::com.zentalia.message.ErrorCode.DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+				case global::com.zentalia.message.ErrorCode.DATA_NOT_SYNC: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
 				case global::com.zentalia.message.ErrorCode.NEED_LOGIN: ProtoBuf.ProtoWriter.WriteInt32(80, dest); break;
 				case global::com.zentalia.message.ErrorCode.HAS_FLOAG: ProtoBuf.ProtoWriter.WriteInt32(81, dest); break;
 				case global::com.zentalia.message.ErrorCode.LOGIN_SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(82, dest); break;
 				case global::com.zentalia.message.ErrorCode.LOGIN_ERROR: ProtoBuf.ProtoWriter.WriteInt32(83, dest); break;
-				case global::com.zentalia.message.ErrorCode.LOGIN_FAIL: ProtoBuf.ProtoWriter.WriteInt32(84, dest); break;
+				case global::com.zentalia.message.ErrorCode.GM_KICK_PLAYER: ProtoBuf.ProtoWriter.WriteInt32(84, dest); break;
 				case global::com.zentalia.message.ErrorCode.LOGIN_TOKEN_INVALID: ProtoBuf.ProtoWriter.WriteInt32(85, dest); break;
 				case global::com.zentalia.message.ErrorCode.LOGIN_TOKEN_EXPIRED: ProtoBuf.ProtoWriter.WriteInt32(86, dest); break;
 				case global::com.zentalia.message.ErrorCode.LOGIN_SECEXCEPTION: ProtoBuf.ProtoWriter.WriteInt32(87, dest); break;
-				case global::com.zentalia.message.ErrorCode.INVALID_NAME: ProtoBuf.ProtoWriter.WriteInt32(88, dest); break;
+				case global::com.zentalia.message.ErrorCode.ERROR_WITHOUT_SUCH_BOX: ProtoBuf.ProtoWriter.WriteInt32(88, dest); break;
 				// From 128 upward, two varint bytes are needed. For example, 271 becomes 0x8F
 				// 0x02.
 				case global::com.zentalia.message.ErrorCode.ROLE_EXISTS: ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
@@ -397,7 +397,7 @@ public sealed class PBMessageSerializer : TypeModel {
 				case global::com.zentalia.message.ErrorCode.GOTO_FORCE_INGAME: ProtoBuf.ProtoWriter.WriteInt32(132, dest); break;
 				case global::com.zentalia.message.ErrorCode.HERO_LIST_ERROR: ProtoBuf.ProtoWriter.WriteInt32(140, dest); break;
 				case global::com.zentalia.message.ErrorCode.NO_HERO: ProtoBuf.ProtoWriter.WriteInt32(141, dest); break;
-				case global::com.zentalia.message.ErrorCode.HERO_NOT_EXIT: ProtoBuf.ProtoWriter.WriteInt32(142, dest); break;
+				case global::com.zentalia.message.ErrorCode.QUEST_RECEIVED: ProtoBuf.ProtoWriter.WriteInt32(142, dest); break;
 				case global::com.zentalia.message.ErrorCode.HERO_ALREADY_LIKE: ProtoBuf.ProtoWriter.WriteInt32(143, dest); break;
 				case global::com.zentalia.message.ErrorCode.HERO_NO_TALENT: ProtoBuf.ProtoWriter.WriteInt32(144, dest); break;
 				case global::com.zentalia.message.ErrorCode.HERO_NO_BLOOD: ProtoBuf.ProtoWriter.WriteInt32(145, dest); break;
@@ -469,7 +469,7 @@ public sealed class PBMessageSerializer : TypeModel {
 				case global::com.zentalia.message.ErrorCode.SAME_USER: ProtoBuf.ProtoWriter.WriteInt32(213, dest); break;
 				case global::com.zentalia.message.ErrorCode.NO_ARENA_CHALLENGE_CHANCE: ProtoBuf.ProtoWriter.WriteInt32(214, dest); break;
 				case global::com.zentalia.message.ErrorCode.CANNT_LOAD_DATA: ProtoBuf.ProtoWriter.WriteInt32(240, dest); break;
-				case global::com.zentalia.message.ErrorCode.NOT_LOGIN: ProtoBuf.ProtoWriter.WriteInt32(241, dest); break;
+				case global::com.zentalia.message.ErrorCode.PROP_EXP_NOT_ENOUGH: ProtoBuf.ProtoWriter.WriteInt32(241, dest); break;
 				case global::com.zentalia.message.ErrorCode.PLAYER_IS_OFFLINE: ProtoBuf.ProtoWriter.WriteInt32(242, dest); break;
 				case global::com.zentalia.message.ErrorCode.HAS_REBORN: ProtoBuf.ProtoWriter.WriteInt32(243, dest); break;
 				case global::com.zentalia.message.ErrorCode.NOT_ENOUGH_QUALIFICATION: ProtoBuf.ProtoWriter.WriteInt32(244, dest); break;

@@ -3,7 +3,7 @@
 
 using ProtoBuf;
 
-    public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
+    public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Reads one ModifyIntimacyInviteRequest from source and returns it. If obj is non-null,
@@ -129,8 +129,8 @@ using ProtoBuf;
                 // This is the command code that names this message's own request. The switch still
                 // accepts every other listed code, and this reader makes no check that cmd matches
                 // the message type.
-                case 30068: r = global::com.zentalia.message.ProtobufMessageCommand.ModifyIntimacyInviteRequest; break;
-                case 30069: r = global::com.zentalia.message.ProtobufMessageCommand.ModifyIntimacyInviteResponse; break;
+                case 30068: r = global::com.zentalia.message.ProtobufMessageCommand.ShareResponse; break;
+                case 30069: r = global::com.zentalia.message.ProtobufMessageCommand.ExpireInfoResponse; break;
                 case 30070: r = global::com.zentalia.message.ProtobufMessageCommand.UpdateNewBieSignNewNoticeSCommand; break;
                 case 30071: r = global::com.zentalia.message.ProtobufMessageCommand.RpStatusNotice; break;
                 case 30072: r = global::com.zentalia.message.ProtobufMessageCommand.RpChangeStatusOnReceiveNotice; break;

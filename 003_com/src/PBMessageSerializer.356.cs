@@ -48,7 +48,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 case com.zentalia.message.ProtobufMessageCommand.CmdAuthenticationNtf: ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.CmdAuthenticationNtf , dest); break;
                 case com.zentalia.message.ProtobufMessageCommand.CmdPlayerCreateReq: ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.CmdPlayerCreateReq , dest); break;
                 case com.zentalia.message.ProtobufMessageCommand.CmdPlayerCreateRes: ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.CmdPlayerCreateRes , dest); break;
-                case com.zentalia.message.ProtobufMessageCommand.CmdLoginReq: ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.CmdLoginReq , dest); break;
+                case com.zentalia.message.ProtobufMessageCommand.LoginGameRequest: ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.LoginGameRequest , dest); break;
                 case com.zentalia.message.ProtobufMessageCommand.CmdLoginRes: ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.CmdLoginRes , dest); break;
                 case com.zentalia.message.ProtobufMessageCommand.CmdQueryPlayerItemReq: ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.CmdQueryPlayerItemReq , dest); break;
                 case com.zentalia.message.ProtobufMessageCommand.CmdQueryPlayerItemRes: ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.CmdQueryPlayerItemRes , dest); break;

@@ -3,7 +3,7 @@
 /// handles one message type and maps raw integers onto the enum members that type declares. This
 /// overload reads ModifyNameResponse.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
   /// <summary>
   /// Reads one ModifyNameResponse from the reader's current position until its end marker. If a
@@ -1139,7 +1139,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
               instance.state = com.zentalia.message.ErrorCode.PROP_NUM_MORE_THAN_MAXNUM;
               continue;
             case 146:
-              instance.state = com.zentalia.message.ErrorCode.PROP_NOT_ENOUGH;
+              instance.state = com.zentalia.message.ErrorCode.ACHIEVEMENT_RECEIVED;
               continue;
             case 147:
               instance.state = com.zentalia.message.ErrorCode.PROP_ATTR_NOT_FIT;

@@ -4,7 +4,7 @@ using System;
 using com.zentalia.message;
 using com.zentalia.message.player;
 
-public sealed class PBMessageSerializer : TypeModel 
+public sealed partial class PBMessageSerializer : TypeModel 
 {
     private static void Write(MysteryShopInfoRequest obj, ProtoWriter dest)
     {

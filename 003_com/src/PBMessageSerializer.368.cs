@@ -5,7 +5,7 @@ using ProtoBuf.Serializers;
 /// Per-type readers for the serialisation model live in this class. The method shown handles one
 /// message type.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel {
+public sealed partial class PBMessageSerializer : TypeModel {
 	
 	/// <summary>
 	/// Reads one MysteryShopInfoRequest. If obj is non-null, fields are merged into that instance
@@ -40,7 +40,7 @@ public sealed class PBMessageSerializer : TypeModel {
                 if(num2 == 2003){
                     val = com.zentalia.message.ProtobufMessageCommand.LOGIN_REQUEST;}
                 else if(num2 == 2004){
-                    val = com.zentalia.message.ProtobufMessageCommand.LOGIN_RESPONSE;}
+                    val = com.zentalia.message.ProtobufMessageCommand.WCBattleFinishResponse;}
                 else if(num2 == 20001){
                     val = com.zentalia.message.ProtobufMessageCommand.PlayerInfoGetRequest;}
                 else if(num2 == 20002){
@@ -158,9 +158,9 @@ public sealed class PBMessageSerializer : TypeModel {
                 else if(num2 == 30050){
                     val = com.zentalia.message.ProtobufMessageCommand.CELEBRITY_PLAY_START;}
                 else if(num2 == 30054){
-                    val = com.zentalia.message.ProtobufMessageCommand.ActivityListRequest;}
+                    val = com.zentalia.message.ProtobufMessageCommand.ComplicatedConditionInfoRequest;}
                 else if(num2 == 30055){
-                    val = com.zentalia.message.ProtobufMessageCommand.ActivityListResponse;}
+                    val = com.zentalia.message.ProtobufMessageCommand.ComplicatedConditionInfoResponse;}
                 else if(num2 == 30056){
                     val = com.zentalia.message.ProtobufMessageCommand.BroadcastCouldGet;}
                 else if(num2 == 30057){
@@ -424,7 +424,7 @@ public sealed class PBMessageSerializer : TypeModel {
                 else if(num2 == 34026){
                     val = com.zentalia.message.ProtobufMessageCommand.MATCH_PLAYER_LIST_RESPONSE;}
                 else if(num2 == 34027){
-                    val = com.zentalia.message.ProtobufMessageCommand.MATCH_REQUEST;}
+                    val = com.zentalia.message.ProtobufMessageCommand.GrowQuestListResponse;}
                 else if(num2 == 34028){
                     val = com.zentalia.message.ProtobufMessageCommand.MATCH_RESPONSE;}
                 else if(num2 == 34029){
@@ -528,9 +528,9 @@ public sealed class PBMessageSerializer : TypeModel {
                 else if(num2 == 36010){
                     val = com.zentalia.message.ProtobufMessageCommand.INVITE_CODE_RESPONSE;}
                 else if(num2 == 36011){
-                    val = com.zentalia.message.ProtobufMessageCommand.FRIEND_INVITE_REQUEST;}
+                    val = com.zentalia.message.ProtobufMessageCommand.OnlineRewardInfoRequest;}
                 else if(num2 == 36012){
-                    val = com.zentalia.message.ProtobufMessageCommand.FRIEND_INVITE_RESPONSE;}
+                    val = com.zentalia.message.ProtobufMessageCommand.OnlineRewardInfoResponse;}
                 else if(num2 == 36013){
                     val = com.zentalia.message.ProtobufMessageCommand.FRIEND_INVITE_PLAYERS_REQUEST;}
                 else if(num2 == 36014){

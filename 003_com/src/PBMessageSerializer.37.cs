@@ -2,7 +2,7 @@
 /// Hand-written protobuf-net TypeModel that serializes messages through static per-type Write
 /// methods rather than reflection.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     private static void Write(com.zentalia.message.activity.LivenessQuestListRequest @this, ProtoBuf.ProtoWriter writer)
     {

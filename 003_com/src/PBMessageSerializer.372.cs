@@ -10,7 +10,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 	/// an absent field 1 as this command; changing it here without changing the reader's default
 	/// alters what is decoded.
 	/// </summary>
-	private const int DefaultCommand = 30082;
+	private const int MyWayRequestDefaultCommand = 30082;
 
 	private static void Write(MyWayRequest request, ProtoWriter writer)
 	{
@@ -23,7 +23,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		ProtobufMessageCommand cmd = request.cmd;
 		// Skipping the default keeps the message smaller; the header is written only after this
 		// check, so no empty field 1 is ever emitted.
-		if ((int)cmd != DefaultCommand)
+		if ((int)cmd != MyWayRequestDefaultCommand)
 		{
 			// The header is written before the value is validated, so an unlisted code throws
 			// after the header is already in the stream and leaves the output incomplete.

@@ -96,10 +96,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					protobufMessageCommand = com.zentalia.message.ProtobufMessageCommand.SERVER_QUICK_LOGIN_RESPONSE;
 					break;
 				case 21003:
-					protobufMessageCommand = com.zentalia.message.ProtobufMessageCommand.CLIENT_LOGIN_REQUEST;
+					protobufMessageCommand = com.zentalia.message.ProtobufMessageCommand.HeartbeatRequest;
 					break;
 				case 21004:
-					protobufMessageCommand = com.zentalia.message.ProtobufMessageCommand.SERVER_LOGIN_RESPONSE;
+					protobufMessageCommand = com.zentalia.message.ProtobufMessageCommand.HeartbeatResponse;
 					break;
 				case 21111:
 					protobufMessageCommand = com.zentalia.message.ProtobufMessageCommand.CLIENT_USER_ONLINE_TIPS;
@@ -156,7 +156,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					protobufMessageCommand = com.zentalia.message.ProtobufMessageCommand.SERVER_OTHER_PLAYER_GIVE_UP;
 					break;
 				case 30017:
-					protobufMessageCommand = com.zentalia.message.ProtobufMessageCommand.CLIENT_QUIT_GAME_REQUEST;
+					protobufMessageCommand = com.zentalia.message.ProtobufMessageCommand.ShopInfoResponse;
 					break;
 				case 30018:
 					protobufMessageCommand = com.zentalia.message.ProtobufMessageCommand.SERVER_QUIT_GAME_RSPONSE;

@@ -372,7 +372,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(33005, dest);
             else if (x == com.zentalia.message.ProtobufMessageCommand.MEMBER_REWARDREQUEST)
                 ProtoBuf.ProtoWriter.WriteInt32(33006, dest);
-            else if (x == com.zentalia.message.ProtobufMessageCommand.CHAT)
+            else if (x == com.zentalia.message.ProtobufMessageCommand.UseItemResponse)
                 ProtoBuf.ProtoWriter.WriteInt32(34001, dest);
             else if (x == com.zentalia.message.ProtobufMessageCommand.EXPRESSION)
                 ProtoBuf.ProtoWriter.WriteInt32(34002, dest);
@@ -490,9 +490,9 @@ public sealed partial class PBMessageSerializer : TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(34058, dest);
             else if (x == com.zentalia.message.ProtobufMessageCommand.DISABLE_PICK_OBJ)
                 ProtoBuf.ProtoWriter.WriteInt32(34059, dest);
-            else if (x == com.zentalia.message.ProtobufMessageCommand.LOGIN_REQUEST)
+            else if (x == com.zentalia.message.ProtobufMessageCommand.UnlockMedalResponse)
                 ProtoBuf.ProtoWriter.WriteInt32(35001, dest);
-            else if (x == com.zentalia.message.ProtobufMessageCommand.LOGIN_RESPONSE)
+            else if (x == com.zentalia.message.ProtobufMessageCommand.BroadcastMarqueeResponse)
                 ProtoBuf.ProtoWriter.WriteInt32(35002, dest);
             else if (x == com.zentalia.message.ProtobufMessageCommand.LOGIN_OUT_REQUEST)
                 ProtoBuf.ProtoWriter.WriteInt32(35003, dest);
@@ -766,7 +766,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(144, dest);
             else if (y == com.zentalia.message.ErrorCode.MEMBERWIND_REWARD_RULE)
                 ProtoBuf.ProtoWriter.WriteInt32(145, dest);
-            else if (y == com.zentalia.message.ErrorCode.LOGIN_FAIL)
+            else if (y == com.zentalia.message.ErrorCode.ACHIEVEMENT_NOT_FINISH)
                 ProtoBuf.ProtoWriter.WriteInt32(146, dest);
             else if (y == com.zentalia.message.ErrorCode.ACTIVITYREWIND_GRADE_NOT_ENOUGH)
                 ProtoBuf.ProtoWriter.WriteInt32(147, dest);

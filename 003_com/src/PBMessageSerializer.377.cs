@@ -1,4 +1,4 @@
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Reads one NotifyModifyPhotoFrameResponse from the protobuf stream: field 1 is the command,
     /// field 2 the result code, field 3 the player id and field 4 the frame name. Fields may arrive

@@ -7,7 +7,7 @@ using com.zentalia.message;
 /// reflection-based serialization. Each Read method follows the same contract: fill obj, or create
 /// it if null, and return it.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Reads one LivenessQuestListRequest from source. Its only known field is number 1, the

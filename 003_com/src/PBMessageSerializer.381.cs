@@ -57,10 +57,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case ProtobufMessageCommand.COMM_LOGIN_2RESPONSE:
 					ProtoWriter.WriteInt32(2004, writer);
 					break;
-				case ProtobufMessageCommand.LOGIN_REQUEST:
+				case ProtobufMessageCommand.WCBattleFinishResponse:
 					ProtoWriter.WriteInt32(20001, writer);
 					break;
-				case ProtobufMessageCommand.LOGIN_RESPONSE:
+				case ProtobufMessageCommand.LoginRequest:
 					ProtoWriter.WriteInt32(20002, writer);
 					break;
 				case ProtobufMessageCommand.QUEUE_REQUEST:
@@ -78,7 +78,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case ProtobufMessageCommand.QUEUE_RESPONSE:
 					ProtoWriter.WriteInt32(21111, writer);
 					break;
-				case ProtobufMessageCommand.LOGOUT_REQUEST:
+				case ProtobufMessageCommand.ErrorResponse:
 					ProtoWriter.WriteInt32(22222, writer);
 					break;
 				case ProtobufMessageCommand.ENTER_MAP_NOTIFY:
@@ -279,7 +279,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case ProtobufMessageCommand.OPEN_CHEST_REQUEST:
 					ProtoWriter.WriteInt32(30069, writer);
 					break;
-				case ProtobufMessageCommand.OPEN_CHEST_RESPONSE:
+				case ProtobufMessageCommand.ExpireInfoResponse:
 					ProtoWriter.WriteInt32(30070, writer);
 					break;
 				case ProtobufMessageCommand.PLAYER_RADIO_NOTIFY:

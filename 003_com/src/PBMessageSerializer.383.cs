@@ -53,7 +53,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 // contiguous. For example, 30051-30053 and 30090-30098 have no case and would be
                 // rejected.
                 case 2003:
-                    instance.cmd = com.zentalia.message.ProtobufMessageCommand.LoginResponse;
+                    instance.cmd = com.zentalia.message.ProtobufMessageCommand.WCBattleFinishRequest;
                     continue;
                 case 2004:
                     instance.cmd = com.zentalia.message.ProtobufMessageCommand.TransferGameServerResponse;
@@ -520,7 +520,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                     instance.cmd = com.zentalia.message.ProtobufMessageCommand.DevelopFriendResponse;
                     continue;
                 case 32007:
-                    instance.cmd = com.zentalia.message.ProtobufMessageCommand.DeleteFriendResponse;
+                    instance.cmd = com.zentalia.message.ProtobufMessageCommand.RemoveMailRequest;
                     continue;
                 case 32008:
                     instance.cmd = com.zentalia.message.ProtobufMessageCommand.FriendRequestResponse;
@@ -1022,7 +1022,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                     instance.state = com.zentalia.message.ErrorCode.SUCCESS;
                     continue;
                 case -10:
-                    instance.state = com.zentalia.message.ErrorCode.PLAYER_OFFLINE;
+                    instance.state = com.zentalia.message.ErrorCode.CLIENT_MSG_ERROR;
                     continue;
                 case -100:
                     instance.state = com.zentalia.message.ErrorCode.SERVER_ERROR;
@@ -1031,7 +1031,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                     instance.state = com.zentalia.message.ErrorCode.SERVER_ERROR_DATA;
                     continue;
                 case -201:
-                    instance.state = com.zentalia.message.ErrorCode.CLIENT_ERROR;
+                    instance.state = com.zentalia.message.ErrorCode.LOST_CENTER_ERROR;
                     continue;
                 case 1:
                     instance.state = com.zentalia.message.ErrorCode.ERROR;
@@ -1079,7 +1079,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                     instance.state = com.zentalia.message.ErrorCode.ERROR_ACHIEVEMENT_AWARDED;
                     continue;
                 case 103:
-                    instance.state = com.zentalia.message.ErrorCode.ERROR_ACHIEVEMENT_UNFINISHED;
+                    instance.state = com.zentalia.message.ErrorCode.PLAYER_NOT_EXIST;
                     continue;
                 case 104:
                     instance.state = com.zentalia.message.ErrorCode.ERROR_ACHIEVEMENT_OTHER;

@@ -27,13 +27,6 @@ public sealed partial class PBMessageSerializer : TypeModel
 		AddCommandRange(values, 40001, 40058);
 		return values;
 	}
-
-	private static void AddCommandRange(HashSet<int> values, int first, int last)
-	{
-		for (int value = first; value <= last; value++)
-			values.Add(value);
-	}
-
 	private static void Write(com.zentalia.message.player.OpenMainUIBoxRequest obj, ProtoWriter writer)
 	{
 		// Subtypes are rejected because this writer emits only this exact type's fields and would

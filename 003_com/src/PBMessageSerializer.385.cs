@@ -7,7 +7,7 @@ using com.zentalia.message.player;
 /// Read method here follows the same shape: create the target lazily, register it with the reader,
 /// then fill it field by field.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills obj from the reader, or builds a new OpenMainUIBoxRequest when obj is null, and
@@ -54,8 +54,8 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     // read fine but could not be told apart afterwards.
                     switch (v1) 
                     {
-                        case 2003: X_cmd = com.zentalia.message.ProtobufMessageCommand.RegisterRequest; break;
-                        case 2004: X_cmd = com.zentalia.message.ProtobufMessageCommand.RegisterResponse; break;
+                        case 2003: X_cmd = com.zentalia.message.ProtobufMessageCommand.WCBattleFinishRequest; break;
+                        case 2004: X_cmd = com.zentalia.message.ProtobufMessageCommand.WCBattleFinishResponse; break;
                         case 20001: X_cmd = com.zentalia.message.ProtobufMessageCommand.TokenLoginRequest; break;
                         case 20002: X_cmd = com.zentalia.message.ProtobufMessageCommand.TokenLoginResponse; break;
                         case 21001: X_cmd = com.zentalia.message.ProtobufMessageCommand.ApplyFriendRequest; break;
@@ -63,11 +63,11 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                         case 21003: X_cmd = com.zentalia.message.ProtobufMessageCommand.AgreeFriendRequest; break;
                         case 21004: X_cmd = com.zentalia.message.ProtobufMessageCommand.AgreeFriendResponse; break;
                         case 21111: X_cmd = com.zentalia.message.ProtobufMessageCommand.FriendApplyListRequest; break;
-                        case 22222: X_cmd = com.zentalia.message.ProtobufMessageCommand.Ping; break;
+                        case 22222: X_cmd = com.zentalia.message.ProtobufMessageCommand.FrameInfoRequest; break;
                         case 30001: X_cmd = com.zentalia.message.ProtobufMessageCommand.DoGachaAllPoolRequest; break;
                         case 30002: X_cmd = com.zentalia.message.ProtobufMessageCommand.DoGachaAllPoolResponse; break;
-                        case 30003: X_cmd = com.zentalia.message.ProtobufMessageCommand.ReadMailRequest; break;
-                        case 30004: X_cmd = com.zentalia.message.ProtobufMessageCommand.ReadMailResponse; break;
+                        case 30003: X_cmd = com.zentalia.message.ProtobufMessageCommand.SkillUpLevelRequest; break;
+                        case 30004: X_cmd = com.zentalia.message.ProtobufMessageCommand.SkillUpLevelResponse; break;
                         case 30005: X_cmd = com.zentalia.message.ProtobufMessageCommand.CheckMailRequest; break;
                         case 30006: X_cmd = com.zentalia.message.ProtobufMessageCommand.CheckMailResponse; break;
                         case 30007: X_cmd = com.zentalia.message.ProtobufMessageCommand.DrawMailRequest; break;
@@ -122,8 +122,8 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                         case 30059: X_cmd = com.zentalia.message.ProtobufMessageCommand.EquipRecastResponse; break;
                         case 30060: X_cmd = com.zentalia.message.ProtobufMessageCommand.EquipLockRequest; break;
                         case 30061: X_cmd = com.zentalia.message.ProtobufMessageCommand.EquipLockResponse; break;
-                        case 30062: X_cmd = com.zentalia.message.ProtobufMessageCommand.TaskListRequest; break;
-                        case 30063: X_cmd = com.zentalia.message.ProtobufMessageCommand.TaskListResponse; break;
+                        case 30062: X_cmd = com.zentalia.message.ProtobufMessageCommand.VIPInfoResponse; break;
+                        case 30063: X_cmd = com.zentalia.message.ProtobufMessageCommand.ReceiveVIPRewardRequest; break;
                         case 30064: X_cmd = com.zentalia.message.ProtobufMessageCommand.TaskRewardRequest; break;
                         case 30065: X_cmd = com.zentalia.message.ProtobufMessageCommand.TaskRewardResponse; break;
                         case 30066: X_cmd = com.zentalia.message.ProtobufMessageCommand.MiracleListRequest; break;
@@ -217,18 +217,18 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                         case 32012: X_cmd = com.zentalia.message.ProtobufMessageCommand.WarTopFiveResponse; break;
                         case 32013: X_cmd = com.zentalia.message.ProtobufMessageCommand.WarEnterinfoRequest; break;
                         case 32014: X_cmd = com.zentalia.message.ProtobufMessageCommand.WarEnterinfoResponse; break;
-                        case 33001: X_cmd = com.zentalia.message.ProtobufMessageCommand.UnionListRequest; break;
-                        case 33002: X_cmd = com.zentalia.message.ProtobufMessageCommand.UnionListResponse; break;
-                        case 33003: X_cmd = com.zentalia.message.ProtobufMessageCommand.UnionInfoRequest; break;
+                        case 33001: X_cmd = com.zentalia.message.ProtobufMessageCommand.PackInfoRequest; break;
+                        case 33002: X_cmd = com.zentalia.message.ProtobufMessageCommand.PackInfoResponse; break;
+                        case 33003: X_cmd = com.zentalia.message.ProtobufMessageCommand.SellItemRequest; break;
                         case 33004: X_cmd = com.zentalia.message.ProtobufMessageCommand.UnionInfoResponse; break;
-                        case 33005: X_cmd = com.zentalia.message.ProtobufMessageCommand.CreateUnionRequest; break;
-                        case 33006: X_cmd = com.zentalia.message.ProtobufMessageCommand.CreateUnionResponse; break;
+                        case 33005: X_cmd = com.zentalia.message.ProtobufMessageCommand.UseItemRequest; break;
+                        case 33006: X_cmd = com.zentalia.message.ProtobufMessageCommand.UseItemResponse; break;
                         case 34001: X_cmd = com.zentalia.message.ProtobufMessageCommand.GuildListRequest; break;
                         case 34002: X_cmd = com.zentalia.message.ProtobufMessageCommand.GuildListResponse; break;
                         case 34003: X_cmd = com.zentalia.message.ProtobufMessageCommand.CreateGuildRequest; break;
                         case 34004: X_cmd = com.zentalia.message.ProtobufMessageCommand.CreateGuildResponse; break;
-                        case 34005: X_cmd = com.zentalia.message.ProtobufMessageCommand.GuildApplyRequest; break;
-                        case 34006: X_cmd = com.zentalia.message.ProtobufMessageCommand.GuildApplyResponse; break;
+                        case 34005: X_cmd = com.zentalia.message.ProtobufMessageCommand.ChallengeQuestListRequest; break;
+                        case 34006: X_cmd = com.zentalia.message.ProtobufMessageCommand.ChallengeQuestListResponse; break;
                         case 34007: X_cmd = com.zentalia.message.ProtobufMessageCommand.ClickGuildInfoRequest; break;
                         case 34008: X_cmd = com.zentalia.message.ProtobufMessageCommand.ClickGuildInfoResponse; break;
                         case 34009: X_cmd = com.zentalia.message.ProtobufMessageCommand.GuildMemberRequest; break;

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Decodes an OpenMainUIBoxResponse from the reader. If value is null, an instance is created
@@ -57,7 +57,7 @@ public sealed class PBMessageSerializer : TypeModel
                         command = global::com.zentalia.message.ProtobufMessageCommand.CREATE_PLAYER;
                         break;
                     case 21002:
-                        command = global::com.zentalia.message.ProtobufMessageCommand.CREATE_PLAYER_RESPONSE;
+                        command = global::com.zentalia.message.ProtobufMessageCommand.LoginGameResponse;
                         break;
                     case 21003:
                         command = global::com.zentalia.message.ProtobufMessageCommand.PICK_PLAYER;
@@ -991,10 +991,10 @@ public sealed class PBMessageSerializer : TypeModel
                 switch (enumValue)
                 {
                     case 0:
-                        errorCode = global::com.zentalia.message.ErrorCode.NULL;
+                        errorCode = global::com.zentalia.message.ErrorCode.OK;
                         break;
                     case -10:
-                        errorCode = global::com.zentalia.message.ErrorCode.NOT_LOGIN;
+                        errorCode = global::com.zentalia.message.ErrorCode.CLIENT_MSG_ERROR;
                         break;
                     case -100:
                         errorCode = global::com.zentalia.message.ErrorCode.ERROR_RESULT;
@@ -1006,10 +1006,10 @@ public sealed class PBMessageSerializer : TypeModel
                         errorCode = global::com.zentalia.message.ErrorCode.REQUEST_TOO_OFTEN;
                         break;
                     case 1:
-                        errorCode = global::com.zentalia.message.ErrorCode.SUCCESS;
+                        errorCode = global::com.zentalia.message.ErrorCode.DATA_NOT_EXIST;
                         break;
                     case 2:
-                        errorCode = global::com.zentalia.message.ErrorCode.FAILED;
+                        errorCode = global::com.zentalia.message.ErrorCode.DATA_NOT_MACTH;
                         break;
                     case 3:
                         errorCode = global::com.zentalia.message.ErrorCode.PARAM_NOT_VALID;
@@ -1030,7 +1030,7 @@ public sealed class PBMessageSerializer : TypeModel
                         errorCode = global::com.zentalia.message.ErrorCode.ITEM_CAN_NOT_USE;
                         break;
                     case 85:
-                        errorCode = global::com.zentalia.message.ErrorCode.NOT_ENOUGH_MONEY;
+                        errorCode = global::com.zentalia.message.ErrorCode.USER_BANNED_LOGIN;
                         break;
                     case 86:
                         errorCode = global::com.zentalia.message.ErrorCode.NOT_ENOUGH_GOLD;
@@ -1048,7 +1048,7 @@ public sealed class PBMessageSerializer : TypeModel
                         errorCode = global::com.zentalia.message.ErrorCode.NO_SUCH_EQUIP;
                         break;
                     case 102:
-                        errorCode = global::com.zentalia.message.ErrorCode.LEVEL_LIMIT;
+                        errorCode = global::com.zentalia.message.ErrorCode.ITEM_NOT_ENOUGH;
                         break;
                     case 103:
                         errorCode = global::com.zentalia.message.ErrorCode.MAX_ENHANCE_LEVEL_LIMIT;
@@ -1178,7 +1178,7 @@ public sealed class PBMessageSerializer : TypeModel
                         errorCode = global::com.zentalia.message.ErrorCode.PLAYER_BROWSE_BUY_SHORTCUT_LOG_NOT_EXIST;
                         break;
                     case 173:
-                        errorCode = global::com.zentalia.message.ErrorCode.BAG_FULL;
+                        errorCode = global::com.zentalia.message.ErrorCode.HERO_EXP_NOT_ENOUGH;
                         break;
                     case 174:
                         errorCode = global::com.zentalia.message.ErrorCode.CHANGE_EAR_NUMBER_NEED_MAX_EAR;
@@ -1299,7 +1299,7 @@ public sealed class PBMessageSerializer : TypeModel
                         errorCode = (global::com.zentalia.message.ErrorCode)enumValue;
                         break;
                     case 213:
-                        errorCode = global::com.zentalia.message.ErrorCode.ROLE_NOT_EXIST;
+                        errorCode = global::com.zentalia.message.ErrorCode.ILLEGAL_PAY_TOKEN;
                         break;
                     case 214:
                         errorCode = global::com.zentalia.message.ErrorCode.EQUAL_IP_NOT_ALLOW;
@@ -1359,7 +1359,7 @@ public sealed class PBMessageSerializer : TypeModel
                         errorCode = global::com.zentalia.message.ErrorCode.CHANGE_SKILL_EQUAL;
                         break;
                     case 260:
-                        errorCode = global::com.zentalia.message.ErrorCode.SKILL_NOT_ENOUGH;
+                        errorCode = global::com.zentalia.message.ErrorCode.UNION_PLEASE_EXIT;
                         break;
                     case 270:
                         errorCode = global::com.zentalia.message.ErrorCode.WASH_MIN_CONDITION;

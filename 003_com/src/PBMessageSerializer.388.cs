@@ -49,9 +49,9 @@ public sealed partial class PBMessageSerializer : TypeModel
                 // for negative int32 values never occurs here.
                 case com.zentalia.message.ProtobufMessageCommand.Ping: ProtoWriter.WriteInt32(20001, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.Say: ProtoWriter.WriteInt32(20002, writer); break;
-                case com.zentalia.message.ProtobufMessageCommand.Login: ProtoWriter.WriteInt32(21001, writer); break;
+                case com.zentalia.message.ProtobufMessageCommand.LoginGameRequest: ProtoWriter.WriteInt32(21001, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.Salt: ProtoWriter.WriteInt32(21002, writer); break;
-                case com.zentalia.message.ProtobufMessageCommand.Logout: ProtoWriter.WriteInt32(21003, writer); break;
+                case com.zentalia.message.ProtobufMessageCommand.HeartbeatRequest: ProtoWriter.WriteInt32(21003, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.FastLogin: ProtoWriter.WriteInt32(21004, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.HeartBeat: ProtoWriter.WriteInt32(21111, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.RegisterPushToken: ProtoWriter.WriteInt32(22222, writer); break;
@@ -101,7 +101,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case com.zentalia.message.ProtobufMessageCommand.ChatRedPacketRobInfoRespond: ProtoWriter.WriteInt32(30044, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.ChatBreadCastInfo: ProtoWriter.WriteInt32(30045, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.ChatBreadCastInfoRespond: ProtoWriter.WriteInt32(30046, writer); break;
-                case com.zentalia.message.ProtobufMessageCommand.ChatFriend: ProtoWriter.WriteInt32(30047, writer); break;
+                case com.zentalia.message.ProtobufMessageCommand.RedDotRequest: ProtoWriter.WriteInt32(30047, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.ChatFriendRespond: ProtoWriter.WriteInt32(30048, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.ChatFriendSend: ProtoWriter.WriteInt32(30049, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.ChatFriendTeamInfo: ProtoWriter.WriteInt32(30050, writer); break;
@@ -168,7 +168,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case com.zentalia.message.ProtobufMessageCommand.MonsterHurt: ProtoWriter.WriteInt32(31014, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.MonsterResurgence: ProtoWriter.WriteInt32(31015, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.MonsterClose: ProtoWriter.WriteInt32(31016, writer); break;
-                case com.zentalia.message.ProtobufMessageCommand.PetInfo: ProtoWriter.WriteInt32(31017, writer); break;
+                case com.zentalia.message.ProtobufMessageCommand.PlayerDetailsRequest: ProtoWriter.WriteInt32(31017, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.PetActivity: ProtoWriter.WriteInt32(31018, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.PetGetAward: ProtoWriter.WriteInt32(31019, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.RefreshPetActivity: ProtoWriter.WriteInt32(31020, writer); break;

@@ -1,6 +1,6 @@
 using com.zentalia.message;
 
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Decodes a PayDiamondResponse from protobuf wire data. Field 1 is the command code and field
 	/// 2 is the result status. Both are validated against fixed tables, and any other field number
@@ -515,7 +515,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 							cmd = ProtobufMessageCommand.CHAT;
 							break;
 						case 32012:
-							cmd = ProtobufMessageCommand.NOTICE;
+							cmd = ProtobufMessageCommand.GiveMailResponse;
 							break;
 						case 32013:
 							cmd = ProtobufMessageCommand.NOTICE_HORN;
@@ -1003,7 +1003,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 							state = ErrorCode.NO_USER;
 							break;
 						case 2:
-							state = ErrorCode.PASSWORD_ERROR;
+							state = ErrorCode.DATA_NOT_MACTH;
 							break;
 						case 3:
 							state = ErrorCode.INVALID_USER_CENTER_TOKEN;

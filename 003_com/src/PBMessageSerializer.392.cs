@@ -1,7 +1,7 @@
 using System;
 using com.zentalia.message;
 
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
 	private static void Write(com.zentalia.message.player.PayGoldRequest a, ProtoBuf.ProtoWriter b)
 	{

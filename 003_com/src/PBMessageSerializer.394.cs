@@ -405,7 +405,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			{
 				ProtoWriter.WriteInt32(81, dest);
 			}
-			else if (errorCode == ErrorCode.ACCOUNT_NOT_EXIST)
+			else if (errorCode == ErrorCode.TOKEN_ILLEGAL)
 			{
 				ProtoWriter.WriteInt32(82, dest);
 			}
@@ -589,7 +589,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			{
 				ProtoWriter.WriteInt32(154, dest);
 			}
-			else if (errorCode == ErrorCode.FORTUNE_NOT_ENOUGH)
+			else if (errorCode == ErrorCode.FRIEND_NOT_EXIST)
 			{
 				ProtoWriter.WriteInt32(155, dest);
 			}
@@ -853,7 +853,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			{
 				ProtoWriter.WriteInt32(247, dest);
 			}
-			else if (errorCode == ErrorCode.GUILD_NAME_EXIST)
+			else if (errorCode == ErrorCode.RARE_KEY_NOT_ENOUGH)
 			{
 				ProtoWriter.WriteInt32(250, dest);
 			}
@@ -881,7 +881,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			{
 				ProtoWriter.WriteInt32(256, dest);
 			}
-			else if (errorCode == ErrorCode.GUILD_NOT_EXIST)
+			else if (errorCode == ErrorCode.UNION_IS_MEMBER)
 			{
 				ProtoWriter.WriteInt32(257, dest);
 			}

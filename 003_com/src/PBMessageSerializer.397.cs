@@ -3,7 +3,7 @@
 /// ascending field-number order and maps every enum member to its wire number by hand, so changing
 /// an enum's declared values alone never changes the bytes sent.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes a PayHeroResponse as field 1 (cmd) and field 2 (state), both varint-encoded, then any
@@ -1008,7 +1008,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     // 02 with its tag.
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case com.zentalia.message.ErrorCode.MONEY_NOT_ENOUGH:
+                case com.zentalia.message.ErrorCode.DATA_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case com.zentalia.message.ErrorCode.LEVEL_TOO_LOW:

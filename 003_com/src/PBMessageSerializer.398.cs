@@ -76,19 +76,6 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         }
         return instance;
     }
-
-    private static bool IsKnownCommand(int value) {
-        return value == 2003 || value == 2004 || value == 20001 || value == 20002
-            || (value >= 21001 && value <= 21004) || value == 21111 || value == 22222
-            || (value >= 30001 && value <= 30050) || (value >= 30054 && value <= 30089)
-            || (value >= 30099 && value <= 30104) || (value >= 31001 && value <= 31042)
-            || value == 310043 || value == 31044 || value == 31045
-            || (value >= 32001 && value <= 32014) || (value >= 33001 && value <= 33006)
-            || (value >= 34001 && value <= 34059) || (value >= 35001 && value <= 35004)
-            || value == 35008 || value == 35009 || (value >= 350010 && value <= 350012)
-            || (value >= 36001 && value <= 36014) || (value >= 40001 && value <= 40058);
-    }
-
     /// <summary>
     /// An unknown status code makes the read throw, so new server error codes must be listed here
     /// first.

@@ -13,7 +13,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 	/// `protected internal` lets subclasses and code in the same assembly reach it. Other
 	/// assemblies go through the public TypeModel surface.
 	/// </summary>
-	protected internal object Deserialize(int tag, object value, global::ProtoBuf.ProtoReader source)
+	protected override object Deserialize(int tag, object value, global::ProtoBuf.ProtoReader source)
 	{
 		// The keys run without gaps from 0 to 412, so the compiler can turn this into a jump
 		// table. A lookup costs the same whatever the key. Keys outside that range, including

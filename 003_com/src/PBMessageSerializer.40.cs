@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using ProtoBuf.Meta;
 
 
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
   
     /// <summary>

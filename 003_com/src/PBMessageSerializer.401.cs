@@ -2,7 +2,7 @@
 /// Hand-written protobuf-net serializer model. Each Write overload emits one message type field by
 /// field, in the same order and with the same wire types that the matching reader expects.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Writes the fields in ascending field-number order, 1 to 6, and then appends any extension
     /// data. A field whose value equals its default is left out entirely, so a reader must supply

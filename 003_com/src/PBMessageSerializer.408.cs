@@ -7,7 +7,7 @@ using com.zentalia.message;
 /// hand, in ascending field-number order, so the output matches what a contract-driven writer would
 /// produce for the same schema.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
  
   /// <summary>
@@ -971,12 +971,12 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     com.zentalia.message.ErrorCode state = instance.state;
     // SUCCESS is the default, so a successful reply carries no field 2 and the reader assumes
     // SUCCESS when the field is absent.
-    if (state != com.zentalia.message.ErrorCode.SUCCESS)
+    if (state != com.zentalia.message.ErrorCode.DATA_NOT_MACTH)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
         switch (state)
         {
-          case com.zentalia.message.ErrorCode.SUCCESS:
+          case com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
           case com.zentalia.message.ErrorCode.ERROR_CSV_ERROR:
@@ -988,7 +988,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           case com.zentalia.message.ErrorCode.ERR_EXCEPTION:
             ProtoBuf.ProtoWriter.WriteInt32(-100, dest);
             break;
-          case com.zentalia.message.ErrorCode.ERR_PROTOCOL:
+          case com.zentalia.message.ErrorCode.DB_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(-101, dest);
             break;
           case com.zentalia.message.ErrorCode.COMMUNITY_SYSTEM_ERROR:

@@ -2,17 +2,8 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
 using com.zentalia.message;
-using com.zentalia.message.login_server;
-using com.zentalia.message.gate_server;
-using com.zentalia.message.battle;
 using com.zentalia.message.player;
-using com.zentalia.message.shop;
-using com.zentalia.message.talk;
-using com.zentalia.message.rank;
-using com.zentalia.message.union;
 using com.zentalia.message.chat;
-using com.zentalia.message.festival;
-using com.zentalia.message.sand;
 public sealed partial class PBMessageSerializer : TypeModel 
 {
 	/// <summary>

@@ -302,8 +302,8 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     case 40009: cmd = com.zentalia.message.ProtobufMessageCommand.CS_MSG_BATTLE_RECONNECT; break;
                     case 40010: cmd = com.zentalia.message.ProtobufMessageCommand.SC_MSG_BATTLE_RECONNECT; break;
                     case 40011: cmd = com.zentalia.message.ProtobufMessageCommand.SC_MSG_USE_PROTOCOL_MSG_END; break;
-                    case 40012: cmd = com.zentalia.message.ProtobufMessageCommand.CS_PING; break;
-                    case 40013: cmd = com.zentalia.message.ProtobufMessageCommand.SC_PING; break;
+                    case 40012: cmd = com.zentalia.message.ProtobufMessageCommand.FeedbackInviteResponse; break;
+                    case 40013: cmd = com.zentalia.message.ProtobufMessageCommand.NotifyRejectInviteResponse; break;
                     case 40014: cmd = com.zentalia.message.ProtobufMessageCommand.CS_MSG_PADDING; break;
                     case 40015: cmd = com.zentalia.message.ProtobufMessageCommand.SC_MSG_PADDING; break;
                     case 40016: cmd = com.zentalia.message.ProtobufMessageCommand.CS_MSG_RETURN_PATH; break;

@@ -4,7 +4,7 @@ using global::ProtoBuf;
 using global::ProtoBuf.Meta;
 using pbm = global::com.zentalia.message;
 
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	#region Read method for ReceiveHeroSkinTryResponse
 	/// <summary>

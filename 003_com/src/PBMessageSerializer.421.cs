@@ -10,7 +10,7 @@ using com.zentalia.message.player;
 /// Holds a hand-written Write routine per message type. This part holds the one for
 /// ReceiveMyWayRequest.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes fields in ascending order: field 1 (cmd, varint) only when cmd is not
@@ -59,7 +59,7 @@ public sealed class PBMessageSerializer : TypeModel
 			case ProtobufMessageCommand.LoginRequest:
 				ProtoWriter.WriteInt32(20001, writer);
 				break;
-			case ProtobufMessageCommand.LoginResponse:
+			case ProtobufMessageCommand.MINIGAMEALARMCLOCKSETTLEREQUESTCMD:
 				ProtoWriter.WriteInt32(20002, writer);
 				break;
 			case ProtobufMessageCommand.RechargeReward:
@@ -404,7 +404,7 @@ public sealed class PBMessageSerializer : TypeModel
 			case ProtobufMessageCommand.TaskAbandonResponse:
 				ProtoWriter.WriteInt32(31016, writer);
 				break;
-			case ProtobufMessageCommand.DailyTaskListRequest:
+			case ProtobufMessageCommand.RemoveFeedbackFriendResponse:
 				ProtoWriter.WriteInt32(31017, writer);
 				break;
 			case ProtobufMessageCommand.DailyTaskListResponse:
@@ -626,10 +626,10 @@ public sealed class PBMessageSerializer : TypeModel
 			case ProtobufMessageCommand.SwitchActivate:
 				ProtoWriter.WriteInt32(34025, writer);
 				break;
-			case ProtobufMessageCommand.MailListRequest:
+			case ProtobufMessageCommand.ReceiveLivenessBoxResponse:
 				ProtoWriter.WriteInt32(34026, writer);
 				break;
-			case ProtobufMessageCommand.MailListResponse:
+			case ProtobufMessageCommand.GrowQuestListRequest:
 				ProtoWriter.WriteInt32(34027, writer);
 				break;
 			case ProtobufMessageCommand.MailCateRequest:

@@ -373,11 +373,11 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 switch (stateValue)
                 {
                     case 0: var_state_nullable = ErrorCode.SUCCESS; break;
-                    case -10: var_state_nullable = ErrorCode.ERROR; break;
+                    case -10: var_state_nullable = ErrorCode.CLIENT_MSG_ERROR; break;
                     case -100: var_state_nullable = ErrorCode.IOS_SERVER_NO_CONNECTION; break;
                     case -101: var_state_nullable = ErrorCode.IOS_SERVER_HAD_RECEIVE; break;
                     case -201: var_state_nullable = ErrorCode.IOS_ANDROID_LOCK; break;
-                    case 1: var_state_nullable = ErrorCode.INVALID_ACCOUNT; break;
+                    case 1: var_state_nullable = ErrorCode.DATA_NOT_EXIST; break;
                     case 2: var_state_nullable = ErrorCode.DATA_BASE; break;
                     case 3: var_state_nullable = ErrorCode.LOGIC_BASE; break;
                     case 80: var_state_nullable = ErrorCode.PLAYER_NOT_FIND; break;

@@ -3,7 +3,7 @@
 /// format. Each overload has to stay in step with the field numbers and enum values the game server
 /// expects, because the bytes are only readable by a peer using the same numbering.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes a ReceiveVIPRewardRequest as up to three fields: cmd as field 1, vipLevel as field 2
@@ -86,7 +86,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoWriter.WriteInt32((int)(21004), dest);
                         break;
                     }
-                case (com.zentalia.message.ProtobufMessageCommand.CMD_KICK_PLAYER):
+                case (com.zentalia.message.ProtobufMessageCommand.HeartbeatResponse):
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)(21111), dest);
                         break;

@@ -1069,7 +1069,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         case ErrorCode.REFRESH_COUNT_RUNOUT:
           ProtoWriter.WriteInt32(105, b);
           break;
-        case ErrorCode.HERO_EXIST:
+        case ErrorCode.SKIN_TICKET_NOT_ENOUGH:
           ProtoWriter.WriteInt32(106, b);
           break;
         case ErrorCode.GAME_PVP_GOTCHALLENGETIMES_NOTENOUGH:

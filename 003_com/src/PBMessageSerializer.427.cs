@@ -1077,7 +1077,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                             tmpstate0 = global::com.zentalia.message.ErrorCode.HIT_DIAMOND_LIMIT;
                             break;
                         case 3:
-                            tmpstate0 = global::com.zentalia.message.ErrorCode.ROOM_IS_FULL;
+                            tmpstate0 = global::com.zentalia.message.ErrorCode.DATA_NOT_SYNC;
                             break;
                         case 80:
                             tmpstate0 = global::com.zentalia.message.ErrorCode.WRONG_PASSWORD;
@@ -1086,7 +1086,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                             tmpstate0 = global::com.zentalia.message.ErrorCode.NULL_ID;
                             break;
                         case 82:
-                            tmpstate0 = global::com.zentalia.message.ErrorCode.PASSWORD_ERROR;
+                            tmpstate0 = global::com.zentalia.message.ErrorCode.USER_NOT_EXIST;
                             break;
                         case 83:
                             tmpstate0 = global::com.zentalia.message.ErrorCode.INVALID_DEVICE;
@@ -1095,7 +1095,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                             tmpstate0 = global::com.zentalia.message.ErrorCode.FORCE_OFFLINE;
                             break;
                         case 85:
-                            tmpstate0 = global::com.zentalia.message.ErrorCode.ITEM_NOT_FOUND;
+                            tmpstate0 = global::com.zentalia.message.ErrorCode.USER_BANNED_LOGIN;
                             break;
                         case 86:
                             tmpstate0 = global::com.zentalia.message.ErrorCode.MSG_EXCEPTION;
@@ -1137,7 +1137,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                             tmpstate0 = global::com.zentalia.message.ErrorCode.NOT_ENOUGH_GAME_POINT;
                             break;
                         case 110:
-                            tmpstate0 = global::com.zentalia.message.ErrorCode.ALREADY_IN_ROOM;
+                            tmpstate0 = global::com.zentalia.message.ErrorCode.SKILL_NOT_EXIST;
                             break;
                         case 111:
                             tmpstate0 = global::com.zentalia.message.ErrorCode.OPEN_ROOM_MISSION_LIMIT;
@@ -1185,7 +1185,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                             tmpstate0 = global::com.zentalia.message.ErrorCode.GAME_NOT_ENOUGH_FOR_COST;
                             break;
                         case 142:
-                            tmpstate0 = global::com.zentalia.message.ErrorCode.FAILED;
+                            tmpstate0 = global::com.zentalia.message.ErrorCode.QUEST_RECEIVED;
                             break;
                         case 143:
                             tmpstate0 = global::com.zentalia.message.ErrorCode.OPPO_BEING_WORSE_THAN_US;

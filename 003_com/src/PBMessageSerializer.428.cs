@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// field-number order (1 to 5), followed by any extension data captured on the object. A field is
 /// omitted when it holds its default, so a reader sees that field's default.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes one ReconnectRequest to dest. The rules per field are: cmd is omitted when it equals

@@ -4,7 +4,7 @@ using ProtoBuf;
 /// Being a TypeModel, it is what protobuf-net calls in place of reflection-based serialisation. The
 /// enum tables inside each reader have to match the numbers the server sends, value for value.
 /// </summary>
-public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Decodes one ReconnectResponse from the reader and returns it. If the caller passes an
@@ -205,9 +205,9 @@ public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 				
 				case 30065: valueFrom = com.zentalia.message.ProtobufMessageCommand.UnequipItemNotify; break;
 				
-				case 30066: valueFrom = com.zentalia.message.ProtobufMessageCommand.SellItemRequest; break;
+				case 30066: valueFrom = com.zentalia.message.ProtobufMessageCommand.ModifyVIPHideResponse; break;
 				
-				case 30067: valueFrom = com.zentalia.message.ProtobufMessageCommand.SellItemResponse; break;
+				case 30067: valueFrom = com.zentalia.message.ProtobufMessageCommand.ShareRequest; break;
 				
 				case 30068: valueFrom = com.zentalia.message.ProtobufMessageCommand.DiscardItemRequest; break;
 				
@@ -351,9 +351,9 @@ public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 				
 				case 31042: valueFrom = com.zentalia.message.ProtobufMessageCommand.AddMailDatasResponse; break;
 				
-				case 310043: valueFrom = com.zentalia.message.ProtobufMessageCommand.ReadMailRequest; break;
+				case 310043: valueFrom = com.zentalia.message.ProtobufMessageCommand.NotifyUnionSystemMsgResponse; break;
 				
-				case 31044: valueFrom = com.zentalia.message.ProtobufMessageCommand.ReadMailResponse; break;
+				case 31044: valueFrom = com.zentalia.message.ProtobufMessageCommand.UnionPublishMailRequest; break;
 				
 				case 31045: valueFrom = com.zentalia.message.ProtobufMessageCommand.GmSendMailRequest; break;
 				
@@ -678,7 +678,7 @@ public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 				// The command expected in a reply to a reconnect request. It is mapped like every
 				// other value and gets no special treatment here.
 				case 40058:
-					valueFrom = com.zentalia.message.ProtobufMessageCommand.ReconnectRequest;
+					valueFrom = com.zentalia.message.ProtobufMessageCommand.FightRecordListResponse;
 					break;
 
 				default:

@@ -3,7 +3,7 @@
 /// in place of reflection-based serialization. Every field number and wire type below is part of
 /// the wire contract with the peer, and changing one breaks interop.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
   /// <summary>
   /// Writes one RedDotResponse in ascending field order: 1, 2, 4 through 14, then any extension
   /// data. Fields holding their default value are left out entirely, so the reader must treat a
@@ -112,7 +112,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         case com.zentalia.message.ProtobufMessageCommand.HeroWeaponList: ProtoBuf.ProtoWriter.WriteInt32(30067, dest); break;
         case com.zentalia.message.ProtobufMessageCommand.TakeOnWeapon: ProtoBuf.ProtoWriter.WriteInt32(30068, dest); break;
         case com.zentalia.message.ProtobufMessageCommand.ResolveWeapon: ProtoBuf.ProtoWriter.WriteInt32(30069, dest); break;
-        case com.zentalia.message.ProtobufMessageCommand.ChangeName: ProtoBuf.ProtoWriter.WriteInt32(30070, dest); break;
+        case com.zentalia.message.ProtobufMessageCommand.HomeADRewardRequest: ProtoBuf.ProtoWriter.WriteInt32(30070, dest); break;
         case com.zentalia.message.ProtobufMessageCommand.SetTitle: ProtoBuf.ProtoWriter.WriteInt32(30071, dest); break;
         case com.zentalia.message.ProtobufMessageCommand.GetTitleList: ProtoBuf.ProtoWriter.WriteInt32(30072, dest); break;
         case com.zentalia.message.ProtobufMessageCommand.RankTrainingSingleUp: ProtoBuf.ProtoWriter.WriteInt32(30073, dest); break;
@@ -197,7 +197,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         case com.zentalia.message.ProtobufMessageCommand.SendPrivateMsgRep: ProtoBuf.ProtoWriter.WriteInt32(32012, dest); break;
         case com.zentalia.message.ProtobufMessageCommand.AddBlackListRep: ProtoBuf.ProtoWriter.WriteInt32(32013, dest); break;
         case com.zentalia.message.ProtobufMessageCommand.GetBlackListRep: ProtoBuf.ProtoWriter.WriteInt32(32014, dest); break;
-        case com.zentalia.message.ProtobufMessageCommand.TeamList: ProtoBuf.ProtoWriter.WriteInt32(33001, dest); break;
+        case com.zentalia.message.ProtobufMessageCommand.PackInfoRequest: ProtoBuf.ProtoWriter.WriteInt32(33001, dest); break;
         case com.zentalia.message.ProtobufMessageCommand.TeamBoxRep: ProtoBuf.ProtoWriter.WriteInt32(33002, dest); break;
         case com.zentalia.message.ProtobufMessageCommand.TeamMtxChoose: ProtoBuf.ProtoWriter.WriteInt32(33003, dest); break;
         case com.zentalia.message.ProtobufMessageCommand.MatchEntryProcess: ProtoBuf.ProtoWriter.WriteInt32(33004, dest); break;

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net serializer. Each Write overload emits the fields of one message type
 /// in ascending field-number order, using only ProtoWriter primitives.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Writes field 1 (cmd) and then field 2 (state) as varints, followed by any extension data

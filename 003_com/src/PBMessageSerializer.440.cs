@@ -72,7 +72,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case ProtobufMessageCommand.UseStrengthItem: ProtoWriter.WriteInt32(30026, writer); break;
                 case ProtobufMessageCommand.MoveItem: ProtoWriter.WriteInt32(30027, writer); break;
                 case ProtobufMessageCommand.SellItem: ProtoWriter.WriteInt32(30028, writer); break;
-                case ProtobufMessageCommand.BuyGoods: ProtoWriter.WriteInt32(30029, writer); break;
+                case ProtobufMessageCommand.PayMysteryShopResponse: ProtoWriter.WriteInt32(30029, writer); break;
                 case ProtobufMessageCommand.BuyAndUseGoods: ProtoWriter.WriteInt32(30030, writer); break;
                 case ProtobufMessageCommand.RedeemGatheringProp: ProtoWriter.WriteInt32(30031, writer); break;
                 case ProtobufMessageCommand.RideMount: ProtoWriter.WriteInt32(30032, writer); break;
@@ -113,7 +113,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case ProtobufMessageCommand.SwitchPK_Guild: ProtoWriter.WriteInt32(30070, writer); break;
                 case ProtobufMessageCommand.SwitchPK_Camp: ProtoWriter.WriteInt32(30071, writer); break;
                 case ProtobufMessageCommand.EnterMatchPlay: ProtoWriter.WriteInt32(30072, writer); break;
-                case ProtobufMessageCommand.OpenTreasureBox: ProtoWriter.WriteInt32(30073, writer); break;
+                case ProtobufMessageCommand.BattleFinishADRewardResponse: ProtoWriter.WriteInt32(30073, writer); break;
                 case ProtobufMessageCommand.DisarmTreasureBox: ProtoWriter.WriteInt32(30074, writer); break;
                 case ProtobufMessageCommand.EnterInstance: ProtoWriter.WriteInt32(30075, writer); break;
                 case ProtobufMessageCommand.EnterWorldWideBossBattle: ProtoWriter.WriteInt32(30076, writer); break;

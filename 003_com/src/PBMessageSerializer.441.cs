@@ -2,7 +2,7 @@
 /// Serializer model for the player messages. Only the read path for SelectHeroRequest is defined
 /// here. It maps protobuf field numbers 1, 2 and 3 onto cmd, heroId and skinId by hand.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills value from source, or creates a new SelectHeroRequest if value is null. The result is

@@ -1,4 +1,4 @@
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(com.zentalia.message.player.SelectSkillRequest value, ProtoBuf.ProtoWriter dest) {
 		// Only the exact type is accepted; a subclass would carry fields this method never writes,
 		// so it is rejected instead of being serialized partially.

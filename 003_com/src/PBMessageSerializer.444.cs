@@ -68,7 +68,7 @@ sealed public partial class PBMessageSerializer : TypeModel
                             }
                         case 30001:
                             {
-                                cmdl__1 = com.zentalia.message.ProtobufMessageCommand.LoginResponse;
+                                cmdl__1 = com.zentalia.message.ProtobufMessageCommand.InitGameDataRequest;
                                 break;
                             }
                         case 30002:
@@ -123,7 +123,7 @@ sealed public partial class PBMessageSerializer : TypeModel
                             }
                         case 30012:
                             {
-                                cmdl__1 = com.zentalia.message.ProtobufMessageCommand.SelectSkillResponse;
+                                cmdl__1 = com.zentalia.message.ProtobufMessageCommand.SelectHeroRequest;
                                 break;
                             }
                         case 30013:
@@ -1348,7 +1348,7 @@ sealed public partial class PBMessageSerializer : TypeModel
                             }
                         case 40018:
                             {
-                                cmdl__1 = com.zentalia.message.ProtobufMessageCommand.GetAchievementListResponse;
+                                cmdl__1 = com.zentalia.message.ProtobufMessageCommand.NotifyEnterRoomResponse;
                                 break;
                             }
                         case 40019:

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// This serializer is a TypeModel with per-type static Write methods. Each method emits one
 /// message's fields directly through ProtoWriter, in field-number order.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
 	/// This writes the body of one ShopInfoRequest. The caller owns the writer and must have opened

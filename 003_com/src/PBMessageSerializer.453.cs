@@ -2,7 +2,7 @@ using System;
 
 using ProtoBuf.Meta;
 
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	private static void Write(com.zentalia.message.player.SkillItemMsgData obj, ProtoBuf.ProtoWriter dest)
 	{

@@ -1,8 +1,7 @@
-using PBMessage;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Emits field 1 (cmd) and field 2 (groupId) in ascending tag order, then any retained

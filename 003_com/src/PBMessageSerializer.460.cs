@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Deserializes a SyncBalanceRequest from protobuf wire data. Only field 1 is understood, and
@@ -93,7 +93,7 @@ public sealed class PBMessageSerializer : TypeModel
                     }
                 case 21003:
                     {
-                        cmd = ProtobufMessageCommand.CMD_USER_LOGIN_REQ;
+                        cmd = ProtobufMessageCommand.HeartbeatRequest;
                         break;
                     }
                 case 21004:

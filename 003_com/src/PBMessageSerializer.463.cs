@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// <summary>
 /// Generated serializer:PBMessageSerializer
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {	 
 	/// <summary>
 	/// Writes an UpdateGuideRequest as protobuf: field 1 (cmd), then field 2 (nextGuideId), then

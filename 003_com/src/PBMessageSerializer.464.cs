@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// <summary>
 /// Type model holding a hand-written read routine for UpdateGuideRequest messages.
 /// </summary>
-public sealed class PBMessageSerializer: ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer: ProtoBuf.Meta.TypeModel
 {
 	
     /// <summary>

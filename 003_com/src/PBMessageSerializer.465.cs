@@ -8,7 +8,7 @@ using global::ProtoBuf.Meta;
 /// paired reader expects. Here that means field number 1, wire type Variant, and 30061 as the value
 /// left out.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
 	/// This writes one VIPInfoRequest into dest as protobuf fields. Field 1 holds cmd as a varint,

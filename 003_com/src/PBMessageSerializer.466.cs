@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 #pragma warning disable CS1591
     /// <summary>
     /// Built once per type load and only read afterwards, so lookups during parsing never change

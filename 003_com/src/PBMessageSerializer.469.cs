@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// extends protobuf-net's TypeModel, so the library's writer calls drive it rather than reflection
 /// over the enum.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes one command code. The field header goes out before the value is checked, so any

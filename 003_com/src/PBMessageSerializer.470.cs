@@ -185,7 +185,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		}
 		else if (num == 30030)
 		{
-			result = ProtobufMessageCommand.TEAM_APPLY;
+			result = ProtobufMessageCommand.PayHeroRequest;
 		}
 		else if (num == 30031)
 		{

@@ -1,4 +1,4 @@
-public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 {
     private static com.zentalia.message.pvp.BattleAgainResponse Read(com.zentalia.message.pvp.BattleAgainResponse instance, global::ProtoBuf.ProtoReader reader)
     {

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// A protobuf-net TypeModel that reads each message type field by field, mapping every enum wire
 /// value through an explicit switch.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one BattleChangeModeResponse from source, either merging into the given instance or

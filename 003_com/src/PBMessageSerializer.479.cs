@@ -7,7 +7,7 @@ using com.zentalia.message;
 /// Hand-written protobuf-net model: each Write method must emit fields in the same numbers and wire
 /// types the reader expects.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel {
+public sealed partial class PBMessageSerializer : TypeModel {
     private static void Write(BattleExitFinishRequest pbMsg, ProtoWriter destination){ 
     // Only the exact type is written; a derived class would carry members this method never emits,
     // so it is rejected instead of being silently truncated.

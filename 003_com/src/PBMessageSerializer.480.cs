@@ -1,6 +1,6 @@
 using ProtoBuf.Meta;
 
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Builds a BattleExitFinishRequest from the reader, or fills in object_instance if the caller

@@ -375,7 +375,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case com.zentalia.message.ErrorCode.CMD_ERROR: ProtoWriter.WriteInt32(-10, dest); break;
 				case com.zentalia.message.ErrorCode.meiyou_error: ProtoWriter.WriteInt32(-100, dest); break;
 				case com.zentalia.message.ErrorCode.cunzai_error: ProtoWriter.WriteInt32(-101, dest); break;
-				case com.zentalia.message.ErrorCode.SYSTEM_ERROR: ProtoWriter.WriteInt32(-201, dest); break;
+				case com.zentalia.message.ErrorCode.LOST_CENTER_ERROR: ProtoWriter.WriteInt32(-201, dest); break;
 				// Small positive codes from 1 to 127 fit in one varint byte. Codes from 128
 				// upward, such as 130 or 271, take two.
 				case com.zentalia.message.ErrorCode.ALREADY_HAVE_SAME_HERO: ProtoWriter.WriteInt32(1, dest); break;
@@ -407,7 +407,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case com.zentalia.message.ErrorCode.ARENA_MAX_RANK_ERROR: ProtoWriter.WriteInt32(111, dest); break;
 				case com.zentalia.message.ErrorCode.ARENA_SEASON_OUT_TIME: ProtoWriter.WriteInt32(112, dest); break;
 				case com.zentalia.message.ErrorCode.ARENA_HAS_FINISH_DAILY_REWARD: ProtoWriter.WriteInt32(113, dest); break;
-				case com.zentalia.message.ErrorCode.ARENA_RANK_NOT_ENOUGH: ProtoWriter.WriteInt32(114, dest); break;
+				case com.zentalia.message.ErrorCode.SKILL_ITEM_NOT_ENOUGH: ProtoWriter.WriteInt32(114, dest); break;
 				case com.zentalia.message.ErrorCode.MERGE_PROB_ERROR: ProtoWriter.WriteInt32(115, dest); break;
 				case com.zentalia.message.ErrorCode.MERGE_LIST_ERROR: ProtoWriter.WriteInt32(116, dest); break;
 				case com.zentalia.message.ErrorCode.CHAPTER_NOT_OPEN: ProtoWriter.WriteInt32(117, dest); break;
@@ -431,7 +431,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case com.zentalia.message.ErrorCode.TOP_ARENA_RANK_RANK_IS_CHANGE: ProtoWriter.WriteInt32(151, dest); break;
 				case com.zentalia.message.ErrorCode.TOP_ARENA_RANK_MATCH_FAR_RIVAL: ProtoWriter.WriteInt32(152, dest); break;
 				case com.zentalia.message.ErrorCode.ACTIVITY_IS_OVER: ProtoWriter.WriteInt32(153, dest); break;
-				case com.zentalia.message.ErrorCode.ARENA_IS_NOT_OPEN: ProtoWriter.WriteInt32(154, dest); break;
+				case com.zentalia.message.ErrorCode.FRIEND_NOT_EXIST: ProtoWriter.WriteInt32(154, dest); break;
 				case com.zentalia.message.ErrorCode.ARENA_REPEAT_DAILY_REWARD: ProtoWriter.WriteInt32(155, dest); break;
 				case com.zentalia.message.ErrorCode.ARENA_BATTLE_LIMIT: ProtoWriter.WriteInt32(156, dest); break;
 				// 157 and 158 have no member here. A peer sending those values would not map to

@@ -1,7 +1,7 @@
 #pragma warning disable CS1591, CS0612, CS3021
 using com.zentalia.message;
 using com.zentalia.message.pvp;
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
    /// <summary>
    /// Writes one BattleInviteResponse as protobuf fields: field 1 holds cmd, field 2 holds state,
@@ -989,7 +989,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                // Negative int32 values are sign-extended to 64 bits under protobuf varint rules,
                // so each one costs ten bytes on the wire. For example, -10 encodes as F6 FF FF FF
                // FF FF FF FF FF 01.
-               case ErrorCode.UNKNOW:
+               case ErrorCode.CLIENT_MSG_ERROR:
                   ProtoBuf.ProtoWriter.WriteInt32(-10, b);
                   break;
                case ErrorCode.NONE_ANY_USER:
@@ -1001,19 +1001,19 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                case ErrorCode.CHENMIINFOREALY_EXIT:
                   ProtoBuf.ProtoWriter.WriteInt32(-201, b);
                   break;
-               case ErrorCode.CONDITION_NOT_ENOUGH:
+               case ErrorCode.LOST_CENTER_ERROR:
                   ProtoBuf.ProtoWriter.WriteInt32(1, b);
                   break;
                case ErrorCode.NONE_ANY_ITEM:
                   ProtoBuf.ProtoWriter.WriteInt32(2, b);
                   break;
-               case ErrorCode.MONEY_NOT_ENOUGH:
+               case ErrorCode.DATA_NOT_MACTH:
                   ProtoBuf.ProtoWriter.WriteInt32(3, b);
                   break;
-               case ErrorCode.LEVEL_NOT_ENOUGH:
+               case ErrorCode.DATA_NOT_SYNC:
                   ProtoBuf.ProtoWriter.WriteInt32(80, b);
                   break;
-               case ErrorCode.ITEM_NOT_ENOUGH:
+               case ErrorCode.PASSWORD_ERROR:
                   ProtoBuf.ProtoWriter.WriteInt32(81, b);
                   break;
                case ErrorCode.ITEM_EQUIPED:
@@ -1271,7 +1271,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                case ErrorCode.POWER_NOT_ENOUGH:
                   ProtoBuf.ProtoWriter.WriteInt32(194, b);
                   break;
-               case ErrorCode.INTEGRAL_NOT_ENOUGH:
+               case ErrorCode.SIGN_IN_RECEIVED:
                   ProtoBuf.ProtoWriter.WriteInt32(195, b);
                   break;
                case ErrorCode.TASK_NOT_SUPPORT_ACTIVE:
@@ -1388,7 +1388,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                case ErrorCode.MAX_PET_SLOT:
                   ProtoBuf.ProtoWriter.WriteInt32(260, b);
                   break;
-               case ErrorCode.NO_MORE_SUIT_SLOT:
+               case ErrorCode.UNION_PLEASE_EXIT:
                   ProtoBuf.ProtoWriter.WriteInt32(270, b);
                   break;
                case ErrorCode.SUIT_TYPE_ERROR:

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Type model holding per-message writers. Each writer emits fields in ascending field-number order
 /// and skips values equal to their defaults.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one BattleInviteSettingRequest as field 1 (the command, unless it is the default),

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Serializer model for protocol messages; each static Write overload emits one message type's
 /// fields, in field-number order, onto a ProtoWriter.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel {
+public sealed partial class PBMessageSerializer : TypeModel {
 	/// <summary>
 	/// Writes an OpenNewChallengeQuestRequest as field 1 (cmd) and field 2 (position), then any
 	/// extension data. obj must not be null, because obj.GetType() is called first. The writer must
@@ -92,7 +92,7 @@ public sealed class PBMessageSerializer : TypeModel {
 				case com.zentalia.message.ProtobufMessageCommand.ReceiveRechargeRewardReply: ProtoWriter.WriteInt32((int)30048,writer); break;
 				case com.zentalia.message.ProtobufMessageCommand.GetOnlineRewardInfoRequest: ProtoWriter.WriteInt32((int)30049,writer); break;
 				case com.zentalia.message.ProtobufMessageCommand.GetOnlineRewardInfoReply: ProtoWriter.WriteInt32((int)30050,writer); break;
-				case com.zentalia.message.ProtobufMessageCommand.ReceiveOnlineRewardRequest: ProtoWriter.WriteInt32((int)30054,writer); break;
+				case com.zentalia.message.ProtobufMessageCommand.ComplicatedConditionInfoRequest: ProtoWriter.WriteInt32((int)30054,writer); break;
 				case com.zentalia.message.ProtobufMessageCommand.ReceiveOnlineRewardReply: ProtoWriter.WriteInt32((int)30055,writer); break;
 				case com.zentalia.message.ProtobufMessageCommand.GetOnlineRewardRequest: ProtoWriter.WriteInt32((int)30056,writer); break;
 				case com.zentalia.message.ProtobufMessageCommand.GetOnlineRewardReply: ProtoWriter.WriteInt32((int)30057,writer); break;

@@ -374,10 +374,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 					// already held another value.
 					case 0: state = global::com.zentalia.message.ErrorCode.OK; break;
 					case -10: state = global::com.zentalia.message.ErrorCode.NOT_PRIVILEGES; break;
-					case -100: state = global::com.zentalia.message.ErrorCode.DATA_ERROR; break;
+					case -100: state = global::com.zentalia.message.ErrorCode.DB_ERROR; break;
 					case -101: state = global::com.zentalia.message.ErrorCode.RESULT_IS_NULL; break;
-					case -201: state = global::com.zentalia.message.ErrorCode.PARAMETER_ERROR; break;
-					case 1: state = global::com.zentalia.message.ErrorCode.PLAYER_NOT_EXIST; break;
+					case -201: state = global::com.zentalia.message.ErrorCode.LOST_CENTER_ERROR; break;
+					case 1: state = global::com.zentalia.message.ErrorCode.DATA_NOT_EXIST; break;
 					case 2: state = global::com.zentalia.message.ErrorCode.ACC_CODE_ERROR; break;
 					case 3: state = global::com.zentalia.message.ErrorCode.ALREADY_LOGIN; break;
 					case 80: state = global::com.zentalia.message.ErrorCode.QUEST_IS_OVER; break;
@@ -388,7 +388,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 					case 85: state = global::com.zentalia.message.ErrorCode.HONOUR_IS_NOT_ENOUGH; break;
 					case 86: state = global::com.zentalia.message.ErrorCode.DARING_POINT_NOT_ENOUGH; break;
 					case 87: state = global::com.zentalia.message.ErrorCode.FAME_NOT_ENOUGH; break;
-					case 88: state = global::com.zentalia.message.ErrorCode.HERO_NOT_ENOUGH; break;
+					case 88: state = global::com.zentalia.message.ErrorCode.LOGIN_FAIL; break;
 					case 100: state = global::com.zentalia.message.ErrorCode.USER_IS_NOT_EXIST; break;
 					case 101: state = global::com.zentalia.message.ErrorCode.USER_NAME_IS_NOT_EXIST; break;
 					case 102: state = global::com.zentalia.message.ErrorCode.USER_ID_IS_NOT_EXIST; break;
@@ -398,7 +398,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 					case 106: state = global::com.zentalia.message.ErrorCode.SKILL_IS_NOT_EXIST; break;
 					case 107: state = global::com.zentalia.message.ErrorCode.EQUIPT_IS_NOT_EXIST; break;
 					case 108: state = global::com.zentalia.message.ErrorCode.LETTER_IS_NOT_EXIST; break;
-					case 109: state = global::com.zentalia.message.ErrorCode.USER_IS_EXIST; break;
+					case 109: state = global::com.zentalia.message.ErrorCode.CHAT_SHUTUP; break;
 					case 110: state = global::com.zentalia.message.ErrorCode.BUILDING_IS_NOT_EXIST; break;
 					case 111: state = global::com.zentalia.message.ErrorCode.SHOP_IS_NOT_EXIST; break;
 					case 112: state = global::com.zentalia.message.ErrorCode.GENIUS_IS_NOT_EXIST; break;
@@ -471,7 +471,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 					case 197: state = global::com.zentalia.message.ErrorCode.HAS_BEEN_BANNED; break;
 					case 198: state = global::com.zentalia.message.ErrorCode.BANNED_IN_THREE_DAY; break;
 					case 199: state = global::com.zentalia.message.ErrorCode.BANNED_BEYOND_THREE_DAY; break;
-					case 200: state = global::com.zentalia.message.ErrorCode.SYSTEM_ERROR; break;
+					case 200: state = global::com.zentalia.message.ErrorCode.QUALIFYING_REWARD_RECEIVED; break;
 					case 201: state = global::com.zentalia.message.ErrorCode.BADWORD_INPUT; break;
 					case 202: state = global::com.zentalia.message.ErrorCode.PVP_IS_NOT_OPEN; break;
 					case 203: state = global::com.zentalia.message.ErrorCode.JOIN_PVP_ARENA_FUBBING; break;
@@ -486,7 +486,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 					case 212: state = global::com.zentalia.message.ErrorCode.PVP_IS_CHIEF; break;
 					case 213: state = global::com.zentalia.message.ErrorCode.PVP_ARENA_NOT_MASTER; break;
 					case 214: state = global::com.zentalia.message.ErrorCode.PVP_IS_NOT_CHANGE_RANK; break;
-					case 240: state = global::com.zentalia.message.ErrorCode.FRIEND_FULL; break;
+					case 240: state = global::com.zentalia.message.ErrorCode.BUG_EXP_NOT_ENOUGH; break;
 					case 241: state = global::com.zentalia.message.ErrorCode.ALREADY_ADD_FRIEND; break;
 					case 242: state = global::com.zentalia.message.ErrorCode.CANT_DEL_SELF; break;
 					case 243: state = global::com.zentalia.message.ErrorCode.TODAY_ALREADY_IMPRESSED; break;

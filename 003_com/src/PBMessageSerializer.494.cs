@@ -112,10 +112,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case 30059: cmd = com.zentalia.message.ProtobufMessageCommand.TAKE_DAILY_LOGIN_RESPONSE; break;
 				case 30060: cmd = com.zentalia.message.ProtobufMessageCommand.TAKE_ACTIVENESS_CHEST_RESPONSE; break;
 				case 30061: cmd = com.zentalia.message.ProtobufMessageCommand.REMOVE_RED_DOT; break;
-				case 30062: cmd = com.zentalia.message.ProtobufMessageCommand.USE_ITEM; break;
+				case 30062: cmd = com.zentalia.message.ProtobufMessageCommand.VIPInfoResponse; break;
 				case 30063: cmd = com.zentalia.message.ProtobufMessageCommand.CAST_ACTIVITY; break;
 				case 30064: cmd = com.zentalia.message.ProtobufMessageCommand.FRIEND_FORBID; break;
-				case 30065: cmd = com.zentalia.message.ProtobufMessageCommand.USE_ITEM_RESPONSE; break;
+				case 30065: cmd = com.zentalia.message.ProtobufMessageCommand.ModifyVIPHideRequest; break;
 				case 30066: cmd = com.zentalia.message.ProtobufMessageCommand.CAST_ACTIVITY_RESPONSE; break;
 				case 30067: cmd = com.zentalia.message.ProtobufMessageCommand.FRIEND_FORBID_RESPONSE; break;
 				case 30068: cmd = com.zentalia.message.ProtobufMessageCommand.DURATION_ITEM; break;
@@ -146,7 +146,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case 30102: cmd = com.zentalia.message.ProtobufMessageCommand.BIND_ACCOUNT; break;
 				case 30103: cmd = com.zentalia.message.ProtobufMessageCommand.CHECK_BIND_LEGEND; break;
 				case 30104: cmd = com.zentalia.message.ProtobufMessageCommand.BIND_ACCOUNT_RESPONSE; break;
-				case 31001: cmd = com.zentalia.message.ProtobufMessageCommand.MATCH_RESPONSE; break;
+				case 31001: cmd = com.zentalia.message.ProtobufMessageCommand.PlayerFriendListRequest; break;
 				case 31002: cmd = com.zentalia.message.ProtobufMessageCommand.DRAW_REWARD_RESPONSE; break;
 				case 31003: cmd = com.zentalia.message.ProtobufMessageCommand.OFFLINE_RANKING_RESPONSE; break;
 				case 31004: cmd = com.zentalia.message.ProtobufMessageCommand.RECORD_END_RESPONSE; break;
@@ -166,7 +166,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case 31018: cmd = com.zentalia.message.ProtobufMessageCommand.QUERY_PLAYER_PET_BATTLE_RESPONSE; break;
 				case 31019: cmd = com.zentalia.message.ProtobufMessageCommand.REMOVE_CD_RESPONSE; break;
 				case 31020: cmd = com.zentalia.message.ProtobufMessageCommand.PVE_END_FORECAST_RESPONSE; break;
-				case 31021: cmd = com.zentalia.message.ProtobufMessageCommand.SHOP_BUY_RESPONSE; break;
+				case 31021: cmd = com.zentalia.message.ProtobufMessageCommand.GiveFriendGoldRequest; break;
 				case 31022: cmd = com.zentalia.message.ProtobufMessageCommand.EQUIP_STRENGTHEN_RESPONSE; break;
 				case 31023: cmd = com.zentalia.message.ProtobufMessageCommand.RUNE_PUT_ON_RESPONSE; break;
 				case 31024: cmd = com.zentalia.message.ProtobufMessageCommand.RUNE_PUT_OFF_RESPONSE; break;
@@ -384,7 +384,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case -201: state = com.zentalia.message.ErrorCode.REQUEST_REFUSED; break;
 				case 1: state = com.zentalia.message.ErrorCode.ACCOUNT_NOT_EXIST; break;
 				case 2: state = com.zentalia.message.ErrorCode.USER_NOT_CREATE; break;
-				case 3: state = com.zentalia.message.ErrorCode.MONEY_NOT_ENOUGH; break;
+				case 3: state = com.zentalia.message.ErrorCode.DATA_NOT_SYNC; break;
 				case 80: state = com.zentalia.message.ErrorCode.USER_EXIST; break;
 				case 81: state = com.zentalia.message.ErrorCode.USER_EXIST_EXCEED; break;
 				case 82: state = com.zentalia.message.ErrorCode.USER_NOT_EXIST; break;
@@ -460,7 +460,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case 181: state = com.zentalia.message.ErrorCode.ITEM_NOT_EXIST; break;
 				case 182: state = com.zentalia.message.ErrorCode.MAX_HANDS_NUM; break;
 				case 183: state = com.zentalia.message.ErrorCode.MAX_PHYSICAL_NUM; break;
-				case 184: state = com.zentalia.message.ErrorCode.CHAPTER_NOT_OPEN; break;
+				case 184: state = com.zentalia.message.ErrorCode.QUALIFYING_CLOSED; break;
 				case 185: state = com.zentalia.message.ErrorCode.BUFFER_NOT_ENOUGH; break;
 				case 186: state = com.zentalia.message.ErrorCode.ALL_STORE_ALREADY_ALL_PURCHASED; break;
 				case 187: state = com.zentalia.message.ErrorCode.ALL_STORE_NOT_ENOUGH_GOLD; break;
@@ -504,7 +504,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case 252: state = com.zentalia.message.ErrorCode.UNION_CONTRIBUTE_GOT; break;
 				case 253: state = com.zentalia.message.ErrorCode.UNION_SUPPLY_AREADYBUY; break;
 				case 254: state = com.zentalia.message.ErrorCode.UNION_FUND_NOT_EXIST; break;
-				case 255: state = com.zentalia.message.ErrorCode.UNION_NOT_IN; break;
+				case 255: state = com.zentalia.message.ErrorCode.UNION_EXIT; break;
 				case 256: state = com.zentalia.message.ErrorCode.UNION_REDBAG_NOT_ENOUGH; break;
 				case 257: state = com.zentalia.message.ErrorCode.UNION_HAVE_REWARD; break;
 				case 258: state = com.zentalia.message.ErrorCode.UNION_RED_PACKET_NO_FIND; break;

@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 /// Holds hand-written-style serializers for message types on top of the protobuf-net type model, so
 /// each type is written field by field without reflection at run time.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes one BattleQuitMatchRequest in protobuf wire format. The order is fixed: the
@@ -226,11 +226,11 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 			case global::com.zentalia.message.ProtobufMessageCommand.BATTLE_TEAM_PAUSE_TIME_OUT_NOTIFY:
 				ProtoBuf.ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.BATTLE_TEAM_PAUSE_TIME_OUT_NOTIFY, dest);
 				break;
-			case global::com.zentalia.message.ProtobufMessageCommand.TEAM_CREATE_REQUEST:
-				ProtoBuf.ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.TEAM_CREATE_REQUEST, dest);
+			case global::com.zentalia.message.ProtobufMessageCommand.ReWarInfoResponse:
+				ProtoBuf.ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.ReWarInfoResponse, dest);
 				break;
-			case global::com.zentalia.message.ProtobufMessageCommand.TEAM_CREATE_RESPONSE:
-				ProtoBuf.ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.TEAM_CREATE_RESPONSE, dest);
+			case global::com.zentalia.message.ProtobufMessageCommand.UpdateGuideRequest:
+				ProtoBuf.ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.UpdateGuideRequest, dest);
 				break;
 			case global::com.zentalia.message.ProtobufMessageCommand.TEAM_UPDATE_NOTIFY:
 				ProtoBuf.ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.TEAM_UPDATE_NOTIFY, dest);
@@ -253,20 +253,20 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 			case global::com.zentalia.message.ProtobufMessageCommand.TEAM_CHANGE_STATE_RESPONSE:
 				ProtoBuf.ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.TEAM_CHANGE_STATE_RESPONSE, dest);
 				break;
-			case global::com.zentalia.message.ProtobufMessageCommand.TEAM_APPLY_REQUEST:
-				ProtoBuf.ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.TEAM_APPLY_REQUEST, dest);
+			case global::com.zentalia.message.ProtobufMessageCommand.ModifyVIPHideResponse:
+				ProtoBuf.ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.ModifyVIPHideResponse, dest);
 				break;
-			case global::com.zentalia.message.ProtobufMessageCommand.TEAM_APPLY_RESPONSE:
-				ProtoBuf.ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.TEAM_APPLY_RESPONSE, dest);
+			case global::com.zentalia.message.ProtobufMessageCommand.ShareRequest:
+				ProtoBuf.ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.ShareRequest, dest);
 				break;
 			case global::com.zentalia.message.ProtobufMessageCommand.TEAM_APPLY_RESULT_NOTIFY:
 				ProtoBuf.ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.TEAM_APPLY_RESULT_NOTIFY, dest);
 				break;
-			case global::com.zentalia.message.ProtobufMessageCommand.TEAM_QUIT_REQUEST:
-				ProtoBuf.ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.TEAM_QUIT_REQUEST, dest);
+			case global::com.zentalia.message.ProtobufMessageCommand.ExpireInfoResponse:
+				ProtoBuf.ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.ExpireInfoResponse, dest);
 				break;
-			case global::com.zentalia.message.ProtobufMessageCommand.TEAM_QUIT_RESPONSE:
-				ProtoBuf.ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.TEAM_QUIT_RESPONSE, dest);
+			case global::com.zentalia.message.ProtobufMessageCommand.HomeADRewardRequest:
+				ProtoBuf.ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.HomeADRewardRequest, dest);
 				break;
 			case global::com.zentalia.message.ProtobufMessageCommand.TEAM_ANSWER_REQUEST:
 				ProtoBuf.ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.TEAM_ANSWER_REQUEST, dest);

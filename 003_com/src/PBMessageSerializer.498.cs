@@ -1,4 +1,4 @@
-public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills a BattleQuitMatchResponse from the reader, one field at a time, until the message
@@ -40,7 +40,7 @@ public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
                     switch ((uint)value)
                     {
                         case 2003U:
-                            instance.cmd = global::com.zentalia.message.ProtobufMessageCommand.CS_LOGOUT;
+                            instance.cmd = global::com.zentalia.message.ProtobufMessageCommand.WCBattleFinishRequest;
                             break;
                         case 2004U:
                             instance.cmd = global::com.zentalia.message.ProtobufMessageCommand.CS_ONLINE;

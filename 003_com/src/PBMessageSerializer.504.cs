@@ -78,7 +78,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                                 break;
                             case 21004:
                             
-                                cmd = global::com.zentalia.message.ProtobufMessageCommand.USER_LOGIN;
+                                cmd = global::com.zentalia.message.ProtobufMessageCommand.HeartbeatResponse;
                                 break;
                             case 21111:
                             
@@ -106,7 +106,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                                 break;
                             case 30005:
                             
-                                cmd = global::com.zentalia.message.ProtobufMessageCommand.USE_ITEM;
+                                cmd = global::com.zentalia.message.ProtobufMessageCommand.ModifyHeadRequest;
                                 break;
                             case 30006:
                             
@@ -126,7 +126,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                                 break;
                             case 30010:
                             
-                                cmd = global::com.zentalia.message.ProtobufMessageCommand.BUY_STORE_ITEM;
+                                cmd = global::com.zentalia.message.ProtobufMessageCommand.ModifyNameRequest;
                                 break;
                             case 30011:
                             
@@ -162,7 +162,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                                 break;
                             case 30019:
                             
-                                cmd = global::com.zentalia.message.ProtobufMessageCommand.GET_ACTIVITY_LIST;
+                                cmd = global::com.zentalia.message.ProtobufMessageCommand.PayGoldResponse;
                                 break;
                             case 30020:
                             
@@ -751,7 +751,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                                 break;
                             case 34008:
                             
-                                cmd = global::com.zentalia.message.ProtobufMessageCommand.TEAM_INFO;
+                                cmd = global::com.zentalia.message.ProtobufMessageCommand.ReceiveChallengeQuestResponse;
                                 break;
                             case 34009:
                             
@@ -883,7 +883,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                                 break;
                             case 34041:
                             
-                                cmd = global::com.zentalia.message.ProtobufMessageCommand.ENHANCE;
+                                cmd = global::com.zentalia.message.ProtobufMessageCommand.ReceiveFirstChargeResponse;
                                 break;
                             case 34042:
                             
@@ -995,7 +995,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                                 break;
                             case 36001:
                             
-                                cmd = global::com.zentalia.message.ProtobufMessageCommand.GET_MAIL_LIST;
+                                cmd = global::com.zentalia.message.ProtobufMessageCommand.MallInfoRequest;
                                 break;
                             case 36002:
                             
@@ -1159,7 +1159,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                                 break;
                             case 40028:
                             
-                                cmd = global::com.zentalia.message.ProtobufMessageCommand.ITEM_USE;
+                                cmd = global::com.zentalia.message.ProtobufMessageCommand.NotifyBattleSelectHeroResponse;
                                 break;
                             case 40029:
                             

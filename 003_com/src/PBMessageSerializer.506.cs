@@ -393,7 +393,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             case 81: state = global::com.zentalia.message.ErrorCode.NameContainChar; break;
             case 82: state = global::com.zentalia.message.ErrorCode.NameExist; break;
             case 83: state = global::com.zentalia.message.ErrorCode.NameLenInsufficient; break;
-            case 84: state = global::com.zentalia.message.ErrorCode.NameError; break;
+            case 84: state = global::com.zentalia.message.ErrorCode.GM_KICK_PLAYER; break;
             case 85: state = global::com.zentalia.message.ErrorCode.KindDontEnough; break;
             case 86: state = global::com.zentalia.message.ErrorCode.NotEnough; break;
             case 87: state = global::com.zentalia.message.ErrorCode.ParamErrorNeedDform; break;

@@ -5,7 +5,7 @@ using com.zentalia.message.pvp;
 /// by hand in place of reflection. Field numbers and the integer-to-enum table below must match the
 /// wire contract used by the peer that writes these messages.
 /// </summary>
-public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one CreateRoomRequest from the source and returns the populated object. If the caller

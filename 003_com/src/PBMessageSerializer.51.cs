@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// This serializer is a TypeModel whose static Write methods each handle one message type. The
 /// method here emits only the two enum fields of its message plus any extension data.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
 	#region Read/Write methods
 

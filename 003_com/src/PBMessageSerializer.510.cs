@@ -28,16 +28,6 @@ public sealed partial class PBMessageSerializer : TypeModel {
       AddCommandRange(values, 40001, 40058);
       return values;
   }
-
-  private static void AddCommandRange(HashSet<int> values, int first, int last)
-  {
-      // Both bounds are inclusive, so 30001 to 30050 adds 50 codes.
-      for (int value = first; value <= last; value++)
-      {
-          values.Add(value);
-      }
-  }
-
   private static void Write(EnterRoomRequest obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(com.zentalia.message.pvp.EnterRoomRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.pvp.EnterRoomRequest), obj.GetType());

@@ -4,7 +4,7 @@ using ProtoBuf;
 /// Type model that holds hand-written read routines for protocol messages. Each routine walks the
 /// protobuf field headers itself instead of using reflection.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 /// <summary>
 /// Reads one EnterRoomRequest from the reader. If obj is null, a new instance is created. Otherwise

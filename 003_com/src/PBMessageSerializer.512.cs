@@ -34,7 +34,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 {
                     // The enum is cast to Int32 and written as a varint. A negative value would
                     // take ten bytes on the wire.
-                    case com.zentalia.message.ProtobufMessageCommand.Ping: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ProtobufMessageCommand.Ping), dest); break;
+                    case com.zentalia.message.ProtobufMessageCommand.WCBattleFinishResponse: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ProtobufMessageCommand.WCBattleFinishResponse), dest); break;
                     case com.zentalia.message.ProtobufMessageCommand.Pong: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ProtobufMessageCommand.Pong), dest); break;
                     case com.zentalia.message.ProtobufMessageCommand.CSGuestLogin: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ProtobufMessageCommand.CSGuestLogin), dest); break;
                     case com.zentalia.message.ProtobufMessageCommand.SCGuestLogin: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ProtobufMessageCommand.SCGuestLogin), dest); break;
@@ -355,7 +355,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             // OK is the default status and writes no bytes. A reader that finds no field 2 must
             // treat the status as OK.
-            case com.zentalia.message.ErrorCode.OK:
+            case com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
                 break;
             default:
                 // The key for field 2 as a varint is (2 << 3) | 0 = 0x10. If the value is rejected
@@ -364,7 +364,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 // A code added to ErrorCode must also be listed here, or writing it throws.
                 switch (val2)
                 {
-                    case com.zentalia.message.ErrorCode.OK: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.OK), dest); break;
+                    case com.zentalia.message.ErrorCode.DATA_NOT_MACTH: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.DATA_NOT_MACTH), dest); break;
                     case com.zentalia.message.ErrorCode.CS_NULL: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.CS_NULL), dest); break;
                     case com.zentalia.message.ErrorCode.TICKET_TIMEOUT: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.TICKET_TIMEOUT), dest); break;
                     case com.zentalia.message.ErrorCode.AC_TIMEOUT_KICK_OUT: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.AC_TIMEOUT_KICK_OUT), dest); break;

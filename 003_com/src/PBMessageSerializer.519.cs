@@ -7,7 +7,7 @@ using com.zentalia.message.pvp;
 /// Hand-written protobuf-net reader for the match-join reply. Each enum value is checked against a
 /// fixed list of cases, so a value sent by the server but not listed here fails the read.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Fills the given instance, or creates one when it is null, then returns it. Fields may arrive

@@ -7,7 +7,7 @@ using com.zentalia.message.activity;
 /// Type model for protobuf-net. The Read method below decodes one OpenNewChallengeQuestResponse
 /// from a ProtoReader, field by field, without going through runtime reflection.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel {
+public sealed partial class PBMessageSerializer : TypeModel {
     /// <summary>
     /// Decodes an OpenNewChallengeQuestResponse from the reader's current position. When value is
     /// not null, fields from the stream are written onto that instance, which lets a message arrive

@@ -5,7 +5,7 @@ using ProtoBuf;
 /// Serializer model whose Read overloads each decode one message type. The overload here handles
 /// FeedbackInviteRequest.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Decodes one FeedbackInviteRequest from the reader. A non-null instance is merged into, so
@@ -79,13 +79,13 @@ public sealed class PBMessageSerializer : TypeModel
                             command = com.zentalia.message.ProtobufMessageCommand.HERO_OTHER;
                             break;
                         case 30001:
-                            command = com.zentalia.message.ProtobufMessageCommand.CHAT;
+                            command = com.zentalia.message.ProtobufMessageCommand.InitGameDataRequest;
                             break;
                         case 30002:
-                            command = com.zentalia.message.ProtobufMessageCommand.CHAT_WORLD;
+                            command = com.zentalia.message.ProtobufMessageCommand.InitGameDataResponse;
                             break;
                         case 30003:
-                            command = com.zentalia.message.ProtobufMessageCommand.CHAT_PRIVATE;
+                            command = com.zentalia.message.ProtobufMessageCommand.SkillUpLevelRequest;
                             break;
                         case 30004:
                             command = com.zentalia.message.ProtobufMessageCommand.CHAT_AGENCY;

@@ -3,7 +3,7 @@
 /// overload here handles FightRecordListResponse and calls the FightRecordMsgInfo overload for each
 /// nested record.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
  /// <summary>
  /// Decodes one FightRecordListResponse from the current message, or the current sub-message bound,

@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-public sealed class PBMessageSerializer : TypeModel {
+public sealed partial class PBMessageSerializer : TypeModel {
     private static void Write(com.zentalia.message.pvp.LeaderKickPlayerRequest obj, ProtoWriter writer) {
         // Subclasses are rejected because this writer only knows the fields of the exact type.
         if ((object)(obj.GetType()) != (object)(typeof(global::com.zentalia.message.pvp.LeaderKickPlayerRequest))) ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.pvp.LeaderKickPlayerRequest), obj.GetType());

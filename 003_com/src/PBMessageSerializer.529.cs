@@ -2,7 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Deserializes one LeaderKickPlayerRequest from the reader. When a non-null instance is passed
@@ -734,19 +734,19 @@ public sealed class PBMessageSerializer : TypeModel
                             cmdFieldValue = global::com.zentalia.message.ProtobufMessageCommand.ARMY_ADVANCE;
                             break;
                         case 35001:
-                            cmdFieldValue = global::com.zentalia.message.ProtobufMessageCommand.MAIL_SEND;
+                            cmdFieldValue = global::com.zentalia.message.ProtobufMessageCommand.BroadcastMarqueeResponse;
                             break;
                         case 35002:
-                            cmdFieldValue = global::com.zentalia.message.ProtobufMessageCommand.MAIL_LIST;
+                            cmdFieldValue = global::com.zentalia.message.ProtobufMessageCommand.ChatRequest;
                             break;
                         case 35003:
-                            cmdFieldValue = global::com.zentalia.message.ProtobufMessageCommand.MAIL_READ;
+                            cmdFieldValue = global::com.zentalia.message.ProtobufMessageCommand.ChatResponse;
                             break;
                         case 35004:
                             cmdFieldValue = global::com.zentalia.message.ProtobufMessageCommand.MAIL_TAKE;
                             break;
                         case 35008:
-                            cmdFieldValue = global::com.zentalia.message.ProtobufMessageCommand.MAIL_DELETE;
+                            cmdFieldValue = global::com.zentalia.message.ProtobufMessageCommand.SecretChatRequest;
                             break;
                         case 35009:
                             cmdFieldValue = global::com.zentalia.message.ProtobufMessageCommand.MAIL_BATCH_DELETE;

@@ -4,7 +4,7 @@ using com.zentalia.message.pvp;
 /// switches for enum fields. The set of enum values accepted on the wire is fixed by the cases
 /// written in this class.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
   /// <summary>
   /// Reads one NotifyBattleAgainResponse from source and merges it into instance when one is passed
   /// in. Each field present on the wire overwrites its member, and absent fields leave existing

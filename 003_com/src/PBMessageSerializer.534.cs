@@ -4,7 +4,7 @@
 /// accepted enum values are all fixed in this code. A change to the message class or to its enums
 /// is therefore not reflected here by itself.
 /// </summary>
-public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes obj to dest as field 1 (cmd), field 2 (state) and field 3 (playerId), in that order,

@@ -1,4 +1,4 @@
-public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Builds or fills a NotifyBattleExitFinishResponse from protobuf wire data. Field 1 is cmd,
@@ -406,7 +406,7 @@ public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 						case 114: valueState = global::com.zentalia.message.ErrorCode.NO_SINGLE_INFO; break;
 						case 115: valueState = global::com.zentalia.message.ErrorCode.NO_ENERGY; break;
 						case 116: valueState = global::com.zentalia.message.ErrorCode.MAX_QUIZ_TIMES; break;
-						case 117: valueState = global::com.zentalia.message.ErrorCode.ITEM_NOT_EXIST; break;
+						case 117: valueState = global::com.zentalia.message.ErrorCode.ROOM_PERMISSION_DENIED; break;
 						case 118: valueState = global::com.zentalia.message.ErrorCode.TEAM_NOT_EMPTY; break;
 						case 119: valueState = global::com.zentalia.message.ErrorCode.NOT_RANKING; break;
 						case 120: valueState = global::com.zentalia.message.ErrorCode.REWARD_HAS_RECEIVED; break;
@@ -430,7 +430,7 @@ public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 						case 154: valueState = global::com.zentalia.message.ErrorCode.BUY_COUNT_LACK; break;
 						case 155: valueState = global::com.zentalia.message.ErrorCode.NO_TEAM_SPIRIT; break;
 						case 156: valueState = global::com.zentalia.message.ErrorCode.CITY_BATTLE_FULL_SCORE; break;
-						case 159: valueState = global::com.zentalia.message.ErrorCode.IS_FRIEND; break;
+						case 159: valueState = global::com.zentalia.message.ErrorCode.ONESELF_FRIEND_MAX; break;
 						case 160: valueState = global::com.zentalia.message.ErrorCode.PURIFY_NOT_OPEN; break;
 						case 161: valueState = global::com.zentalia.message.ErrorCode.PURIFY_MAX_LEVEL; break;
 						case 162: valueState = global::com.zentalia.message.ErrorCode.PURIFY_ATTR_NOT_MUCH; break;

@@ -126,7 +126,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                         cmd = ProtobufMessageCommand.CMD_NOTICE_READ_RESPONSE;
                         break;
                     case 30016:
-                        cmd = ProtobufMessageCommand.CMD_MAIL_READ_REQUEST;
+                        cmd = ProtobufMessageCommand.ShopInfoRequest;
                         break;
                     case 30017:
                         cmd = ProtobufMessageCommand.CMD_MAIL_DELETE_REQUEST;
@@ -538,10 +538,10 @@ public sealed partial class PBMessageSerializer : TypeModel
                         cmd = ProtobufMessageCommand.CMD_GUILD_RECOMMEND_RESPONSE;
                         break;
                     case 33001:
-                        cmd = ProtobufMessageCommand.CMD_FRIEND_LIST_REQUEST;
+                        cmd = ProtobufMessageCommand.PackInfoRequest;
                         break;
                     case 33002:
-                        cmd = ProtobufMessageCommand.CMD_FRIEND_LIST_RESPONSE;
+                        cmd = ProtobufMessageCommand.PackInfoResponse;
                         break;
                     case 33003:
                         cmd = ProtobufMessageCommand.CMD_FRIEND_ADD_REQUEST;

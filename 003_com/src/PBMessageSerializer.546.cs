@@ -10,7 +10,7 @@ using com.zentalia.message.pvp;
 /// Holds the hand-written protobuf writers for the message types; each Write method must emit the
 /// same field numbers and wire types that the receiving side reads.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Writes one NotifyChangeRoomLeaderResponse in the order field 1 (cmd), field 2 (leaderId),

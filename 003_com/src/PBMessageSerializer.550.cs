@@ -7,7 +7,7 @@ using ProtoBuf.Compiler;
 /// Serializer for protobuf message types; each Write overload emits one message's fields in
 /// ascending field-number order and throws rather than write an unexpected shape.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     private static void Write(com.zentalia.message.pvp.NotifyExitRoomResponse obj, ProtoWriter dest)
     {

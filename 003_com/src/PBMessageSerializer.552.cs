@@ -59,7 +59,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                         case 21004: command = ProtobufMessageCommand.SC_PVP_ANSWER_INVITE_RES; break;
                         case 21111: command = ProtobufMessageCommand.SC_PVP_END; break;
                         case 22222: command = ProtobufMessageCommand.SC_CHATER_RECORD; break;
-                        case 30001: command = ProtobufMessageCommand.CS_LOGIN; break;
+                        case 30001: command = ProtobufMessageCommand.InitGameDataRequest; break;
                         case 30002: command = ProtobufMessageCommand.SC_LOGIN; break;
                         case 30003: command = ProtobufMessageCommand.CS_ENTER; break;
                         case 30004: command = ProtobufMessageCommand.SC_ENTER; break;
@@ -145,8 +145,8 @@ public sealed partial class PBMessageSerializer : TypeModel {
                         case 30087: command = ProtobufMessageCommand.SC_PING; break;
                         case 30088: command = ProtobufMessageCommand.CS_STATE_SYNC_REQ; break;
                         case 30089: command = ProtobufMessageCommand.SC_STATE_SYNC_RES; break;
-                        case 30099: command = ProtobufMessageCommand.CS_RECONNECT; break;
-                        case 30100: command = ProtobufMessageCommand.SC_RECONNECT; break;
+                        case 30099: command = ProtobufMessageCommand.NotifyPlayerStateResponse; break;
+                        case 30100: command = ProtobufMessageCommand.ReceiveHeroSkinTryRequest; break;
                         case 30101: command = ProtobufMessageCommand.CS_SETTLEMENT_COMPLETE; break;
                         case 30102: command = ProtobufMessageCommand.SC_SETTLEMENT_COMPLETE; break;
                         case 30103: command = ProtobufMessageCommand.CS_NEW_BATTLE; break;

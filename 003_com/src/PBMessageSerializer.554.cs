@@ -3,7 +3,7 @@
 /// ProtoReader without reflection, so every field number and enum value it accepts is spelled out
 /// in code.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads the fields of one NotifyInviteSettingResponse until the current message ends. The

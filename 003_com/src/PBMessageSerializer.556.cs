@@ -2,7 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	private static void Write(com.zentalia.message.pvp.NotifyMatchResponse message, ProtoWriter dest)
 	{

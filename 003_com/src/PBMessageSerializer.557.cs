@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// A sealed TypeModel whose static readers decode specific message types directly from a
 /// ProtoReader, one field at a time.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Builds or fills a NotifyMatchResponse from the reader. It can be called with a null
@@ -69,7 +69,7 @@ public sealed class PBMessageSerializer : TypeModel
 					protobufMessageCommand = global::com.zentalia.message.ProtobufMessageCommand.START_READY;
 					break;
 				case 21002:
-					protobufMessageCommand = global::com.zentalia.message.ProtobufMessageCommand.START_BATTLE;
+					protobufMessageCommand = global::com.zentalia.message.ProtobufMessageCommand.LoginGameResponse;
 					break;
 				case 21003:
 					protobufMessageCommand = global::com.zentalia.message.ProtobufMessageCommand.LOAD_COMPLETE;
@@ -162,7 +162,7 @@ public sealed class PBMessageSerializer : TypeModel
 					protobufMessageCommand = global::com.zentalia.message.ProtobufMessageCommand.LOAD_COMPLETE_RSP;
 					break;
 				case 30027:
-					protobufMessageCommand = global::com.zentalia.message.ProtobufMessageCommand.PING_REQ;
+					protobufMessageCommand = global::com.zentalia.message.ProtobufMessageCommand.MysteryShopInfoResponse;
 					break;
 				case 30028:
 					protobufMessageCommand = global::com.zentalia.message.ProtobufMessageCommand.PING_RSP;

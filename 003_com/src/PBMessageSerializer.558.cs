@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Serializer for protobuf-net that is tied to concrete message types. Each Write overload emits
 /// fields in ascending field-number order, with no reflection at runtime.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Writes NotifyMatchResultResponse as field 1 (cmd), then field 2 (playerNum), then any

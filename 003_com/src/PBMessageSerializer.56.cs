@@ -451,7 +451,7 @@ public sealed partial class PBMessageSerializer: TypeModel
                         state = com.zentalia.message.ErrorCode.VerifyExpir;
                         break;
                     case 254:
-                        state = com.zentalia.message.ErrorCode.UserNotExist;
+                        state = com.zentalia.message.ErrorCode.UNION_POST_FULL;
                         break;
                     case 255:
                         state = com.zentalia.message.ErrorCode.PhoneError;

@@ -111,7 +111,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                             break;
 
                         case 30001:
-                            value = ProtobufMessageCommand.REQUEST_LOGIN;
+                            value = ProtobufMessageCommand.InitGameDataRequest;
                             break;
 
                         case 30002:

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Each reader follows the same shape: it walks field headers, creates the target object only when
 /// first needed, and keeps fields it does not know as extension data.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Decodes one NotifyQuitMatchResponse from the reader. If an existing instance is passed in,

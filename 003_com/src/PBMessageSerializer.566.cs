@@ -7,7 +7,7 @@ using System;
 /// through direct ProtoWriter calls with fixed field numbers and wire types, so the bytes on the
 /// wire depend only on the numbers written here.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Writes one NotifyRejectBegEnterResponse as, in order: field 1 (command, varint), field 2

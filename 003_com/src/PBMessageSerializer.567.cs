@@ -1,6 +1,5 @@
 using System;
 using com.zentalia.message;
-using com.zentalia.message.logic;
 using com.zentalia.message.pvp;
 
 public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
@@ -29,8 +28,8 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 					// through to the default branch.
 					int cmd_num = reader.ReadInt32();
 					switch (cmd_num) {
-						case 2003: cmd_val = com.zentalia.message.ProtobufMessageCommand.CS_LOGIN; break;
-						case 2004: cmd_val = com.zentalia.message.ProtobufMessageCommand.CS_CREATE_ROLE; break;
+						case 2003: cmd_val = com.zentalia.message.ProtobufMessageCommand.WCBattleFinishRequest; break;
+						case 2004: cmd_val = com.zentalia.message.ProtobufMessageCommand.WCBattleFinishResponse; break;
 						case 20001: cmd_val = com.zentalia.message.ProtobufMessageCommand.CS_ROOM_PLAYER_READY; break;
 						case 20002: cmd_val = com.zentalia.message.ProtobufMessageCommand.CS_ROOM_PLAYER_UPDATE_DECK; break;
 						case 21001: cmd_val = com.zentalia.message.ProtobufMessageCommand.CS_ROOMLIST; break;
@@ -208,8 +207,8 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 						case 36014: cmd_val = com.zentalia.message.ProtobufMessageCommand.CS_MAIL_REFUSE_GIVING_POWER; break;
 						case 40001: cmd_val = com.zentalia.message.ProtobufMessageCommand.SC_CONNECTION_ERROR; break;
 						case 40002: cmd_val = com.zentalia.message.ProtobufMessageCommand.SC_ROOM_PLAYER_UPDATE_INFO; break;
-						case 40003: cmd_val = com.zentalia.message.ProtobufMessageCommand.SC_LOGIN; break;
-						case 40004: cmd_val = com.zentalia.message.ProtobufMessageCommand.SC_CREATE_ROLE; break;
+						case 40003: cmd_val = com.zentalia.message.ProtobufMessageCommand.NotifyMatchResponse; break;
+						case 40004: cmd_val = com.zentalia.message.ProtobufMessageCommand.BattleQuitMatchRequest; break;
 						case 40005: cmd_val = com.zentalia.message.ProtobufMessageCommand.SC_ROOM_PLAYER_KICKED; break;
 						case 40006: cmd_val = com.zentalia.message.ProtobufMessageCommand.SC_ROOMLIST; break;
 						case 40007: cmd_val = com.zentalia.message.ProtobufMessageCommand.SC_JOINROOM; break;

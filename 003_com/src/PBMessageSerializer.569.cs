@@ -8,7 +8,7 @@ using com.zentalia.message.pvp;
 /// Serializer model that writes messages field by field in protobuf wire format. Each Write
 /// overload handles exactly one message type.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes a NotifyWarInfoResponse as fields 1, 3, 4, 5, 6, 7, 20 and 21, in that order,

@@ -4,7 +4,6 @@ using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 using com.zentalia.message;
 using com.zentalia.message.pvp;
-using com.zentalia.message.sociaty;
 public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel {
 		/// <summary>
 		/// Whitelist of command codes accepted for field 1; a value not listed here makes Read
@@ -12,7 +11,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		/// accepted code must appear literally, and adding a command to the enum without adding it
 		/// here causes that command to be rejected.
 		/// </summary>
-		private static readonly int[] KnownCommandValues = new int[] {
+		private static readonly int[] NotifyWarInfoResponseCommandValues = new int[] {
 			2003, 2004, 20001, 20002, 21001, 21002, 21003, 21004, 21111, 22222,
 			30001, 30002, 30003, 30004, 30005, 30006, 30007, 30008, 30009, 30010,
 			30011, 30012, 30013, 30014, 30015, 30016, 30017, 30018, 30019, 30020,
@@ -72,7 +71,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 					int cmdValue = source.ReadInt32();
 					// Array.IndexOf is a linear scan of the whitelist, run once for each cmd field
 					// read.
-					if (Array.IndexOf(KnownCommandValues, cmdValue) >= 0)
+					if (Array.IndexOf(NotifyWarInfoResponseCommandValues, cmdValue) >= 0)
 					{
 						nextCmd = (com.zentalia.message.ProtobufMessageCommand)cmdValue;
 					}

@@ -395,7 +395,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                     case -201: var_state = global::com.zentalia.message.ErrorCode.CHANNEL_NO_ENOUGH_COINS; break;
                     case 1: var_state = global::com.zentalia.message.ErrorCode.FAIL; break;
                     case 2: var_state = global::com.zentalia.message.ErrorCode.ERR_PASSWORD; break;
-                    case 3: var_state = global::com.zentalia.message.ErrorCode.WRONG_PARAMETER; break;
+                    case 3: var_state = global::com.zentalia.message.ErrorCode.DATA_NOT_SYNC; break;
                     case 80: var_state = global::com.zentalia.message.ErrorCode.NOT_SERVER_MAINTAINER; break;
                     case 81: var_state = global::com.zentalia.message.ErrorCode.SERVER_ERROR_NOT_CREATED; break;
                     case 82: var_state = global::com.zentalia.message.ErrorCode.SERVER_MAINTAINING; break;
@@ -418,7 +418,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                     case 110: var_state = global::com.zentalia.message.ErrorCode.EXIST_CSV; break;
                     case 111: var_state = global::com.zentalia.message.ErrorCode.NO_EXIST_CSV; break;
                     case 112: var_state = global::com.zentalia.message.ErrorCode.IPBAN; break;
-                    case 113: var_state = global::com.zentalia.message.ErrorCode.REDIS_ERROR; break;
+                    case 113: var_state = global::com.zentalia.message.ErrorCode.SKILL_ITEM_EXIST; break;
                     case 114: var_state = global::com.zentalia.message.ErrorCode.MYSQL_ERROR; break;
                     case 115: var_state = global::com.zentalia.message.ErrorCode.NOT_SET_BIRTH; break;
                     case 116: var_state = global::com.zentalia.message.ErrorCode.ENCRYPTOR_CONNECT_FAIL; break;
@@ -431,7 +431,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                     case 132: var_state = global::com.zentalia.message.ErrorCode.PROHIBITED_CONTENTS; break;
                     case 140: var_state = global::com.zentalia.message.ErrorCode.NO_EXIST_ACCOUNT; break;
                     case 141: var_state = global::com.zentalia.message.ErrorCode.NO_EXIST_CHARACTER; break;
-                    case 142: var_state = global::com.zentalia.message.ErrorCode.DATA_ERROR; break;
+                    case 142: var_state = global::com.zentalia.message.ErrorCode.QUEST_RECEIVED; break;
                     case 143: var_state = global::com.zentalia.message.ErrorCode.INVALID_CHARACTER_INFO; break;
                     case 144: var_state = global::com.zentalia.message.ErrorCode.STATUS_NOT_IN_LIST; break;
                     case 145: var_state = global::com.zentalia.message.ErrorCode.ALREADY_STANDBY; break;

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Hand-written read path for protobuf-net, deriving from TypeModel. Each supported message type
 /// gets its own static Read overload that decodes fields by number.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel  {
+public sealed partial class PBMessageSerializer : TypeModel  {
     /// <summary>
     /// Decodes a ReceiveAchievementRequest. Field 1 carries the command code as an int32 varint and
     /// field 2 the achievement id as a string. Any other field number is stored as extension data.

@@ -73,7 +73,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         return instance;
     }
 
-    protected int GetKeyImpl(System.Type type)
+    protected override int GetKeyImpl(System.Type type)
     {
         int result;
         // Types not in knownTypes get -1.

@@ -10,7 +10,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     /// check it first. A key paired with an object of another type throws InvalidCastException.
     /// Nothing in this method reads the type of value to pick or correct the key.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         // The keys form one unbroken range, 0 through 412, one case per type. Any key outside that
         // range, negative or above 412, matches no case and leaves the method without writing any

@@ -3,7 +3,7 @@
 /// Write overload per message type. Each overload writes only the fields it lists, in the order it
 /// lists them.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes an ActivityListRequest to the writer: first the optional command field 1, then any

@@ -2,7 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Reads one ReceiveActivityResponse from the reader and returns it. When instance is null, a
@@ -70,7 +70,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					cmd = com.zentalia.message.ProtobufMessageCommand.LOGIN_REQUEST;
 					break;
 				case 2004:
-					cmd = com.zentalia.message.ProtobufMessageCommand.LOGIN_RESPONSE;
+					cmd = com.zentalia.message.ProtobufMessageCommand.WCBattleFinishResponse;
 					break;
 				case 20001:
 					cmd = com.zentalia.message.ProtobufMessageCommand.CREATE_ROOM_REQUEST;
@@ -1027,7 +1027,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					state = com.zentalia.message.ErrorCode.OK;
 					break;
 				case -10:
-					state = com.zentalia.message.ErrorCode.PHONE_ERROR;
+					state = com.zentalia.message.ErrorCode.CLIENT_MSG_ERROR;
 					break;
 				case -100:
 					state = com.zentalia.message.ErrorCode.NOT_ENOUGH_SCORE;
@@ -1075,7 +1075,7 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					state = com.zentalia.message.ErrorCode.REDIS_OP_ERROR;
 					break;
 				case 100:
-					state = com.zentalia.message.ErrorCode.SYSTEM_ERROR;
+					state = com.zentalia.message.ErrorCode.GOLD_NOT_ENOUGH;
 					break;
 				case 101:
 					state = com.zentalia.message.ErrorCode.NODE_SERVER_CONVERT_ERROR;
@@ -1198,13 +1198,13 @@ public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					state = com.zentalia.message.ErrorCode.PROTOCOL_MBJS_URL_EMPTY;
 					break;
 				case 159:
-					state = com.zentalia.message.ErrorCode.TASK_NOT_FIND;
+					state = com.zentalia.message.ErrorCode.ONESELF_FRIEND_MAX;
 					break;
 				case 160:
 					state = com.zentalia.message.ErrorCode.TASK_IS_FINISHED;
 					break;
 				case 161:
-					state = com.zentalia.message.ErrorCode.TASK_STATE_ERROR;
+					state = com.zentalia.message.ErrorCode.SKIN_EXIST;
 					break;
 				case 162:
 					state = com.zentalia.message.ErrorCode.TASK_PROGRESS_FULL;

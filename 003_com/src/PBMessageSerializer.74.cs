@@ -6,7 +6,7 @@ using com.zentalia.message.activity;
 /// <summary>
 /// 由工具自动生成
 /// </summary>
-public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes field 1 (cmd), then field 2 (state), then any kept extension data, in ascending field
@@ -45,7 +45,7 @@ public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
                 case ProtobufMessageCommand.CMD_MAIL_READ_JUST_REQ: ProtoWriter.WriteInt32(21001, dest); break;
                 case ProtobufMessageCommand.CMD_MAIL_DELETE_REQ: ProtoWriter.WriteInt32(21002, dest); break;
                 case ProtobufMessageCommand.CMD_MAIL_FETCH_MTOR_REQ: ProtoWriter.WriteInt32(21003, dest); break;
-                case ProtobufMessageCommand.CMD_MAIL_READ_REQ: ProtoWriter.WriteInt32(21004, dest); break;
+                case ProtobufMessageCommand.HeartbeatResponse: ProtoWriter.WriteInt32(21004, dest); break;
                 case ProtobufMessageCommand.CMD_MAIL_PROTECT_REQ: ProtoWriter.WriteInt32(21111, dest); break;
                 case ProtobufMessageCommand.CMD_MAIL_UNPROTECT_REQ: ProtoWriter.WriteInt32(22222, dest); break;
                 case ProtobufMessageCommand.CMD_PET_FUSION_REQ: ProtoWriter.WriteInt32(30001, dest); break;
@@ -419,7 +419,7 @@ public sealed class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
                 case ErrorCode.ERROR_NO_VERSION: ProtoWriter.WriteInt32(149, dest); break;
                 case ErrorCode.ERROR_USE_ITEM_EXIST: ProtoWriter.WriteInt32(150, dest); break;
                 case ErrorCode.ERROR_NO_ROBOT:ProtoWriter.WriteInt32(151,dest);break;
-                case ErrorCode.ERROR_CDKEY_INVALID:ProtoWriter.WriteInt32(152,dest);break;
+                case ErrorCode.COULD_NOT_ADD_ONESELF:ProtoWriter.WriteInt32(152,dest);break;
                 case ErrorCode.ERROR_CDKEY_USED:ProtoWriter.WriteInt32(153,dest);break;
                 case ErrorCode.ERROR_CDKEY_USED_OF_ONE:ProtoWriter.WriteInt32(154,dest);break;
                 case ErrorCode.ERROR_CDKEY_OUT_OF_DATE:ProtoWriter.WriteInt32(155,dest);break;

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// A hand-written protobuf-net type model that decodes ReceiveLivenessBoxResponse field by field,
 /// using explicit enum tables for the command and the status.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
     /// <summary>
     /// Fills x from the reader and returns it. A null x is replaced by a new instance the first
@@ -38,13 +38,13 @@ public sealed class PBMessageSerializer : TypeModel
                         switch (value)
                         {
                             case 2003:
-                                x.cmd = com.zentalia.message.ProtobufMessageCommand.ReceiveLivenessBoxResponse;
+                                x.cmd = com.zentalia.message.ProtobufMessageCommand.WCBattleFinishRequest;
                                 break;
                             case 2004:
                                 x.cmd = com.zentalia.message.ProtobufMessageCommand.ReceiveLivenessBoxResponseReconnectResume;
                                 break;
                             case 20001:
-                                x.cmd = com.zentalia.message.ProtobufMessageCommand.LoginResponse;
+                                x.cmd = com.zentalia.message.ProtobufMessageCommand.LoginRequest;
                                 break;
                             case 20002:
                                 x.cmd = com.zentalia.message.ProtobufMessageCommand.TcpReconnectResume;
@@ -68,10 +68,10 @@ public sealed class PBMessageSerializer : TypeModel
                                 x.cmd = com.zentalia.message.ProtobufMessageCommand.FortuneUseBalanceResponse;
                                 break;
                             case 30001:
-                                x.cmd = com.zentalia.message.ProtobufMessageCommand.ChargeRequest;
+                                x.cmd = com.zentalia.message.ProtobufMessageCommand.InitGameDataRequest;
                                 break;
                             case 30002:
-                                x.cmd = com.zentalia.message.ProtobufMessageCommand.ChargeResponse;
+                                x.cmd = com.zentalia.message.ProtobufMessageCommand.InitGameDataResponse;
                                 break;
                             case 30003:
                                 x.cmd = com.zentalia.message.ProtobufMessageCommand.QueryUserChargeRequest;
@@ -236,16 +236,16 @@ public sealed class PBMessageSerializer : TypeModel
                                 x.cmd = com.zentalia.message.ProtobufMessageCommand.GetIconResponse;
                                 break;
                             case 30060:
-                                x.cmd = com.zentalia.message.ProtobufMessageCommand.GetMailListRequest;
+                                x.cmd = com.zentalia.message.ProtobufMessageCommand.Back2LoginResponse;
                                 break;
                             case 30061:
-                                x.cmd = com.zentalia.message.ProtobufMessageCommand.GetMailListResponse;
+                                x.cmd = com.zentalia.message.ProtobufMessageCommand.VIPInfoRequest;
                                 break;
                             case 30062:
-                                x.cmd = com.zentalia.message.ProtobufMessageCommand.MailAttachRequest;
+                                x.cmd = com.zentalia.message.ProtobufMessageCommand.VIPInfoResponse;
                                 break;
                             case 30063:
-                                x.cmd = com.zentalia.message.ProtobufMessageCommand.MailAttachResponse;
+                                x.cmd = com.zentalia.message.ProtobufMessageCommand.ReceiveVIPRewardRequest;
                                 break;
                             case 30064:
                                 x.cmd = com.zentalia.message.ProtobufMessageCommand.ImportPlayerAccountRequest;
@@ -563,10 +563,10 @@ public sealed class PBMessageSerializer : TypeModel
                                 x.cmd = com.zentalia.message.ProtobufMessageCommand.RichMaShangFenHongResponse;
                                 break;
                             case 34009:
-                                x.cmd = com.zentalia.message.ProtobufMessageCommand.ActivityListRequest;
+                                x.cmd = com.zentalia.message.ProtobufMessageCommand.AchievementListRequest;
                                 break;
                             case 34010:
-                                x.cmd = com.zentalia.message.ProtobufMessageCommand.ActivityListResponse;
+                                x.cmd = com.zentalia.message.ProtobufMessageCommand.AchievementListResponse;
                                 break;
                             case 34011:
                                 x.cmd = com.zentalia.message.ProtobufMessageCommand.GetActivtyAwardRequest;
@@ -1012,7 +1012,7 @@ public sealed class PBMessageSerializer : TypeModel
                                 x.state = com.zentalia.message.ErrorCode.ParseError;
                                 break;
                             case 2:
-                                x.state = com.zentalia.message.ErrorCode.DBError;
+                                x.state = com.zentalia.message.ErrorCode.DATA_NOT_MACTH;
                                 break;
                             case 3:
                                 x.state = com.zentalia.message.ErrorCode.LogicError;

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Generated-style serializer model: each Write overload emits one message type field by field in
 /// ascending field-number order, using protobuf-net's low-level ProtoWriter instead of reflection.
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
   /// <summary>
   /// Writes a ReceiveLivenessQuestRequest as field 1 (cmd, varint) and then field 2 (id,

@@ -3,7 +3,7 @@
 /// Custom protobuf-net type model. Each message type gets its own static Read that decodes fields
 /// directly, instead of going through reflection-based serialization.
 /// </summary>
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills a ReceiveLivenessQuestRequest from the reader, field by field, until the current

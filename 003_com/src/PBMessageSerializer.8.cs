@@ -786,10 +786,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case com.zentalia.message.ProtobufMessageCommand.CMD_MAIL_NOTIFY_RESPONSE:
 				ProtoWriter.WriteInt32(36012, b);
 				break;
-			case com.zentalia.message.ProtobufMessageCommand.CMD_DELETE_MAIL_REQUEST:
+			case com.zentalia.message.ProtobufMessageCommand.OnlineRewardInfoResponse:
 				ProtoWriter.WriteInt32(36013, b);
 				break;
-			case com.zentalia.message.ProtobufMessageCommand.CMD_DELETE_MAIL_RESPONSE:
+			case com.zentalia.message.ProtobufMessageCommand.ReceiveOnlineRewardRequest:
 				ProtoWriter.WriteInt32(36014, b);
 				break;
 			case com.zentalia.message.ProtobufMessageCommand.CMD_SUBMIT_PIC_REQUEST:
@@ -834,10 +834,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_STATUS_RESPONSE:
 				ProtoWriter.WriteInt32(40014, b);
 				break;
-			case com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_LIST_REQUEST:
+			case com.zentalia.message.ProtobufMessageCommand.CreateRoomRequest:
 				ProtoWriter.WriteInt32(40015, b);
 				break;
-			case com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_LIST_RESPONSE:
+			case com.zentalia.message.ProtobufMessageCommand.CreateRoomResponse:
 				ProtoWriter.WriteInt32(40016, b);
 				break;
 			case com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_REQUEST_LIST_REQUEST:
@@ -936,10 +936,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case com.zentalia.message.ProtobufMessageCommand.CMD_GARGANTUA_PLAY_INFO_RESPONSE:
 				ProtoWriter.WriteInt32(40048, b);
 				break;
-			case com.zentalia.message.ProtobufMessageCommand.CMD_CHAT_HISTORY_REQUEST:
+			case com.zentalia.message.ProtobufMessageCommand.BattleAgainResponse:
 				ProtoWriter.WriteInt32(40049, b);
 				break;
-			case com.zentalia.message.ProtobufMessageCommand.CMD_CHAT_HISTORY_RESPONSE:
+			case com.zentalia.message.ProtobufMessageCommand.NotifyBattleAgainResponse:
 				ProtoWriter.WriteInt32(40050, b);
 				break;
 			case com.zentalia.message.ProtobufMessageCommand.CMD_ALREADY_BACK_CHIP:

@@ -965,7 +965,7 @@ public sealed partial class PBMessageSerializer : TypeModel{
       com.zentalia.message.ErrorCode state__ = a.state;
       // A successful reply leaves field 2 out entirely. The reader must therefore treat a missing
       // field 2 as NO_ERROR.
-      if(state__ != com.zentalia.message.ErrorCode.NO_ERROR){
+      if(state__ != com.zentalia.message.ErrorCode.SUCCESS){
          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
          // As with cmd, each error code's wire value is fixed by its case, so renumbering the enum
          // leaves the wire format unchanged.
@@ -975,7 +975,7 @@ public sealed partial class PBMessageSerializer : TypeModel{
             default:
                ProtoBuf.ProtoWriter.ThrowEnumException(b, state__);
                break;
-            case com.zentalia.message.ErrorCode.NO_ERROR:
+            case com.zentalia.message.ErrorCode.SUCCESS:
                ProtoBuf.ProtoWriter.WriteInt32(0, b);
                break;
             case com.zentalia.message.ErrorCode.SERVER_INTERNAL_ERROR:
@@ -1003,7 +1003,7 @@ public sealed partial class PBMessageSerializer : TypeModel{
             case com.zentalia.message.ErrorCode.ERROR_ACCOUNT_NOT_EXIST:
                ProtoBuf.ProtoWriter.WriteInt32(2, b);
                break;
-            case com.zentalia.message.ErrorCode.ERROR_PLAYER_EXIST:
+            case com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
                ProtoBuf.ProtoWriter.WriteInt32(3, b);
                break;
             case com.zentalia.message.ErrorCode.ERROR_INVALID_DATA:

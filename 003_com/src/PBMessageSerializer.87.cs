@@ -369,7 +369,7 @@ using com.zentalia.message.activity;
           case ProtobufMessageCommand.CMD_GET_MAIL_MESSAGE_DETAIL_RESULT:
             ProtoWriter.WriteInt32(31004, ref_writer);
             break;
-          case ProtobufMessageCommand.CMD_GET_MAIL_ATTACHMENT_REQUEST:
+          case ProtobufMessageCommand.FindFriendResponse:
             ProtoWriter.WriteInt32(31005, ref_writer);
             break;
           case ProtobufMessageCommand.CMD_GET_MAIL_ATTACHMENT_RESULT:
@@ -384,7 +384,7 @@ using com.zentalia.message.activity;
           case ProtobufMessageCommand.CMD_NEW_INFO_COUNT_RESULT:
             ProtoWriter.WriteInt32(31009, ref_writer);
             break;
-          case ProtobufMessageCommand.CMD_GET_ACTIVITY_INFO_REQUEST:
+          case ProtobufMessageCommand.FeedbackAddFriendRequest:
             ProtoWriter.WriteInt32(31010, ref_writer);
             break;
           case ProtobufMessageCommand.CMD_GET_ACTIVITY_INFO_RESULT:
@@ -543,7 +543,7 @@ using com.zentalia.message.activity;
           case ProtobufMessageCommand.CMD_DISCONNECT:
             ProtoWriter.WriteInt32(33003, ref_writer);
             break;
-          case ProtobufMessageCommand.CMD_PING:
+          case ProtobufMessageCommand.SellItemRequest:
             ProtoWriter.WriteInt32(33004, ref_writer);
             break;
           case ProtobufMessageCommand.CMD_MY_PARAMETERS:

@@ -1,37 +1,7 @@
-using com.zentalia.message.perform;
-using com.zentalia.message.reward;
-using com.zentalia.message.info;
-using com.zentalia.message.account;
-using com.zentalia.message.signature;
-using com.zentalia.message.skill;
-using com.zentalia.message.split;
-using com.zentalia.message.master;
-using com.zentalia.message.account.recommend;
-using com.zentalia.message.tiandi;
-using com.zentalia.message.union;
-using com.zentalia.message.account.relationship;
 using com.zentalia.message.activity;
-using com.zentalia.message.common;
-using com.zentalia.message.goods;
-using com.zentalia.message.display;
-using com.zentalia.message.battle;
-using com.zentalia.message.zhouqi;
-using com.zentalia.message.guide;
-using com.zentalia.message.tianshu;
-using com.zentalia.message.activitys;
-using com.zentalia.message.ranking;
-using com.zentalia.message.bag;
 using com.zentalia.message.chat;
-using com.zentalia.message.trigram;
 using com.zentalia.message;
 using com.zentalia.message.mail;
-using com.zentalia.message.assion;
-using com.zentalia.message.mission;
-using com.zentalia.message.generals;
-using com.zentalia.message.inscription;
-using com.zentalia.message.shop;
-using com.zentalia.message.active;
-using com.zentalia.message.fort;
 
 sealed public partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 /// <summary>

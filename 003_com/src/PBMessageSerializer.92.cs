@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// <summary>
 /// 协议号读写接口
 /// </summary>
-public sealed class PBMessageSerializer : TypeModel
+public sealed partial class PBMessageSerializer : TypeModel
 {
 	/// <summary>
 	/// Reads a ReceiveSevenDayRequest from the protobuf stream. When obj is passed in, the fields

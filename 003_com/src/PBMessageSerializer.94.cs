@@ -111,7 +111,7 @@ using ProtoBuf.Meta;
                 cmdDereived = com.zentalia.message.ProtobufMessageCommand.CLEAN_TEAM_DATA_RESPONSE;
                 break;
               case 30015:
-                cmdDereived = com.zentalia.message.ProtobufMessageCommand.ADD_FRIEND_RESPONSE;
+                cmdDereived = com.zentalia.message.ProtobufMessageCommand.SelectSkillResponse;
                 break;
               case 30016:
                 cmdDereived = com.zentalia.message.ProtobufMessageCommand.AGREE_FRIEND_RESPONSE;
@@ -240,7 +240,7 @@ using ProtoBuf.Meta;
                 cmdDereived = com.zentalia.message.ProtobufMessageCommand.HANDLE_TEAM_INVITE_RESPONSE;
                 break;
               case 30061:
-                cmdDereived = com.zentalia.message.ProtobufMessageCommand.TEAM_INVITE_RESPONSE;
+                cmdDereived = com.zentalia.message.ProtobufMessageCommand.VIPInfoRequest;
                 break;
               case 30062:
                 cmdDereived = com.zentalia.message.ProtobufMessageCommand.GET_LUCKY_HERO_RESPONSE;
@@ -999,7 +999,7 @@ using ProtoBuf.Meta;
                 stateDereived = com.zentalia.message.ErrorCode.LOCAL_REQUEST_TIME_OUT;
                 break;
               case 1:
-                stateDereived = com.zentalia.message.ErrorCode.SERVER_INTERNAL_ERROR;
+                stateDereived = com.zentalia.message.ErrorCode.DATA_NOT_EXIST;
                 break;
               case 2:
                 stateDereived = com.zentalia.message.ErrorCode.INVALID_PARAMETER;
@@ -1032,10 +1032,10 @@ using ProtoBuf.Meta;
                 stateDereived = com.zentalia.message.ErrorCode.LOGIN_PARAM_ERROR;
                 break;
               case 88:
-                stateDereived = com.zentalia.message.ErrorCode.PASSWORD_ERROR;
+                stateDereived = com.zentalia.message.ErrorCode.LOGIN_FAIL;
                 break;
               case 100:
-                stateDereived = com.zentalia.message.ErrorCode.PLAYER_NOT_EXIST;
+                stateDereived = com.zentalia.message.ErrorCode.ERROR_PLAYER_EXIST;
                 break;
               case 101:
                 stateDereived = com.zentalia.message.ErrorCode.PLAYER_INFO_ABNORMAL;
@@ -1083,13 +1083,13 @@ using ProtoBuf.Meta;
                 stateDereived = com.zentalia.message.ErrorCode.CANNOT_SEARCH_SELF;
                 break;
               case 116:
-                stateDereived = com.zentalia.message.ErrorCode.GOLD_NOT_ENOUGH;
+                stateDereived = com.zentalia.message.ErrorCode.ROOM_FULL;
                 break;
               case 117:
-                stateDereived = com.zentalia.message.ErrorCode.DIAMOND_NOT_ENOUGH;
+                stateDereived = com.zentalia.message.ErrorCode.ROOM_PERMISSION_DENIED;
                 break;
               case 118:
-                stateDereived = com.zentalia.message.ErrorCode.PLAYER_LEVEL_NOT_ENOUGH;
+                stateDereived = com.zentalia.message.ErrorCode.ROOM_NOT_IN;
                 break;
               case 119:
                 stateDereived = com.zentalia.message.ErrorCode.PLAYER_LEVEL_TOO_HIGH;
@@ -1107,22 +1107,22 @@ using ProtoBuf.Meta;
                 stateDereived = com.zentalia.message.ErrorCode.FORBID_UNBIND_TEMPORARILY;
                 break;
               case 140:
-                stateDereived = com.zentalia.message.ErrorCode.PACKAGE_FULL;
+                stateDereived = com.zentalia.message.ErrorCode.ACTIVITY_CLOSING;
                 break;
               case 141:
                 stateDereived = com.zentalia.message.ErrorCode.PACKAGE_DATA_ERROR;
                 break;
               case 142:
-                stateDereived = com.zentalia.message.ErrorCode.ITEM_NOT_ENOUGH;
+                stateDereived = com.zentalia.message.ErrorCode.QUEST_RECEIVED;
                 break;
               case 143:
-                stateDereived = com.zentalia.message.ErrorCode.ITEM_NOT_EXIST;
+                stateDereived = com.zentalia.message.ErrorCode.GROW_QUEST_NOT_FINISH;
                 break;
               case 144:
                 stateDereived = com.zentalia.message.ErrorCode.ITEM_NOT_USABLE;
                 break;
               case 145:
-                stateDereived = com.zentalia.message.ErrorCode.COIN_NOT_ENOUGH;
+                stateDereived = com.zentalia.message.ErrorCode.ACHIEVEMENT_NOT_FINISH;
                 break;
               case 146:
                 stateDereived = com.zentalia.message.ErrorCode.SPEAKER_LIMIT;

@@ -1,4 +1,4 @@
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Reads one ReceiveSignInRequest from the reader and returns it, filling the passed instance
     /// when one is given or creating one otherwise. Fields may arrive in any order and any number

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class PBMessageSerializer : TypeModel {
+public sealed partial class PBMessageSerializer : TypeModel {
     private static void Write(com.zentalia.message.activity.ReceiveSignInResponse obj, ProtoWriter dest)
     {
         // Only the exact type is accepted; a subclass would carry fields this method does not

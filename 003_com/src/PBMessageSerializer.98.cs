@@ -4,7 +4,7 @@ using System.Linq;
 using ProtoBuf;
 using System.Reflection.Emit;
 
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Command codes that may appear in field 1. Each Range(start, count) adds count consecutive

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using PBMessage;
 
 public sealed partial class PBMessageSerializer : TypeModel
 {

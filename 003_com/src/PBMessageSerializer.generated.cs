@@ -8,7 +8,7 @@
 #pragma warning restore CS1591
 #pragma warning restore CS0612
 
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
     private static global::com.zentalia.message.activity.ReceiveGrowQuestRequest Read(global::com.zentalia.message.activity.ReceiveGrowQuestRequest? instance, ProtoBuf.ProtoReader source)
     {

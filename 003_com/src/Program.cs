@@ -1,6 +1,6 @@
 using System;
 
-public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 {
 			/// <summary>
 			/// Writes a ReceiveLivenessBoxRequest as protobuf. Field 1 is the command as a varint

@@ -1,5 +1,4 @@
 using UnityEngine;
-using dravirio.core;
 using com.zentalia.message.player;
 
 namespace BeginnerGuide

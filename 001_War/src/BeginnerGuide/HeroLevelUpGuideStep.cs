@@ -1,5 +1,4 @@
 using UnityEngine;
-using StepGuideData;
 using Utils;
 
 namespace BeginnerGuide

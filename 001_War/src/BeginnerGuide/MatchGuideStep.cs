@@ -1,5 +1,4 @@
 using UnityEngine;
-using StepGuideData;
 using Logic;
 using Utils;
 

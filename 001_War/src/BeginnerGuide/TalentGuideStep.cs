@@ -1,5 +1,4 @@
 using com.zentalia.message.player;
-using dravirio.core;
 using UnityEngine;
 
 namespace BeginnerGuide

@@ -1,5 +1,4 @@
 using DG.Tweening;
-using Excel2Json;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,7 +9,6 @@ using Common;
 using GameUtils;
 using Logic;
 using Home;
-using Module.Log;
 using Table;
 using Audio;
 using ComZentaliaMessagePlayer = com.zentalia.message.player;

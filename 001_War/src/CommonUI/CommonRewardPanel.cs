@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Common;
 using com.zentalia.message.player;
-using com.zentalia.message.msgpc;
 using Logic;
 using TMPro;
 using UnityEngine;

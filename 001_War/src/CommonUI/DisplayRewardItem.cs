@@ -1,6 +1,5 @@
 using Common;
 using com.zentalia.message.player;
-using com.zentalia.message.msgpc;
 using DG.Tweening;
 using Logic;
 using TMPro;

@@ -1,5 +1,4 @@
 using Logic;
-using MyExtension;
 using PELDENO;
 using UnityEngine;
 using UnityEngine.UI;

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
 using Table;
-using PBProtocal_Person;
 using Logic;
 using DG.Tweening;
 using GameUtils;

@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using Config;
-using GameLogin;
 using Logic;
 using Table;
 using UnityEngine;

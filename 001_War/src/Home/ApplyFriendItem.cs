@@ -1,9 +1,5 @@
-using Common.ConfigData;
-using Common.WebAPI;
 using GameUtils;
 using Logic;
-using PBMessage;
-using PFEffectNs;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,3 @@
-using PBMessage;
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;

@@ -22,7 +22,7 @@ namespace Home
         public TextMeshProUGUI textBoxLv;
         public TextMeshProUGUI textCount;
         public PackInfo packInfo;
-        public ObriMex.BackPack backPackUIMode;
+        public global::ObriMex.BackPack backPackUIMode;
 
         void Start()
         {

@@ -1,4 +1,3 @@
-using Framework.Network;
 using Logic;
 using System;
 using System.Collections.Generic;

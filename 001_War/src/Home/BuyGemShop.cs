@@ -1,7 +1,6 @@
 using Logic;
 using UnityEngine;
 using PELDENO;
-using GlobalSurface;
 using GameUtils;
 using UnityEngine.UI;
 

@@ -1,9 +1,4 @@
-using Common.ConfigData;
-using Common.WebAPI;
 using Logic;
-using NetWorkClient;
-using PBMessage;
-using PFEffectNs;
 using System.Collections;
 using System.Runtime.CompilerServices;
 using Table;

@@ -2,8 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using Logic;
 using Table;
-using MyHashMap;
-using Wilberforce;
 using TMPro;
 using Common;
 

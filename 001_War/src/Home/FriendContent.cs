@@ -7,7 +7,6 @@ using UnityEngine.UI;
 using Logic;
 using Table;
 using TMPro;
-using Coffee.UIEffects;
 using DG.Tweening;
 
 namespace Home

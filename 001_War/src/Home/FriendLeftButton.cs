@@ -1,16 +1,9 @@
 using UnityEngine.UI;
 using PELDENO;
 using Logic;
-using PBMessage;
-using NetWorkClient;
-using PFEffectNs;
 using Common;
-using PFEffectNs.Module_Common.Scripts.Module_Rank;
-using Common.WebAPI;
-using Common.ConfigData;
 using System.Runtime.CompilerServices;
 using Table;
-using PBMessage;
 using PELDENO;
 
 using UnityEngine;

@@ -1,4 +1,3 @@
-using Celebration;
 using GameUtils;
 using Logic;
 using System;
@@ -9,14 +8,7 @@ using UnityEngine.EventSystems;
 using TMPro;
 using PELDENO;
 using Table;
-using com.zentalia.data.group.pub.common;
-using com.zentalia.data.group.pub.user;
-using UsePartnerContent;
-using com.zentalia.data.group.group.user;
 using Common;
-using PVPData;
-using Plugin.Push;
-using Push;
 
 namespace Home
 {

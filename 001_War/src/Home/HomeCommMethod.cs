@@ -3,7 +3,6 @@ using System;
 using Logic;
 using Table;
 using UnityEngine;
-using PBProtocal_Person;
 using UnityEngine.UI;
 using DG.Tweening;
 using TMPro;

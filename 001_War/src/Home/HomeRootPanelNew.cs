@@ -16,18 +16,9 @@ using CommonUI;
 using Audio;
 using com.zentalia.message.player;
 using com.zentalia.message.pvp;
-using com.zentalia.message.adver;
 using com.zentalia.message.chat;
 using com.zentalia.message.friend;
-using com.zentalia.message.item;
-using com.zentalia.message.bag;
-using com.zentalia.message.task;
-using com.zentalia.message.achievement;
 using com.zentalia.message.activity;
-using com.zentalia.message.target;
-using com.zentalia.message.mainui;
-using com.zentalia.message.season;
-using com.zentalia.message.monthCard;
 using DG.Tweening;
 
 namespace Home

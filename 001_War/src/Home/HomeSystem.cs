@@ -1,10 +1,6 @@
 using Common;
 using Logic;
 using Message;
-using PBMessage;
-using PF;
-using PF.Commodity;
-using PF.Home;
 using PELDENO;
 using System;
 using System.IO;

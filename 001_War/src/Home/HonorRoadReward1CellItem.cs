@@ -6,7 +6,6 @@ using TMPro;
 using GameUtils;
 using Logic;
 using System;
-using Language;
 
 namespace Home
 {

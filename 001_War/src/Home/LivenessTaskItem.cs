@@ -1,3 +1,4 @@
+using GameUtils;
 using Logic;
 using System.Collections.Generic;
 using TMPro;

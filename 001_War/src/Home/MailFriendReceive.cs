@@ -1,5 +1,4 @@
 using Logic;
-using PBProtocal_Person;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,17 +1,11 @@
 using UnityEngine.UI;
 using PELDENO;
-using PBMessage;
 using Table;
-using NetWorkClient;
-using PFEffectNs;
 using UnityEngine;
 using Logic;
-using Common.WebAPI;
 using PELDENO;
-using Common.ConfigData;
 using System.Runtime.CompilerServices;
 using DG.Tweening;
-using PBMessage;
 using UnityEngine.UI;
 using PELDENO;
 

@@ -5,13 +5,9 @@ using Logic;
 using Common;
 using System;
 using TMPro;
-using protocol;
-using Boomlagoon.JSON;
 using Spine.Unity;
 using com.zentalia.message;
-using com.zentalia.message.invite;
 using com.zentalia.message.player;
-using ThinkingAnalytics;
 using GameUtils;
 using Spine;
 

@@ -1,6 +1,5 @@
 using GameUtils;
 using Logic;
-using MyHashMap;
 using Table;
 using TMPro;
 using UnityEngine;
@@ -294,7 +293,7 @@ namespace Home
             }
             if (system.mainPannel.panelObriMex != null)
             {
-                system.mainPannel.panelObriMex.GetComponent<ObriMex.HeroUIMode>().SetRefreshHeroInforation();
+                system.mainPannel.panelObriMex.GetComponent<global::ObriMex.HeroUIMode>().SetRefreshHeroInforation();
                 CommView.ItemRoleMap[heroId].GetComponent<TreeRoleItem>().roleItemId=heroId;
                 CommView.ItemRoleMap[heroId].GetComponent<TreeRoleItem>().OnRoleItemClick();
             }
@@ -308,7 +307,7 @@ namespace Home
             }
             if (system.mainPannel.panelObriMex != null)
             {
-                TreeRoleFaceSkin roleFaceSkin = system.mainPannel.panelObriMex.GetComponent<ObriMex.HeroUIMode>().panelRoleFaceSkin.GetComponent<TreeRoleFaceSkin>();
+                TreeRoleFaceSkin roleFaceSkin = system.mainPannel.panelObriMex.GetComponent<global::ObriMex.HeroUIMode>().panelRoleFaceSkin.GetComponent<TreeRoleFaceSkin>();
                 Debug.Log("id,........." + roleFaceSkin.roleChooseId);
                 roleFaceSkin.getRoleDec(roleFaceSkin.roleChooseId);
             }

@@ -1,10 +1,5 @@
 using com.zentalia.message;
-using Excel;
-using Framework.Hotfix;
-using Framework.Network;
 using GameUtils;
-using Google.Protobuf.Protocol;
-using GSDK;
 using Logic;
 using System;
 using System.Collections;

@@ -4,7 +4,6 @@ using Logic;
 using UnityEngine;
 using UnityEngine.UI;
 using GameUtils;
-using ObveVia.Tool.Helper;
 using TMPro;
 
 namespace Home

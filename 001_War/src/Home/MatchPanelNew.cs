@@ -1,6 +1,5 @@
 using com.zentalia.message.pvp;
 using Message;
-using HomeUI;
 using TMPro;
 using Table;
 using Logic;

@@ -1,5 +1,4 @@
 using Logic;
-using PF;
 using PELDENO;
 using TMPro;
 using UnityEngine;

@@ -2,7 +2,6 @@ using UnityEngine;//引用命名空间
 
 using PELDENO;
 using GameUtils;
-using GlobalSurface;
 using Logic;
 using System.Collections.Generic;
 

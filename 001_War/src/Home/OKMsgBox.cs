@@ -29,7 +29,7 @@ namespace Home
             Close();
             if (IsGotoLogin)
             {
-                GameRoot.instance.SetGameState(Logic.GameSystemState.LOGIN, null);
+                GameRoot.instance.SetGameState((int)GameState.LOGIN, null);
             }
         }
 

@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using PELDENO;
 using GameUtils;
-using GlobalSurface;
 
 namespace Home
 {

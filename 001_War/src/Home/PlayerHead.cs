@@ -1,4 +1,3 @@
-using Celebration;
 using GameUtils;
 using Logic;
 using System;

@@ -1,6 +1,5 @@
 using UnityEngine;//引用命名空间
 using PELDENO;
-using GlobalSurface;
 using Logic;
 using UnityEngine.UI;
 using GameUtils;

@@ -1,5 +1,4 @@
 using GameUtils;
-using PELDENO.Carousel;
 using System;
 using Table;
 using UnityEngine;

@@ -1,5 +1,3 @@
-using Message.Plugin.PBMessagePlugin.Protocol;
-using Message.Plugin.PBMessagePlugin.Task;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;

@@ -1,6 +1,5 @@
 using Common;
 using com.zentalia.message;
-using com.zentalia.message.home;
 using GameUtils;
 using Logic;
 using System;

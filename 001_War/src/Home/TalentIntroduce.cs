@@ -1,4 +1,5 @@
 using CommonUI;
+using GameUtils;
 using Logic;
 using PELDENO;
 using Table;

@@ -3,9 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Table;
 using GameUtils;
-using LitJson;
 using UnityEngine.UI;
-using Location;
 
 namespace Home
 {

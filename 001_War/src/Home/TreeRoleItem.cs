@@ -2,7 +2,6 @@ using GameUtils;
 using Logic;
 using UnityEngine;
 using UnityEngine.UI;
-using HomeUI;
 using ObriMex;
 using Table;
 

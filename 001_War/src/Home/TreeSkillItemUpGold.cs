@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Config;
 using Logic;
+using com.zentalia.message;
 
 namespace Home {
     /// <summary>

@@ -1,6 +1,5 @@
 using DG.Tweening.Plugins.Core.PathCore;
 using Net;
-using Protocol;
 using UnityEngine;
 
 namespace Logic

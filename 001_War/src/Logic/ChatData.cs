@@ -1,7 +1,6 @@
 using UnityEngine;
 using DateTime = System.DateTime;
 using com.zentalia.message;
-using App.Event;
 using com.zentalia.message.chat;
 
 namespace Logic

@@ -1,4 +1,5 @@
 using Message;
+using ServerCmd = com.zentalia.message.ProtobufMessageCommand;
 using Net;
 using Newtonsoft.Json;
 using System;
@@ -7,7 +8,6 @@ using System.Collections.Generic;
 using System.IO;
 using Table;
 using UnityEngine;
-using datalogic;
 using com.zentalia.message;
 
 namespace Logic

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine.EventSystems;
-using Game;
 using GameUtils;
 using DG.Tweening;
 using Table;

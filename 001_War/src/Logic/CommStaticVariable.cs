@@ -1,4 +1,3 @@
-using Protocol;
 using System;
 using TMPro;
 using UnityEngine;

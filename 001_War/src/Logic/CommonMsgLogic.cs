@@ -2,8 +2,7 @@ using UnityEngine;
 using Net;
 using System.IO;
 using Message;
-using Protocol;
-using Mosframe;
+using ServerCmd = com.zentalia.message.ProtobufMessageCommand;
 using Utils;
 using com.zentalia.message.pvp;
 using com.zentalia.message;
@@ -24,7 +23,7 @@ namespace Logic
             // Handlers are keyed by message id; RegisterEvent is called once per id here, in the
             // constructor.
             netMsgMap = new ProtoMsgFunMap();
-            netMsgMap.RegisterEvent((ushort)ServerCmd.PlayerBalanceResponse, OnPlayerBalanceResponse);
+            netMsgMap.RegisterEvent((ushort)ServerCmd.ChangeBalanceResponse, OnPlayerBalanceResponse);
             netMsgMap.RegisterEvent((ushort)ServerCmd.ExpireInfoResponse, OnExpireInfoResponse);
             netMsgMap.RegisterEvent((ushort)ServerCmd.NotifyEnterRoomResponse, OnNotifyEnterRoomResponse);
             netMsgMap.RegisterEvent((ushort)ServerCmd.NotifyExitRoomResponse, OnNotifyExitRoomResponse);
@@ -40,7 +39,7 @@ namespace Logic
         {
             // Kept apart from the constructor because it reads gamePlayer.friendsManager, so it
             // must run only after the game player exists.
-            netMsgMap.RegisterEvent((ushort)ServerCmd.QueryPlayerFriendResponse, GameRoot.instance.gamePlayer.friendsManager.Response_PlayerFriend);
+            netMsgMap.RegisterEvent((ushort)ServerCmd.PlayerFriendListResponse, GameRoot.instance.gamePlayer.friendsManager.Response_PlayerFriend);
         }
         /// <summary>
         /// 过期信息服务器回应

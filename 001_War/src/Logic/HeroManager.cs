@@ -5,6 +5,7 @@ using System.IO;
 using Utils;
 using com.zentalia.message.player;
 using Message;
+using ProtoCmd = com.zentalia.message.ProtobufMessageCommand;
 using Table;
 using Home;
 

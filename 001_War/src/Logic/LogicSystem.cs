@@ -10,7 +10,6 @@ using Table;
 using UnityEngine;
 using Utils;
 using DG.Tweening;
-using Home.TipsModel;
 using Newtonsoft.Json;
 
 

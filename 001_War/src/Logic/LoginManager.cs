@@ -1,14 +1,12 @@
-using Common.HotfixAsync;
 
 using System.IO;
 
 using com.zentalia.message;
 using com.zentalia.message.general;
 using Common;
-using Analytics;
-using Common.Utils;
 using Utils;
 using Message;
+using Cmd = com.zentalia.message.ProtobufMessageCommand;
 
 namespace Logic
 {
@@ -35,7 +33,7 @@ namespace Logic
         {
             LoginRequest request = new LoginRequest();
 
-            string url = "http://192.168.1.88:10011/";
+            string url = GameRoot.instance.constantDefine.Host;
             ProtoMsgHttpPost.CreatePost(url, (int)request.cmd, request, Response_LoginResponse);
         }
 
@@ -61,7 +59,7 @@ namespace Logic
             {
                 if (login_EventHandler != null) login_EventHandler(0);
             }
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.CMD_LOGIN_RESPONSE); 
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.LoginResponse); 
         }
 
         /// <summary>
@@ -70,7 +68,7 @@ namespace Logic
         public void Request_LoginGame()
         {
             LoginGameRequest request = new LoginGameRequest();
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.CMD_GAME_LOGIN_RESPONSE, Response_LoginGame);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.LoginGameResponse, Response_LoginGame);
             // Sent with the extra false argument, unlike the quest requests.
             GameRoot.instance.SendData((int)request.cmd, request, false);
         }
@@ -89,7 +87,7 @@ namespace Logic
             }
             // Unlike login, this event fires whatever the state, so listeners must check for 0.
             if (loginGame_EventHandler != null) loginGame_EventHandler((int)response.state);
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.CMD_GAME_LOGIN_RESPONSE);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.LoginGameResponse);
         }
     }
 }

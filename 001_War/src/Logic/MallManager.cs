@@ -4,14 +4,10 @@ using System.IO;
 using UnityEngine;
 using Message;
 using Net;
-using Protocol;
+using ServerCmd = com.zentalia.message.ProtobufMessageCommand;
 using Table;
 using Logic;
 using Newtonsoft.Json;
-using socialated.logic;
-using datalogic;
-using Mosframe;
-using Mosframe.Serialization;
 using com.zentalia.message;
 using com.zentalia.message.mall;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using com.zentalia.message.player;
-using LitJson;
 using Message;
 using UnityEngine;
 

@@ -1,7 +1,6 @@
 using System;
 using Logic;
 using Net;
-using Protocol;
 using UnityEngine;
 
 namespace Logic

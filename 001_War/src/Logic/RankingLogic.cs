@@ -1,5 +1,4 @@
 using com.zentalia.message.player;
-using LitJson;
 using Message;
 using System;
 using System.Collections.Generic;

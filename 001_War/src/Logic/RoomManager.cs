@@ -1,6 +1,7 @@
 using com.zentalia.message;
 using com.zentalia.message.pvp;
 using Message;
+using ProtoCmd = com.zentalia.message.ProtobufMessageCommand;
 using System;
 using System.IO;
 using Utils;

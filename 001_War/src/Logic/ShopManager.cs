@@ -1,6 +1,5 @@
 using com.zentalia.message.player;
 using DG.Tweening;
-using Game.UI;
 using Message;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

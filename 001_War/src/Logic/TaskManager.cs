@@ -6,10 +6,8 @@ using Table;
 using System.Collections.Generic;
 using System;
 using UnityEngine;
-using Common.HotfixAsync;
-using Game_Flow;
-using Ball;
 using Message;
+using Cmd = com.zentalia.message.ProtobufMessageCommand;
 
 
 namespace Logic
@@ -291,7 +289,7 @@ namespace Logic
             ChallengeQuestListRequest request = new ChallengeQuestListRequest();
             // The reply handler is registered before sending so the reply can be dispatched. Each
             // Response_ method unregisters its own command when done.
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.CMD_ACTIVITY_CHALLENGE_LIST, Response_ChallengeQuestList);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.ChallengeQuestListResponse, Response_ChallengeQuestList);
             GameRoot.instance.SendData((int)request.cmd, request);
         }
 
@@ -308,7 +306,7 @@ namespace Logic
             // Listeners get the rebuilt list itself, not a copy. It is cleared and refilled on the
             // next reply.
             if (ChallengeList_Event != null) ChallengeList_Event(response.updateTime, ChallengeTaskInfoList, response.adUpdateNum);
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.CMD_ACTIVITY_CHALLENGE_LIST);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.ChallengeQuestListResponse);
         }
 
         public delegate void ReceiveChallengeReward_EventHandler(int state);
@@ -321,7 +319,7 @@ namespace Logic
             ReceiveChallengeQuestRequest request = new ReceiveChallengeQuestRequest()
             { position = Index };
             // Index is sent as the quest position, not its id.
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.CMD_RECEIVE_CHALLENGE_QUEST_REQUEST, Response_ReceiveChallengeQuest);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.ReceiveChallengeQuestResponse, Response_ReceiveChallengeQuest);
             GameRoot.instance.SendData((int)request.cmd, request);
         }
 
@@ -336,7 +334,7 @@ namespace Logic
             // The event fires for every reply, success or not. Listeners must check state, where 0
             // means success.
             if (ReceiveTask_Event != null) ReceiveTask_Event((int)response.state);
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.CMD_RECEIVE_CHALLENGE_QUEST_REQUEST);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.ReceiveChallengeQuestResponse);
         }
 
 
@@ -365,7 +363,7 @@ namespace Logic
         public void Request_LivenessQuestList()
         {
             LivenessQuestListRequest request = new LivenessQuestListRequest();
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.CMD_ACTIVITY_LIVENESS_LIST, Response_LivenessQuestList);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.LivenessQuestListResponse, Response_LivenessQuestList);
             GameRoot.instance.SendData((int)request.cmd, request);
         }
 
@@ -373,7 +371,7 @@ namespace Logic
         {
             // This handler unregisters first, unlike the others, so the command is free before the
             // lists are rebuilt.
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.CMD_ACTIVITY_LIVENESS_LIST);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.LivenessQuestListResponse);
             GameRoot.instance.DestroyLoading();
             LivenessQuestListResponse response = ProtoMsgHeader.GetMsg<LivenessQuestListResponse>(memStream, length);
             CreateLivenessTaskList(response.questList);
@@ -390,7 +388,7 @@ namespace Logic
         {
             ReceiveLivenessQuestRequest request = new ReceiveLivenessQuestRequest()
             {id = ID};
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.CMD_RECEIVE_ACTIVITY_LIVENESS_REQUEST, Response_ReceiveLivenessTask);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.ReceiveLivenessQuestResponse, Response_ReceiveLivenessTask);
             GameRoot.instance.SendData((int)request.cmd, request);
         }
 
@@ -408,7 +406,7 @@ namespace Logic
                 SetLivenessTaskRedDot();
             }
             if (ReceiveLivenessTask_Event != null) ReceiveLivenessTask_Event((int)response.state);
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.CMD_RECEIVE_ACTIVITY_LIVENESS_REQUEST);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.ReceiveLivenessQuestResponse);
         }
         /// <summary>
         /// Re-sorts the local list with any state 1 entry moved to the front, then by ascending
@@ -461,7 +459,7 @@ namespace Logic
         {
             ReceiveLivenessBoxRequest request = new ReceiveLivenessBoxRequest()
             {id = ID};
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.CMD_RECEIVE_ACTIVITY_LIVENESS_BOX_REQUEST, Response_ReceiveLivenessBox);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.ReceiveLivenessBoxResponse, Response_ReceiveLivenessBox);
             GameRoot.instance.SendData((int)request.cmd, request);
         }
 
@@ -475,7 +473,7 @@ namespace Logic
                 ReceiveAction = 1;
             }
             if (ReceiveLivenessBox_Event != null) ReceiveLivenessBox_Event((int)response.state);
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.CMD_RECEIVE_ACTIVITY_LIVENESS_BOX_REQUEST);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.ReceiveLivenessBoxResponse);
         }
 
         public void SetLivenessBoxByID(string ID)
@@ -491,7 +489,7 @@ namespace Logic
         public void Request_AchievementList()
         {
             AchievementListRequest request = new AchievementListRequest();
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.CMD_ACHIVEMNET_LIST_REQUEST, Response_AchievementList);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.AchievementListResponse, Response_AchievementList);
             GameRoot.instance.SendData((int)request.cmd, request);
         }
 
@@ -501,7 +499,7 @@ namespace Logic
             AchievementListResponse response = ProtoMsgHeader.GetMsg<AchievementListResponse>(memStream, length);
             CreateAchievementList(response.achievementList);
             if (AchievementList_Event != null) AchievementList_Event();
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.CMD_ACHIVEMNET_LIST_REQUEST);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.AchievementListResponse);
         }
 
 
@@ -510,7 +508,7 @@ namespace Logic
         {
             ReceiveAchievementRequest request = new ReceiveAchievementRequest();
             request.id = ID;
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.CMD_ACHIVEMNET_RECEIVE_REQUEST, Response_ReceiveAchievement);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.ReceiveAchievementResponse, Response_ReceiveAchievement);
             GameRoot.instance.SendData((int)request.cmd, request);
         }
 
@@ -523,7 +521,7 @@ namespace Logic
                 SetAchievementTaskRedDot();
             }
             if (ReceiveAchievement_Event != null) ReceiveAchievement_Event((int)response.state);
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.CMD_ACHIVEMNET_RECEIVE_REQUEST);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.ReceiveAchievementResponse);
         }
 
         /// <summary>
@@ -643,7 +641,7 @@ namespace Logic
         public void Request_GrowQuestList()
         {
             GrowQuestListRequest request = new GrowQuestListRequest();
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.CMD_GROW_QUEST_LIST, Response_GrowQuestList);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.GrowQuestListResponse, Response_GrowQuestList);
             GameRoot.instance.SendData((int)request.cmd, request);
         }
 
@@ -653,7 +651,7 @@ namespace Logic
             GrowQuestListResponse response = ProtoMsgHeader.GetMsg<GrowQuestListResponse>(memStream, length);
             CreateGrowTaskList(response.msgList);
             if (growQuestList_Event != null) growQuestList_Event();
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.CMD_GROW_QUEST_LIST);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.GrowQuestListResponse);
         }
 
         public event LogicSystem.Int_EventHandler ReceiveGrow_Event;
@@ -664,7 +662,7 @@ namespace Logic
         {
             ReceiveGrowQuestRequest request = new ReceiveGrowQuestRequest();
             request.id = ID;
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.CMD_RECEIVE_GROW_QUEST, Response_ReceiveGrowQuest);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.ReceiveGrowQuestResponse, Response_ReceiveGrowQuest);
             GameRoot.instance.SendData((int)request.cmd, request);
         }
 
@@ -680,7 +678,7 @@ namespace Logic
             }
 
             if (ReceiveGrow_Event != null) ReceiveGrow_Event((int)response.state);
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.CMD_RECEIVE_GROW_QUEST);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.ReceiveGrowQuestResponse);
         }
 
     }

@@ -1,4 +1,5 @@
 using Message;
+using CMD = com.zentalia.message.ProtobufMessageCommand;
 using com.zentalia.message;
 using com.zentalia.message.general;
 using com.zentalia.message.player;
@@ -98,19 +99,19 @@ namespace Login
             LoadUserList();
 
             LoginSystem loginSystem = GameRoot.instance.currentGameState as LoginSystem;
-            loginSystem.netMsgMap.RegisterEvent((int)CMD.LOGIN_GAME_S, OnLoginGameResponse);
-            loginSystem.netMsgMap.RegisterEvent((int)CMD.PLAYER_DATA_S, OnPlayerDataResponse);
-            loginSystem.netMsgMap.RegisterEvent((int)CMD.SEVENDAYLIST_S, SevenDayInfoResponse);
-            loginSystem.netMsgMap.RegisterEvent((int)CMD.SIGNINLIST_S, SignInfoResponse);
-            loginSystem.netMsgMap.RegisterEvent((int) CMD.MONTHQUESTLIST_S, OnMonthQuestListResponse);
-            loginSystem.netMsgMap.RegisterEvent((int)CMD.ACTIVITY_POSTER_LIST_S, OnActivityPosterListResponse);
-            loginSystem.netMsgMap.RegisterEvent((int)CMD.ENTER_HOME_PANEL, OnEnterHomePanelResponse);
-            loginSystem.netMsgMap.RegisterEvent((int) CMD.PACK_INFO_S, OnPackInfoResponse);
-            loginSystem.netMsgMap.RegisterEvent((int)CMD.ONLINEREWARDINFO_S, OnOnlineRewardInfoResponse);
+            loginSystem.netMsgMap.RegisterEvent((int)CMD.LoginGameResponse, OnLoginGameResponse);
+            loginSystem.netMsgMap.RegisterEvent((int)CMD.InitGameDataResponse, OnPlayerDataResponse);
+            loginSystem.netMsgMap.RegisterEvent((int)CMD.SevenDayListResponse, SevenDayInfoResponse);
+            loginSystem.netMsgMap.RegisterEvent((int)CMD.SignInListResponse, SignInfoResponse);
+            loginSystem.netMsgMap.RegisterEvent((int) CMD.MonthQuestListResponse, OnMonthQuestListResponse);
+            loginSystem.netMsgMap.RegisterEvent((int)CMD.ActivityPosterListResponse, OnActivityPosterListResponse);
+            loginSystem.netMsgMap.RegisterEvent((int)CMD.EnterHomePanelResponse, OnEnterHomePanelResponse);
+            loginSystem.netMsgMap.RegisterEvent((int) CMD.PackInfoResponse, OnPackInfoResponse);
+            loginSystem.netMsgMap.RegisterEvent((int)CMD.OnlineRewardInfoResponse, OnOnlineRewardInfoResponse);
             //begin:资源抢夺
-            loginSystem.netMsgMap.RegisterEvent((int)CMD.NOTIFY_MATCH_RESULT, OnMatchResultResponse);
+            loginSystem.netMsgMap.RegisterEvent((int)CMD.NotifyMatchResultResponse, OnMatchResultResponse);
             //end
-            loginSystem.netMsgMap.RegisterEvent((int)CMD.NOTIFY_WARINFO, OnWarInfoReceived );
+            loginSystem.netMsgMap.RegisterEvent((int)CMD.NotifyWarInfoResponse, OnWarInfoReceived );
         }
 
         #region 玩家背包数据
@@ -400,7 +401,7 @@ namespace Login
         private void OnMonthQuestListResponse(MemoryStream memStream, int length)
         {
             LoginSystem netList = GameRoot.instance.currentGameState as LoginSystem;
-            netList.netMsgMap.UnRegisterMessage((int)CMD.MONTHQUESTLIST_S, OnMonthQuestListResponse);
+            netList.netMsgMap.UnRegisterMessage((int)CMD.MonthQuestListResponse, OnMonthQuestListResponse);
 
             com.zentalia.message.activity.MonthQuestListResponse msg = ProtoMsgHeader.GetMsg<com.zentalia.message.activity.MonthQuestListResponse>(memStream, length);
             if (msg.state == ErrorCode.SUCCESS)
@@ -419,7 +420,7 @@ namespace Login
         private void OnOnlineRewardInfoResponse(MemoryStream memStream, int length)
         {
             LoginSystem netList = GameRoot.instance.currentGameState as LoginSystem;
-            netList.netMsgMap.UnRegisterMessage((int)CMD.ONLINEREWARDINFO_S, OnOnlineRewardInfoResponse);
+            netList.netMsgMap.UnRegisterMessage((int)CMD.OnlineRewardInfoResponse, OnOnlineRewardInfoResponse);
 
             com.zentalia.message.activity.OnlineRewardInfoResponse msg = ProtoMsgHeader.GetMsg<com.zentalia.message.activity.OnlineRewardInfoResponse>(memStream, length);
             if (msg.state == ErrorCode.SUCCESS)

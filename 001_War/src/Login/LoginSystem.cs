@@ -75,7 +75,7 @@ public class LoginSystem : IGameStateSystem
 			{
 				// A failed connect clears the loading screen, re-enables input and shows an OK
 				// message box.
-				if(msgNode.error != Net.NetError.NONE)
+				if(msgNode.error != Net.ErrorType.NONE)
 				{
 						isCanConnect = false;
 

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic;
-using Networking;
-using Assets.GameUtils;
 using Audio;
 using GameUtils;
 using System;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DG.Tweening;
-using Config.Message;
 using GameUtils;
 using Home;
 using Logic;
@@ -10,7 +9,6 @@ using TMPro;
 using UnityEngine.UI;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using Lib.AssetLoader;
 using Random = UnityEngine.Random;
 
 namespace ObriMex

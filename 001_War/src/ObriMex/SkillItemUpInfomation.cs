@@ -1,4 +1,3 @@
-using Assets.Script.Common;
 using Audio;
 using Home;
 using Logic;

@@ -6,10 +6,8 @@ using ObriMex;
 using UnityEngine;
 using Home;
 using UnityEngine.UI;
-using Networking;
 using System.Collections.Generic;
 using Audio;
-using Logic.GuideSystem;
 using Logic;
 using TMPro;
 

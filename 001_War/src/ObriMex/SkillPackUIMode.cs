@@ -8,8 +8,6 @@ using Home;
 using Newtonsoft.Json;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using com.zentalia.message.data;
-using MiriVan;
 using TMPro;
 #pragma warning disable 0649
 

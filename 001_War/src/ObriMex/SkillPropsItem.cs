@@ -1,7 +1,6 @@
 namespace ObriMex
 {
     using Home;
-    using Proto;
     using Table;
     using UnityEngine;
     using UnityEngine.UI;
@@ -13,7 +12,6 @@ namespace ObriMex
     using System;
     using TMPro;
     using Common;
-    using Framework;
 
     public class SkillPropsItem : UINode
     {
@@ -546,9 +544,9 @@ namespace ObriMex
                 switch (languageDes)
                 {
                     case "0":
-                        string languageId = CommMethod.GetStrLanguage(101015);
-                        xx.textSkillDesc.text = string.Format("<color=#FFFFFFFF>{0}:</color><color=#00fcffFF>{1}</color>", languageModelId, languageId);
-                        xx.textSkillDescDi.text = languageModelId + "   " + languageId;
+                        string languageId0 = CommMethod.GetStrLanguage(101015);
+                        xx.textSkillDesc.text = string.Format("<color=#FFFFFFFF>{0}:</color><color=#00fcffFF>{1}</color>", languageModelId, languageId0);
+                        xx.textSkillDescDi.text = languageModelId + "   " + languageId0;
                         break;
                     case "1":
                         string languageId1 = CommMethod.GetStrLanguage(101016);

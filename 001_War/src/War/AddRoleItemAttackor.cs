@@ -1,6 +1,6 @@
 using Table;
 using UnityEngine;
-using LogicActionManager;
+using static War.LogicActionManager;
 using System;
 
 namespace War

@@ -68,11 +68,11 @@ namespace War
             public delegate void OnSkillFillAmountChanged(int currentValue, int maxValue);
         }
 
-        ArrayPool<SkillNode> __skillNodes;
+        HashArrayPool<SkillNode> __skillNodes;
 
         LinkedList<int> __skillList;
 
-        public ArrayPool<SkillNode> skillNodes
+        public HashArrayPool<SkillNode> skillNodes
         {
             get
             {
@@ -125,7 +125,7 @@ namespace War
         public SkillBag()
         {
             __skillList = new LinkedList<int>();
-            __skillNodes = new ArrayPool<SkillNode>(null);
+            __skillNodes = new HashArrayPool<SkillNode>(null);
             __skillTable = GameTableManager.instance.GetTable<SkillTable>();
             __mainLogic = (GameRoot.instance.currentGameState as GameWarSystem).mainLogic;
             commonSubCDTime = 0f;
@@ -312,7 +312,7 @@ namespace War
                     __skillNodes[node.Value].skillScriptLogic.Destroy();
             }
             __skillList.Clear();
-            __skillNodes = new ArrayPool<SkillNode>(null);
+            __skillNodes = new HashArrayPool<SkillNode>(null);
             commonAttackNodeIndex = -1;
             heroSkillNodeIndex = -1;
             itemSkillNodeIndex = -1;

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Utils;
 using Table;
-using LogicActionManager;
+using static War.LogicActionManager;
 using War.Actor;
 
 namespace War

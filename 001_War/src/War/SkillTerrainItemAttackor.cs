@@ -2,7 +2,7 @@ using UnityEngine;
 using Utils;
 using Table;
 using System.Collections.Generic;
-using LogicActionManager;
+using static War.LogicActionManager;
 
 namespace War
 {

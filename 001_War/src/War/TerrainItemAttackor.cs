@@ -1,7 +1,7 @@
 using Table;
 using Utils;
 using War.Actor;
-using LogicActionManager;
+using static War.LogicActionManager;
 
 namespace War
 {

@@ -57,7 +57,7 @@ namespace WarSelectRole
         /// </summary>
         public bool IsDan()
         {
-            return Table.GameTableManager.instance.GetTable<Table.WarModeTable>().configs[warModeConfigIndex].type == (int)WarModeType.DAN;
+            return Table.GameTableManager.instance.GetTable<Table.WarModeTable>().configs[warModeConfigIndex].type == Table.WarModeTable.Config.TYPE_DAN;
         }
 
         public PlayerSelectStepType currentSelectStepType { get; private set; }

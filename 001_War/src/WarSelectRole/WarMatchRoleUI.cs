@@ -5,8 +5,6 @@ using System.IO;
 using System.Net.Sockets;
 using UnityEngine;
 using UnityEngine.UI;
-using JNetUtils;
-using Pb;
 using Audio;
 
 namespace WarSelectRole
@@ -219,7 +217,7 @@ namespace WarSelectRole
             NotifyWarInfoResponse warInfo = ProtoMsgHeader.GetMsg<NotifyWarInfoResponse>(memStream, length);
             GameRoot.instance.SetEventEnable(true);
             // 进入副本场景
-            GameRoot.instance.SetGameState(GameState.War, warInfo);
+            GameRoot.instance.SetGameState((int)GameState.BATTLE, warInfo);
         }
 
         public void PlayerSelectHero(string playerId, int id)

@@ -2,7 +2,6 @@ using com.zentalia.message.pvp;
 using GameUtils;
 using Message;
 using Net;
-using Pb;
 using UnityEngine;
 
 namespace WarSelectRole
@@ -65,7 +64,7 @@ namespace WarSelectRole
         {
             if (!isOK)
             {
-                GameRoot.instance.SetGameState(GameState.MainLogin);
+                GameRoot.instance.SetGameState((int)GameState.LOGIN);
             }
             else
             {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using ProtoBuf;
 using com.zentalia.message.player;
-using com.zentalia.message.service;
 using com.zentalia.message.chat;
 using com.zentalia.message.friend;
 using com.zentalia.message.mail;

@@ -14,10 +14,10 @@ namespace com.zentalia.message.player {
             /// initializer; protobuf-net may leave a value equal to the default off the wire, and a
             /// reader that lacks the field then falls back to this same value.
             /// </summary>
-            private      global::ProtobufMessageCommand _cmd = global::ProtobufMessageCommand.RankListRequest;
+            private      global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.RankListRequest;
     		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    		[global::System.ComponentModel.DefaultValue(global::ProtobufMessageCommand.RankListRequest)]
-            public global::ProtobufMessageCommand cmd
+    		[global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.RankListRequest)]
+            public global::com.zentalia.message.ProtobufMessageCommand cmd
             {
                 get { return _cmd; }
                 set { _cmd = value; }
@@ -27,10 +27,10 @@ namespace com.zentalia.message.player {
             /// the type unset asks for that ranking. Changing one without the other lets sender and
             /// receiver read a missing field differently.
             /// </summary>
-            private      global::RankType _type = global::RankType.CUP_RANK;
+            private      global::com.zentalia.message.player.RankType _type = global::com.zentalia.message.player.RankType.CUP_RANK;
     		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    		[global::System.ComponentModel.DefaultValue(global::RankType.CUP_RANK)]
-            public global::RankType type
+    		[global::System.ComponentModel.DefaultValue(global::com.zentalia.message.player.RankType.CUP_RANK)]
+            public global::com.zentalia.message.player.RankType type
             {
                 get { return _type; }
                 set { _type = value; }
@@ -65,10 +65,10 @@ namespace com.zentalia.message.player {
             /// </summary>
             private readonly global::System.Collections.Generic.List<global::com.zentalia.message.player.PlayerRankMsgInfo> _rankInfoList = new global::System.Collections.Generic.List<global::com.zentalia.message.player.PlayerRankMsgInfo>();
             private readonly global::System.Collections.Generic.List<global::com.zentalia.message.player.UnionRankMsgInfo> _unionInfoList = new global::System.Collections.Generic.List<global::com.zentalia.message.player.UnionRankMsgInfo>();
-            private      global::ProtobufMessageCommand _cmd = global::ProtobufMessageCommand.RankListResponse;
+            private      global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.RankListResponse;
     		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    		[global::System.ComponentModel.DefaultValue(global::ProtobufMessageCommand.RankListResponse)]
-            public global::ProtobufMessageCommand cmd
+    		[global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.RankListResponse)]
+            public global::com.zentalia.message.ProtobufMessageCommand cmd
             {
                 get { return _cmd; }
                 set { _cmd = value; }
@@ -78,10 +78,10 @@ namespace com.zentalia.message.player {
             /// state off the wire reads as a success. Only a status other than SUCCESS is sure to
             /// be encoded.
             /// </summary>
-            private      global::ErrorCode _state = global::ErrorCode.SUCCESS;
+            private      global::com.zentalia.message.ErrorCode _state = global::com.zentalia.message.ErrorCode.SUCCESS;
     		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    		[global::System.ComponentModel.DefaultValue(global::ErrorCode.SUCCESS)]
-            public global::ErrorCode state
+    		[global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ErrorCode.SUCCESS)]
+            public global::com.zentalia.message.ErrorCode state
             {
                 get { return _state; }
                 set { _state = value; }
@@ -274,10 +274,10 @@ namespace com.zentalia.message.player {
             /// The reconnect request carries its own command code, like every message here, so a
             /// receiver can tell message types apart from the code field alone.
             /// </summary>
-            private      global::ProtobufMessageCommand _cmd = global::ProtobufMessageCommand.ReconnectRequest;
+            private      global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.ReconnectRequest;
     		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    		[global::System.ComponentModel.DefaultValue(global::ProtobufMessageCommand.ReconnectRequest)]
-            public global::ProtobufMessageCommand cmd
+    		[global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.ReconnectRequest)]
+            public global::com.zentalia.message.ProtobufMessageCommand cmd
             {
                 get { return _cmd; }
                 set { _cmd = value; }
@@ -330,10 +330,10 @@ namespace com.zentalia.message.player {
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReconnectResponse")]
         public partial class ReconnectResponse : global::ProtoBuf.IExtensible {
             private global::ProtoBuf.IExtension extensionObject;
-            private      global::ProtobufMessageCommand _cmd = global::ProtobufMessageCommand.ReconnectResponse;
+            private      global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.ReconnectResponse;
     		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    		[global::System.ComponentModel.DefaultValue(global::ProtobufMessageCommand.ReconnectResponse)]
-            public global::ProtobufMessageCommand cmd
+    		[global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.ReconnectResponse)]
+            public global::com.zentalia.message.ProtobufMessageCommand cmd
             {
                 get { return _cmd; }
                 set { _cmd = value; }
@@ -343,9 +343,9 @@ namespace com.zentalia.message.player {
             /// initializer. A reply therefore always carries an explicit status, and a new instance
             /// holds the enum's zero value until it is assigned.
             /// </summary>
-            private      global::ErrorCode _state;
+            private      global::com.zentalia.message.ErrorCode _state;
     		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-            public global::ErrorCode state
+            public global::com.zentalia.message.ErrorCode state
             {
                 get { return _state; }
                 set { _state = value; }
@@ -357,10 +357,10 @@ namespace com.zentalia.message.player {
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReWarSelectHeroSkillResponse")]
         public partial class ReWarSelectHeroSkillResponse : global::ProtoBuf.IExtensible {
             private global::ProtoBuf.IExtension extensionObject;
-            private      global::ProtobufMessageCommand _cmd = global::ProtobufMessageCommand.ReWarSelectHeroSkillResponse;
+            private      global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.ReWarSelectHeroSkillResponse;
     		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    		[global::System.ComponentModel.DefaultValue(global::ProtobufMessageCommand.ReWarSelectHeroSkillResponse)]
-            public global::ProtobufMessageCommand cmd
+    		[global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.ReWarSelectHeroSkillResponse)]
+            public global::com.zentalia.message.ProtobufMessageCommand cmd
             {
                 get { return _cmd; }
                 set { _cmd = value; }
@@ -369,9 +369,9 @@ namespace com.zentalia.message.player {
             /// The required state is the same as in ReconnectResponse: it is always sent, so
             /// decoding fails if it is missing.
             /// </summary>
-            private      global::ErrorCode _state;
+            private      global::com.zentalia.message.ErrorCode _state;
     		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-            public global::ErrorCode state
+            public global::com.zentalia.message.ErrorCode state
             {
                 get { return _state; }
                 set { _state = value; }
@@ -499,10 +499,10 @@ namespace com.zentalia.message.player {
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReWarInfoResponse")]
         public partial class ReWarInfoResponse : global::ProtoBuf.IExtensible {
             private global::ProtoBuf.IExtension extensionObject;
-            private      global::ProtobufMessageCommand _cmd = global::ProtobufMessageCommand.ReWarInfoResponse;
-    		[global::System.ComponentModel.DefaultValue(global::ProtobufMessageCommand.ReWarInfoResponse)]
+            private      global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.ReWarInfoResponse;
+    		[global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.ReWarInfoResponse)]
     		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-            public global::ProtobufMessageCommand cmd
+            public global::com.zentalia.message.ProtobufMessageCommand cmd
             {
                 get { return _cmd; }
                 set { _cmd = value; }
@@ -511,9 +511,9 @@ namespace com.zentalia.message.player {
             /// Required status with no default; the reply has no other payload, so the state is the
             /// whole result.
             /// </summary>
-            private      global::ErrorCode _state;
+            private      global::com.zentalia.message.ErrorCode _state;
     		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-            public global::ErrorCode state
+            public global::com.zentalia.message.ErrorCode state
             {
                 get { return _state; }
                 set { _state = value; }
@@ -525,10 +525,10 @@ namespace com.zentalia.message.player {
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SelectHeroRequest")]
         public partial class SelectHeroRequest : global::ProtoBuf.IExtensible {
             private global::ProtoBuf.IExtension extensionObject;
-            private      global::ProtobufMessageCommand _cmd = global::ProtobufMessageCommand.SelectHeroRequest;
-    		[global::System.ComponentModel.DefaultValue(global::ProtobufMessageCommand.SelectHeroRequest)]
+            private      global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.SelectHeroRequest;
+    		[global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.SelectHeroRequest)]
     		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-            public global::ProtobufMessageCommand cmd
+            public global::com.zentalia.message.ProtobufMessageCommand cmd
             {
                 get { return _cmd; }
                 set { _cmd = value; }
@@ -560,10 +560,10 @@ namespace com.zentalia.message.player {
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SelectHeroResponse")]
         public partial class SelectHeroResponse : global::ProtoBuf.IExtensible {
             private global::ProtoBuf.IExtension extensionObject;
-            private      global::ProtobufMessageCommand _cmd = global::ProtobufMessageCommand.SelectHeroResponse;
-    		[global::System.ComponentModel.DefaultValue(global::ProtobufMessageCommand.SelectHeroResponse)]
+            private      global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.SelectHeroResponse;
+    		[global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.SelectHeroResponse)]
     		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-            public global::ProtobufMessageCommand cmd
+            public global::com.zentalia.message.ProtobufMessageCommand cmd
             {
                 get { return _cmd; }
                 set { _cmd = value; }
@@ -572,10 +572,10 @@ namespace com.zentalia.message.player {
             /// Optional state defaulting to SUCCESS, as in SelectSkillResponse, so an absent state
             /// means success.
             /// </summary>
-            private      global::ErrorCode _state = global::ErrorCode.SUCCESS;
-    		[global::System.ComponentModel.DefaultValue(global::ErrorCode.SUCCESS)]
+            private      global::com.zentalia.message.ErrorCode _state = global::com.zentalia.message.ErrorCode.SUCCESS;
+    		[global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ErrorCode.SUCCESS)]
     		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-            public global::ErrorCode state
+            public global::com.zentalia.message.ErrorCode state
             {
                 get { return _state; }
                 set { _state = value; }
@@ -587,10 +587,10 @@ namespace com.zentalia.message.player {
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"NotifySelectHeroResponse")]
         public partial class NotifySelectHeroResponse : global::ProtoBuf.IExtensible {
             private global::ProtoBuf.IExtension extensionObject;
-            private      global::ProtobufMessageCommand _cmd = global::ProtobufMessageCommand.NotifySelectHeroResponse;
+            private      global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.NotifySelectHeroResponse;
     		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    		[global::System.ComponentModel.DefaultValue(global::ProtobufMessageCommand.NotifySelectHeroResponse)]
-            public global::ProtobufMessageCommand cmd
+    		[global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.NotifySelectHeroResponse)]
+            public global::com.zentalia.message.ProtobufMessageCommand cmd
             {
                 get { return _cmd; }
                 set { _cmd = value; }
@@ -626,10 +626,10 @@ namespace com.zentalia.message.player {
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SelectSkillRequest")]
         public partial class SelectSkillRequest : global::ProtoBuf.IExtensible {
             private global::ProtoBuf.IExtension extensionObject;
-            private      global::ProtobufMessageCommand _cmd = global::ProtobufMessageCommand.SelectSkillRequest;
+            private      global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.SelectSkillRequest;
     		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    		[global::System.ComponentModel.DefaultValue(global::ProtobufMessageCommand.SelectSkillRequest)]
-            public global::ProtobufMessageCommand cmd
+    		[global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.SelectSkillRequest)]
+            public global::com.zentalia.message.ProtobufMessageCommand cmd
             {
                 get { return _cmd; }
                 set { _cmd = value; }
@@ -660,18 +660,18 @@ namespace com.zentalia.message.player {
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SelectSkillResponse")]
         public partial class SelectSkillResponse : global::ProtoBuf.IExtensible {
             private global::ProtoBuf.IExtension extensionObject;
-            private      global::ProtobufMessageCommand _cmd = global::ProtobufMessageCommand.SelectSkillResponse;
+            private      global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.SelectSkillResponse;
     		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    		[global::System.ComponentModel.DefaultValue(global::ProtobufMessageCommand.SelectSkillResponse)]
-            public global::ProtobufMessageCommand cmd
+    		[global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.SelectSkillResponse)]
+            public global::com.zentalia.message.ProtobufMessageCommand cmd
             {
                 get { return _cmd; }
                 set { _cmd = value; }
             }
-            private      global::ErrorCode _state = global::ErrorCode.SUCCESS;
-    		[global::System.ComponentModel.DefaultValue(global::ErrorCode.SUCCESS)]
+            private      global::com.zentalia.message.ErrorCode _state = global::com.zentalia.message.ErrorCode.SUCCESS;
+    		[global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ErrorCode.SUCCESS)]
     		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-            public global::ErrorCode state
+            public global::com.zentalia.message.ErrorCode state
             {
                 get { return _state; }
                 set { _state = value; }
@@ -688,10 +688,10 @@ namespace com.zentalia.message.player {
             /// skill entries were sent.
             /// </summary>
             private readonly global::System.Collections.Generic.List<global::com.zentalia.message.player.MemberSkillMsgInfo> _skillInfos = new global::System.Collections.Generic.List<global::com.zentalia.message.player.MemberSkillMsgInfo>();
-            private      global::ProtobufMessageCommand _cmd = global::ProtobufMessageCommand.NotifySelectSkillResponse;
+            private      global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.NotifySelectSkillResponse;
     		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    		[global::System.ComponentModel.DefaultValue(global::ProtobufMessageCommand.NotifySelectSkillResponse)]
-            public global::ProtobufMessageCommand cmd
+    		[global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.NotifySelectSkillResponse)]
+            public global::com.zentalia.message.ProtobufMessageCommand cmd
             {
                 get { return _cmd; }
                 set { _cmd = value; }
@@ -722,10 +722,10 @@ namespace com.zentalia.message.player {
             /// default. The encoded message can therefore be empty, and the receiver still reads
             /// the right code back from the default.
             /// </summary>
-            private      global::ProtobufMessageCommand _cmd = global::ProtobufMessageCommand.ShopInfoRequest;
+            private      global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.ShopInfoRequest;
     		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    		[global::System.ComponentModel.DefaultValue(global::ProtobufMessageCommand.ShopInfoRequest)]
-            public global::ProtobufMessageCommand cmd
+    		[global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.ShopInfoRequest)]
+            public global::com.zentalia.message.ProtobufMessageCommand cmd
             {
                 get { return _cmd; }
                 set { _cmd = value; }

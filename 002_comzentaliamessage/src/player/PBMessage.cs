@@ -18,14 +18,14 @@ namespace com.zentalia.message.player
         /// InitGameDataResponse from this initializer. If the two ever differ, the field starts
         /// going on the wire and readers that trust the initializer will disagree.
         /// </summary>
-        private global::com.zentalia.message.player.ProtobufMessageCommand _cmd = global::com.zentalia.message.player.ProtobufMessageCommand.InitGameDataResponse;
+        private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.InitGameDataResponse;
         /// <summary>
         /// The tag numbers, not the property names, identify each field on the wire. Renumbering or
         /// reusing a tag breaks compatibility with peers built from the current contract.
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(global::com.zentalia.message.player.ProtobufMessageCommand.InitGameDataResponse)]
-        public global::com.zentalia.message.player.ProtobufMessageCommand cmd
+        [global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.InitGameDataResponse)]
+        public global::com.zentalia.message.ProtobufMessageCommand cmd
         {
             get { return _cmd; }
             set { _cmd = value; }
@@ -34,14 +34,14 @@ namespace com.zentalia.message.player
         /// Neither an initializer nor a DefaultValue is set here, so a new instance holds the
         /// enum's zero value until it is assigned.
         /// </summary>
-        private global::com.zentalia.message.player.ErrorCode _state;
+        private global::com.zentalia.message.ErrorCode _state;
         /// <summary>
         /// IsRequired = true makes protobuf-net write state even when it equals the enum's zero
         /// value. A reader can therefore rely on the field being present instead of falling back to
         /// a default.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::com.zentalia.message.player.ErrorCode state
+        public global::com.zentalia.message.ErrorCode state
         {
             get { return _state; }
             set { _state = value; }
@@ -660,10 +660,10 @@ namespace com.zentalia.message.player
             /// </summary>
             public ModifyHeadRequest() {}
             
-            private global::com.zentalia.message.player.ProtobufMessageCommand _cmd = global::com.zentalia.message.player.ProtobufMessageCommand.ModifyHeadRequest;
+            private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.ModifyHeadRequest;
             [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-            [global::System.ComponentModel.DefaultValue(global::com.zentalia.message.player.ProtobufMessageCommand.ModifyHeadRequest)]
-            public global::com.zentalia.message.player.ProtobufMessageCommand cmd
+            [global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.ModifyHeadRequest)]
+            public global::com.zentalia.message.ProtobufMessageCommand cmd
             {
               get { return _cmd; }
               set { _cmd = value; }
@@ -694,10 +694,10 @@ namespace com.zentalia.message.player
             /// As with the other messages, the cmd initializer equals its DefaultValue, so cmd
             /// stays off the wire unless changed.
             /// </summary>
-            private global::com.zentalia.message.player.ProtobufMessageCommand _cmd = global::com.zentalia.message.player.ProtobufMessageCommand.ModifyHeadResponse;
+            private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.ModifyHeadResponse;
             [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-            [global::System.ComponentModel.DefaultValue(global::com.zentalia.message.player.ProtobufMessageCommand.ModifyHeadResponse)]
-            public global::com.zentalia.message.player.ProtobufMessageCommand cmd
+            [global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.ModifyHeadResponse)]
+            public global::com.zentalia.message.ProtobufMessageCommand cmd
             {
               get { return _cmd; }
               set { _cmd = value; }
@@ -708,10 +708,10 @@ namespace com.zentalia.message.player
             /// treats it as SUCCESS. Changing the default on one side only would turn omitted
             /// fields into a different result.
             /// </summary>
-            private global::com.zentalia.message.player.ErrorCode _state = global::com.zentalia.message.player.ErrorCode.SUCCESS;
+            private global::com.zentalia.message.ErrorCode _state = global::com.zentalia.message.ErrorCode.SUCCESS;
             [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-            [global::System.ComponentModel.DefaultValue(global::com.zentalia.message.player.ErrorCode.SUCCESS)]
-            public global::com.zentalia.message.player.ErrorCode state
+            [global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ErrorCode.SUCCESS)]
+            public global::com.zentalia.message.ErrorCode state
             {
               get { return _state; }
               set { _state = value; }
@@ -730,10 +730,10 @@ namespace com.zentalia.message.player
             /// </summary>
             public ModifyNameRequest() {}
             
-            private global::com.zentalia.message.player.ProtobufMessageCommand _cmd = global::com.zentalia.message.player.ProtobufMessageCommand.ModifyNameRequest;
+            private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.ModifyNameRequest;
             [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-            [global::System.ComponentModel.DefaultValue(global::com.zentalia.message.player.ProtobufMessageCommand.ModifyNameRequest)]
-            public global::com.zentalia.message.player.ProtobufMessageCommand cmd
+            [global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.ModifyNameRequest)]
+            public global::com.zentalia.message.ProtobufMessageCommand cmd
             {
               get { return _cmd; }
               set { _cmd = value; }
@@ -759,10 +759,10 @@ namespace com.zentalia.message.player
           {
             public ModifyNameResponse() {}
             
-            private global::com.zentalia.message.player.ProtobufMessageCommand _cmd = global::com.zentalia.message.player.ProtobufMessageCommand.ModifyNameResponse;
+            private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.ModifyNameResponse;
             [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-            [global::System.ComponentModel.DefaultValue(global::com.zentalia.message.player.ProtobufMessageCommand.ModifyNameResponse)]
-            public global::com.zentalia.message.player.ProtobufMessageCommand cmd
+            [global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.ModifyNameResponse)]
+            public global::com.zentalia.message.ProtobufMessageCommand cmd
             {
               get { return _cmd; }
               set { _cmd = value; }
@@ -770,10 +770,10 @@ namespace com.zentalia.message.player
             /// <summary>
             /// Success is carried by omission. Only non-SUCCESS codes appear on the wire.
             /// </summary>
-            private global::com.zentalia.message.player.ErrorCode _state = global::com.zentalia.message.player.ErrorCode.SUCCESS;
+            private global::com.zentalia.message.ErrorCode _state = global::com.zentalia.message.ErrorCode.SUCCESS;
             [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-            [global::System.ComponentModel.DefaultValue(global::com.zentalia.message.player.ErrorCode.SUCCESS)]
-            public global::com.zentalia.message.player.ErrorCode state
+            [global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ErrorCode.SUCCESS)]
+            public global::com.zentalia.message.ErrorCode state
             {
               get { return _state; }
               set { _state = value; }
@@ -793,10 +793,10 @@ namespace com.zentalia.message.player
             /// </summary>
             public ModifyPhotoFrameRequest() {}
             
-            private global::com.zentalia.message.player.ProtobufMessageCommand _cmd = global::com.zentalia.message.player.ProtobufMessageCommand.ModifyPhotoFrameRequest;
+            private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.ModifyPhotoFrameRequest;
             [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-            [global::System.ComponentModel.DefaultValue(global::com.zentalia.message.player.ProtobufMessageCommand.ModifyPhotoFrameRequest)]
-            public global::com.zentalia.message.player.ProtobufMessageCommand cmd
+            [global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.ModifyPhotoFrameRequest)]
+            public global::com.zentalia.message.ProtobufMessageCommand cmd
             {
               get { return _cmd; }
               set { _cmd = value; }

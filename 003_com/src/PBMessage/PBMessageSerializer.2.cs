@@ -1,11 +1,8 @@
-using PBMessage;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace PBMessage
-{
 	public sealed partial class PBMessageSerializer : TypeModel
 	{
 
@@ -79,5 +76,4 @@ namespace PBMessage
 			return instance;
 		}
 	}
-}
     #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -4,8 +4,6 @@ using System.Linq;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace PBMessage
-{
 	public sealed partial class PBMessageSerializer : TypeModel
 	{
 		/// <summary>
@@ -82,4 +80,3 @@ namespace PBMessage
 			return instance;
 		}
 	}
-}

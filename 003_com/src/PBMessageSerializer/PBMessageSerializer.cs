@@ -1,4 +1,3 @@
-namespace PBMessageSerializer {
     using ProtoBuf;
     using ProtoBuf.Meta;
 
@@ -7,7 +6,7 @@ namespace PBMessageSerializer {
     /// it can call the TypeModel and ProtoWriter helpers directly instead of going through
     /// reflection.
     /// </summary>
-    public sealed class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
+    public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Writes one MailListRequest to dest in protobuf wire format. Field 1 holds the command
         /// code, and any unknown fields kept on the message follow it. msg is dereferenced at once,
@@ -80,7 +79,7 @@ namespace PBMessageSerializer {
                     ProtoWriter.WriteInt32(30003, dest);
                 } else if ((key == com.zentalia.message.ProtobufMessageCommand.CMD_MAIL_GET_ATTACHMENT_RESPONSE)) {
                     ProtoWriter.WriteInt32(30004, dest);
-                } else if ((key == com.zentalia.message.ProtobufMessageCommand.CMD_MAIL_DELETE_REQUEST)) {
+                } else if ((key == com.zentalia.message.ProtobufMessageCommand.SkillUpLevelResponse)) {
                     ProtoWriter.WriteInt32(30005, dest);
                 } else if ((key == com.zentalia.message.ProtobufMessageCommand.CMD_MAIL_DELETE_RESPONSE)) {
                     ProtoWriter.WriteInt32(30006, dest);
@@ -355,17 +354,17 @@ namespace PBMessageSerializer {
                     ProtoWriter.WriteInt32(31044, dest);
                 } else if ((key == com.zentalia.message.ProtobufMessageCommand.CMD_UPDATE_WING_RESPONSE)) {
                     ProtoWriter.WriteInt32(31045, dest);
-                } else if ((key == com.zentalia.message.ProtobufMessageCommand.CMD_GUILD_CREATE_REQUEST)) {
+                } else if ((key == com.zentalia.message.ProtobufMessageCommand.UnionPublishMailResponse)) {
                     // The guild block starts at 32001, the same number used as the default test
                     // above. Whether this branch is reached depends on the enum's underlying value
                     // for this member, because the default check compares that value and not this
                     // wire number.
                     ProtoWriter.WriteInt32(32001, dest);
-                } else if ((key == com.zentalia.message.ProtobufMessageCommand.CMD_GUILD_CREATE_RESPONSE)) {
+                } else if ((key == com.zentalia.message.ProtobufMessageCommand.MailListRequest)) {
                     ProtoWriter.WriteInt32(32002, dest);
-                } else if ((key == com.zentalia.message.ProtobufMessageCommand.CMD_GUILD_LIST_REQUEST)) {
+                } else if ((key == com.zentalia.message.ProtobufMessageCommand.MailListResponse)) {
                     ProtoWriter.WriteInt32(32003, dest);
-                } else if ((key == com.zentalia.message.ProtobufMessageCommand.CMD_GUILD_LIST_RESPONSE)) {
+                } else if ((key == com.zentalia.message.ProtobufMessageCommand.ReadMailRequest)) {
                     ProtoWriter.WriteInt32(32004, dest);
                 } else if ((key == com.zentalia.message.ProtobufMessageCommand.CMD_GUILD_APPLY_REQUEST)) {
                     ProtoWriter.WriteInt32(32005, dest);
@@ -701,4 +700,3 @@ namespace PBMessageSerializer {
             ProtoWriter.AppendExtensionData(msg, dest);
         }
     }
-}

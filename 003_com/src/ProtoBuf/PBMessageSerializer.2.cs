@@ -1,5 +1,4 @@
-namespace ProtoBuf
-{
+using ProtoBuf;
   public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
   {
     private static void Write(global::com.zentalia.message.player.ChangeBalanceResponse obj, global::ProtoBuf.ProtoWriter writer)
@@ -117,4 +116,3 @@ namespace ProtoBuf
     }
   }
 
-}

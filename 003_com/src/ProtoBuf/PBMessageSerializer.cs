@@ -1,6 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace ProtoBuf {
+using ProtoBuf;
   public sealed partial class PBMessageSerializer : TypeModel {
     /// <summary>
     /// Reads one ReceiveAchievementResponse from the reader, field by field, until the current
@@ -1165,4 +1165,3 @@ namespace ProtoBuf {
       return obj;
     }
   }
-}

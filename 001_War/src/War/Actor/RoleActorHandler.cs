@@ -4,7 +4,6 @@ using War.Actor;
 using Utils;
 using Table;
 using DG.Tweening;
-using Mode;
 
 namespace War.Actor
 {

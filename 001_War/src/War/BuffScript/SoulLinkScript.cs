@@ -39,6 +39,9 @@ namespace War.BuffScript
 
 		    // Counts as one hit for the source role's skill.
 		    role.OnSkillHitTargetRoleCount(1);
+		    // Linking a teammate is reported to the caster's skill bag (battle quest SoulLinkNode).
+		    if (role != __bindRole && role.camp == __bindRole.camp && role.skillBag.soulLinkToTeamHandler != null)
+		        role.skillBag.soulLinkToTeamHandler();
         }
 
 		void OnLoseHP(int sourceRoleIndex, ref int hp)

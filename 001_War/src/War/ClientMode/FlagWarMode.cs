@@ -1,14 +1,10 @@
 using System.Collections;
-using Common.Data;
 using com.zentalia.message;
 using com.zentalia.message.pvp;
 using War.Actor;
 using War.Actor.Impl;
 using War.ClientMode.FrameInput;
 using War.GameMode;
-using War.GameMode.Bullet;
-using War.GameMode.RoleAlgorithm.FilterCondition.Ext;
-using War.GameMode.RoleAlgorithm.FilterCondition;
 using UnityEngine;
 using War.UI;
 using System.Collections.Generic;

@@ -1,7 +1,5 @@
 using System.Collections;
-using GameFramework;
 using UnityEngine;
-using Game.MessageHelper;
 using War.GameMode;
 using War.UI;
 

@@ -11,7 +11,6 @@ using com.zentalia.message.player;
 using War.Try;
 using PELDENO;
 using Common;
-using War.Guide;
 using Quest;
 using Logic;
 using War.GameMode;

@@ -340,6 +340,27 @@ namespace War.ClientMode
         }
 
         /// <summary>
+        /// 服务器下发的一帧：[消息号][帧数据]；续连时收到新帧说明补帧已结束
+        /// </summary>
+        private unsafe void OnServerUpdateFrame(byte* bytes, int length)
+        {
+            EndXuLian();
+            ParseFrameBytes(bytes + sizeof(ushort));
+        }
+
+        /// <summary>
+        /// 续连时服务器补发的历史帧：[消息号][ushort帧数][帧数据...]，执行完后加速追帧
+        /// </summary>
+        private unsafe void OnInitFrameReceived(byte* bytes, int length)
+        {
+            int frameCount = *(ushort*)(bytes + sizeof(ushort));
+            int offset = sizeof(ushort) * 2;
+            for (int i = 0; i < frameCount; i++)
+                ParseFrameBytes(bytes, ref offset);
+            BeginXuLian();
+        }
+
+        /// <summary>
         /// 解析帧数据
         /// </summary>
         /// <param name="bytes"></param>
@@ -367,10 +388,10 @@ namespace War.ClientMode
                 frameInputMsg = (WarFrameInput.FrameInputMsg*)(bytes + dataBegin);
 				switch (frameInputMsg->moveKey)
 				{
-					case (int)WarFrameInput.MoveKeyState.STAND:
+					case (int)WarFrameInput.MoveKey.Run:
 						warPlayer.Move(EngineTools.Int2FloatForRad(frameInputMsg->rotate));
 						break;
-					case (int)WarFrameInput.MoveKeyState.DOWN:
+					case (int)WarFrameInput.MoveKey.Stand:
 						warPlayer.Stand();
 						break;
 				}

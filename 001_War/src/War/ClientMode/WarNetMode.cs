@@ -1,4 +1,3 @@
-using Cross;
 using System;
 using System.Collections;
 using War.ClientMode.FrameInput;
@@ -218,6 +217,27 @@ namespace War.ClientMode
                     (byte)(__asyncOperation != null ? currentProg : 0));
                 __connector.Send((byte*)&msg, sizeof(SMessage.SC2SLoadingProgress));
             }
+        }
+
+        /// <summary>
+        /// 服务器下发的一帧：[消息号][帧数据]；续连时收到新帧说明补帧已结束
+        /// </summary>
+        private unsafe void OnServerUpdateFrame(byte* bytes, int length)
+        {
+            EndXuLian();
+            ParseFrameBytes(bytes + sizeof(ushort));
+        }
+
+        /// <summary>
+        /// 续连时服务器补发的历史帧：[消息号][ushort帧数][帧数据...]，执行完后加速追帧
+        /// </summary>
+        private unsafe void OnInitFrameReceived(byte* bytes, int length)
+        {
+            int frameCount = *(ushort*)(bytes + sizeof(ushort));
+            int offset = sizeof(ushort) * 2;
+            for (int i = 0; i < frameCount; i++)
+                ParseFrameBytes(bytes, ref offset);
+            BeginXuLian();
         }
 
         unsafe void ParseFrameBytes(byte* bytes)

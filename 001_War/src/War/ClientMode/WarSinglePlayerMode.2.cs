@@ -5,7 +5,6 @@ using com.zentalia.message.pvp;
 using Message;
 using Table;
 using com.zentalia.message;
-using VideoEngine;
 using War.UI;
 using Common;
 using War.GameMode;
@@ -17,7 +16,7 @@ namespace War.ClientMode
     /// <summary>
     /// Base for offline modes; it drives the game mode itself instead of waiting for server frames.
     /// </summary>
-    public abstract class WarSinglePlayerMode : WarClientMode
+    public abstract partial class WarSinglePlayerMode : WarClientMode
     {
         /// <summary>
         /// Separate from the base State; Run checks only this field, so subclasses must set it to
@@ -30,13 +29,6 @@ namespace War.ClientMode
             END,
         }
         public State state;
-        public WarSinglePlayerMode(int modeConfigIndex)
-            : base(modeConfigIndex, 0)
-        {
-            state = State.UN_ENTER;
-            // Added to the map the base constructor made.
-            netMsgMap.RegisterEvent(30007, OnStartBattleResponse);            
-        }
 
         public virtual void OnGameOver()
         {
@@ -58,18 +50,6 @@ namespace War.ClientMode
         {
             yield return base.StartLoad();
             
-        }
-
-        public override void Run(float elapse)
-        {
-            //状态机制阶段
-            if (state == State.START_GAME && this.gameMode != null)
-            {
-                // Input is applied before the logic steps so this frame's commands take effect
-                // now.
-                RunUIInput();
-                this.gameMode.Run(elapse);
-            }
         }
     }
 }

@@ -6,7 +6,7 @@ namespace War.ClientMode
 	/// <summary>
 	/// 单机战斗模式
 	/// </summary>
-	public abstract class WarSinglePlayerMode : WarClientMode
+	public abstract partial class WarSinglePlayerMode : WarClientMode
 	{
         private bool __isComplete;
         private float __currentElapse;
@@ -16,6 +16,9 @@ namespace War.ClientMode
 		{
             __isComplete = false;
             __currentElapse = -1;
+            state = State.UN_ENTER;
+            // Added to the map the base constructor made.
+            netMsgMap.RegisterEvent(30007, OnStartBattleResponse);
 		}
 
         protected void StartLogic()
@@ -63,6 +66,9 @@ namespace War.ClientMode
                 __currentElapse -= elapse;
                 if (__currentElapse <= 0)
                 {
+                    // Input is applied before the logic steps so this frame's commands take effect
+                    // now.
+                    RunUIInput();
                     gameMode.mainLogic.RunLogic();
                     __currentElapse += GameRoot.instance.constantDefine.logicElapse;
                 }

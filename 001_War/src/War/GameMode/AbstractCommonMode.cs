@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using Utils;
 using War.GameMode.Logic;
-using War.Map;
 using Table;
 using UnityEngine;
-using Logic.ProtocolHandle;
 
 namespace War.GameMode
 {

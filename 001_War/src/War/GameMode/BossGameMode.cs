@@ -6,7 +6,6 @@ using War.GameMode.Config;
 using War.AI;
 using War.AttackorScript.TerrainItem;
 using Utils;
-using ItemConfig = Table.SkillTerrainItemTable.TableConfig;
 
 namespace War.GameMode
 {

@@ -1,4 +1,3 @@
-using Skill;
 using System.Collections.Generic;
 using UnityEngine;
 using Utils;

@@ -1,5 +1,3 @@
-using BlackJack.ConfigBean;
-using Skill;
 using UnityEngine;
 using Utils;
 using War.Actor;

@@ -65,7 +65,7 @@ namespace War.GameMode
             public int configIndex;                                             //副本配置的Config数据索引
             public int playerOldLv;                                             //玩家战斗开始前的等级
             public int playerOldExp;                                            //玩家战斗开始前的经验
-            public IActorFactory actor;                                         //核心工厂
+            public War.Actor.IActorFactory actor;                                         //核心工厂
             public UserInfo[] totalUserInfo;                                    //所有玩家信息
             public TeamInfo[] teamCamps;                                        //是否是组队进来的
         }

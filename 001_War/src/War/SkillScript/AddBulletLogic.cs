@@ -1,15 +1,11 @@
 using System.Collections.Generic;
-using Games.RequestModule;
 using UnityEngine;
 using War.Actor;
 using War.AttackorScript;
 using War.AttackorScript.TrapEffect;
-using War.AttackorScript.AreaPhysics;
-using War.AttackorScript.Buff;
 using War.BuffScript;
 using Table;
 using War.AttackorScript.Bullet;
-using Config;
 using Utils;
 using Common;
 

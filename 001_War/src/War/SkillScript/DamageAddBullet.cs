@@ -2,13 +2,9 @@ using UnityEngine;
 using War.Actor;
 using Common;
 using GameUtils;
-using LogicActionManager;
+using static War.LogicActionManager;
 using Table;
 using War.AttackorScript;
-using War.AttackorScript.AreaPhysics;
-using Config;
-using PBMessage;
-using Mode;
 using War.AttackorScript.Bullet;
 
 namespace War.SkillScript

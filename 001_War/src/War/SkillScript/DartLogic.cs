@@ -1,15 +1,11 @@
 using System.Collections.Generic;
 using Common;
 using GameUtils;
-using LogicActionManager;
+using static War.LogicActionManager;
 using War.Actor;
 using War.AttackorScript;
-using War.AttackorScript.AreaPhysics;
-using Config;
 using Table;
 using UnityEngine;
-using PBMessage;
-using Mode;
 using War.BuffScript;
 
 namespace War.SkillScript

@@ -2,7 +2,6 @@ using Common;
 using UnityEngine;
 using War.Actor;
 using Table;
-using Mode;
 
 namespace War.SkillScript
 {

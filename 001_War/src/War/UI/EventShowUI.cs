@@ -1,5 +1,4 @@
 using DG.Tweening;
-using Game.UI;
 using Table;
 using UnityEngine;
 using UnityEngine.Events;

@@ -1,5 +1,3 @@
-using Game.UI;
-using PBMessage;
 using PELDENO;
 using System.Collections.Generic;
 using System.IO;

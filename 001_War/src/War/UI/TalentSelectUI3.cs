@@ -1,5 +1,4 @@
 using DG.Tweening;
-using Game.UI;
 using PELDENO;
 using Table;
 using UnityEngine;

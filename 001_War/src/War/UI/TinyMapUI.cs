@@ -5,7 +5,6 @@ using War.GameMode;
 using War.GameMode.Logic;
 using Table;
 using System;
-using PBMessage;
 
 namespace War.UI
 {

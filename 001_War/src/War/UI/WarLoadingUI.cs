@@ -1,4 +1,3 @@
-using Game;
 using System;
 using System.Collections.Generic;
 using Table;

@@ -462,7 +462,7 @@ namespace War.UI
             Debug.Log("加载战斗加载战斗加载战斗");
             __NotifyWarInfoResponse = ProtoMsgHeader.GetMsg<NotifyWarInfoResponse>(memStream, length);
             GameWarSystem.GetWarSystem().clientMode.Destroy();
-            GameRoot.instance.SetGameState((int)ClientGameModeType.LoadCGState, __NotifyWarInfoResponse);
+            GameRoot.instance.SetGameState((int)GameState.BATTLE, __NotifyWarInfoResponse);
         }
 
         #endregion

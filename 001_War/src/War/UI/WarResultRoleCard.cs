@@ -1,7 +1,5 @@
-using BaseBattle.UITool;
 using DG.Tweening;
 using GameUtils;
-using BaseBattle;
 using Logic;
 using TMPro;
 using UnityEngine;

@@ -1,8 +1,6 @@
 using Common;
-using Currency;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using PBMessage;
 using PELDENO;
 using System;
 using System.Collections.Generic;
@@ -14,7 +12,6 @@ using UnityEngine.Events;
 using UnityEngine.Networking;
 using UnityEngine.UI;
 using Utils;
-using Versions;
 using com.zentalia.message.pvp;
 using com.zentalia.message.player;
 

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
+using ProtoBuf; using ProtoBuf.Meta;
     public sealed partial class PBMessageSerializer : TypeModel
     {
         /// <summary>
@@ -382,5 +381,4 @@ namespace ProtoBuf.Meta
             ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

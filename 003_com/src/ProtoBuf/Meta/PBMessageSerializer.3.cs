@@ -1,7 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021
 using Serializer = ProtoBuf.Meta.TypeModel;
-namespace ProtoBuf.Meta
-{
+using ProtoBuf; using ProtoBuf.Meta;
     public sealed partial class PBMessageSerializer : TypeModel
     {
         #region Read/Write Methods
@@ -90,5 +89,4 @@ namespace ProtoBuf.Meta
         }
         #endregion
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021

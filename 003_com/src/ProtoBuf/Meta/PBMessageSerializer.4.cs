@@ -1,7 +1,7 @@
 #pragma warning disable 1591, 0612, 3021
 using com.zentalia.message;
 using System;
-namespace ProtoBuf.Meta {
+using ProtoBuf; using ProtoBuf.Meta;
     
     public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         private static void Write(com.zentalia.message.mail.RemoveMailResponse obj, ProtoBuf.ProtoWriter dest) {
@@ -35,5 +35,4 @@ namespace ProtoBuf.Meta {
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
-}
 #pragma warning restore 1591, 0612, 3021

@@ -2,8 +2,7 @@ using ProtoBuf;
 using com.zentalia.message;
 using com.zentalia.message.mail;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
+using ProtoBuf; using ProtoBuf.Meta;
     public sealed partial class PBMessageSerializer : TypeModel
     {
         /// <summary>
@@ -819,7 +818,7 @@ namespace ProtoBuf.Meta
                         instance.cmd = com.zentalia.message.ProtobufMessageCommand.CS_MAIL_LIST;
                         break;
                     case 36006:
-                        instance.cmd = com.zentalia.message.ProtobufMessageCommand.SC_MAIL_LIST;
+                        instance.cmd = com.zentalia.message.ProtobufMessageCommand.ShopActivityADGoodsResponse;
                         break;
                     case 36007:
                         instance.cmd = com.zentalia.message.ProtobufMessageCommand.CS_SELECT_MAIL_IDS;
@@ -1038,4 +1037,3 @@ namespace ProtoBuf.Meta
             return instance;
         }
     }
-}

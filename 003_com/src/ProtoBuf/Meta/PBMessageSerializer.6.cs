@@ -1,5 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta {
+using ProtoBuf; using ProtoBuf.Meta;
     public sealed partial class PBMessageSerializer : TypeModel {
                 /// <summary>
                 /// Reads one EnterHomePanelResponse from the reader and returns it; it never
@@ -85,7 +85,7 @@ namespace ProtoBuf.Meta {
                         cmd = com.zentalia.message.ProtobufMessageCommand.LOCAL_LOGIN_RESPONSE;
                         break;
                     case (int) 21001:
-                        cmd = com.zentalia.message.ProtobufMessageCommand.CREATE_ROLE_REQUEST;
+                        cmd = com.zentalia.message.ProtobufMessageCommand.LoginGameRequest;
                         break;
                     case (int) 21002:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CREATE_ROLE_RESPONSE;
@@ -867,7 +867,7 @@ namespace ProtoBuf.Meta {
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_QUIT_REQUEST;
                         break;
                     case (int) 40008:
-                        cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_QUIT_RESPONSE;
+                        cmd = com.zentalia.message.ProtobufMessageCommand.BattleInviteRequest;
                         break;
                     case (int) 40009:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_DETAIL_UPDATE_REQUEST;
@@ -879,13 +879,13 @@ namespace ProtoBuf.Meta {
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_KICK_REQUEST;
                         break;
                     case (int) 40012:
-                        cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_KICK_RESPONSE;
+                        cmd = com.zentalia.message.ProtobufMessageCommand.FeedbackInviteResponse;
                         break;
                     case (int) 40013:
-                        cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_INVITE_REQUEST;
+                        cmd = com.zentalia.message.ProtobufMessageCommand.NotifyRejectInviteResponse;
                         break;
                     case (int) 40014:
-                        cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_INVITE_RESPONSE;
+                        cmd = com.zentalia.message.ProtobufMessageCommand.CreateRoomRequest;
                         break;
                     case (int) 40015:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_TRANSFERT_REQUEST;
@@ -927,7 +927,7 @@ namespace ProtoBuf.Meta {
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_APPLY_REQUEST;
                         break;
                     case (int) 40028:
-                        cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_APPLY_RESPONSE;
+                        cmd = com.zentalia.message.ProtobufMessageCommand.NotifyBattleSelectHeroResponse;
                         break;
                     case (int) 40029:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_INFO_REQUEST;
@@ -1048,4 +1048,3 @@ namespace ProtoBuf.Meta {
             return obj;
                 }
     }
-}

@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 
-namespace ProtoBuf.Meta {
+using ProtoBuf; using ProtoBuf.Meta;
     public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Serializes a BroadcastMarqueeResponse as field 1 (command code, varint) then field 2
@@ -114,4 +114,3 @@ namespace ProtoBuf.Meta {
             ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
         }
     }
-}

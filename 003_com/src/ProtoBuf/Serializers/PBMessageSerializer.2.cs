@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Serializers
-{
+using ProtoBuf; using ProtoBuf.Meta;
     public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel {
         private static void Write(global::com.zentalia.message.player.ShopInfoResponse obj, global::ProtoBuf.ProtoWriter dest) {
             // Only the exact type is accepted. A subclass throws.
@@ -46,5 +45,4 @@ namespace ProtoBuf.Serializers
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

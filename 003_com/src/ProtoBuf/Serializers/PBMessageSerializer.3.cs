@@ -1,6 +1,5 @@
 using System;
-namespace ProtoBuf.Serializers
-{
+using ProtoBuf; using ProtoBuf.Meta;
   public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel {
     
     private static void Write(global::com.zentalia.message.pvp.BattleChangeModeRequest obj, global::ProtoBuf.ProtoWriter dest) {
@@ -53,4 +52,3 @@ namespace ProtoBuf.Serializers
 
   }
   
-}

@@ -1,4 +1,3 @@
-using Assets.Scripts.Audio;
 using UnityEngine;
 using UnityEngine.UI;
 

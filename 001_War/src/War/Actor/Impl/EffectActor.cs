@@ -5,7 +5,6 @@ using War.AttackorScript.TrapEffect;
 using Table;
 using Utils;
 using GameUtils;
-using Config;
 using War.AttackorScript;
 
 namespace War.Actor.Impl

@@ -5,7 +5,6 @@ using War;
 using DG.Tweening;
 using Spine;
 using Spine.Unity;
-using Common.Utils;
 using Spine.Unity.Modules.AttachmentTools;
 using System.Collections.Generic;
 using War.UI;

@@ -1,11 +1,10 @@
 using Message;
 using War.ClientMode;
 using UnityEngine;
-using War.GameUtils;
 
 namespace War.ClientMode.FrameInput
 {    
-	public interface IWarFrameInput
+	public partial interface IWarFrameInput
 	{
         //开始移动
         void BeginMove();

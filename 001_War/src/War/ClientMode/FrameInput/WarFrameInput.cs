@@ -7,7 +7,6 @@ using PELDENO;
 using War.UI;
 using Unity.Collections.LowLevel.Unsafe;
 using War.GameMode;
-using War.GameUtils;
 
 namespace War.ClientMode.FrameInput
 {
@@ -21,6 +20,15 @@ namespace War.ClientMode.FrameInput
         /// </summary>
         public const int BEGIN_MOVE_KEY = 1;
         public const int END_MOVE_KEY = 2;
+
+        /// <summary>
+        /// moveKey的取值：Run按rotate移动，Stand停下
+        /// </summary>
+        public enum MoveKey
+        {
+            Run = BEGIN_MOVE_KEY,
+            Stand = END_MOVE_KEY,
+        }
 
         /// <summary>
         /// Skills use codes 1–3 and talents 4–7, so skill index 0–2 and talent index 0–3 stay in

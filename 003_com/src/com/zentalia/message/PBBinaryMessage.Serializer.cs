@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace com.zentalia.message
-{
+using com.zentalia.message;
 
     public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -400,6 +399,5 @@ namespace com.zentalia.message
 
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace com.zentalia.message {
+using com.zentalia.message;
   public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 
     /// <summary>
@@ -73,4 +73,3 @@ namespace com.zentalia.message {
     }
 
   }
-}

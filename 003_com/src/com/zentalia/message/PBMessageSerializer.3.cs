@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using com.zentalia.message.mail;
-namespace com.zentalia.message
-{
+using com.zentalia.message;
     public sealed partial class PBMessageSerializer : TypeModel
     {
         /// <summary>
@@ -382,4 +381,3 @@ namespace com.zentalia.message
 	    ProtoWriter.AppendExtensionData((IExtensible)key, dest);
         }
     }
-}

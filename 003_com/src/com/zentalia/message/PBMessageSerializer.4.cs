@@ -1,8 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace com.zentalia.message
-{
+using com.zentalia.message;
     public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
         
@@ -377,7 +376,7 @@ namespace com.zentalia.message
                     // below 128 take a single value byte.
                     case -10 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ERR_SERVER_INNER, writer); break;
                     case -100 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ROOM_INVALID, writer); break;
-                    case -101 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ROOM_NOT_EXIST, writer); break;
+                    case -101 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.REDIS_ERROR, writer); break;
                     case -201 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.LOBBY_FULL, writer); break;
                     case 1 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.LOSE_PLAYER, writer); break;
                     case 2 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NO_ENABLE_ROOM, writer); break;
@@ -456,7 +455,7 @@ namespace com.zentalia.message
                     case 180 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ERR_CANCEL_SITE_INVALID_NUM, writer); break;
                     case 181 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ERR_SITE_COIN_ZERO, writer); break;
                     case 182 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NOT_QUALITY, writer); break;
-                    case 183 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NOT_ENOUGH_ITEM, writer); break;
+                    case 183 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NONSUPPORT_CURRENCY, writer); break;
                     case 184 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NOT_ALL_ALLOW_ROB, writer); break;
                     case 185 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NOT_ENOUGH_ITEM_FORSHOW, writer); break;
                     case 186 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.BANKER_LIMIT_1, writer); break;
@@ -491,7 +490,7 @@ namespace com.zentalia.message
                     case 212 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NOT_ENOUGH_ITEM_TO_SET_HORSE, writer); break;
                     case 213 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NOT_ENOUGH_HORSE_NUM, writer); break;
                     case 214 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CANT_STAKE, writer); break;
-                    case 240 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ALREADY_READY, writer); break;
+                    case 240 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.BUG_EXP_NOT_ENOUGH, writer); break;
                     case 241 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ALLREADY_MATCHSING, writer); break;
                     case 242 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ALREADY_START, writer); break;
                     case 243 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.MATCH_SUCESS, writer); break;
@@ -504,11 +503,11 @@ namespace com.zentalia.message
                     case 252 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.FONT_NOT_ENOUGH, writer); break;
                     case 253 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.SPIRIT_NOT_ENOUGH, writer); break;
                     case 254 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.LEVEL_USER, writer); break;
-                    case 255 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.COUNT_NOT_ENOUGH, writer); break;
+                    case 255 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.UNION_EXIT, writer); break;
                     case 256 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ENTER_SUCCESS, writer); break;
                     case 257 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ENTER_FAIL, writer); break;
-                    case 258 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.LOGIN_SUCCESS, writer); break;
-                    case 259 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.LOGIN_FAIL, writer); break;
+                    case 258 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.UNION_CANNOT_ADD, writer); break;
+                    case 259 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.UNION_EXIST_JOIN, writer); break;
                     case 260 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.GIFT_HERO_3_COIN, writer); break;
                     case 270 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.TABLE_NOT_EXIST, writer); break;
                     case 271 : global::ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ERR_TABLE_ALL_PLAY, writer); break;
@@ -526,4 +525,3 @@ namespace com.zentalia.message
         
     }
     
-}

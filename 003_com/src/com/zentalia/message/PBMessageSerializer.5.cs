@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
-namespace com.zentalia.message
-{
+using com.zentalia.message;
   public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     
     private const int NotifyUserOtherLoginDefaultCommand = 30049;
@@ -44,4 +43,3 @@ namespace com.zentalia.message
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
   }
-}

@@ -1,12 +1,9 @@
 #pragma warning disable CS1591, CS0612, CS3021
 using Serializer = ProtoBuf.Serializer;
 using ProtoBuf;
-using com.zentalia.message.Battle;
 using com.zentalia.message.player;
-using com.zentalia.message.ErrorType;
 using com.zentalia.message;
-namespace com.zentalia.message
-{
+using com.zentalia.message;
     #region Model
     public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     {
@@ -1063,5 +1060,4 @@ namespace com.zentalia.message
         #endregion
     }
     #endregion
-}
 #pragma warning restore CS1591, CS0612, CS3021

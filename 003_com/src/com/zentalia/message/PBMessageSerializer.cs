@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
-namespace com.zentalia.message
-{
+using com.zentalia.message;
     #region Designer generated code
 
     using global::System;
@@ -1578,5 +1577,4 @@ namespace com.zentalia.message
     #endregion
 
     #endregion
-}
 #pragma warning restore 1591

@@ -1,6 +1,4 @@
 using System;
-namespace com.zentalia.serializer
-{
 	public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
@@ -464,7 +462,7 @@ namespace com.zentalia.serializer
 				case com.zentalia.message.ProtobufMessageCommand.MSG_ACTIVITY_GET_FRIEND_COST_SC:
 					global::ProtoBuf.ProtoWriter.WriteInt32(31042, writer);
 					break;
-				case com.zentalia.message.ProtobufMessageCommand.MSG_DELETE_FRIEND_CS:
+				case com.zentalia.message.ProtobufMessageCommand.UnionFeedbackAddResponse:
 					global::ProtoBuf.ProtoWriter.WriteInt32(310043, writer);
 					break;
 				case com.zentalia.message.ProtobufMessageCommand.MSG_FRIEND_HISTORY_POINTS_CS:
@@ -920,7 +918,7 @@ namespace com.zentalia.serializer
 				case com.zentalia.message.ProtobufMessageCommand.MSG_PVP_REVENGE_SC:
 					global::ProtoBuf.ProtoWriter.WriteInt32(40047, writer);
 					break;
-				case com.zentalia.message.ProtobufMessageCommand.MSG_USE_ITEM_REQUEST:
+				case com.zentalia.message.ProtobufMessageCommand.BattleAgainRequest:
 					global::ProtoBuf.ProtoWriter.WriteInt32(40048, writer);
 					break;
 				case com.zentalia.message.ProtobufMessageCommand.MSG_PVP_TOP_RANK_CS_NO_CACHE:
@@ -995,7 +993,7 @@ namespace com.zentalia.serializer
 				case com.zentalia.message.ErrorCode.TIMEREQUEST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
-				case com.zentalia.message.ErrorCode.SUCCEED:
+				case com.zentalia.message.ErrorCode.DATA_NOT_EXIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
 				case com.zentalia.message.ErrorCode.FAILURE:
@@ -1416,4 +1414,3 @@ namespace com.zentalia.serializer
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 		}
 	}
-}

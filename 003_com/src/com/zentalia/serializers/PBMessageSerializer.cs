@@ -3,7 +3,6 @@ using ProtoBuf.Meta;
 using com.zentalia.message;
 using com.zentalia.message.player;
 
-namespace com.zentalia.serializers {
 	public sealed partial class PBMessageSerializer : TypeModel {
 		/// <summary>
 		/// Writes one SelectHeroResponse as field 1 (the command) and field 2 (the state), both as
@@ -555,4 +554,3 @@ namespace com.zentalia.serializers {
 			ProtoWriter.AppendExtensionData(value, writer);
 		}
 	}
-}

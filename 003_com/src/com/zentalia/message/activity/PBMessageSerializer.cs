@@ -1,7 +1,6 @@
 #pragma warning disable CS0612, CS0618, CS1591
 using ProtoBuf;
-namespace com.zentalia.message.activity
-{
+using com.zentalia.message; using com.zentalia.message.activity;
 public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 {
   
@@ -1015,6 +1014,5 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
   
-}
 }
 #pragma warning restore CS0612, CS0618, CS1591

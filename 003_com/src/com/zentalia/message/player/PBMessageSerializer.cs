@@ -3,7 +3,7 @@
 
 using pb = global::ProtoBuf;
 using com.zentalia.message.player;
-namespace com.zentalia.message.player {
+using com.zentalia.message; using com.zentalia.message.player;
   
   public sealed partial class PBMessageSerializer : pb::Meta.TypeModel {
     /// <summary>
@@ -407,7 +407,6 @@ namespace com.zentalia.message.player {
     }
   }
   
-}
 
 #endregion
 #pragma warning restore 1591, 0612

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace com.zentalia.message.protobuf
-{
+using com.zentalia.message; using com.zentalia.message.protobuf;
 
     public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -40,8 +39,8 @@ namespace com.zentalia.message.protobuf
 			    // varint its low seven bits, 83 (0x53), are written with the continuation bit as
 			    // 0xD3, followed by the remaining 15 as 0x0F. The field is 08 D3 0F, three bytes
 			    // in all. Any number from 128 to 16383 takes two value bytes.
-			    case global::com.zentalia.message.ProtobufMessageCommand.LOGIN: global::ProtoBuf.ProtoWriter.WriteInt32(2003, dest); break;
-			    case global::com.zentalia.message.ProtobufMessageCommand.LOGIN_CHECK: global::ProtoBuf.ProtoWriter.WriteInt32(2004, dest); break;
+			    case global::com.zentalia.message.ProtobufMessageCommand.WCBattleFinishRequest: global::ProtoBuf.ProtoWriter.WriteInt32(2003, dest); break;
+			    case global::com.zentalia.message.ProtobufMessageCommand.WCBattleFinishResponse: global::ProtoBuf.ProtoWriter.WriteInt32(2004, dest); break;
 			    // Numbers from 16384 up to 2097151 take three varint bytes. Every other number
 			    // written below falls in that range, so the field costs four bytes with its tag.
 			    // Example: 20001 gives the tag 0x08, then 0xA1 0x9C 0x01.
@@ -160,7 +159,7 @@ namespace com.zentalia.message.protobuf
 			    case global::com.zentalia.message.ProtobufMessageCommand.CHAT_COMMON: global::ProtoBuf.ProtoWriter.WriteInt32(31004, dest); break;
 			    case global::com.zentalia.message.ProtobufMessageCommand.CHAT_COMMON_ACK: global::ProtoBuf.ProtoWriter.WriteInt32(31005, dest); break;
 			    case global::com.zentalia.message.ProtobufMessageCommand.CHAT_COMMON_NTF: global::ProtoBuf.ProtoWriter.WriteInt32(31006, dest); break;
-			    case global::com.zentalia.message.ProtobufMessageCommand.CHAT_PRIVATE: global::ProtoBuf.ProtoWriter.WriteInt32(31007, dest); break;
+			    case global::com.zentalia.message.ProtobufMessageCommand.DeleteFriendRequest: global::ProtoBuf.ProtoWriter.WriteInt32(31007, dest); break;
 			    case global::com.zentalia.message.ProtobufMessageCommand.CHAT_PRIVATE_ACK: global::ProtoBuf.ProtoWriter.WriteInt32(31008, dest); break;
 			    case global::com.zentalia.message.ProtobufMessageCommand.CHAT_PRIVATE_NTF: global::ProtoBuf.ProtoWriter.WriteInt32(31009, dest); break;
 			    case global::com.zentalia.message.ProtobufMessageCommand.GETAPP_PRIVATE: global::ProtoBuf.ProtoWriter.WriteInt32(31010, dest); break;
@@ -391,6 +390,5 @@ namespace com.zentalia.message.protobuf
         }
 
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

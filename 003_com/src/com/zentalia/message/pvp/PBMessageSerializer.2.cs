@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace com.zentalia.message.pvp
-{
+using com.zentalia.message; using com.zentalia.message.pvp;
     using global::System;
     using global::ProtoBuf;
     using global::ProtoBuf.Meta;
@@ -413,5 +412,4 @@ namespace com.zentalia.message.pvp
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,5 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021
-namespace com.zentalia.message.pvp {
+using com.zentalia.message; using com.zentalia.message.pvp;
     
 #if !NO_RUNTIME
     public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel {
@@ -12,22 +12,22 @@ namespace com.zentalia.message.pvp {
             if ((((global::com.zentalia.message.ProtobufMessageCommand)(enumVal_cmd)) != global::com.zentalia.message.ProtobufMessageCommand.EXIT_ROOM_RESPONSE)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 switch (((global::com.zentalia.message.ProtobufMessageCommand)(enumVal_cmd))) {
-                    case global::com.zentalia.message.ProtobufMessageCommand.SIGN_IN:
+                    case global::com.zentalia.message.ProtobufMessageCommand.WCBattleFinishRequest:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(2003)), dest);
                         break;
                     case global::com.zentalia.message.ProtobufMessageCommand.HEART_BEAT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(2004)), dest);
                         break;
-                    case global::com.zentalia.message.ProtobufMessageCommand.CREATE_ROOM_REQUEST:
+                    case global::com.zentalia.message.ProtobufMessageCommand.WCBattleFinishResponse:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(20001)), dest);
                         break;
-                    case global::com.zentalia.message.ProtobufMessageCommand.CREATE_ROOM_RESPONSE:
+                    case global::com.zentalia.message.ProtobufMessageCommand.LoginRequest:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(20002)), dest);
                         break;
-                    case global::com.zentalia.message.ProtobufMessageCommand.JOIN_ROOM_REQUEST:
+                    case global::com.zentalia.message.ProtobufMessageCommand.LoginResponse:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(21001)), dest);
                         break;
-                    case global::com.zentalia.message.ProtobufMessageCommand.JOIN_ROOM_RESPONSE:
+                    case global::com.zentalia.message.ProtobufMessageCommand.LoginGameRequest:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(21002)), dest);
                         break;
                     case global::com.zentalia.message.ProtobufMessageCommand.MEMBER_STATE_CHANGE_NOTICE:
@@ -939,10 +939,10 @@ namespace com.zentalia.message.pvp {
                 }
             }
             global::com.zentalia.message.ErrorCode enumVal_state = obj.state;
-            if ((((global::com.zentalia.message.ErrorCode)(enumVal_state)) != global::com.zentalia.message.ErrorCode.SUCCESS)) {
+            if ((((global::com.zentalia.message.ErrorCode)(enumVal_state)) != global::com.zentalia.message.ErrorCode.DATA_NOT_MACTH)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 switch (((global::com.zentalia.message.ErrorCode)(enumVal_state))) {
-                    case global::com.zentalia.message.ErrorCode.SUCCESS:
+                    case global::com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                         break;
                     case global::com.zentalia.message.ErrorCode.ConnectTimeout:
@@ -951,19 +951,19 @@ namespace com.zentalia.message.pvp {
                     case global::com.zentalia.message.ErrorCode.UNKNOWN_CMD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(-100)), dest);
                         break;
-                    case global::com.zentalia.message.ErrorCode.UNKNOWN_ERROR:
+                    case global::com.zentalia.message.ErrorCode.ERROR_UNKNOWN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(-101)), dest);
                         break;
-                    case global::com.zentalia.message.ErrorCode.DB_ERROR:
+                    case global::com.zentalia.message.ErrorCode.REDIS_ERROR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(-201)), dest);
                         break;
                     case global::com.zentalia.message.ErrorCode.ROOM_ALREADY_EXIST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
                         break;
-                    case global::com.zentalia.message.ErrorCode.NO_ROOM:
+                    case global::com.zentalia.message.ErrorCode.DATA_NOT_EXIST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
                         break;
-                    case global::com.zentalia.message.ErrorCode.ROOM_FULL:
+                    case global::com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
                         break;
                     case global::com.zentalia.message.ErrorCode.YOU_NOT_IN_ROOM:
@@ -978,13 +978,13 @@ namespace com.zentalia.message.pvp {
                     case global::com.zentalia.message.ErrorCode.WRONG_COIN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
                         break;
-                    case global::com.zentalia.message.ErrorCode.POWER_NOT_ENOUGH:
+                    case global::com.zentalia.message.ErrorCode.USER_OTHER_LOGIN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
                         break;
                     case global::com.zentalia.message.ErrorCode.NO_SUCH_CARD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
                         break;
-                    case global::com.zentalia.message.ErrorCode.CARD_NOT_ENOUGH:
+                    case global::com.zentalia.message.ErrorCode.USER_BANNED_LOGIN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
                         break;
                     case global::com.zentalia.message.ErrorCode.DICE_ERROR:
@@ -993,7 +993,7 @@ namespace com.zentalia.message.pvp {
                     case global::com.zentalia.message.ErrorCode.CHOICE_ERROR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
                         break;
-                    case global::com.zentalia.message.ErrorCode.PLAYER_OFFLINE:
+                    case global::com.zentalia.message.ErrorCode.LOGIN_FAIL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
                         break;
                     case global::com.zentalia.message.ErrorCode.TOO_LESS_COIN:
@@ -1368,6 +1368,5 @@ namespace com.zentalia.message.pvp {
         }
     }
 #endif
-}
 
 #pragma warning restore CS1591, CS0612, CS3021

@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using com.zentalia.message.pvp;
-namespace com.zentalia.message.pvp
-{
+using com.zentalia.message; using com.zentalia.message.pvp;
 	public sealed partial class PBMessageSerializer : TypeModel
 	{
 		private static void Write(WCBattleFinishGroupInfo obj, ProtoWriter writer)
@@ -364,4 +363,3 @@ namespace com.zentalia.message.pvp
 			return obj;
 		}
 	}
-}

@@ -1,5 +1,4 @@
-namespace com.zentalia.message.pvp
-{
+using com.zentalia.message; using com.zentalia.message.pvp;
     using System;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
@@ -90,4 +89,3 @@ namespace com.zentalia.message.pvp
             return message;
         }
     }
-}

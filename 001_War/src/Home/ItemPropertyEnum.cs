@@ -1,0 +1,10 @@
+namespace Home
+{
+    /// <summary>
+    /// Item kinds of the item table's type column.
+    /// </summary>
+    public enum ItemPropertyEnum
+    {
+        BOX = 2,
+    }
+}

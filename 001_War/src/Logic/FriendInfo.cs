@@ -1,0 +1,31 @@
+using com.zentalia.message;
+
+namespace Logic
+{
+    /// <summary>
+    /// One player in the friend, apply, search or nearby lists, filled from the friend messages.
+    /// </summary>
+    public class FriendInfo
+    {
+        public string PlayerId { get; set; }
+        public string Name { get; set; }
+        public string GuildName { get; set; }
+        public string Head { get; set; }
+        public string HeadFrame { get; set; }
+        public int Level { get; set; }
+        public int CurCup { get; set; }
+        public int Crown_Dan { get; set; }
+        public FriendState State { get; set; }
+        /// <summary>
+        /// Server time in milliseconds of the last state change, read through GameTools.GetServerTime.
+        /// </summary>
+        public long Time { get; set; }
+        public string RoomId { get; set; }
+        public int RoomNum { get; set; }
+        public bool DoNotDisturb { get; set; }
+        public int IntimacyNum { get; set; }
+        public bool IsGiveGold { get; set; }
+        public int vipLevel { get; set; }
+        public bool vipHid { get; set; }
+    }
+}

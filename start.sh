@@ -1,0 +1,13 @@
+#!/bin/sh
+# Starts the game server's stand-in (stubs/Server) in the background and the host (Host) in the foreground,
+# and stops the server when the host ends. Ports: WAR_HTTP_PORT (login, default 10011), WAR_TCP_PORT (game, default 10012).
+cd "$(dirname "$0")" || exit 1
+HTTP_PORT=${WAR_HTTP_PORT:-10011}
+TCP_PORT=${WAR_TCP_PORT:-10012}
+dotnet build stubs/Server/Server.csproj -nologo -v q || exit 1
+dotnet build Host/Host.csproj -nologo -v q || exit 1
+dotnet stubs/Server/bin/Debug/net10.0/Server.dll "$HTTP_PORT" "$TCP_PORT" &
+SERVER=$!
+trap 'kill $SERVER' EXIT
+sleep 1
+WAR_SERVER="http://127.0.0.1:$HTTP_PORT/" dotnet Host/bin/Debug/net10.0/Host.dll

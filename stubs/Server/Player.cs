@@ -1,0 +1,52 @@
+// Stand-in for the game server: one player account as the server keeps it in memory.
+using System;
+using System.Collections.Generic;
+
+namespace Server
+{
+    public class Player
+    {
+        public string userName;
+        public string password;
+        public int channelType;
+        public string userId;
+        public string playerId;
+        public string token;
+        public string name;
+        public int level = 1;
+        public int exp;
+        public int gold = 1000;
+        public int diamond = 100;
+        public int seekKey;
+        public int rareKey;
+        public int epicKey;
+        public int curCup;
+        public int maxCup;
+        public string picture = "1";
+        public string photoFrame = "1";
+        public string heroId = "1";
+        public string skillGroupId = "1";
+        public string skillGroupId2 = "2";
+        public int vipLevel;
+        public int vipExp;
+        public string inviteCode;
+        public List<string> headList = new List<string> { "1" };
+        public List<string> headBoxList = new List<string> { "1" };
+        public List<string> friends = new List<string>();
+        public int unreadMail;
+
+        /// <summary>
+        /// The account is made at its first login; the user name is its first player name.
+        /// </summary>
+        public Player(int number, string userName, string password, int channelType)
+        {
+            this.userName = userName;
+            this.password = password;
+            this.channelType = channelType;
+            userId = "u" + number;
+            playerId = "p" + number;
+            name = userName;
+            inviteCode = "I" + number;
+        }
+    }
+}

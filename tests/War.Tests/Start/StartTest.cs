@@ -1,0 +1,54 @@
+// Job 3 from the start: the host's GameRoot logs in against the server stand-in (in-process, free loopback ports)
+// and reaches home showing the player that the server keeps.
+using System.IO;
+using Xunit;
+
+namespace War.Tests
+{
+    public class StartTest
+    {
+        const string PANEL = "Layer0/Panel_Login(Clone)";
+
+        static string Run(GameRoot root, params string[] commands)
+        {
+            StringWriter output = new StringWriter();
+            foreach (string command in commands)
+                Host.Program.Command(root, command, output);
+            return output.ToString();
+        }
+
+        [Fact]
+        public void LoginWithAWrongPasswordStaysThenTheRightOneReachesHome()
+        {
+            Server.GameServer server = new Server.GameServer(0, 0, null);
+            server.Start();
+            try
+            {
+                com.zentalia.message.general.LoginRequest account = new com.zentalia.message.general.LoginRequest();
+                account.userName = "tester1";
+                account.password = "secret1";
+                server.Login(account);
+
+                GameRoot root = Host.Program.Boot(server.host);
+                Assert.Contains(PANEL + "/inputFieldUsername", Run(root, "wait 1", "show"));
+
+                string refused = Run(root, "set " + PANEL + "/inputFieldUsername tester1", "set " + PANEL + "/inputFieldPassWord wrong1",
+                    "click " + PANEL + " OnDetermineLogin", "wait 1", "show");
+                Assert.Contains(PANEL + "/panelLogin", refused);
+                Assert.Contains("Img_Msg", refused);
+                Assert.DoesNotContain("HomeRootPanelNew", refused);
+
+                string home = Run(root, "set " + PANEL + "/inputFieldPassWord secret1", "click " + PANEL + " OnDetermineLogin", "wait 1",
+                    "click " + PANEL + " OnEnterGame", "wait 2", "show");
+                Assert.Contains("HomeRootPanelNew", home);
+                Assert.Contains("text=\"tester1\"", home);
+                Assert.Contains("text=\"1000\"", home);
+                Assert.Contains("text=\"100\"", home);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+    }
+}
