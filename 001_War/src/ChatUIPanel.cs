@@ -150,7 +150,7 @@ public class ChatUIPanel : MonoBehaviour
                 request.type = ChatType.WORLD;
                 break;
             case 2:
-                request.type = ChatType.TROOP;
+                request.type = ChatType.TEAM;
                 break;
             case 3:
                 request.type = ChatType.UNION;
@@ -728,7 +728,7 @@ public class ChatUIPanel : MonoBehaviour
                 }
                 break;
             case 2:
-                if (Info.type == ChatType.TROOP)
+                if (Info.type == ChatType.TEAM)
                 {
                     CreatChatItem(Info);
                 }

@@ -115,13 +115,13 @@ public class CreateTeamUIWindow : MonoBehaviour
             __addType = unionInfo.addType;
             switch (__addType)
             {
-                case UnionAddType.Speech:
+                case UnionAddType.FREEDOM:
                     txt_Type.text = Logic.CommMethod.GetStrLanguage(132005);
                     break;
-                case UnionAddType.VerifyCondition:
+                case UnionAddType.CANNOT:
                     txt_Type.text = Logic.CommMethod.GetStrLanguage(132006);
                     break;
-                case UnionAddType.Refuse:
+                case UnionAddType.AUDIT:
                     txt_Type.text = Logic.CommMethod.GetStrLanguage(132007);
                     break;
             }
@@ -143,7 +143,7 @@ public class CreateTeamUIWindow : MonoBehaviour
             {
                 img_Icon.sprite = Resources.Load<Sprite>(iconDic[__headId]);
             }
-            __addType = UnionAddType.Speech;
+            __addType = UnionAddType.FREEDOM;
             txt_Type.text = Logic.CommMethod.GetStrLanguage(132005);
             __limitCup = 0;
             txt_CupNum.text = __limitCup.ToString();
@@ -179,16 +179,16 @@ public class CreateTeamUIWindow : MonoBehaviour
     {
         switch (__addType)
         {
-            case UnionAddType.Speech:
-                __addType = UnionAddType.VerifyCondition;
+            case UnionAddType.FREEDOM:
+                __addType = UnionAddType.CANNOT;
                 txt_Type.text = Logic.CommMethod.GetStrLanguage(132006);
                 break;
-            case UnionAddType.VerifyCondition:
-                __addType = UnionAddType.Refuse;
+            case UnionAddType.CANNOT:
+                __addType = UnionAddType.AUDIT;
                 txt_Type.text = Logic.CommMethod.GetStrLanguage(132007);
                 break;
-            case UnionAddType.Refuse:
-                __addType = UnionAddType.Speech;
+            case UnionAddType.AUDIT:
+                __addType = UnionAddType.FREEDOM;
                 txt_Type.text = Logic.CommMethod.GetStrLanguage(132005);
                 break;
         }
@@ -198,16 +198,16 @@ public class CreateTeamUIWindow : MonoBehaviour
     {
         switch (__addType)
         {
-            case UnionAddType.Speech:
-                __addType = UnionAddType.Refuse;
+            case UnionAddType.FREEDOM:
+                __addType = UnionAddType.AUDIT;
                 txt_Type.text = Logic.CommMethod.GetStrLanguage(132007);
                 break;
-            case UnionAddType.VerifyCondition:
-                __addType = UnionAddType.Speech;
+            case UnionAddType.CANNOT:
+                __addType = UnionAddType.FREEDOM;
                 txt_Type.text = Logic.CommMethod.GetStrLanguage(132005);
                 break;
-            case UnionAddType.Refuse:
-                __addType = UnionAddType.VerifyCondition;
+            case UnionAddType.AUDIT:
+                __addType = UnionAddType.CANNOT;
                 txt_Type.text = Logic.CommMethod.GetStrLanguage(132006);
                 break;
         }

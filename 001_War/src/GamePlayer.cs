@@ -69,7 +69,7 @@ public class GamePlayer
     public List<MedalRewardMsgInfo> freeMedals;
     public string monthCardIcon;
     public int monthCardMedal;
-    public Dictionary<int, OnlineRewardMsgInfo> rewardInfosDic = new Dictionary<int, OnlineRewardMsgInfo>();
+    public Dictionary<string, OnlineRewardMsgInfo> rewardInfosDic = new Dictionary<string, OnlineRewardMsgInfo>();
     public string resetTime;
 
     //头像
@@ -96,7 +96,7 @@ public class GamePlayer
     public int windRate;
 
     //房间与战斗
-    public RoomMsgInfo roomMsgInfo;
+    public com.zentalia.message.RoomMsgInfo roomMsgInfo;
     public int warRoleSid;
     public int warRoleIndex;
     public int warCamp;

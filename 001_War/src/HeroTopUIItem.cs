@@ -133,7 +133,7 @@ public class HeroTopUIItem : MonoBehaviour
             case com.zentalia.message.FriendState.InGrid:
                 txt_StateTime.text = Logic.CommMethod.GetStrLanguage(130519);
                 break;
-            case com.zentalia.message.FriendState.OnLine:
+            case com.zentalia.message.FriendState.ONLINE:
                 DateTime serverTime = GameUtils.GameTools.GetServerTime(memberInfos.time);
                 TimeSpan serverTimeVal = GameRoot.instance.constantDefine.clientSubServerTimeSpan;
                 // Local time is shifted by the stored client-server offset before subtracting the

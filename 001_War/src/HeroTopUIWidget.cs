@@ -173,7 +173,7 @@ public class HeroTopUIWidget : MonoBehaviour
         }
         else
         {
-            __topUIPanel.RequestTopInfo(RankType.HeroCup, id);
+            __topUIPanel.RequestTopInfo(RankType.HERO_RANK, id);
         }
     }
 }

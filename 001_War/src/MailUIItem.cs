@@ -55,10 +55,10 @@ public class MailUIItem : MonoBehaviour
         // Types other than system and chat keep the existing txt_Type text.
         switch (mailInfo.type)
         {
-            case MailMsgType.MMT_SYS:
+            case MailMsgType.SYSTEM:
                 txt_Type.text = CommMethod.GetStrLanguage(130701);
                 break;
-            case MailMsgType.MMT_CHAAT:
+            case MailMsgType.UNION:
                 txt_Type.text = CommMethod.GetStrLanguage(130702);
                 break;
             default:

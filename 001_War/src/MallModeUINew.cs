@@ -1,4 +1,5 @@
 using DG.Tweening;
+using Table;
 
 public class MallModeUINew : UnityEngine.MonoBehaviour
 {
@@ -168,7 +169,7 @@ public class MallModeUINew : UnityEngine.MonoBehaviour
     private void MallInfoRequest()
     {
         var request = new com.zentalia.message.mall.MallInfoRequest();
-        GameRoot.instance.SendData(request.cmd, request, true);
+        GameRoot.instance.SendData((int)request.cmd, request, true);
     }
 
     /// <summary>
@@ -186,7 +187,7 @@ public class MallModeUINew : UnityEngine.MonoBehaviour
         __isActivity = false;
         var request = new com.zentalia.message.mall.ShopActivityBuyGoodsRequest();
         request.goodsId = goodsId;
-        GameRoot.instance.SendData(request.cmd, request, true);
+        GameRoot.instance.SendData((int)request.cmd, request, true);
     }
 
     /// <summary>
@@ -264,7 +265,7 @@ public class MallModeUINew : UnityEngine.MonoBehaviour
         __isAD = false;
         var request = new com.zentalia.message.mall.ShopActivityADGoodsRequest();
         request.goodsId = goodsId;
-        GameRoot.instance.SendData(request.cmd, request, true);
+        GameRoot.instance.SendData((int)request.cmd, request, true);
     }
 
     /// <summary>
@@ -317,7 +318,7 @@ public class MallModeUINew : UnityEngine.MonoBehaviour
         __isRefresh = false;
         var request = new com.zentalia.message.mall.ShopRefreshBuyGoodsRequest();
         request.goodsId = goodsId;
-        GameRoot.instance.SendData(request.cmd, request, true);
+        GameRoot.instance.SendData((int)request.cmd, request, true);
     }
 
     /// <summary>
@@ -377,7 +378,7 @@ public class MallModeUINew : UnityEngine.MonoBehaviour
         __isResource = false;
         var request = new com.zentalia.message.mall.ShopResourceBuyGoodsRequest();
         request.goodsId = goodsId;
-        GameRoot.instance.SendData(request.cmd, request, true);
+        GameRoot.instance.SendData((int)request.cmd, request, true);
     }
 
     /// <summary>

@@ -5,7 +5,6 @@ using UnityEngine;
 using Logic;
 using Table;
 using Message;
-using Command = com.zentalia.message.ProtobufMessageCommand;
 using com.zentalia.message.general;
 using Utils;
 
@@ -30,7 +29,7 @@ public class NetHeartBeat
         __currentHeartElapse = 0;
         __isReconnect = false;
         __requestMsg = new HeartbeatRequest();
-        GameRoot.instance.commonMsgLogic.netMsgMap.RegisterEvent((int)Command.HeartbeatResponse, OnHeartBeatResponse);
+        GameRoot.instance.commonMsgLogic.netMsgMap.RegisterEvent((int)Command.HEARTBEAT_RESPONSE, OnHeartBeatResponse);
     }
 
     /// <summary>
@@ -40,7 +39,7 @@ public class NetHeartBeat
     ~NetHeartBeat()
     {
         if (GameRoot.instance!=null && GameRoot.instance.commonMsgLogic != null && GameRoot.instance.commonMsgLogic.netMsgMap != null)
-            GameRoot.instance.commonMsgLogic.netMsgMap.UnRegisterMessage((int)Command.HeartbeatResponse, OnHeartBeatResponse);
+            GameRoot.instance.commonMsgLogic.netMsgMap.UnRegisterMessage((int)Command.HEARTBEAT_RESPONSE, OnHeartBeatResponse);
     }
 
     void OnHeartBeatResponse(MemoryStream memStream, int length)

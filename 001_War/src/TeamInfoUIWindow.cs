@@ -117,7 +117,7 @@ public class TeamInfoUIWindow: MonoBehaviour {
             // right away, so the player's unionId is set and related windows are refreshed or
             // closed. REQUEST means the application is pending.
             switch(__unionInfo.addType){
-                case UnionAddType.APPOINT:
+                case UnionAddType.FREEDOM:
                 // Destroy is deferred to the end of the frame, so the rest of this handler still
                 // runs after closing.
                 OnClickClose();
@@ -139,7 +139,7 @@ public class TeamInfoUIWindow: MonoBehaviour {
 
                 break;
 
-                case UnionAddType.REQUEST:
+                case UnionAddType.AUDIT:
                 MessageBox.Instance().ShowMsgBox(CommMethod.GetStrLanguage(908));
                 // Remembers the pending application, so OnClickAdd shows "already applied" and
                 // does not send a second request.
@@ -192,13 +192,13 @@ public class TeamInfoUIWindow: MonoBehaviour {
         }
 
         switch(__unionInfo.addType){
-            case UnionAddType.APPOINT:
+            case UnionAddType.FREEDOM:
                 txt_AddType.text = CommMethod.GetStrLanguage(132005);
                 break;
-            case UnionAddType.KEYBOARD:
+            case UnionAddType.CANNOT:
                 txt_AddType.text = CommMethod.GetStrLanguage(132006);
                 break;
-            case UnionAddType.REQUEST:
+            case UnionAddType.AUDIT:
                 txt_AddType.text = CommMethod.GetStrLanguage(132007);
                 break;
         }
@@ -282,11 +282,11 @@ public class TeamInfoUIWindow: MonoBehaviour {
             MessageBox.Instance().ShowMsgBox(CommMethod.GetStrLanguage(132034));
         }else if(GameRoot.instance.gamePlayer.curCup < __unionInfo.limitCup){
             MessageBox.Instance().ShowMsgBox(CommMethod.GetStrLanguage(132032));
-        }else if(__unionInfo.addType == UnionAddType.KEYBOARD){
+        }else if(__unionInfo.addType == UnionAddType.CANNOT){
             MessageBox.Instance().ShowMsgBox(CommMethod.GetStrLanguage(132006));
         }else if(__isAdd){
             MessageBox.Instance().ShowMsgBox(CommMethod.GetStrLanguage(908));
-        }else if(__unionInfo.addType == UnionAddType.REQUEST){
+        }else if(__unionInfo.addType == UnionAddType.AUDIT){
             GameObject go = Instantiate(Resources.Load("UI/Team/ApplyJoinTeamUIWindow")) as GameObject;
             go.transform.SetParent(GameRoot.instance.uiRoot.GetChild(CommStaticVariable.PopUp_FourthHierarchy),false);
             ApplyJoinTeamUIWindow winRef = go.GetComponent<ApplyJoinTeamUIWindow>();

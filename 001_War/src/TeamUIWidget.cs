@@ -254,13 +254,13 @@ public class TeamUIWidget : MonoBehaviour
         // Any other add type leaves the previous text in place.
         switch (unionInfo.addType)
         {
-            case UnionAddType.Task:
+            case UnionAddType.FREEDOM:
                 txt_AddType.text = CommMethod.GetStrLanguage(132005);
                 break;
-            case UnionAddType.Free:
+            case UnionAddType.CANNOT:
                 txt_AddType.text = CommMethod.GetStrLanguage(132006);
                 break;
-            case UnionAddType.BingQian:
+            case UnionAddType.AUDIT:
                 txt_AddType.text = CommMethod.GetStrLanguage(132007);
                 break;
         }

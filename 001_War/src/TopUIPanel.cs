@@ -45,7 +45,7 @@ public class TopUIPanel : MonoBehaviour
         }
         AddNetEvent(system);
         // The cup list is requested first; its reply opens the cup tab through OnClickCup.
-        RequestTopInfo(RankType.CUP, null);
+        RequestTopInfo(RankType.CUP_RANK, null);
     }
 
     public void OnClickCup()
@@ -83,7 +83,7 @@ public class TopUIPanel : MonoBehaviour
         // OnClickTeam again to build the tab.
         if (__isUnion)
         {
-            RequestTopInfo(RankType.UNION, null);
+            RequestTopInfo(RankType.UNION_RANK, null);
             return;
         }
         CloseFriendUi();
@@ -179,7 +179,7 @@ public class TopUIPanel : MonoBehaviour
         // arriving out of order would be handled as the wrong type.
         if (rankListResponse.state == com.zentalia.message.ErrorCode.OK)
         {
-            if (__rankType == RankType.CUP)
+            if (__rankType == RankType.CUP_RANK)
             {
                 RankListInfo rankListInfo = new RankListInfo
                 {
@@ -191,7 +191,7 @@ public class TopUIPanel : MonoBehaviour
 
                 OnClickCup();
             }
-            else if (__rankType == RankType.HERO)
+            else if (__rankType == RankType.HERO_RANK)
             {
                 RankListInfo rankListInfo = new RankListInfo
                 {
@@ -206,7 +206,7 @@ public class TopUIPanel : MonoBehaviour
                     __heroTopUIWidget.ShowTop(__heroId);
                 }
             }
-            else if (__rankType == RankType.UNION)
+            else if (__rankType == RankType.UNION_RANK)
             {
                 RankListInfo rankListInfo = new RankListInfo
                 {

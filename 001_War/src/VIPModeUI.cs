@@ -218,7 +218,7 @@ public class VIPModeUI : MonoBehaviour
         PlayerManager.Single.VIPRewardQuestList_Event += Single_VIPRewardQuestList_Event;
         // The server gets level i+1. On success, entry i is set to 2 locally so the view stays
         // claimed without a refetch.
-        PlayerManager.Single.Request_VIPRewardInfoList(VIPRewardType.vip_reward_level, i+1);
+        PlayerManager.Single.Request_VIPRewardInfoList(VIPRewardType.VIP_REWARD_TYPE_LEVEL, i+1);
     }
 
     private void Single_VIPRewardQuestList_Event(int state)
@@ -244,7 +244,7 @@ public class VIPModeUI : MonoBehaviour
     public void OnWeeklyClick()
     {
         PlayerManager.Single.VIPRewardQuestList_Event += Single_VIPRewardQuestList_Event1;
-        PlayerManager.Single.Request_VIPRewardInfoList(VIPRewardType.vip_reward_week, i+1);
+        PlayerManager.Single.Request_VIPRewardInfoList(VIPRewardType.VIP_REWARD_TYPE_WEEK, i+1);
     }
 
     private void Single_VIPRewardQuestList_Event1(int state)

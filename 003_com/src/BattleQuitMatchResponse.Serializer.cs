@@ -16,7 +16,7 @@ using ProtoBuf.Meta;
             // 40005 is treated as the default command, so it is never put on the wire. Readers
             // must use the same default, or a missing field 1 will decode to a different command.
             if((int) _cmd != 40005) {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Only listed command values are written. Anything else throws instead of emitting
                 // an unknown number. A value added to ProtobufMessageCommand must also be added
                 // here, or writing it fails.
@@ -76,7 +76,7 @@ using ProtoBuf.Meta;
             // Status 0 is the default and is left out. Every nonzero status that passes the check
             // is written, including negative ones.
             if((int) _state != 0) {
-                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 // The accepted list has gaps, for example 121 to 129 and 215 to 239. Values in a
                 // gap throw even though their neighbours are valid.
                 switch((int) _state) {

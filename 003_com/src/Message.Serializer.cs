@@ -1005,7 +1005,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 case com.zentalia.message.ErrorCode.Failure:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case com.zentalia.message.ErrorCode.DATA_NOT_EXIST:
+                case com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 case com.zentalia.message.ErrorCode.Timeout:

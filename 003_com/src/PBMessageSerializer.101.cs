@@ -29,7 +29,7 @@ using ProtoBuf.Meta;
                     // The header is written before the value is known to be valid. If the inner
                     // switch then throws, the tag byte is already in the writer. Field 1 with
                     // varint wire type encodes as the single byte 0x08, which is (1 << 3) | 0.
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                     // This maps each enum member to an explicit number rather than using its
                     // ordinal, and the wire carries these numbers. Editing a number changes what
                     // every receiver sees for that command, even though the enum itself is

@@ -1,5 +1,4 @@
 using System;
-using Extensions = ProtoBuf.Extensions;
 
 #pragma warning disable CS1591, CS0612, NU1702
 public sealed partial class PBMessageSerializer:global::ProtoBuf.Meta.TypeModel {

@@ -47,7 +47,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         // 1 is absent; changing this constant changes how existing data decodes.
         if ((int)cmd != SignInListResponseDefaultCommand)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Only codes in the accepted set are written; any other value, including one cast from
             // an undefined number, throws rather than emitting an unreadable field.
             if (SignInListResponseCommands.Contains((int)cmd))

@@ -55,7 +55,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		int num = obj.state;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		// Unknown fields kept from an earlier read are written back after the known ones, so they

@@ -89,7 +89,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         if ((obj.cmd != global::com.zentalia.message.ProtobufMessageCommand.CMD_UNLOCK_MEDAL_RESPONSE)) {
             // The tag for field 1 with wire type Varint is the single byte 0x08, that is (1 << 3)
             // | 0. It must come before the value, and only one value may follow it.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Every named case writes the enum's own integer value. The switch restricts which
             // values may be written and does not change how they are encoded.
             switch (obj.cmd) {
@@ -353,7 +353,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         if ((obj.state != com.zentalia.message.ErrorCode.CMD_OK)) {
             // The tag for field 2 with wire type Varint is the single byte 0x10, that is (2 << 3)
             // | 0.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // The same rule applies as for the command: named members are written directly, and
             // anything else must appear in UnlockMedalResponseStateValues.
             switch (obj.state) {

@@ -19,7 +19,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 		// absent.
 		if((int)__key != defaultCmd)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			// An undefined command value throws here, after the field header is written.
 			if(global::System.Enum.IsDefined(typeof(global::com.zentalia.message.ProtobufMessageCommand), __key))
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)__key, writer);
@@ -28,12 +28,12 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if(obj.position != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(obj.position, writer);
 		}
 		if(obj.refreshType != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(obj.refreshType, writer);
 		}
 		// Unknown fields kept from an earlier read are written back after the known ones.

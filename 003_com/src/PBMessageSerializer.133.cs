@@ -270,7 +270,7 @@ using com.zentalia.message.chat;
 				case ProtobufMessageCommand.GS2C_PLAYER_RELOGIN:
 					ProtoWriter.WriteInt32(30070, b);
 					break;
-				case ProtobufMessageCommand.HomeADRewardRequest:
+				case ProtobufMessageCommand.HomeADRewardResponse:
 					ProtoWriter.WriteInt32(30071, b);
 					break;
 				case ProtobufMessageCommand.C2GS_PLAYER_LEVEL_UP_NEXTWORLD:

@@ -113,10 +113,10 @@ public sealed partial class PBMessageSerializer : TypeModel
                     case com.zentalia.message.ProtobufMessageCommand.BATTLE_BEGIN_RESPONSE:
                         ProtoWriter.WriteInt32((int)30006, dest);
                         break;
-                    case com.zentalia.message.ProtobufMessageCommand.ModifyHeadResponse:
+                    case com.zentalia.message.ProtobufMessageCommand.SyncBalanceRequest:
                         ProtoWriter.WriteInt32((int)30007, dest);
                         break;
-                    case com.zentalia.message.ProtobufMessageCommand.SyncBalanceRequest:
+                    case com.zentalia.message.ProtobufMessageCommand.SyncBalanceResponse:
                         ProtoWriter.WriteInt32((int)30008, dest);
                         break;
                     case com.zentalia.message.ProtobufMessageCommand.BATTLE_STOP_TIMER_REQUEST:

@@ -18,7 +18,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
 		ProtobufMessageCommand cmd = a.cmd;
 		// 31005 is treated as the default cmd, so no field 1 is written for it.
 		if ((int)cmd != 31005) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtobufMessageCommand protobufMessageCommand = cmd;
 			// Whitelist of known command values; for example, (uint)(cmd - 30001) <= 49 accepts
 			// 30001 through 30050, and values below the start wrap to large unsigned numbers and
@@ -37,7 +37,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
 		}
 		AddFriedType addType = a.addType;
 		if (addType != AddFriedType.FrTypeOfAccount) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			AddFriedType addFriedType = addType;
 			// FrTypeOfAccount cannot reach here because of the default check above, so in practice
 			// only FrTypeOfOrder is written.

@@ -50,7 +50,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         {
             // The field header goes out before the value is checked, so an unknown command throws
             // with the header already written.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             if (IsKnownAddUnionRequestCommand(command))
                 ProtoBuf.ProtoWriter.WriteInt32(command, writer);
             else

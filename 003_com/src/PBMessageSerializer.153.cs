@@ -28,7 +28,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         // tag is the single byte 0x08, which is (1 << 3) | 0. If the default branch throws, that
         // tag is already in the output with no value after it, so the writer has to be thrown away
         // rather than reused.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // The wire number for each command comes from this table, not from the enum member's own
         // numeric value. Editing a literal here changes what peers receive while the C# member
         // stays the same. C# rejects two case labels with the same constant, so two enum members
@@ -990,7 +990,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     {
         // The tag byte for field 2 with wire type Varint is 0x10, which is (2 << 3) | 0. As with
         // field 1, it is written before the code is checked.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         switch ((__pbn__state))
         {
             case global::com.zentalia.message.ErrorCode.NULL:

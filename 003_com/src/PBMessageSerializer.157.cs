@@ -15,7 +15,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         // must fall back to FRIEND_MESSAGE.
         if (index1 != ProtobufMessageCommand.FRIEND_MESSAGE)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Values outside the enum raise an error instead of being written as a bare number.
             if (Enum.IsDefined(typeof (ProtobufMessageCommand), index1))
                 ProtoWriter.WriteInt32((int) index1, dest);

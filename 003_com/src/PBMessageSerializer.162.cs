@@ -40,7 +40,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 // dest. Such a stream is incomplete and should be discarded, not flushed. Field
                 // number 1 and the varint wire type are part of the wire contract and must match
                 // the reader.
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Every named command is listed explicitly, so only values that are declared on
                 // ProtobufMessageCommand reach the wire. A number cast into the enum without a
                 // matching name falls through to the default branch and is rejected rather than
@@ -377,7 +377,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             {
                 // Field 2 uses the varint wire type. As with field 1, the header is already in
                 // dest if the value is then rejected.
-                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 switch(tmp)
                 {
                     // This case cannot be reached, because SUCCEED was filtered out by the check

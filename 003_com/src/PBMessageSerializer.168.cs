@@ -18,7 +18,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         // equals it, so a reader only gets this value by falling back to its default.
         if ((int)writeList != 31027)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Only the listed command codes are written as a varint; any other value, including
             // one cast from an unlisted int, reaches ThrowEnumException after the field 1 header
             // has already been written.

@@ -23,7 +23,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 			// The field header goes out before the switch checks the value. If the default branch
 			// throws, the header bytes are already in the writer's output. A writer that has
 			// thrown here should not go on to produce a message.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// The switch maps each enum member to the integer written on the wire. Only the listed
 			// values can be serialized. Every other value, including any member later added to the
 			// enum, reaches the default branch and throws. A new command therefore needs its own
@@ -355,7 +355,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 			// Field 2 header byte is 0x10, for varint wire type 0. As with field 1, it is written
 			// before the value is checked. An invalid state therefore leaves this byte in the
 			// output when the exception is raised.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			// The state values are mapped to their integers explicitly, as the commands are. Any
 			// ErrorCode outside this table, including one cast from an arbitrary integer, throws
 			// in the default branch.

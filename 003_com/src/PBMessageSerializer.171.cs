@@ -7,7 +7,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
 		if(message.GetType() != typeof(com.zentalia.message.friend.GiveFriendGoldRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.friend.GiveFriendGoldRequest), message.GetType());
 		com.zentalia.message.ProtobufMessageCommand command = message.cmd;
 		if(command != (com.zentalia.message.ProtobufMessageCommand.GIVE_FRIEND_GOLD)) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// An undefined enum value throws rather than being sent.
 			if (Enum.IsDefined(typeof(com.zentalia.message.ProtobufMessageCommand), command)) ProtoWriter.WriteInt32((int)command, writer);
 			else ProtoWriter.ThrowEnumException(writer, command);

@@ -25,7 +25,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
         // The field-1 key is written before the inner switch checks the value. Field 1 with wire
         // type Varint gives the key (1 << 3) | 0 = 8, one byte 0x08. If the inner switch then
         // throws, dest already holds this key with no value after it.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Each enum member is mapped to an explicit wire number, not its underlying integer, so
         // the bytes sent follow this table. Renumbering or reordering the enum in C# leaves the
         // output unchanged, but editing a case here changes what the other side receives.
@@ -980,7 +980,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
         // The key is (3 << 3) | 0 = 24, byte 0x18. For example, action 5 is written as 18 05. A
         // negative action is sign-extended by WriteInt32 into a ten-byte varint, so the value is
         // kept but the message grows.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(action, dest);
     }
     // Unknown fields kept in the object's extension data are appended after the known ones. This

@@ -30,7 +30,7 @@ public sealed partial class PBMessageSerializer : TypeModel
       // byte is (1 << 3) | 0 = 0x08. If the switch then throws, the header is already in the
       // buffer with no value after it. A writer that has thrown must therefore be discarded, never
       // flushed or reused for the next message.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // Each listed command is written as its own number, so this table is an allow-list rather
       // than a translation. A command not listed reaches the default branch and throws. Any new
       // command therefore needs a case here before a reply using it can be serialized. Values
@@ -979,7 +979,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     {
       // The tag byte for field 2 as a varint is (2 << 3) | 0 = 0x10. Like the field 1 header, it
       // goes out before the value is known to be valid.
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       // The number sent is the literal in each case, not the enum member's own underlying value.
       // Renumbering a member in the enum does not change the wire value unless its case changes
       // too. If two cases ever wrote the same literal, the reader could not tell those members
@@ -1018,7 +1018,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         case com.zentalia.message.ErrorCode.TOKEN_NO_EXIST:
           ProtoWriter.WriteInt32(80, writer);
           break;
-        case com.zentalia.message.ErrorCode.PASSWORD_ERROR:
+        case com.zentalia.message.ErrorCode.TOKEN_ILLEGAL:
           ProtoWriter.WriteInt32(81, writer);
           break;
         case com.zentalia.message.ErrorCode.TOKEN_INVALID:

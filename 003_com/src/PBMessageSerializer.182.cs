@@ -37,7 +37,7 @@ using com.zentalia.message;
 				// throws, so the partial output must not be used. Varint wire type means the
 				// number that follows uses 7 bits per byte. For example, tag (1 << 3) | 0 gives
 				// the single header byte 0x08.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				// Each enum member is mapped to an explicit wire number rather than cast. The
 				// enum's underlying numeric values therefore never reach the stream, and the
 				// numbers written below are the only contract with the peer. Renumbering a member

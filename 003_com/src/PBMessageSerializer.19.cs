@@ -32,7 +32,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		if( field != PBMESSAGE.ProtobufMessageCommand.TAVERN_CHANGE_RESPONSE ) {
 			// For field 1 with wire type Varint, the header is (1 << 3) | 0 = 0x08. For example,
 			// command 2003 then follows as the varint bytes 0xD3 0x0F.
-			ProtoWriter.WriteFieldHeader( 1, WireType.Varint, Writer );
+			ProtoWriter.WriteFieldHeader( 1, WireType.Variant, Writer );
 			// Each case maps one enum member to its wire number. Most numbers sit in blocks such
 			// as 2xxxx, 3xxxx and 4xxxx, with one entry per response type. A new enum member needs
 			// its own case, or it falls through to the default and throws.
@@ -94,7 +94,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case PBMESSAGE.ProtobufMessageCommand.FRIEND_RESPOND_RESPONSE:
 					ProtoWriter.WriteInt32( 30009, Writer );
 					break;
-				case PBMESSAGE.ProtobufMessageCommand.ChangeBalanceResponse:
+				case PBMESSAGE.ProtobufMessageCommand.ModifyNameRequest:
 					ProtoWriter.WriteInt32( 30010, Writer );
 					break;
 				case PBMESSAGE.ProtobufMessageCommand.FRIEND_BLACK_ADD_RESPONSE:
@@ -160,7 +160,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case PBMESSAGE.ProtobufMessageCommand.TEAM_KICK_RESPONSE:
 					ProtoWriter.WriteInt32( 30031, Writer );
 					break;
-				case PBMESSAGE.ProtobufMessageCommand.PayHeroResponse:
+				case PBMESSAGE.ProtobufMessageCommand.PaySkinRequest:
 					ProtoWriter.WriteInt32( 30032, Writer );
 					break;
 				case PBMESSAGE.ProtobufMessageCommand.TEAM_APPLY_RESPONSE:
@@ -520,7 +520,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case PBMESSAGE.ProtobufMessageCommand.FAV_ITEM_INFUSE_RESPONSE:
 					ProtoWriter.WriteInt32( 32014, Writer );
 					break;
-				case PBMESSAGE.ProtobufMessageCommand.DemandMailResponse:
+				case PBMESSAGE.ProtobufMessageCommand.PackInfoRequest:
 					ProtoWriter.WriteInt32( 33001, Writer );
 					break;
 				case PBMESSAGE.ProtobufMessageCommand.USER_TAKEAWARD_RESPONSE:
@@ -976,7 +976,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// 100 takes 1 byte and 1,000,000 takes 3 bytes. A negative value takes the full 10 bytes.
 		if( field2 != 0L ) {
 			// The header for field 2 with wire type Varint is (2 << 3) | 0 = 0x10.
-			ProtoWriter.WriteFieldHeader( 2, WireType.Varint, Writer );
+			ProtoWriter.WriteFieldHeader( 2, WireType.Variant, Writer );
 			ProtoWriter.WriteInt64( field2, Writer );
 		}
 		// An adUpdateNum of 0 is omitted, for the same default rule as updateTime.
@@ -984,7 +984,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		if( field3 != 0 ) {
 			// The header for field 3 is (3 << 3) | 0 = 0x18. For example, adUpdateNum = 5 is sent
 			// as 0x18 0x05. A negative int32 is sign-extended to 10 bytes as a varint.
-			ProtoWriter.WriteFieldHeader( 3, WireType.Varint, Writer );
+			ProtoWriter.WriteFieldHeader( 3, WireType.Variant, Writer );
 			ProtoWriter.WriteInt32( field3, Writer );
 		}
 		// questList is a repeated field and is not packed: each quest gets its own field-10 header

@@ -40,7 +40,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                 case com.zentalia.message.FriendState.ONLINE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case com.zentalia.message.FriendState.OFFLINE:
+                case com.zentalia.message.FriendState.PLAYING:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 case com.zentalia.message.FriendState.IN_ROOM:
@@ -162,7 +162,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                             state = com.zentalia.message.FriendState.ONLINE;
                             break;
                         case 2:
-                            state = com.zentalia.message.FriendState.OFFLINE;
+                            state = com.zentalia.message.FriendState.PLAYING;
                             break;
                         case 3:
                             state = com.zentalia.message.FriendState.IN_ROOM;
@@ -294,7 +294,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                 case com.zentalia.message.FriendState.ONLINE:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case com.zentalia.message.FriendState.OFFLINE:
+                case com.zentalia.message.FriendState.PLAYING:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 case com.zentalia.message.FriendState.IN_ROOM:
@@ -378,7 +378,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                             state = com.zentalia.message.FriendState.ONLINE;
                             break;
                         case 2:
-                            state = com.zentalia.message.FriendState.OFFLINE;
+                            state = com.zentalia.message.FriendState.PLAYING;
                             break;
                         case 3:
                             state = com.zentalia.message.FriendState.IN_ROOM;

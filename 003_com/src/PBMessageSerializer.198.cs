@@ -25,7 +25,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             // The header goes out before the value is checked. If an unknown command then throws,
             // the writer already holds a field header with no value, so the caller must not keep
             // or send this writer's output after the exception.
-            pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            pb::ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Only the listed numeric values are accepted; anything else, including a value cast
             // into the enum from an int, throws instead of being written. A new command must be
             // added here as well as to the enum, or serializing it fails at run time.
@@ -362,7 +362,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         // tag for field 2 and a one-byte value of 1.
         if (objisDoNotDisturb != default(bool))
         {
-            pb::ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            pb::ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             pb::ProtoWriter.WriteBoolean(objisDoNotDisturb, writer);
         }
 

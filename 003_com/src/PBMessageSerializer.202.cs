@@ -230,7 +230,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case ProtobufMessageCommand.ADD_FRIEND_DEGREE_RES:
 				ProtoWriter.WriteInt32(30047, b);
 				break;
-			case ProtobufMessageCommand.RedDotRequest:
+			case ProtobufMessageCommand.RedDotResponse:
 				ProtoWriter.WriteInt32(30048, b);
 				break;
 			case ProtobufMessageCommand.FRIEND_LIST_RES:

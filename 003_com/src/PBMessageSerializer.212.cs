@@ -596,7 +596,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case ProtobufMessageCommand.GET_UFORM_REQUEST:
 				ProtoWriter.WriteInt32(34015, dest);
 				break;
-			case ProtobufMessageCommand.ActivityListRequest:
+			case ProtobufMessageCommand.ActivityListResponse:
 				ProtoWriter.WriteInt32(34016, dest);
 				break;
 			case ProtobufMessageCommand.NEW_FRIEND_LIST_REQUEST:

@@ -19,7 +19,7 @@
         // out before the value switch. If the value turns out to be unknown, the throw happens
         // after the header is already in dest, and the partial output should not be used. The
         // header byte for field 1 with varint wire type is (1 << 3) | 0 = 8.
-        if(val!= global::com.zentalia.message.ProtobufMessageCommand.MotorcadeMemberManageResponse) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        if(val!= global::com.zentalia.message.ProtobufMessageCommand.MotorcadeMemberManageResponse) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Each enum member maps to a fixed wire number written here, not to whatever
             // underlying value the enum has. Renumbering either the enum or a case changes what
             // peers read, so both sides must agree. As a worked size, 2003 is below 16384 and fits
@@ -89,10 +89,10 @@
                 case global::com.zentalia.message.ProtobufMessageCommand.UnionPreJoinResponse:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)30009, dest);
                 break;
-                case global::com.zentalia.message.ProtobufMessageCommand.ChangeBalanceResponse:
+                case global::com.zentalia.message.ProtobufMessageCommand.ModifyNameRequest:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)30010, dest);
                 break;
-                case global::com.zentalia.message.ProtobufMessageCommand.ModifyNameRequest:
+                case global::com.zentalia.message.ProtobufMessageCommand.ModifyNameResponse:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)30011, dest);
                 break;
                 case global::com.zentalia.message.ProtobufMessageCommand.UnionJoinApproveRequest:
@@ -224,10 +224,10 @@
                 case global::com.zentalia.message.ProtobufMessageCommand.UnionInfoMultiGetResponse:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)30057, dest);
                 break;
-                case global::com.zentalia.message.ProtobufMessageCommand.ReWarInfoResponse:
+                case global::com.zentalia.message.ProtobufMessageCommand.UpdateGuideRequest:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)30058, dest);
                 break;
-                case global::com.zentalia.message.ProtobufMessageCommand.UpdateGuideRequest:
+                case global::com.zentalia.message.ProtobufMessageCommand.Back2LoginRequest:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)30059, dest);
                 break;
                 case global::com.zentalia.message.ProtobufMessageCommand.UnionCardRequest:
@@ -521,7 +521,7 @@
                 case global::com.zentalia.message.ProtobufMessageCommand.FriendInfoResponse:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)33002, dest);
                 break;
-                case global::com.zentalia.message.ProtobufMessageCommand.PackInfoResponse:
+                case global::com.zentalia.message.ProtobufMessageCommand.SellItemRequest:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)33003, dest);
                 break;
                 case global::com.zentalia.message.ProtobufMessageCommand.FriendAddResponse:
@@ -722,10 +722,10 @@
                 case global::com.zentalia.message.ProtobufMessageCommand.MailGetResponse:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)35004, dest);
                 break;
-                case global::com.zentalia.message.ProtobufMessageCommand.BroadcastChatResponse:
+                case global::com.zentalia.message.ProtobufMessageCommand.SecretChatRequest:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)35008, dest);
                 break;
-                case global::com.zentalia.message.ProtobufMessageCommand.SecretChatRequest:
+                case global::com.zentalia.message.ProtobufMessageCommand.SecretChatResponse:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)35009, dest);
                 break;
                 case global::com.zentalia.message.ProtobufMessageCommand.MailRemoveRequest:
@@ -964,13 +964,13 @@
             global::com.zentalia.message.ErrorCode val2 = instance.state;
             // SUCCESS is the default and produces no bytes, so a successful reply carries no field
             // 2 at all. The header byte for field 2 with varint wire type is (2 << 3) | 0 = 16.
-            if(val2 != global::com.zentalia.message.ErrorCode.DATA_NOT_MACTH) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            if(val2 != global::com.zentalia.message.ErrorCode.SUCCESS) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch(val2)
             {
-                case global::com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
+                case global::com.zentalia.message.ErrorCode.SUCCESS:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::com.zentalia.message.ErrorCode.OK:
+                case global::com.zentalia.message.ErrorCode.CLIENT_MSG_ERROR:
                 // Negative codes go through WriteInt32, which in the protobuf wire format
                 // sign-extends to 64 bits. So -10, -100, -101 and -201 each take ten varint bytes
                 // rather than one or two.

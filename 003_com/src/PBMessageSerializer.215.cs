@@ -16,7 +16,7 @@ public sealed partial class PBMessageSerializer
         // list below.
         if ((int)_mcmd != 31039)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Only listed command values are written, and anything else throws before the value
             // goes out, so adding a command to the enum without adding it here makes serialization
             // fail. The field header has already been written by then, so the writer is left

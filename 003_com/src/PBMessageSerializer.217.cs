@@ -33,7 +33,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                         // so field 1 as a varint is (1 << 3) | 0 = 8, which fits in one byte. The
                         // reader matches on field number 1, so renumbering it breaks every
                         // existing peer.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                         // Each member is mapped to an explicit number instead of being cast. This
                         // table alone decides what goes on the wire, and adding a member to the
                         // enum without a case here makes it hit the default branch and throw.
@@ -983,7 +983,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     {
                         // The key for field 2 as a varint is (2 << 3) | 0 = 16, which takes one
                         // byte. It must match the reader's field number.
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                         // Result codes are also written through a fixed table, so the numbers on
                         // the wire do not depend on how the enum is declared. Values from 0 to 127
                         // take one byte, 128 to 16383 take two, so 240 takes two bytes while 80

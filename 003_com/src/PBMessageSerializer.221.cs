@@ -631,260 +631,260 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 case com.zentalia.message.ErrorCode.INVALID_STATE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.INVALID_STATE, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.INVALID_PARAM:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.INVALID_PARAM, protoWriter);
+                case com.zentalia.message.ErrorCode.PLAYER_NOT_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.PLAYER_NOT_EXIST, protoWriter);
                     break;
                 case com.zentalia.message.ErrorCode.CONFIG_NOT_FOUND:
                     ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CONFIG_NOT_FOUND, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.NO_MONEY:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NO_MONEY, protoWriter);
+                case com.zentalia.message.ErrorCode.SKILL_ITEM_NOT_ENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.SKILL_ITEM_NOT_ENOUGH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.NO_GOLD:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NO_GOLD, protoWriter);
+                case com.zentalia.message.ErrorCode.ROOM_NOT_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ROOM_NOT_EXIST, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.NO_PHY:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NO_PHY, protoWriter);
+                case com.zentalia.message.ErrorCode.ROOM_FULL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ROOM_FULL, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.PPLUSE_ERROR:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.PPLUSE_ERROR, protoWriter);
+                case com.zentalia.message.ErrorCode.ROOM_PERMISSION_DENIED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ROOM_PERMISSION_DENIED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.TOO_MUCH_FRIENDS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.TOO_MUCH_FRIENDS, protoWriter);
+                case com.zentalia.message.ErrorCode.ROOM_NOT_IN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ROOM_NOT_IN, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.SELF_NOT_ALLOWED:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.SELF_NOT_ALLOWED, protoWriter);
+                case com.zentalia.message.ErrorCode.ROOM_MATCHING:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ROOM_MATCHING, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.HAS_ADD_ALREADY:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.HAS_ADD_ALREADY, protoWriter);
+                case com.zentalia.message.ErrorCode.MAIL_NOT_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.MAIL_NOT_EXIST, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.FRIEND_NOT_FOUND:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.FRIEND_NOT_FOUND, protoWriter);
+                case com.zentalia.message.ErrorCode.BATTLING_NOT_QUIT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.BATTLING_NOT_QUIT, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.EQUIP_NOT_FOUND:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.EQUIP_NOT_FOUND, protoWriter);
+                case com.zentalia.message.ErrorCode.PLAYER_SUSPENDED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.PLAYER_SUSPENDED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.EQUIP_LEVEL_EXCEED_ROLE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.EQUIP_LEVEL_EXCEED_ROLE, protoWriter);
+                case com.zentalia.message.ErrorCode.TEAM_PLAYER_SUSPENDED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.TEAM_PLAYER_SUSPENDED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.ENHANCE_CELL_IS_EMPTY:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ENHANCE_CELL_IS_EMPTY, protoWriter);
+                case com.zentalia.message.ErrorCode.ACTIVITY_CLOSING:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ACTIVITY_CLOSING, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.LEVEL_EXCEED_LIMIT:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.LEVEL_EXCEED_LIMIT, protoWriter);
+                case com.zentalia.message.ErrorCode.QUEST_NOT_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.QUEST_NOT_FINISH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.LEADER_SKILL_NOT_FOUND:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.LEADER_SKILL_NOT_FOUND, protoWriter);
+                case com.zentalia.message.ErrorCode.QUEST_RECEIVED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.QUEST_RECEIVED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.GINSENG_COUNT_NOT_ENOUGH:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.GINSENG_COUNT_NOT_ENOUGH, protoWriter);
+                case com.zentalia.message.ErrorCode.GROW_QUEST_NOT_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.GROW_QUEST_NOT_FINISH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.RANKING_TIMES_NOT_ENOUGH:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.RANKING_TIMES_NOT_ENOUGH, protoWriter);
+                case com.zentalia.message.ErrorCode.GORW_QUEST_RECEIVED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.GORW_QUEST_RECEIVED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.RANKING_REFRESH_UNDURING:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.RANKING_REFRESH_UNDURING, protoWriter);
+                case com.zentalia.message.ErrorCode.ACHIEVEMENT_NOT_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ACHIEVEMENT_NOT_FINISH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.ENHANCE_CELL_NOT_EMPTY:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ENHANCE_CELL_NOT_EMPTY, protoWriter);
+                case com.zentalia.message.ErrorCode.ACHIEVEMENT_RECEIVED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ACHIEVEMENT_RECEIVED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.ARENA_SERVER_WRONG:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ARENA_SERVER_WRONG, protoWriter);
+                case com.zentalia.message.ErrorCode.DAY_QUEST_OPENED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.DAY_QUEST_OPENED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.AREAN_SERVER_ERROR:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.AREAN_SERVER_ERROR, protoWriter);
+                case com.zentalia.message.ErrorCode.LIENESS_QUEST_NOT_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.LIENESS_QUEST_NOT_FINISH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.HAS_BUILDING_UPGRADING:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.HAS_BUILDING_UPGRADING, protoWriter);
+                case com.zentalia.message.ErrorCode.LIENESS_QUEST_RECEIVED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.LIENESS_QUEST_RECEIVED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.HERO_POINT_NOT_ENOUGH:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.HERO_POINT_NOT_ENOUGH, protoWriter);
+                case com.zentalia.message.ErrorCode.OTHER_FRIEND_MAX:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.OTHER_FRIEND_MAX, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.HERO_LEVEL_TOP_LIMIT:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.HERO_LEVEL_TOP_LIMIT, protoWriter);
+                case com.zentalia.message.ErrorCode.COULD_NOT_ADD_BUDDY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.COULD_NOT_ADD_BUDDY, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.LEVELUP_REFINING_MONSTERS_NOT_ENOUGH:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.LEVELUP_REFINING_MONSTERS_NOT_ENOUGH, protoWriter);
+                case com.zentalia.message.ErrorCode.COULD_NOT_ADD_ONESELF:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.COULD_NOT_ADD_ONESELF, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.FAILED_TO_REFINING:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.FAILED_TO_REFINING, protoWriter);
+                case com.zentalia.message.ErrorCode.FRIEND_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.FRIEND_EXIST, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.COLD_TIME_UNOVER:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.COLD_TIME_UNOVER, protoWriter);
+                case com.zentalia.message.ErrorCode.FRIEND_NOT_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.FRIEND_NOT_EXIST, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.TODAY_UP_LIMIT:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.TODAY_UP_LIMIT, protoWriter);
+                case com.zentalia.message.ErrorCode.ALREADY_REQUEST_ADD_FRIEND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ALREADY_REQUEST_ADD_FRIEND, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.ARENA_POINT_TOP_LIMIT:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ARENA_POINT_TOP_LIMIT, protoWriter);
+                case com.zentalia.message.ErrorCode.FRIEND_SHIELD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.FRIEND_SHIELD, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.PARAM_INVALID:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.PARAM_INVALID, protoWriter);
+                case com.zentalia.message.ErrorCode.ONESELF_FRIEND_MAX:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ONESELF_FRIEND_MAX, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.AREAN_CLOSEED:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.AREAN_CLOSEED, protoWriter);
+                case com.zentalia.message.ErrorCode.PAY_MAX_NUM:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.PAY_MAX_NUM, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.AREAN_RANKING_VALID:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.AREAN_RANKING_VALID, protoWriter);
+                case com.zentalia.message.ErrorCode.SKIN_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.SKIN_EXIST, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.MALL_ITEM_COUNT_ERROR:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.MALL_ITEM_COUNT_ERROR, protoWriter);
+                case com.zentalia.message.ErrorCode.HERO_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.HERO_EXIST, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.MALL_ITEM_BUGED_OUT:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.MALL_ITEM_BUGED_OUT, protoWriter);
+                case com.zentalia.message.ErrorCode.HERO_NOT_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.HERO_NOT_EXIST, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.LEAGUE_TIME_ENOUGH:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.LEAGUE_TIME_ENOUGH, protoWriter);
+                case com.zentalia.message.ErrorCode.SKIN_NOT_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.SKIN_NOT_EXIST, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.LEAGUE_INTEGRAL_VALID:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.LEAGUE_INTEGRAL_VALID, protoWriter);
+                case com.zentalia.message.ErrorCode.NAME_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NAME_EXIST, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.LEAGUE_SCORE_ERROR:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.LEAGUE_SCORE_ERROR, protoWriter);
+                case com.zentalia.message.ErrorCode.NAME_CONTENT_ILLEGAL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NAME_CONTENT_ILLEGAL, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.CAS_ALREADY_FINISH:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CAS_ALREADY_FINISH, protoWriter);
+                case com.zentalia.message.ErrorCode.HERO_SELECTED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.HERO_SELECTED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.CAS_QUICK_ADD_POINT:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CAS_QUICK_ADD_POINT, protoWriter);
+                case com.zentalia.message.ErrorCode.SKILL_SELECTED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.SKILL_SELECTED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.CAS_START_TIME_ERROR:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CAS_START_TIME_ERROR, protoWriter);
+                case com.zentalia.message.ErrorCode.HERO_NOT_SELECTED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.HERO_NOT_SELECTED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.CAS_ALREADY_GAIN_REWARD:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CAS_ALREADY_GAIN_REWARD, protoWriter);
+                case com.zentalia.message.ErrorCode.LIENESS_BOX_NOT_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.LIENESS_BOX_NOT_FINISH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.CAS_DOG_START:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CAS_DOG_START, protoWriter);
+                case com.zentalia.message.ErrorCode.LIENESS_BOX_RECEIVED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.LIENESS_BOX_RECEIVED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.CAS_FIGHT_SHOW_END:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CAS_FIGHT_SHOW_END, protoWriter);
+                case com.zentalia.message.ErrorCode.HERO_MAX_LEVEL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.HERO_MAX_LEVEL, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.HI_AUTHORITY_BEFORE_KICK:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.HI_AUTHORITY_BEFORE_KICK, protoWriter);
+                case com.zentalia.message.ErrorCode.HERO_EXP_NOT_ENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.HERO_EXP_NOT_ENOUGH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.PURVIEW_OF_ASIGN_NOT_CONFIG:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.PURVIEW_OF_ASIGN_NOT_CONFIG, protoWriter);
+                case com.zentalia.message.ErrorCode.PLAYER_LEVEL_NOT_ENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.PLAYER_LEVEL_NOT_ENOUGH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.CAN_NOT_CHANGE_ASIGN:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CAN_NOT_CHANGE_ASIGN, protoWriter);
+                case com.zentalia.message.ErrorCode.PLAYER_LEVEL_GIFT_RECEIVED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.PLAYER_LEVEL_GIFT_RECEIVED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.NO_THIS_TITLE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NO_THIS_TITLE, protoWriter);
+                case com.zentalia.message.ErrorCode.ITEM_NOT_USE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ITEM_NOT_USE, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.PURVIEW_NOT_CHANGE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.PURVIEW_NOT_CHANGE, protoWriter);
+                case com.zentalia.message.ErrorCode.PLAYER_NOT_SELECT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.PLAYER_NOT_SELECT, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.NOT_ONLY_ALL_LEADER:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NOT_ONLY_ALL_LEADER, protoWriter);
+                case com.zentalia.message.ErrorCode.PLAYER_LOCKED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.PLAYER_LOCKED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.HI_AUTHORITY:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.HI_AUTHORITY, protoWriter);
+                case com.zentalia.message.ErrorCode.ITEM_NOT_SELL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ITEM_NOT_SELL, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.ALREDY_SENT:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ALREDY_SENT, protoWriter);
+                case com.zentalia.message.ErrorCode.ITEM_SELL_NUM_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ITEM_SELL_NUM_ERROR, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.ALREDY_PERNIT:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ALREDY_PERNIT, protoWriter);
+                case com.zentalia.message.ErrorCode.ITEM_USE_NUM_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ITEM_USE_NUM_ERROR, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.IN_OTHER_PLEDGE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.IN_OTHER_PLEDGE, protoWriter);
+                case com.zentalia.message.ErrorCode.SEEK_KEY_NOT_ENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.SEEK_KEY_NOT_ENOUGH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.ONLY_ANSWER_ALIENS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ONLY_ANSWER_ALIENS, protoWriter);
+                case com.zentalia.message.ErrorCode.NONSUPPORT_CURRENCY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NONSUPPORT_CURRENCY, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.NOT_IN_ONE_OLDREWARD:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NOT_IN_ONE_OLDREWARD, protoWriter);
+                case com.zentalia.message.ErrorCode.QUALIFYING_CLOSED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.QUALIFYING_CLOSED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.UNION_ALREADY_EXIST:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.UNION_ALREADY_EXIST, protoWriter);
+                case com.zentalia.message.ErrorCode.CHALLENGE_UNRECEIVED_NOT_UPDATE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CHALLENGE_UNRECEIVED_NOT_UPDATE, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.UNION_ALL_KEY_NO:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.UNION_ALL_KEY_NO, protoWriter);
+                case com.zentalia.message.ErrorCode.GIVE_GOLD_MAX_NUM:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.GIVE_GOLD_MAX_NUM, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.CAS_IN_OTHER_ARTEL_MAP:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CAS_IN_OTHER_ARTEL_MAP, protoWriter);
+                case com.zentalia.message.ErrorCode.RECEIVE_GIVE_GOLD_MAX_NUM:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.RECEIVE_GIVE_GOLD_MAX_NUM, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.CAS_ERROR:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CAS_ERROR, protoWriter);
+                case com.zentalia.message.ErrorCode.GIVE_GOLD_FRIEND_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.GIVE_GOLD_FRIEND_EXIST, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.CAS_SUPPLY_FULL:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CAS_SUPPLY_FULL, protoWriter);
+                case com.zentalia.message.ErrorCode.NOT_INTIMACY_FRIEND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NOT_INTIMACY_FRIEND, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.CAS_USED_PROP:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CAS_USED_PROP, protoWriter);
+                case com.zentalia.message.ErrorCode.INTIMACY_FRIEND_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.INTIMACY_FRIEND_EXIST, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.CAN_NOT_VALID_SUB_LEADER:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CAN_NOT_VALID_SUB_LEADER, protoWriter);
+                case com.zentalia.message.ErrorCode.SEVEN_DAY_NOT_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.SEVEN_DAY_NOT_FINISH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.CAN_NOT_REVIEW_NOT_JOIN_IN:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CAN_NOT_REVIEW_NOT_JOIN_IN, protoWriter);
+                case com.zentalia.message.ErrorCode.SEVEN_DAY_RECEIVED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.SEVEN_DAY_RECEIVED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.UNION_POS_ALL_USED:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.UNION_POS_ALL_USED, protoWriter);
+                case com.zentalia.message.ErrorCode.SIGN_IN_NOT_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.SIGN_IN_NOT_FINISH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.ASIGN_ALL_USED:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ASIGN_ALL_USED, protoWriter);
+                case com.zentalia.message.ErrorCode.SIGN_IN_RECEIVED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.SIGN_IN_RECEIVED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.ALREADY_JOIN_STORE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ALREADY_JOIN_STORE, protoWriter);
+                case com.zentalia.message.ErrorCode.FIRST_CHARGE_NOT_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.FIRST_CHARGE_NOT_FINISH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.NOT_ALL_ALLOW_USE_TROOP:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NOT_ALL_ALLOW_USE_TROOP, protoWriter);
+                case com.zentalia.message.ErrorCode.FIRST_CHARGE_RECEIVED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.FIRST_CHARGE_RECEIVED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.POS_BE_USING:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.POS_BE_USING, protoWriter);
+                case com.zentalia.message.ErrorCode.HERO_NOT_ENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.HERO_NOT_ENOUGH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.CAS_NO_THIS_LAYER:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CAS_NO_THIS_LAYER, protoWriter);
+                case com.zentalia.message.ErrorCode.GOODS_NOT_BUY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.GOODS_NOT_BUY, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.HI_AUTHORITY_BEFORE_SET:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.HI_AUTHORITY_BEFORE_SET, protoWriter);
+                case com.zentalia.message.ErrorCode.QUALIFYING_REWARD_NOT_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.QUALIFYING_REWARD_NOT_FINISH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.NOT_ARENA_LEADER_SERVER:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.NOT_ARENA_LEADER_SERVER, protoWriter);
+                case com.zentalia.message.ErrorCode.QUALIFYING_REWARD_RECEIVED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.QUALIFYING_REWARD_RECEIVED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.UNION_NO_CREATIVE_RIGHT:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.UNION_NO_CREATIVE_RIGHT, protoWriter);
+                case com.zentalia.message.ErrorCode.INVITEE_FUNCTION_NOT_UNLOCK:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.INVITEE_FUNCTION_NOT_UNLOCK, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.CAS_NO_THIS_BRANCH:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CAS_NO_THIS_BRANCH, protoWriter);
+                case com.zentalia.message.ErrorCode.INTIMACY_NOT_ENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.INTIMACY_NOT_ENOUGH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.WORLD_CONNECT_FAIL:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.WORLD_CONNECT_FAIL, protoWriter);
+                case com.zentalia.message.ErrorCode.CONDITION_NOT_ENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CONDITION_NOT_ENOUGH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.WORLD_CHAT_FAIL:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.WORLD_CHAT_FAIL, protoWriter);
+                case com.zentalia.message.ErrorCode.VIP_LEVEL_ENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.VIP_LEVEL_ENOUGH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.UNION_MONEY_ERR:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.UNION_MONEY_ERR, protoWriter);
+                case com.zentalia.message.ErrorCode.VIP_REWARD_RECEIVED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.VIP_REWARD_RECEIVED, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.UNION_POS_NOT_VALID:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.UNION_POS_NOT_VALID, protoWriter);
+                case com.zentalia.message.ErrorCode.EXCHANGE_TIMES_MAX:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.EXCHANGE_TIMES_MAX, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.ACCOUNT_AUTH_FAIL:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ACCOUNT_AUTH_FAIL, protoWriter);
+                case com.zentalia.message.ErrorCode.LIMIT_SKIN_HERO_NET_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.LIMIT_SKIN_HERO_NET_EXIST, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.ACCOUNT_AUTH_TIMEOUT:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ACCOUNT_AUTH_TIMEOUT, protoWriter);
+                case com.zentalia.message.ErrorCode.AD_HOME_REWARD_MAX:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.AD_HOME_REWARD_MAX, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.REPEATED_HUG_STATUE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.REPEATED_HUG_STATUE, protoWriter);
+                case com.zentalia.message.ErrorCode.AD_BATTLE_REWARD_MAX:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.AD_BATTLE_REWARD_MAX, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.SAME_ASIGNNAME:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.SAME_ASIGNNAME, protoWriter);
+                case com.zentalia.message.ErrorCode.MONTH_BUY_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.MONTH_BUY_FINISH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.ARENA_RANK_TOO_HIGH:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ARENA_RANK_TOO_HIGH, protoWriter);
+                case com.zentalia.message.ErrorCode.FOREVER_BUY_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.FOREVER_BUY_FINISH, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.SPEND_IS_ReduceSpend:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.SPEND_IS_ReduceSpend, protoWriter);
+                case com.zentalia.message.ErrorCode.ORDER_REPETITION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ORDER_REPETITION, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.CAS_NO_ENERGYPOINT:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.CAS_NO_ENERGYPOINT, protoWriter);
+                case com.zentalia.message.ErrorCode.ILLEGAL_PAY_TOKEN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.ILLEGAL_PAY_TOKEN, protoWriter);
                     break;
-                case com.zentalia.message.ErrorCode.SILVER_NOT_ENOUGH:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.SILVER_NOT_ENOUGH, protoWriter);
+                case com.zentalia.message.ErrorCode.PAY_UNFINISHED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.ErrorCode.PAY_UNFINISHED, protoWriter);
                     break;
                 default:
                     // A code missing from the cases above but defined in ErrorCode is still

@@ -12,7 +12,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         UnionSysMsgType value,
         ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 
         // Any kind not listed here throws instead of writing a code.
         if (value == UnionSysMsgType.UnionSysMsgType_Invite)

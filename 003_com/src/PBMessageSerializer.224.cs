@@ -72,7 +72,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 				case com.zentalia.message.ProtobufMessageCommand.GET_MAIL_LIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(21111, dest);
 					break;
-				case com.zentalia.message.ProtobufMessageCommand.ErrorResponse:
+				case com.zentalia.message.ProtobufMessageCommand.FrameInfoRequest:
 					global::ProtoBuf.ProtoWriter.WriteInt32(22222, dest);
 					break;
 				case com.zentalia.message.ProtobufMessageCommand.PROFESSION_BASIC:
@@ -165,7 +165,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 				case com.zentalia.message.ProtobufMessageCommand.UPLOAD_PROFILE_PICTURE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(30030, dest);
 					break;
-				case com.zentalia.message.ProtobufMessageCommand.PayHeroRequest:
+				case com.zentalia.message.ProtobufMessageCommand.PayHeroResponse:
 					global::ProtoBuf.ProtoWriter.WriteInt32(30031, dest);
 					break;
 				case com.zentalia.message.ProtobufMessageCommand.MAKE_RMB_RECHARGE:
@@ -261,7 +261,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 				case com.zentalia.message.ProtobufMessageCommand.ON_GRADE_ADVENT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(30065, dest);
 					break;
-				case com.zentalia.message.ProtobufMessageCommand.ModifyVIPHideRequest:
+				case com.zentalia.message.ProtobufMessageCommand.ModifyVIPHideResponse:
 					global::ProtoBuf.ProtoWriter.WriteInt32(30066, dest);
 					break;
 				case com.zentalia.message.ProtobufMessageCommand.INFO_COUNT_TO_DAY:

@@ -376,7 +376,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                         switch (tmp = source.ReadInt32())
                         {
                             case 0: _state = com.zentalia.message.ErrorCode.SUCCESS; break;
-                            case -10: _state = com.zentalia.message.ErrorCode.CLIENT_MSG_ERROR; break;
+                            case -10: _state = com.zentalia.message.ErrorCode.FAILURE; break;
                             case -100: _state = com.zentalia.message.ErrorCode.VERSION_ERR; break;
                             case -101: _state = com.zentalia.message.ErrorCode.RES_ERR; break;
                             case -201: _state = com.zentalia.message.ErrorCode.SIGN_ERR; break;

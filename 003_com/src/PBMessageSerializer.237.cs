@@ -20,7 +20,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		{
 			// The header goes out before the range check, so a rejected value throws after the
 			// header is already in the writer.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			int cmdValue = (int)cmd;
 			// Only values on this list may go on the wire. Any other value throws rather than
 			// being written as a raw number.
@@ -45,7 +45,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		com.zentalia.message.ErrorCode state = message.state;
 		if (state != com.zentalia.message.ErrorCode.OK)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			int stateValue = (int)state;
 			bool knownState = stateValue == 0 || stateValue == -10 || stateValue == -100 || stateValue == -101 || stateValue == -201
 				|| (stateValue >= 1 && stateValue <= 3) || (stateValue >= 80 && stateValue <= 88)
@@ -66,13 +66,13 @@ public sealed partial class PBMessageSerializer : TypeModel
 		long serverNowTime = message.serverNowTime;
 		if (serverNowTime != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(serverNowTime, writer);
 		}
 		bool hasName = message.hasName;
 		if (hasName)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteBoolean(hasName, writer);
 		}
 		// Unknown fields kept from an earlier read are written again after the known ones.

@@ -26,7 +26,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         // The field header is written before the value is checked. If the value is rejected, the
         // exception leaves the writer holding a header with no value after it, so the output must
         // be thrown away, not sent.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Enum.IsDefined accepts only values that are named members of the enum. An integer cast
         // into the enum that has no name, such as a code added on one side only, throws rather
         // than being sent as a bare number.
@@ -41,7 +41,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     {
         // As with field 1, the header goes out before the switch decides whether the value is
         // valid, so a thrown enum exception leaves a partial field behind in the writer.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         // Each named ErrorCode has its own case that writes that member's integer value. A code
         // added to the enum without a case here falls into default and throws, so new codes must
         // be added here to be sent.
@@ -466,7 +466,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             // Written as a two's-complement varint, as declared on the property. A negative amount
             // is therefore sign-extended and takes the full ten-byte varint; for example, -1
             // writes ten bytes where 1 writes one.
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.num, writer);
         }
         // Runs last so that unknown fields kept from an earlier read follow the known fields 1 to

@@ -970,11 +970,11 @@ public sealed partial class PBMessageSerializer : TypeModel {
          var val2 = obj.state;
          // Example: a status of PASSWD_ERROR writes header 2 followed by 2, while SUCCESS writes
          // nothing for this field.
-         if (val2 != ErrorCode.DATA_NOT_MACTH) {
+         if (val2 != ErrorCode.SUCCESS) {
              ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
              switch (val2) {
                  // Because of the guard above, this case is never reached.
-                 case ErrorCode.DATA_NOT_MACTH:
+                 case ErrorCode.SUCCESS:
                      ProtoWriter.WriteInt32(0, writer);
                      break;
                  // The negative statuses are written through WriteInt32 as varints. In protobuf, a
@@ -989,7 +989,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                  case ErrorCode.SERVER_CLOSE:
                      ProtoWriter.WriteInt32(-101, writer);
                      break;
-                 case ErrorCode.PARAM_ERROR:
+                 case ErrorCode.LOST_CENTER_ERROR:
                      ProtoWriter.WriteInt32(-201, writer);
                      break;
                  // The positive statuses begin at 1 and are grouped in ranges with gaps, for
@@ -1193,7 +1193,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                  case ErrorCode.BUY_CERREAR_VIP_FAIL:
                      ProtoWriter.WriteInt32(171, writer);
                      break;
-                 case ErrorCode.LIENESS_BOX_RECEIVED:
+                 case ErrorCode.HERO_MAX_LEVEL:
                      ProtoWriter.WriteInt32(172, writer);
                      break;
                  case ErrorCode.COIN_NOT_ENOUGH:
@@ -1202,7 +1202,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                  case ErrorCode.GIFT_ID_NULL:
                      ProtoWriter.WriteInt32(174, writer);
                      break;
-                 case ErrorCode.PLAYER_LEVEL_NOT_ENOUGH:
+                 case ErrorCode.PLAYER_LEVEL_GIFT_RECEIVED:
                      ProtoWriter.WriteInt32(175, writer);
                      break;
                  case ErrorCode.DUPLICATE_BUY:

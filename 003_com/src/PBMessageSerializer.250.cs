@@ -23,7 +23,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// field 1 gets it back.
 		ProtobufMessageCommand cmd; if ((int)(cmd = instance.cmd) != 32011)
 		{
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			int command = (int)cmd;
 			// Only listed command codes are written; any other value throws, so an undefined enum
 			// value never goes on the wire.

@@ -24,7 +24,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             // The header is written before the value is checked. If the default branch throws,
             // dest already holds this header with no value after it, so the stream must be thrown
             // away.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Every named case writes the same number it would get from casting cmd to int. The
             // list only maps each known member to its wire number. A member that is added later
             // with no case here still goes through the default branch.
@@ -718,7 +718,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         // gives 0x18 0x01, and false adds no bytes at all.
         if(instance.isYes == true)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(instance.isYes, dest);
         }
         // Zero is the skipped default. Any other value is written, including negatives, which
@@ -727,7 +727,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         {
             // Field 4 as a varint has the header byte (4 << 3) | 0 = 0x20. For example, reason 5
             // encodes as 0x20 0x05.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             // WriteInt32 encodes negatives sign-extended to 64 bits, so a negative reason takes
             // ten varint bytes instead of one.
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.reason, dest);

@@ -25,7 +25,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                     // The header goes into dest before the value is checked. If the value is then
                     // rejected, dest already holds a dangling header, so the caller must discard
                     // that output.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     switch ((int)obj.cmd)
                     {
                         case 2003: case 2004: case 20001: case 20002:
@@ -78,7 +78,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             // A state of 0 is the default and is omitted, just like the default cmd.
             if ((int)obj.state != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 switch ((int)obj.state)
                 {
                     case 0: case -10: case -100: case -101: case -201: case 1: case 2: case 3:

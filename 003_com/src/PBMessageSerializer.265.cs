@@ -40,7 +40,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             // The header is written before validation, so a rejected code throws with the header
             // already in dest.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             if (MallInfoRequestCommandValues.Contains((int)cmd))
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)cmd, dest);

@@ -31,7 +31,7 @@ public sealed partial class PBMessageSerializer:ProtoBuf.Meta.TypeModel
 		// the buffer already holds a dangling field 1 header with no value. Once the exception
 		// propagates, the partial output must be thrown away, never sent. Field 1 as a varint
 		// gives tag (1 << 3) | 0 = 8, a single byte 0x08.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		// This switch is a whitelist. Only listed enum members reach the wire, so a raw integer
 		// cast into the enum, or a member added to the enum but not listed here, fails loudly
 		// instead of sending a number the peer may not know. When a new command is added to
@@ -369,7 +369,7 @@ public sealed partial class PBMessageSerializer:ProtoBuf.Meta.TypeModel
 		// Field 2 as a varint gives tag (2 << 3) | 0 = 16, a single byte 0x10. As with the
 		// command, the header is written before validation, so a rejected state leaves a partial
 		// buffer that must be discarded.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		// This is the same whitelist rule as for the command, applied to ErrorCode. Any new error
 		// code returned by the shop logic must be listed here, or serializing a reply with that
 		// code throws instead of reporting the error to the client.
@@ -381,7 +381,7 @@ public sealed partial class PBMessageSerializer:ProtoBuf.Meta.TypeModel
 		case com.zentalia.message.ErrorCode.AUTH_ID_FAILURE:
 		case com.zentalia.message.ErrorCode.CURRENCY_USE_NULL:
 		case com.zentalia.message.ErrorCode.PARM_NULL:
-		case com.zentalia.message.ErrorCode.FAILURE:
+		case com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
 		case com.zentalia.message.ErrorCode.BAG_LACK:
 		case com.zentalia.message.ErrorCode.PROP_LACK:
 		case com.zentalia.message.ErrorCode.PARM_FORMAT_ERROR:

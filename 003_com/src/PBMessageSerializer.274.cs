@@ -25,7 +25,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         {
             // The key goes out before the value: field 1 with wire type Varint is (1 << 3) | 0 =
             // 0x08. The switch below must write exactly one value after this header.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Each enum member is mapped to an explicit wire number instead of casting the enum to
             // int. The bytes stay tied to these constants even if the members are reordered or
             // renumbered in C#. Changing any number here changes what the other side decodes.
@@ -36,15 +36,15 @@ public sealed partial class PBMessageSerializer : TypeModel
                     // are 0xD3 (83 with the high bit set) and then 0x0F.
                     ProtoBuf.ProtoWriter.WriteInt32(2003, writer);
                     break;
-                case com.zentalia.message.ProtobufMessageCommand.WCBattleFinishRequest:
+                case com.zentalia.message.ProtobufMessageCommand.WCBattleFinishResponse:
                     ProtoBuf.ProtoWriter.WriteInt32(2004, writer);
                     break;
-                case com.zentalia.message.ProtobufMessageCommand.WCBattleFinishResponse:
+                case com.zentalia.message.ProtobufMessageCommand.LoginRequest:
                     // From here on the numbers are five-digit values, each a three-byte varint.
                     // For example, 20001 encodes as 0xA1 0x9C 0x01.
                     ProtoBuf.ProtoWriter.WriteInt32(20001, writer);
                     break;
-                case com.zentalia.message.ProtobufMessageCommand.LoginRequest:
+                case com.zentalia.message.ProtobufMessageCommand.LOGIN_RESPONSE:
                     ProtoBuf.ProtoWriter.WriteInt32(20002, writer);
                     break;
                 case com.zentalia.message.ProtobufMessageCommand.BROADCAST_NOTICE_REQUEST:
@@ -983,7 +983,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         if (state != com.zentalia.message.ErrorCode.SUCCEED)
         {
             // The key for field 2 as a varint is (2 << 3) | 0 = 0x10.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             switch (state)
             {
                 // This case keeps the mapping complete. The test above already stops SUCCEED from
@@ -1054,7 +1054,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case com.zentalia.message.ErrorCode.SERVER_UPDATE:
                     ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                     break;
-                case com.zentalia.message.ErrorCode.ITEM_NOT_ENOUGH:
+                case com.zentalia.message.ErrorCode.PLAYER_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(103, writer);
                     break;
                 case com.zentalia.message.ErrorCode.GET_GAME_FISH_LEVEL_ERROR:
@@ -1063,7 +1063,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case com.zentalia.message.ErrorCode.SET_GAME_FISH_LEVEL_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(105, writer);
                     break;
-                case com.zentalia.message.ErrorCode.SKIN_TICKET_NOT_ENOUGH:
+                case com.zentalia.message.ErrorCode.CHAT_FREQUENT:
                     ProtoBuf.ProtoWriter.WriteInt32(106, writer);
                     break;
                 case com.zentalia.message.ErrorCode.CALC_FISH_REWARD:
@@ -1419,7 +1419,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         {
             // The key for field 3 as a varint is (3 << 3) | 0 = 0x18. Example: buyCount 5 is
             // written as 0x18 0x05.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(buyCount, writer);
         }
         // Fields this type does not declare, kept from an earlier read, are appended after the

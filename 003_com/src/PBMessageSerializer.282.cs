@@ -25,7 +25,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
             // The header for field 1 goes out before the switch picks the number. If the default
             // branch throws, dest already holds this header with no value after it. The writer and
             // its stream must then be discarded rather than reused.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Each enum member maps to an explicit wire number from this table, not to the
             // member's underlying value. Changing a number here changes what the peer receives for
             // that command. Values with no case, such as the unlisted 30051 to 30053 range, reach
@@ -368,7 +368,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
         if (buyNum != 1) {
             // The header for field 3 is (3 << 3) | 0 = 0x18. Example: buyNum 5 is written as 0x18
             // 0x05. A negative int32 is sign-extended to 64 bits and takes ten varint bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(buyNum, dest);
         }
                     // Extension data holds fields this type does not know, kept from an earlier

@@ -29,7 +29,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
       // throws after this header is already in dest, so the output of a failed call holds a header
       // with no value and must not be sent. Field 1 with varint wire type encodes as the single
       // tag byte 0x08, which is (1 << 3) | 0.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // Each member maps to a fixed wire number, and the receiving side decodes these numbers.
       // Changing one breaks compatibility with any peer that still uses the old table. The numbers
       // are looked up, never computed, and they are not contiguous. For example, EnterLoadingError
@@ -982,7 +982,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     {
       // Field 2 with varint wire type has the tag byte 0x10, which is (2 << 3) | 0. As with field
       // 1, a throw in the default branch leaves this header in dest with no value after it.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       switch (state)
       {
         case global::com.zentalia.message.ErrorCode.ErrorCode_NULL:
@@ -1008,7 +1008,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         case global::com.zentalia.message.ErrorCode.DATA_NOT_EXIST:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::com.zentalia.message.ErrorCode.DATA_NOT_EXIST:
+        case global::com.zentalia.message.ErrorCode.ParameterError:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         case global::com.zentalia.message.ErrorCode.ServerError:
@@ -1097,7 +1097,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         case global::com.zentalia.message.ErrorCode.FriendGiftHasGot:
           ProtoBuf.ProtoWriter.WriteInt32(117, dest);
           break;
-        case global::com.zentalia.message.ErrorCode.ROOM_PERMISSION_DENIED:
+        case global::com.zentalia.message.ErrorCode.ROOM_NOT_IN:
           ProtoBuf.ProtoWriter.WriteInt32(118, dest);
           break;
         case global::com.zentalia.message.ErrorCode.NotShortCutChat:
@@ -1196,7 +1196,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         case global::com.zentalia.message.ErrorCode.NotCompletionCurLoad:
           ProtoBuf.ProtoWriter.WriteInt32(168, dest);
           break;
-        case global::com.zentalia.message.ErrorCode.SKILL_SELECTED:
+        case global::com.zentalia.message.ErrorCode.HERO_NOT_SELECTED:
           ProtoBuf.ProtoWriter.WriteInt32(169, dest);
           break;
         case global::com.zentalia.message.ErrorCode.NotEquipItemType:

@@ -10,7 +10,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		if((object.ReferenceEquals(((object)((a).GetType())), typeof(global::com.zentalia.message.pack.PackInfoRequest)) == false)) {
 			// ThrowUnexpectedSubtype raises an exception, so nothing has been written to the
 			// writer yet when a subtype is refused.
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.pack.PackInfoRequest), ((object)((a).GetType())));
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.pack.PackInfoRequest), ((a).GetType()));
 		}
 		// The cmd member is cast to the enum so the switch and the enum exception below both work
 		// on ProtobufMessageCommand values.

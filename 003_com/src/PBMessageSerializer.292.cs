@@ -32,7 +32,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             // value is mapped, so an unmapped command throws after the header has been written.
             default:
                 // Enums travel as varints. Tag byte = (1 << 3) | 0 = 0x08.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Each enum member is mapped to an explicit wire number, not to its position in
                 // the enum. Reordering or inserting members in ProtobufMessageCommand does not
                 // change the bytes, but every new member needs its own case here or it reaches the
@@ -1009,7 +1009,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         if (obj.num != 0)
         {
             // Tag byte = (3 << 3) | 0 = 0x18.
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // WriteInt32 writes num as a plain varint, not zigzag. A negative num is therefore
             // sign-extended and always takes ten bytes, while non-negative values below 128 take
             // one byte.

@@ -731,7 +731,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 case com.zentalia.message.ProtobufMessageCommand.MAIL_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(34052, writer);
                     break;
-                case com.zentalia.message.ProtobufMessageCommand.MonthQuestListRequest:
+                case com.zentalia.message.ProtobufMessageCommand.MonthQuestListResponse:
                     global::ProtoBuf.ProtoWriter.WriteInt32(34053, writer);
                     break;
                 case com.zentalia.message.ProtobufMessageCommand.RABBITRENAME:
@@ -1038,7 +1038,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 case com.zentalia.message.ErrorCode.ILLIGAL_REQ_PARAM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(-10, writer);
                     break;
-                case com.zentalia.message.ErrorCode.FAILED:
+                case com.zentalia.message.ErrorCode.DB_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(-100, writer);
                     break;
                 case com.zentalia.message.ErrorCode.PRIVILEGE_REQUIRED:
@@ -1224,7 +1224,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 case com.zentalia.message.ErrorCode.COLORED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(161, writer);
                     break;
-                case com.zentalia.message.ErrorCode.SKIN_EXIST:
+                case com.zentalia.message.ErrorCode.HERO_EXIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(162, writer);
                     break;
                 case com.zentalia.message.ErrorCode.FISH_NOT_ENOUGH:
@@ -1236,7 +1236,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 case com.zentalia.message.ErrorCode.SELFPOINTS_NOT_ENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(165, writer);
                     break;
-                case com.zentalia.message.ErrorCode.NAME_EXIST:
+                case com.zentalia.message.ErrorCode.NAME_CONTENT_ILLEGAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(166, writer);
                     break;
                 case com.zentalia.message.ErrorCode.POINTS_NOT_ENOUGH:
@@ -1380,7 +1380,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 case com.zentalia.message.ErrorCode.NOT_IN_ACTIVITY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(213, writer);
                     break;
-                case com.zentalia.message.ErrorCode.ILLEGAL_PAY_TOKEN:
+                case com.zentalia.message.ErrorCode.PAY_UNFINISHED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(214, writer);
                     break;
                 // 215 to 239 are never written; this range runs from 240 to 247.
@@ -1402,7 +1402,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 case com.zentalia.message.ErrorCode.ARENA_NOT_IN_RULE_TIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(245, writer);
                     break;
-                case com.zentalia.message.ErrorCode.GOODS_AD_CDING:
+                case com.zentalia.message.ErrorCode.EPIC_KEY_NOT_ENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(246, writer);
                     break;
                 case com.zentalia.message.ErrorCode.CANNOT_EVOL:

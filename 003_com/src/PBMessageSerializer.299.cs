@@ -305,7 +305,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 	{
 		// The field header is written before the value is checked, so an unmapped value throws
 		// after the header is already in the stream.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_ROLE_INFO) {
 			ProtoWriter.WriteInt32((int)1, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_ROLE_NAME_CHANGE) {

@@ -23,7 +23,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             // The field header goes out before the value is validated. If the switch then throws
             // on an unknown code, dest already holds a dangling field-1 header with no value, so
             // the caller must discard the partial output rather than send it.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // This list is the complete set of codes this writer accepts. A new
             // ProtobufMessageCommand member must also get a case here, or any message carrying it
             // fails in the default branch.

@@ -24,7 +24,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             // The key goes out before the value is known to be valid. Field 1 with wire type
             // Varint gives the single key byte 0x08 ((1 << 3) | 0).
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Each enum member is mapped to an explicit wire number instead of casting it, so the
             // numbers sent depend only on these cases and not on how the C# enum is ordered or
             // numbered. Adding an enum member without a case here makes writing that value throw.
@@ -356,7 +356,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         if (state__ != com.zentalia.message.ErrorCode.None)
         {
             // Field 2 with wire type Varint gives the key byte 0x10.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // As with cmd, each member maps to an explicit wire number, including negative ones.
             switch (state__)
             {
@@ -513,7 +513,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         if (adNum__ != default(int))
         {
             // Field 3 with wire type Varint gives the key byte 0x18.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             // For example, adNum = 3 produces 18 03. A negative count is written sign-extended and
             // takes ten bytes.
             ProtoBuf.ProtoWriter.WriteInt32(adNum__, dest);

@@ -31,7 +31,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			// The header is written before the switch checks the value, so when the default branch
 			// throws, the writer has already emitted a field header with no value after it and the
 			// output must be discarded.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Each case writes the underlying number of the enum, taken from this list rather than
 			// from a plain cast, so an enum value that is not listed here cannot be sent. Adding a
 			// member to ProtobufMessageCommand needs a matching case here, or writing a request

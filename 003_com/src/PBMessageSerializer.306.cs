@@ -998,7 +998,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case com.zentalia.message.ErrorCode.ACCOUNT_UID_SIGN_ERR:
                     ProtoWriter.WriteInt32(-201, writer);
                     break;
-                case com.zentalia.message.ErrorCode.LOST_CENTER_ERROR:
+                case com.zentalia.message.ErrorCode.DATA_NOT_EXIST:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 case com.zentalia.message.ErrorCode.ACCOUNT_NAME_EXISTS:

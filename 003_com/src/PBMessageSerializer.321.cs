@@ -61,7 +61,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         // that gets no field 1 falls back to it.
         if (__cmd != global::com.zentalia.message.ProtobufMessageCommand.fitness_game_notify_response)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // An unlisted command value throws instead of being written as a raw integer, so a
             // receiver only ever sees codes from this set.
             if (FitnessGameNotifyResponseValues.Commands.Contains((int)__cmd))
@@ -78,7 +78,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         // SUCCESS is treated as the default and is never written; a missing field 2 means success.
         if (__flag_state != global::com.zentalia.message.ErrorCode.SUCCESS)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // The range check runs after the field header is written, so an unknown state throws
             // with a header already on the writer; an unlisted ErrorCode fails the whole write
             // rather than being sent.
@@ -96,7 +96,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         // A zero entry time is skipped, so zero and unset cannot be told apart on the wire.
         if (__flag_enterTime != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(__flag_enterTime, writer);
         }
         // Unknown fields kept from an earlier read are written back after the known ones.

@@ -80,7 +80,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                     case global::com.zentalia.message.ProtobufMessageCommand.CLIENT_WEIXIN_BIND_ACCOUNT_REQUEST:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)22222, dest);
                         break;
-                    case global::com.zentalia.message.ProtobufMessageCommand.FrameInfoRequest:
+                    case global::com.zentalia.message.ProtobufMessageCommand.CLIENT_GET_PLAYER_INFO_REQUEST:
                         // Cases in the same range sit next to each other. When inserting a member,
                         // keep each number unique within the table, or two commands would become
                         // indistinguishable on the wire.

@@ -28,7 +28,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         {
             // Field 1 uses wire type Varint because an enum travels as a plain int32. The header
             // has to go out before the value, and exactly one value has to follow it.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Each enum member maps to a fixed wire number written out explicitly, not to its
             // underlying integer. Changing one of these numbers changes what peers receive for
             // that command, even though the enum itself stays the same.
@@ -365,7 +365,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         {
             // Field 2 is also a Varint. The wire numbers in this table include negative ones, such
             // as -10 for Nologin.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // Each ErrorCode member maps to an explicit wire number. Some of those numbers are out
             // of sequence with the lines around them, for example NVPRank_Reward_TimeOut is 270
             // sitting between 192 and 193. The lines must be read one by one, not assumed from the
@@ -526,7 +526,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         {
             // Field 3 is a Varint. For example, adNum = 3 produces the header byte for field 3
             // with wire type 0, followed by a single value byte.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             // A negative adNum is written in ten bytes. WriteInt32 does not use zigzag encoding,
             // so small negative numbers are not compact.
             global::ProtoBuf.ProtoWriter.WriteInt32(adNum, writer);

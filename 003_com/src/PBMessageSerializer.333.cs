@@ -715,8 +715,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 				case ErrorCode.INVALID_PLATFORM:
 					ProtoWriter.WriteInt32((Int32)(ErrorCode.INVALID_PLATFORM), writer);
 					break;
-				case ErrorCode.INVALID_DEVICE:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.INVALID_DEVICE), writer);
+				case ErrorCode.REDIS_ERROR:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.REDIS_ERROR), writer);
 					break;
 				case ErrorCode.NO_OPEN_SERVICE_AREA:
 					ProtoWriter.WriteInt32((Int32)(ErrorCode.NO_OPEN_SERVICE_AREA), writer);
@@ -946,8 +946,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 				case ErrorCode.ILLEGAL_CHARACTERS:
 					ProtoWriter.WriteInt32((Int32)(ErrorCode.ILLEGAL_CHARACTERS), writer);
 					break;
-				case ErrorCode.DIAMOND_NOT_ENOUGH:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.DIAMOND_NOT_ENOUGH), writer);
+				case ErrorCode.INSUFFICIENT_HERO_ADVANCEDNESS:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.INSUFFICIENT_HERO_ADVANCEDNESS), writer);
 					break;
 				case ErrorCode.ILLEGAL_OPERATION:
 					ProtoWriter.WriteInt32((Int32)(ErrorCode.ILLEGAL_OPERATION), writer);
@@ -988,74 +988,74 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 				case ErrorCode.NICKNAME_EXIST:
 					ProtoWriter.WriteInt32((Int32)(ErrorCode.NICKNAME_EXIST), writer);
 					break;
-				case ErrorCode.FRIEND_NOT_EXIST:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.FRIEND_NOT_EXIST), writer);
+				case ErrorCode.GOODS_NOT_BUY:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.GOODS_NOT_BUY), writer);
 					break;
-				case ErrorCode.Friend_NUM_EXCEED:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.Friend_NUM_EXCEED), writer);
+				case ErrorCode.QUALIFYING_REWARD_NOT_FINISH:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.QUALIFYING_REWARD_NOT_FINISH), writer);
 					break;
 				case ErrorCode.INTIMACY_NOT_ENOUGH:
 					ProtoWriter.WriteInt32((Int32)(ErrorCode.INTIMACY_NOT_ENOUGH), writer);
 					break;
-				case ErrorCode.ALREADY_FRIEND:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.ALREADY_FRIEND), writer);
+				case ErrorCode.QUALIFYING_REWARD_RECEIVED:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.QUALIFYING_REWARD_RECEIVED), writer);
 					break;
-				case ErrorCode.Cannot_add_yourself:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.Cannot_add_yourself), writer);
+				case ErrorCode.INVITEE_FUNCTION_NOT_UNLOCK:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.INVITEE_FUNCTION_NOT_UNLOCK), writer);
 					break;
-				case ErrorCode.NO_SUCH_EXCHANGE_CODE:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.NO_SUCH_EXCHANGE_CODE), writer);
+				case ErrorCode.CONDITION_NOT_ENOUGH:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.CONDITION_NOT_ENOUGH), writer);
 					break;
 				case ErrorCode.EXCHANGE_CODE_USED:
 					ProtoWriter.WriteInt32((Int32)(ErrorCode.EXCHANGE_CODE_USED), writer);
 					break;
-				case ErrorCode.EXCHANGE_CODE_OVERDUE:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.EXCHANGE_CODE_OVERDUE), writer);
+				case ErrorCode.VIP_LEVEL_ENOUGH:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.VIP_LEVEL_ENOUGH), writer);
 					break;
-				case ErrorCode.AUTO_ON_LINE_CANCELED:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.AUTO_ON_LINE_CANCELED), writer);
+				case ErrorCode.VIP_REWARD_RECEIVED:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.VIP_REWARD_RECEIVED), writer);
 					break;
-				case ErrorCode.UNKNOW:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.UNKNOW), writer);
+				case ErrorCode.EXCHANGE_TIMES_MAX:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.EXCHANGE_TIMES_MAX), writer);
 					break;
-				case ErrorCode.CAN_NOT_BUY_FRIENDLY:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.CAN_NOT_BUY_FRIENDLY), writer);
+				case ErrorCode.LIMIT_SKIN_HERO_NET_EXIST:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.LIMIT_SKIN_HERO_NET_EXIST), writer);
 					break;
-				case ErrorCode.NOT_POET_DURING_ACTIVITY:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.NOT_POET_DURING_ACTIVITY), writer);
+				case ErrorCode.AD_HOME_REWARD_MAX:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.AD_HOME_REWARD_MAX), writer);
 					break;
-				case ErrorCode.TARGET_NOT_FRIENDLY:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.TARGET_NOT_FRIENDLY), writer);
+				case ErrorCode.MONTH_BUY_FINISH:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.MONTH_BUY_FINISH), writer);
 					break;
-				case ErrorCode.CAN_NOT_BE_YOURSELF:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.CAN_NOT_BE_YOURSELF), writer);
+				case ErrorCode.FOREVER_BUY_FINISH:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.FOREVER_BUY_FINISH), writer);
 					break;
-				case ErrorCode.NO_SUCH_MESSAGE:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.NO_SUCH_MESSAGE), writer);
+				case ErrorCode.ORDER_REPETITION:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.ORDER_REPETITION), writer);
 					break;
-				case ErrorCode.TARGET_CANNOT_BE_ONE:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.TARGET_CANNOT_BE_ONE), writer);
+				case ErrorCode.ILLEGAL_PAY_TOKEN:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.ILLEGAL_PAY_TOKEN), writer);
 					break;
-				case ErrorCode.SELLING_SHOP_PUT_OFF:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.SELLING_SHOP_PUT_OFF), writer);
+				case ErrorCode.PAY_UNFINISHED:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.PAY_UNFINISHED), writer);
 					break;
-				case ErrorCode.SELLING_SHOP_CANNT_BUY:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.SELLING_SHOP_CANNT_BUY), writer);
+				case ErrorCode.BUG_EXP_NOT_ENOUGH:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.BUG_EXP_NOT_ENOUGH), writer);
 					break;
-				case ErrorCode.USE_DD_NO_MORE_THREE:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.USE_DD_NO_MORE_THREE), writer);
+				case ErrorCode.PROP_EXP_NOT_ENOUGH:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.PROP_EXP_NOT_ENOUGH), writer);
 					break;
-				case ErrorCode.PLAYER_IN_CITY:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.PLAYER_IN_CITY), writer);
+				case ErrorCode.GOODS_NOT_EXIST:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.GOODS_NOT_EXIST), writer);
 					break;
-				case ErrorCode.POET_NUM_EXCEED_WARNING:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.POET_NUM_EXCEED_WARNING), writer);
+				case ErrorCode.GOODS_COLSE:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.GOODS_COLSE), writer);
 					break;
-				case ErrorCode.NICKNAME_CONTAIN_INAPPROPRIATE_WORD:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.NICKNAME_CONTAIN_INAPPROPRIATE_WORD), writer);
+				case ErrorCode.GOODS_SELL_OUT:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.GOODS_SELL_OUT), writer);
 					break;
-				case ErrorCode.NO_NEED_UPDATE:
-					ProtoWriter.WriteInt32((Int32)(ErrorCode.NO_NEED_UPDATE), writer);
+				case ErrorCode.GOODS_AD_CDING:
+					ProtoWriter.WriteInt32((Int32)(ErrorCode.GOODS_AD_CDING), writer);
 					break;
 			}
 		}

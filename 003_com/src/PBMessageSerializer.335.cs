@@ -41,7 +41,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 // reaches its default branch, this header has already been written when the
                 // exception is raised. The partly written output must then be discarded by the
                 // caller.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Maps each enum member to an explicit wire number. The member's own CLR value is
                 // never written, so the wire value and the enum value may differ. Each wire number
                 // must match the table the reader uses to turn numbers back into members. Adding a

@@ -28,7 +28,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             // The key is written before the value, as protobuf requires. For field 1 with wire
             // type Varint the key is (1 << 3) | 0 = 0x08, one byte. The field number must stay
             // equal to the one the reader expects for cmd.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             // Each enum member is mapped to an explicit wire number, so the bytes do not depend on
             // the C# enum's underlying values. Reordering or renumbering the enum in code leaves
             // the wire format unchanged, but adding a member requires a new case here or it falls
@@ -976,7 +976,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         if (d != com.zentalia.message.ErrorCode.ErrorOk)
         {
             // The key for field 2 with wire type Varint is (2 << 3) | 0 = 0x10.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             switch (d)
             {
                 case com.zentalia.message.ErrorCode.ErrorOk:

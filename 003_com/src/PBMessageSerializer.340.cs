@@ -23,7 +23,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             // unknown, the exception is thrown with this header already in the destination, so
             // output from a failed call must be thrown away, not sent. Field 1 as a varint gives
             // the header byte (1 << 3) | 0 = 0x08.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Each enum member is mapped to an explicit wire number rather than cast. The bytes on
             // the wire therefore depend only on this table, not on how the enum is numbered in C#.
             // Changing any number here changes what the other side decodes.
@@ -1295,7 +1295,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             // Field 2 as a varint gives the header byte (2 << 3) | 0 = 0x10. As with field 1, the
             // header is in the destination before the range check, so a throw below leaves a stray
             // header.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // Unlike cmd, state is checked by its numeric value and written as that same number.
             // The enum's own numbering is the wire format for this field, so renumbering an
             // ErrorCode member changes the bytes sent.

@@ -19,7 +19,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 		// PLAYER_INFO_RESPONSE counts as this field's default, so when cmd equals it the field is
 		// left out entirely and a reader falls back to its own default. Any other value gets a
 		// header here and a number from the switch below.
-		if (procmd != com.zentalia.message.ProtobufMessageCommand.InitGameDataResponse)
+		if (procmd != com.zentalia.message.ProtobufMessageCommand.PLAYER_INFO_RESPONSE)
 		{
 			// The header is written before the switch picks the number. On the throwing default
 			// branch the stream is left holding a header with no value, so the writer cannot be
@@ -60,12 +60,12 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					ProtoWriter.WriteInt32(21002, b);
 					break;
 				}
-				case com.zentalia.message.ProtobufMessageCommand.LoginGameResponse:
+				case com.zentalia.message.ProtobufMessageCommand.HeartbeatRequest:
 				{
 					ProtoWriter.WriteInt32(21003, b);
 					break;
 				}
-				case com.zentalia.message.ProtobufMessageCommand.HeartbeatRequest:
+				case com.zentalia.message.ProtobufMessageCommand.HeartbeatResponse:
 				{
 					ProtoWriter.WriteInt32(21004, b);
 					break;
@@ -87,7 +87,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 				}
 				// This case sits inside the branch that already excludes PLAYER_INFO_RESPONSE, so
 				// 30002 is never written from here.
-				case com.zentalia.message.ProtobufMessageCommand.InitGameDataResponse:
+				case com.zentalia.message.ProtobufMessageCommand.PLAYER_INFO_RESPONSE:
 				{
 					ProtoWriter.WriteInt32(30002, b);
 					break;
@@ -932,12 +932,12 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 					ProtoWriter.WriteInt32(34013, b);
 					break;
 				}
-				case com.zentalia.message.ProtobufMessageCommand.RemoveChallengeQuestRequest:
+				case com.zentalia.message.ProtobufMessageCommand.RemoveChallengeQuestResponse:
 				{
 					ProtoWriter.WriteInt32(34014, b);
 					break;
 				}
-				case com.zentalia.message.ProtobufMessageCommand.RemoveChallengeQuestResponse:
+				case com.zentalia.message.ProtobufMessageCommand.ActivityListRequest:
 				{
 					ProtoWriter.WriteInt32(34015, b);
 					break;
@@ -1605,12 +1605,12 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 				ProtoWriter.WriteInt32(-101, b);
 				break;
 			}
-			case com.zentalia.message.ErrorCode.PARAM_ERROR:
+			case com.zentalia.message.ErrorCode.LOST_CENTER_ERROR:
 			{
 				ProtoWriter.WriteInt32(-201, b);
 				break;
 			}
-			case com.zentalia.message.ErrorCode.LOST_CENTER_ERROR:
+			case com.zentalia.message.ErrorCode.DATA_NOT_EXIST:
 			{
 				ProtoWriter.WriteInt32(1, b);
 				break;

@@ -19,7 +19,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         BalanceMsgType type;
         if (obj.type != defaultValue)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The type is written only if it is one of the listed kinds; any other value,
             // including a cast integer, throws after the field header has been written, leaving
             // the writer mid-field.
@@ -73,7 +73,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         // object's prior value.
         if (count != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // A negative count is written as a ten-byte varint, for example -1 takes 10 bytes
             // against 1 byte for 1.
             ProtoWriter.WriteInt32(count, writer);
@@ -81,7 +81,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         long time = obj.time;
         if (time != 0L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64(time, writer);
         }
         
@@ -280,7 +280,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         BalanceMsgType type;
         if (obj.type != defaultValue)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (type = obj.type)
             {
                 case BalanceMsgType.Star:
@@ -325,7 +325,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         long time = obj.time;
         if (time != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(time, writer);
         }
         
@@ -428,20 +428,20 @@ public sealed partial class PBMessageSerializer : TypeModel
         int medalId = obj.medalId;
         if (medalId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(medalId, writer);
         }
         int adCount = obj.adCount;
         if (adCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(adCount, writer);
         }
         // adCDTime is written as a signed 64-bit varint; a negative value costs 10 bytes.
         long adCDTime = obj.adCDTime;
         if (adCDTime != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(adCDTime, writer);
         }
         

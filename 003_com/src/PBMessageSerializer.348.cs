@@ -26,7 +26,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			// The header goes out before the switch picks the number. If the switch throws, the
 			// writer is left holding a header with no value, and the caller must discard that
 			// output.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// The wire number comes from this table, not from the enum's numeric value. Reordering
 			// enum members leaves the output unchanged. A new member with no case here reaches the
 			// default branch and throws.
@@ -238,10 +238,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case ProtobufMessageCommand.CMD_MY_WITHDRAW_RES:
 				ProtoWriter.WriteInt32(30061, writer);
 				break;
-			case ProtobufMessageCommand.VIPInfoRequest:
+			case ProtobufMessageCommand.VIPInfoResponse:
 				ProtoWriter.WriteInt32(30062, writer);
 				break;
-			case ProtobufMessageCommand.VIPInfoResponse:
+			case ProtobufMessageCommand.ReceiveVIPRewardRequest:
 				ProtoWriter.WriteInt32(30063, writer);
 				break;
 			case ProtobufMessageCommand.CMD_DAILY_GAME_RECORD_REQ:
@@ -965,17 +965,17 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// Field 2 is left out when state is NONE, on the same default-value rule as the command
 		// field.
 		ErrorCode state = group.state;
-		if (state != ErrorCode.DATA_NOT_MACTH)
+		if (state != ErrorCode.NONE)
 		{
 			// Field 2 with varint wire type gives the single tag byte 0x10, just as field 1 gave
 			// 0x08.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			switch (state)
 			{
-			case ErrorCode.DATA_NOT_MACTH:
+			case ErrorCode.NONE:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case ErrorCode.OK:
+			case ErrorCode.CLIENT_MSG_ERROR:
 				// Negative codes are written through WriteInt32, which sign-extends them to 64
 				// bits. As a result -10, -100, -101 and -201 each take ten bytes on the wire.
 				ProtoWriter.WriteInt32(-10, writer);
@@ -989,7 +989,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case ErrorCode.LOGIN_OFF_GAME_ERROR:
 				ProtoWriter.WriteInt32(-201, writer);
 				break;
-			case ErrorCode.LOST_CENTER_ERROR:
+			case ErrorCode.DATA_NOT_EXIST:
 				// Positive status codes below 128 fit in one varint byte. Codes from 128 to 271
 				// take two.
 				ProtoWriter.WriteInt32(1, writer);

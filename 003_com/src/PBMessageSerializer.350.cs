@@ -29,7 +29,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		{
 			// The header is written before the value is chosen. If cmd is not matched below, the
 			// header has already been emitted when the enum exception is thrown.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Each enum member is written as a fixed wire number, not as its position in the enum.
 			// Adding or renumbering a member needs a matching branch here, or serialization of
 			// that member throws. For example, MODIFY_HERO_TALENT_MESSAGE goes out as the varint

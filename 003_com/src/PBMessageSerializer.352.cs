@@ -359,7 +359,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
 				// 80 becomes the single byte 0x50.
 				case global::com.zentalia.message.ErrorCode.DATA_NOT_EXIST: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
 				case global::com.zentalia.message.ErrorCode.BAD_REQUEST: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-				case global::com.zentalia.message.ErrorCode.DATA_NOT_SYNC: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+				case global::com.zentalia.message.ErrorCode.DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
 				case global::com.zentalia.message.ErrorCode.NEED_LOGIN: ProtoBuf.ProtoWriter.WriteInt32(80, dest); break;
 				case global::com.zentalia.message.ErrorCode.HAS_FLOAG: ProtoBuf.ProtoWriter.WriteInt32(81, dest); break;
 				case global::com.zentalia.message.ErrorCode.LOGIN_SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(82, dest); break;

@@ -26,7 +26,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 // fails only after the header bytes are already in dest, and the partial output
                 // must not be used. The header byte for field 1 with varint wire type is (1 << 3)
                 // | 0 = 8.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // Each enum member is mapped to an explicit wire number rather than to its
                 // underlying numeric value. These numbers are the protocol, so changing one breaks
                 // any peer that decodes the old number. A new member needs its own case here, or
@@ -358,7 +358,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             {
                 // The header byte for field 2 with varint wire type is (2 << 3) | 0 = 16. As with
                 // field 1, the header is already written if the switch below throws.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 // State codes are also mapped one by one. The wire numbers are not the digits in
                 // the member names: ERROR_100 is written as 80 and ERROR_110 as 100. The mapping
                 // must be kept as written and not derived from the names.

@@ -1011,7 +1011,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case global::com.zentalia.message.ErrorCode.NOTENOUGH_POINT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(-201, dest);
 				break;
-			case global::com.zentalia.message.ErrorCode.LOST_CENTER_ERROR:
+			case global::com.zentalia.message.ErrorCode.DATA_NOT_EXIST:
 				// Positive codes start at 1 for storage and lookup failures. The negative range,
 				// -10 to -201, holds shortage and limit results.
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
@@ -1314,7 +1314,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case global::com.zentalia.message.ErrorCode.VITALITY_FULL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(204, dest);
 				break;
-			case global::com.zentalia.message.ErrorCode.VIP_LEVEL_ENOUGH:
+			case global::com.zentalia.message.ErrorCode.VIP_REWARD_RECEIVED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(205, dest);
 				break;
 			case global::com.zentalia.message.ErrorCode.INVALID_YES:
@@ -1404,12 +1404,12 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case global::com.zentalia.message.ErrorCode.OPENED_VERIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(260, dest);
 				break;
-			case global::com.zentalia.message.ErrorCode.UNION_PLEASE_EXIT:
+			case global::com.zentalia.message.ErrorCode.MEDAL_LOCKED:
 				// FAILURE and UNKNOWN close the table at 270 and 271, the highest result numbers
 				// written.
 				global::ProtoBuf.ProtoWriter.WriteInt32(270, dest);
 				break;
-			case global::com.zentalia.message.ErrorCode.MEDAL_LOCKED:
+			case global::com.zentalia.message.ErrorCode.MEDAL_UNLOCKED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(271, dest);
 				break;
 			// Catches result values with no case, including integers cast into ErrorCode. Field

@@ -14,7 +14,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         // The default command is omitted; readers restore it.
         if (cmd != ProtobufMessageCommand.CMD_QUERY_MYSTERY_SHOP_INFO)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // An undefined value throws after its header is written.
             if (Enum.IsDefined(typeof(ProtobufMessageCommand), cmd))
             {

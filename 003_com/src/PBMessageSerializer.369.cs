@@ -15,7 +15,7 @@ private static void Write(com.zentalia.message.player.MysteryShopInfoResponse ob
 // it when field 1 is absent. Field 1 is a varint, and its header is the single byte 0x08, that is
 // (1 << 3) | 0. The header is written before the switch checks the value. As a result, an unlisted
 // command still leaves a header in the stream when the throw below fires.
-if((int)obj.cmd != 30027) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); com.zentalia.message.ProtobufMessageCommand __val = obj.cmd;
+if((int)obj.cmd != 30027) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); com.zentalia.message.ProtobufMessageCommand __val = obj.cmd;
 // Each case writes the same number it matches, so the enum's integer value goes on the wire
 // unchanged. The switch exists only to limit which values are accepted. Removing a case makes that
 // command throw. Adding a case with a different written value would change what readers decode.
@@ -1569,7 +1569,7 @@ break;
 // Zero is skipped, so a reader cannot tell time == 0 apart from an absent field, and both decode
 // as 0. The header for field 2 is the byte 0x10. As a standard protobuf int32 varint, a negative
 // time takes ten bytes. A positive value below 128 takes one.
-if(obj.time != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(obj.time, writer); }
+if(obj.time != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(obj.time, writer); }
 // A null list and an empty list both write nothing, so a reader sees them the same way. After a
 // round trip, itemInfos may come back empty or null rather than as the same instance.
 if (obj.itemInfos != null)

@@ -19,7 +19,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 // WriteInt32. For field 1 with wire type 0 the header is the single byte 0x08. Writing the header
 // and then no value would leave the stream corrupt, so every path below either writes exactly one
 // Int32 or throws.
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 // Reads cmd once so the switch and the exception in the default branch see the same value.
 global::com.zentalia.message.ProtobufMessageCommand obj = @this.cmd;
 // Each case maps an enum member to the integer that goes on the wire. The mapping is explicit

@@ -657,7 +657,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         }
         // ERROR_NONE is the default state and is omitted. Any other state is written as field 2
         // using the table below.
-        if (message.state != com.zentalia.message.ErrorCode.ERROR_NONE)
+        if (message.state != com.zentalia.message.ErrorCode.MEDAL_UNLOCKED)
         {
             // As with field 1, the header is written before the value is checked. An unmapped
             // state therefore leaves a header in dest with no value after it when the exception is
@@ -672,7 +672,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             // FF FF FF FF FF FF FF 01. Positive codes up to 127 fit in one byte, and codes from
             // 128 to 271 take two bytes, so 271 becomes 8F 02. A state that has no branch ends in
             // ThrowEnumException.
-            if (y == com.zentalia.message.ErrorCode.ERROR_NONE)
+            if (y == com.zentalia.message.ErrorCode.MEDAL_UNLOCKED)
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             else if (y == com.zentalia.message.ErrorCode.SYSTEM_ERR_MAX)
                 ProtoBuf.ProtoWriter.WriteInt32(-10, dest);

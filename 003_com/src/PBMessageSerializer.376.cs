@@ -13,7 +13,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             // 30050 is the field's default, so it is skipped and a reader restores it when the
             // field is missing.
             if ((int)val != 30050) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // The header is already written when an undefined value throws, so the output is
                 // left partial.
                 if (global::System.Enum.IsDefined(typeof(global::com.zentalia.message.ProtobufMessageCommand), val)) {
@@ -26,7 +26,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         {
             global::com.zentalia.message.ErrorCode val = obj.state;
             if (val != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 if (global::System.Enum.IsDefined(typeof(global::com.zentalia.message.ErrorCode), val)) {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)val, writer);
                 } else {

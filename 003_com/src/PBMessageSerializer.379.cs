@@ -1019,7 +1019,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                                 state = global::com.zentalia.message.FriendState.ONLINE;
                                 break;
                             case 2:
-                                state = global::com.zentalia.message.FriendState.OFFLINE;
+                                state = global::com.zentalia.message.FriendState.PLAYING;
                                 break;
                             case 3:
                                 state = global::com.zentalia.message.FriendState.LEAVE;

@@ -40,7 +40,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				// The field header goes out before the value is chosen. So when the default branch
 				// throws, the header is already written and the output holds an incomplete field.
 				// The writer's contents should not be used after that exception.
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				// Each enum member maps to its wire integer one case at a time, so the C# numeric
 				// values of the enum play no part in the output. A new enum member needs its own
 				// case here, or writing it throws at the default branch. For example,
@@ -57,10 +57,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case ProtobufMessageCommand.COMM_LOGIN_2RESPONSE:
 					ProtoWriter.WriteInt32(2004, writer);
 					break;
-				case ProtobufMessageCommand.WCBattleFinishResponse:
+				case ProtobufMessageCommand.LoginRequest:
 					ProtoWriter.WriteInt32(20001, writer);
 					break;
-				case ProtobufMessageCommand.LoginRequest:
+				case ProtobufMessageCommand.LOGIN_RESPONSE:
 					ProtoWriter.WriteInt32(20002, writer);
 					break;
 				case ProtobufMessageCommand.QUEUE_REQUEST:
@@ -78,7 +78,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case ProtobufMessageCommand.QUEUE_RESPONSE:
 					ProtoWriter.WriteInt32(21111, writer);
 					break;
-				case ProtobufMessageCommand.ErrorResponse:
+				case ProtobufMessageCommand.FrameInfoRequest:
 					ProtoWriter.WriteInt32(22222, writer);
 					break;
 				case ProtobufMessageCommand.ENTER_MAP_NOTIFY:
@@ -279,7 +279,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case ProtobufMessageCommand.OPEN_CHEST_REQUEST:
 					ProtoWriter.WriteInt32(30069, writer);
 					break;
-				case ProtobufMessageCommand.ExpireInfoResponse:
+				case ProtobufMessageCommand.HomeADRewardRequest:
 					ProtoWriter.WriteInt32(30070, writer);
 					break;
 				case ProtobufMessageCommand.PLAYER_RADIO_NOTIFY:

@@ -502,7 +502,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                     instance.cmd = com.zentalia.message.ProtobufMessageCommand.ExpandBagResponse;
                     continue;
                 case 32001:
-                    instance.cmd = com.zentalia.message.ProtobufMessageCommand.FriendListResponse;
+                    instance.cmd = com.zentalia.message.ProtobufMessageCommand.MailListRequest;
                     continue;
                 case 32002:
                     instance.cmd = com.zentalia.message.ProtobufMessageCommand.FriendAssignsResponse;
@@ -1034,7 +1034,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                     instance.state = com.zentalia.message.ErrorCode.LOST_CENTER_ERROR;
                     continue;
                 case 1:
-                    instance.state = com.zentalia.message.ErrorCode.ERROR;
+                    instance.state = com.zentalia.message.ErrorCode.DATA_NOT_EXIST;
                     continue;
                 case 2:
                     instance.state = com.zentalia.message.ErrorCode.ERROR_CHECK_PARAM;

@@ -9,7 +9,7 @@ int command = (int)obj.cmd;
 // 30081 is the default command, so it is skipped and the reader falls back to that default when
 // field 1 is absent.
 if(command != 30081) {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 // Only values in these lists may be written; any other value throws instead of going on the wire.
 bool knownCommand = command == 2003 || command == 2004
 || (command >= 20001 && command <= 20002)
@@ -35,7 +35,7 @@ else ProtoWriter.ThrowEnumException(dest, obj.cmd);
 com.zentalia.message.ErrorCode v = obj.state;
 // Zero is the default state and is not written, so the zero check in the list below never passes.
 if(v != (com.zentalia.message.ErrorCode)0) {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 int state = (int)v;
 bool knownState = state == 0 || state == -10 || state == -100 || state == -101 || state == -201
 || (state >= 1 && state <= 3)

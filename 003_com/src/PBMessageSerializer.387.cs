@@ -991,10 +991,10 @@ public sealed partial class PBMessageSerializer : TypeModel
                 switch (enumValue)
                 {
                     case 0:
-                        errorCode = global::com.zentalia.message.ErrorCode.OK;
+                        errorCode = global::com.zentalia.message.ErrorCode.NULL;
                         break;
                     case -10:
-                        errorCode = global::com.zentalia.message.ErrorCode.CLIENT_MSG_ERROR;
+                        errorCode = global::com.zentalia.message.ErrorCode.NOT_LOGIN;
                         break;
                     case -100:
                         errorCode = global::com.zentalia.message.ErrorCode.ERROR_RESULT;

@@ -30,7 +30,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             // the switch, so every case must write exactly one value after it. If the default case
             // raises, the tag is already in the writer, and the output written so far is
             // incomplete.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The wire number comes from this table, not from the enum's underlying integer.
             // Reordering or renumbering enum members therefore leaves the bytes unchanged.
             // Changing a number in a case changes what the peer receives for that command. A new
@@ -49,7 +49,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 // for negative int32 values never occurs here.
                 case com.zentalia.message.ProtobufMessageCommand.Ping: ProtoWriter.WriteInt32(20001, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.Say: ProtoWriter.WriteInt32(20002, writer); break;
-                case com.zentalia.message.ProtobufMessageCommand.LoginGameRequest: ProtoWriter.WriteInt32(21001, writer); break;
+                case com.zentalia.message.ProtobufMessageCommand.Login: ProtoWriter.WriteInt32(21001, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.Salt: ProtoWriter.WriteInt32(21002, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.HeartbeatRequest: ProtoWriter.WriteInt32(21003, writer); break;
                 case com.zentalia.message.ProtobufMessageCommand.FastLogin: ProtoWriter.WriteInt32(21004, writer); break;

@@ -20,7 +20,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                     case 34021:
                         break;
                     default:
-                        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                         // The header is already written before this check. An unknown code
                         // therefore throws through ThrowEnumException after the header has gone
                         // out, leaving the writer mid-field. Callers must not reuse the output
@@ -85,7 +85,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                 // same on the wire.
                 if(val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }

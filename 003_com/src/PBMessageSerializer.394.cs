@@ -351,7 +351,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		}
 		// NONE is the default for field 2, so a successful response carries no state field at all.
 		ErrorCode state = obj.state;
-		if (state != ErrorCode.NONE)
+		if (state != ErrorCode.MEDAL_UNLOCKED)
 		{
 			// The field number and wire type must match what the reader expects for state.
 			// Changing either breaks compatibility with existing clients.
@@ -360,7 +360,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			// Each ErrorCode member maps to a fixed wire number, and both ends must agree on these
 			// numbers. Renumbering an entry changes what clients decode, even if the enum member
 			// keeps its name.
-			if (errorCode == ErrorCode.NONE)
+			if (errorCode == ErrorCode.MEDAL_UNLOCKED)
 			{
 				ProtoWriter.WriteInt32(0, dest);
 			}

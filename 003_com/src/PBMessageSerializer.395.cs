@@ -24,7 +24,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			// The field header goes out before the value is checked. When the switch below throws
 			// on an unknown cmd, dest already holds this header. The output must then be
 			// discarded, not sent.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			// Each case writes the same integer as the enum value it matches. A member added to
 			// ProtobufMessageCommand without a matching case here reaches the default branch and
 			// throws.

@@ -26,7 +26,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             // The header has to go out before the value. For field 1 with the varint wire type,
             // the tag byte is (1 << 3) | 0 = 0x08.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Each case writes the protocol's number for the member, not the enum's underlying
             // integer. When adding a command, add both the enum member and a case here. Without
             // the case, the new member falls through to the default and the write throws. Numbers
@@ -978,7 +978,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         if (stateValue != com.zentalia.message.ErrorCode.SUCCESS)
         {
             // Tag for field 2 with the varint wire type is (2 << 3) | 0 = 0x10.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // Wire numbers here include negative values and gaps. Keep each number exactly as
             // written, because the client decodes by these numbers and not by member names.
             switch (stateValue)
@@ -1008,7 +1008,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     // 02 with its tag.
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case com.zentalia.message.ErrorCode.DATA_NOT_EXIST:
+                case com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case com.zentalia.message.ErrorCode.LEVEL_TOO_LOW:

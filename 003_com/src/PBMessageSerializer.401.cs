@@ -23,7 +23,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
             if (!(((int)(obj0)) == 30029)) {
                 // The key byte is (1 << 3) | 0 = 8. For example, 2003 then follows as the varint
                 // D3 0F, and any code of 16384 or more, such as 30001, takes three varint bytes.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // Only the listed codes are accepted. A new ProtobufMessageCommand member must
                 // also get a case here, otherwise writing it throws.
                 switch (((int)(obj0))) {
@@ -347,7 +347,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
             // 0.
             if (!(((int)(obj0)) == 0)) {
                 // The key byte is (2 << 3) | 0 = 16.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 // Every ErrorCode value that may be written must appear here. Any other value goes
                 // to the throwing default below.
                 switch (((int)(obj0))) {
@@ -512,7 +512,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
             if (obj0 != 0) {
                 // The key byte is (4 << 3) | 0 = 32. For example, gold = 300 becomes 20 AC 02: the
                 // key, then the varint bytes for 300 (0x2C | 0x80, then 300 >> 7 = 2).
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 // Written as plain int32, not zigzag. A negative gold would cost ten bytes.
                 ProtoBuf.ProtoWriter.WriteInt32(obj0, dest);
             }
@@ -521,7 +521,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
             int obj0 = person.freeNum;
             if (obj0 != 0) {
                 // The key byte is (5 << 3) | 0 = 40.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(obj0, dest);
             }
         }
@@ -529,7 +529,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
             int obj0 = person.totalGold;
             if (obj0 != 0) {
                 // The key byte is (6 << 3) | 0 = 48.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(obj0, dest);
             }
         }

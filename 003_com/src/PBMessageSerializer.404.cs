@@ -66,7 +66,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// when field 1 is absent.
 		if ((int)cmd != 30033)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// The field header is already written before this check, so a rejected value throws
 			// after a partial write.
 			if (PaySkinResponseCmdValues.Contains((int)cmd))
@@ -82,7 +82,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// State 0 is the default and is omitted from the output.
 		if ((int)state != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			if (PaySkinResponseStateValues.Contains((int)state))
 			{
 				ProtoWriter.WriteInt32((int)state, writer);

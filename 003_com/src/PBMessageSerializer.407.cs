@@ -21,7 +21,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         {
             // The header goes out before validation, so an unknown code throws after the writer
             // has already started field 1.
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             if (IsKnownRankListCommand((int)cmd))
                 ProtoWriter.WriteInt32((int)cmd, writer);
             else
@@ -31,7 +31,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         // A type of 1 is skipped as the default; only 2 and 3 actually reach the write below.
         if ((int)type != 1)
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch ((int)type)
             {
                 case 1:

@@ -32,7 +32,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     {
         // The field header must come before the value. Field 1 is a varint, matching the
         // WriteInt32 calls in every case below.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Each enum member is mapped to an explicit wire number instead of casting the enum. The
         // bytes therefore depend only on this table, not on the C# enum's underlying values.
         // Changing a number here changes what peers receive for that command.
@@ -971,12 +971,12 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     com.zentalia.message.ErrorCode state = instance.state;
     // SUCCESS is the default, so a successful reply carries no field 2 and the reader assumes
     // SUCCESS when the field is absent.
-    if (state != com.zentalia.message.ErrorCode.DATA_NOT_MACTH)
+    if (state != com.zentalia.message.ErrorCode.SUCCESS)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         switch (state)
         {
-          case com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
+          case com.zentalia.message.ErrorCode.SUCCESS:
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
           case com.zentalia.message.ErrorCode.ERROR_CSV_ERROR:
@@ -988,7 +988,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           case com.zentalia.message.ErrorCode.ERR_EXCEPTION:
             ProtoBuf.ProtoWriter.WriteInt32(-100, dest);
             break;
-          case com.zentalia.message.ErrorCode.DB_ERROR:
+          case com.zentalia.message.ErrorCode.ERR_PROTOCOL:
             ProtoBuf.ProtoWriter.WriteInt32(-101, dest);
             break;
           case com.zentalia.message.ErrorCode.COMMUNITY_SYSTEM_ERROR:
@@ -1397,7 +1397,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     int num = instance.rank;
     if (num != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     // A null list and an empty list both produce no bytes, so a reader sees the two as the same.

@@ -6,7 +6,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 {
 	private static void Write(com.zentalia.message.player.RankType obj, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (obj)
 		{
 			case com.zentalia.message.player.RankType.LEVEL: ProtoWriter.WriteInt32(1, dest); break;

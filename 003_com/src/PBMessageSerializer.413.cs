@@ -29,7 +29,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			// The header is written before the value is mapped. If the default branch then throws,
 			// dest already holds a field-1 tag with no value. Output from a failed call must be
 			// discarded and never sent.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Each enum member is mapped to an explicit wire number instead of casting the enum,
 			// so the number on the wire comes from this table, not from the member's underlying C#
 			// value. A member added to ProtobufMessageCommand must also get a case here, or

@@ -32,7 +32,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// The request's own command code is the implicit default and is left off the wire. A
 		// decoder must supply ReceiveMyWayRequest when field 1 is absent. That value never reaches
 		// the switch below, which is why there is no case for it.
-		if (cmd != ProtobufMessageCommand.ReceiveMyWayRequest)
+		if (cmd != ProtobufMessageCommand.ReceiveMyWayRequest_1000001)
 		{
 			// The header for field 1 with wire type varint is the single byte 0x08. It goes out
 			// before the switch picks a number, so every branch must write exactly one varint. An
@@ -59,7 +59,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case ProtobufMessageCommand.LoginRequest:
 				ProtoWriter.WriteInt32(20001, writer);
 				break;
-			case ProtobufMessageCommand.MINIGAMEALARMCLOCKSETTLEREQUESTCMD:
+			case ProtobufMessageCommand.LoginResponse:
 				ProtoWriter.WriteInt32(20002, writer);
 				break;
 			case ProtobufMessageCommand.RechargeReward:
@@ -404,7 +404,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case ProtobufMessageCommand.TaskAbandonResponse:
 				ProtoWriter.WriteInt32(31016, writer);
 				break;
-			case ProtobufMessageCommand.RemoveFeedbackFriendResponse:
+			case ProtobufMessageCommand.PlayerDetailsRequest:
 				ProtoWriter.WriteInt32(31017, writer);
 				break;
 			case ProtobufMessageCommand.DailyTaskListResponse:
@@ -626,10 +626,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case ProtobufMessageCommand.SwitchActivate:
 				ProtoWriter.WriteInt32(34025, writer);
 				break;
-			case ProtobufMessageCommand.ReceiveLivenessBoxResponse:
+			case ProtobufMessageCommand.GrowQuestListRequest:
 				ProtoWriter.WriteInt32(34026, writer);
 				break;
-			case ProtobufMessageCommand.GrowQuestListRequest:
+			case ProtobufMessageCommand.GrowQuestListResponse:
 				ProtoWriter.WriteInt32(34027, writer);
 				break;
 			case ProtobufMessageCommand.MailCateRequest:

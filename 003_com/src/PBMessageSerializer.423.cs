@@ -32,7 +32,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 // written before the switch runs. If the default branch throws, the header has
                 // already been written into dest with no value after it, so the output in dest is
                 // not a complete message after that exception.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // Each case writes the same number it matched, so the wire value is the enum's
                 // integer value, not its position in the enum. Only values listed here can be
                 // written. To add a command to the protocol, add its case here, or every message
@@ -365,7 +365,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 // The header for field 2 with wire type 0 is (2 << 3) | 0, which is the single
                 // byte 0x10. As with field 1, it is written before the value is checked, so an
                 // unlisted state leaves a header with no value in dest.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 switch(((int)val)) {
                     case 0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                     // Negative codes are written with WriteInt32 as plain varints, not zigzag. A

@@ -36,7 +36,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             // the stream already holds a header with no value, so it must not be used after that
             // exception. For field 1 with wire type varint, the header byte is (1 << 3) | 0 =
             // 0x08.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Each case writes the wire number the server uses for that command, not the C#
             // ordinal of the enum member. That lets the enum be reordered without changing the
             // bytes. The wire numbers are not contiguous, for example 30050 is followed by 30054,
@@ -86,7 +86,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoWriter.WriteInt32((int)(21004), dest);
                         break;
                     }
-                case (com.zentalia.message.ProtobufMessageCommand.HeartbeatResponse):
+                case (com.zentalia.message.ProtobufMessageCommand.ErrorResponse):
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)(21111), dest);
                         break;
@@ -1603,7 +1603,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             // The header byte for field 2 as a varint is (2 << 3) | 0 = 0x10. A level of 5 is
             // therefore written as 10 05, and a level of 300 as 10 AC 02.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__value_vipLevel, dest);
         }
         // TYPE_RECHARGE is the default for type, so only TYPE_BET, or an unmapped value, reaches
@@ -1614,7 +1614,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             // The header byte for field 3 as a varint is (3 << 3) | 0 = 0x18. A betting reward is
             // therefore written as 18 02.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             // The wire numbers for the reward kinds are 1 for recharge and 2 for bet. Like the
             // command codes, they are written explicitly rather than taken from the enum's
             // ordinals.

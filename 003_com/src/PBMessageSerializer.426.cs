@@ -1069,7 +1069,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         case ErrorCode.REFRESH_COUNT_RUNOUT:
           ProtoWriter.WriteInt32(105, b);
           break;
-        case ErrorCode.SKIN_TICKET_NOT_ENOUGH:
+        case ErrorCode.CHAT_FREQUENT:
           ProtoWriter.WriteInt32(106, b);
           break;
         case ErrorCode.GAME_PVP_GOTCHALLENGETIMES_NOTENOUGH:

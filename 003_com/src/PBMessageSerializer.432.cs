@@ -15,7 +15,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 		if ((int) d != 30047) {
 			// Field 1 is written as a varint, and its header goes out before the value is checked
 			// below.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			global::com.zentalia.message.ProtobufMessageCommand c = d;
 			// Only the values listed here may be sent. A new command value must be added as a
 			// case, or writing it will throw.

@@ -19,7 +19,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         {
 			// The header goes out before the value is checked. If the switch below throws, dest
 			// already holds a dangling field header, and the caller must discard the whole buffer.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // The case list is the full set of cmd values this writer will emit. Any value not
             // listed reaches the default branch and throws rather than writing an unrecognised
             // number.
@@ -75,7 +75,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         }
 
 		// Unlike cmd, state has no skip test. Field 2 is always written, even when state is 0.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         // Each case writes back the same value it matched. The switch exists only to reject values
         // outside the listed set.
         switch((int)instance.state)
@@ -504,7 +504,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		if(instance.time != default(int))
 		{
 			// Encoded as int32, so a negative time would also cost ten bytes.
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(instance.time, dest);
 		}
 		// Both null and the empty string are skipped. Either way the field is absent, and a reader

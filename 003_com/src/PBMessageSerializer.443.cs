@@ -9,7 +9,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 		// A cmd equal to CMD_PLAYER_SELECT_SKILL_REQUEST is omitted, so a reader must supply that
 		// same default when field 1 is absent.
 		if((com.zentalia.message.ProtobufMessageCommand.CMD_PLAYER_SELECT_SKILL_REQUEST) != __pb__com_zentalia_message_player_SelectSkillRequest__cmd) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			if(System.Enum.IsDefined(typeof(com.zentalia.message.ProtobufMessageCommand), __pb__com_zentalia_message_player_SelectSkillRequest__cmd)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int) __pb__com_zentalia_message_player_SelectSkillRequest__cmd, dest);
 			} else {

@@ -6,7 +6,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
     {
         // The header is written before the value check, so an unknown enum leaves a started field
         // when the exception is raised.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (@enum)
         {
             case pbm::player.ShareType.kDefault:

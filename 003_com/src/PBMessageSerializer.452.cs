@@ -39,7 +39,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			// byte is already in the writer when the enum exception is thrown, and that writer's
 			// output should not be used. For field 1 with wire type Varint the tag is (1 << 3) | 0
 			// = 0x08, a single byte.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Each enum member is mapped explicitly to its wire number rather than cast to int.
 			// The numbers sent are the ones the other side expects, whatever the member's position
 			// in the C# enum. When a command is added to the enum, it also needs a case here, or

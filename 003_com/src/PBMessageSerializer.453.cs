@@ -19,7 +19,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			// The kind goes out as an explicit wire number from 1 to 21, not as the enum's own
 			// value, so reordering or renumbering enum members leaves the wire format unchanged.
 			// The same table must be kept in step with Read.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (typeId)
 			{
 			case com.zentalia.message.player.BalanceMsgType.BalanceMsgType_None:
@@ -108,14 +108,14 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// caller-supplied obj therefore keeps its previous level when the sender had 0.
 		if (level != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(level, dest);
 		}
 		int exp = obj.exp;
 		// Zero is skipped on the same terms as level.
 		if (exp != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(exp, dest);
 		}
 		// This re-emits the unknown fields captured by Read, after the known fields.

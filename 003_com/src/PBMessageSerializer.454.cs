@@ -22,7 +22,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         {
             // The header is written before the enum is validated, so an unknown code throws with
             // field 1's header already in the output; the writer should be discarded on failure.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Only values listed here are written; any other cast integer goes to
             // ThrowEnumException rather than being sent as a raw number.
             switch ((int)cmd)
@@ -110,7 +110,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         // both read back as 0.
         if (groupId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             // Negative values are written as plain int32 varints, which always take ten bytes on
             // the wire.
             ProtoWriter.WriteInt32(groupId, dest);

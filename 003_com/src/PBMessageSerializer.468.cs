@@ -12,19 +12,19 @@ private static void Write(com.zentalia.message.player.VIPMsgInfo obj, ProtoBuf.P
 	var tmp0 = obj.level;
 	if(tmp0 != default(int))
 	{
-		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp0, writer);
 	}
 	var tmp1 = obj.levelRewardState;
 	if(tmp1 != default(int))
 	{
-		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tmp1, writer);
 	}
 	var tmp2 = obj.weekRewardState;
 	if(tmp2 != default(int))
 	{
-		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		// Zero is never written, because a missing field reads back as zero; a weekRewardState of
 		// 0 therefore costs no bytes on the wire.
 		ProtoWriter.WriteInt32(tmp2, writer);
@@ -83,7 +83,7 @@ switch(num) {
 #pragma warning disable CS0162
 private static void Write(com.zentalia.message.player.VIPRewardType obj, ProtoBuf.ProtoWriter writer)
 {
-	ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 	switch(obj)
 		{
 			case com.zentalia.message.player.VIPRewardType.VIP_REWARD_TYPE_LEVEL:

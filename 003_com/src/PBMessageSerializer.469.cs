@@ -20,7 +20,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// one byte. The header must come before the value because protobuf readers read the tag
 		// first to learn how to parse what follows. Writing the value alone would make the next
 		// bytes unreadable.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// The enum is switched on as its underlying int, so each case label is a raw numeric code
 		// and not a member name. Renaming an enum member has no effect here. Changing the number a
 		// member stands for means the matching case must change too, or that member falls through

@@ -683,7 +683,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		{
 			// The 40xxx chat block runs without gaps from 40001 to 40058. Anything above 40058
 			// throws, except the six-digit codes 310043 and 350010–350012 listed earlier.
-			result = ProtobufMessageCommand.CHAT;
+			result = ProtobufMessageCommand.RedDotRequest;
 		}
 		else if (num == 40002)
 		{
@@ -865,7 +865,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		{
 			// This enum member name uses mixed case, unlike the others. Match it exactly, because
 			// the compiler resolves enum names by their exact spelling.
-			result = ProtobufMessageCommand.OBM_active;
+			result = ProtobufMessageCommand.RedDotResponse;
 		}
 		else if (num == 40047)
 		{

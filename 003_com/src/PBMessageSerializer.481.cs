@@ -26,7 +26,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		{
 			// The field header has to come before the value. Tag 1 with varint wire type is the
 			// key that readers use to match this field.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Each enum member is mapped to its wire number explicitly rather than cast, so what
 			// goes out comes from this table, not from the enum's underlying values. For example,
 			// CMD_30_1_ROLE_INFO_GET is written as 30001. A member added to ProtobufMessageCommand
@@ -363,7 +363,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		if(val2 != com.zentalia.message.ErrorCode.SUCCESS)
 		{
 			// Tag 2 is written before the value, just as tag 1 was for cmd.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			// As with cmd, each ErrorCode member is mapped to an explicit wire number, and a
 			// member with no case throws.
 			switch(val2)

@@ -30,7 +30,7 @@ using excludeAttribute = global::ProtoBuf.ProtoIgnoreAttribute;
 				if (instance.cmd != com.zentalia.message.ProtobufMessageCommand.CICE_SERVER_PVP_START_BATTLE)
 					{
 							//declared as enum
-							global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+							global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 							{
 								 				// Each enum member is mapped to its wire number
 								 				// explicitly, so the number sent can differ from the
@@ -988,7 +988,7 @@ using excludeAttribute = global::ProtoBuf.ProtoIgnoreAttribute;
 				
 							// The header has to come right before its value. The Varint wire type
 							// tells the reader how to read the int32 that follows.
-							global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+							global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 							global::ProtoBuf.ProtoWriter.WriteInt32(instance.winState, dest);
 								}
 				// A null finishReq is left out entirely, so readers will see a null or an empty

@@ -27,7 +27,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             // The tag goes out before the value. Field 1 with wire type Varint is the single byte
             // 0x08. Exactly one varint has to follow it, which is why every branch below writes
             // one value or throws.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             // Each case turns an enum member into its wire number. Changing a number here changes
             // what every reader sees for that command. Worked example: user_create is sent as
             // 2003, which takes two varint bytes (0xD3 0x0F), so the whole field is 08 D3 0F.
@@ -977,7 +977,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
          default:
             // Field 2 with wire type Varint has the tag byte 0x10. As with field 1, exactly one
             // value must follow it.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             // State codes are written with WriteInt32 as plain varints, without zigzag. Small
             // positive codes up to 127 take one byte. For example, MONEY_NOT_ENOUGH is sent as 10
             // 03.
@@ -1001,19 +1001,19 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                case ErrorCode.CHENMIINFOREALY_EXIT:
                   ProtoBuf.ProtoWriter.WriteInt32(-201, b);
                   break;
-               case ErrorCode.LOST_CENTER_ERROR:
+               case ErrorCode.DATA_NOT_EXIST:
                   ProtoBuf.ProtoWriter.WriteInt32(1, b);
                   break;
                case ErrorCode.NONE_ANY_ITEM:
                   ProtoBuf.ProtoWriter.WriteInt32(2, b);
                   break;
-               case ErrorCode.DATA_NOT_MACTH:
+               case ErrorCode.MONEY_NOT_ENOUGH:
                   ProtoBuf.ProtoWriter.WriteInt32(3, b);
                   break;
-               case ErrorCode.DATA_NOT_SYNC:
+               case ErrorCode.PASSWORD_ERROR:
                   ProtoBuf.ProtoWriter.WriteInt32(80, b);
                   break;
-               case ErrorCode.PASSWORD_ERROR:
+               case ErrorCode.TOKEN_ILLEGAL:
                   ProtoBuf.ProtoWriter.WriteInt32(81, b);
                   break;
                case ErrorCode.ITEM_EQUIPED:
@@ -1025,7 +1025,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                case ErrorCode.INVALID_ITEM_SLOT:
                   ProtoBuf.ProtoWriter.WriteInt32(84, b);
                   break;
-               case ErrorCode.ITEM_CAN_NOT_USE:
+               case ErrorCode.USER_BANNED_LOGIN:
                   ProtoBuf.ProtoWriter.WriteInt32(85, b);
                   break;
                case ErrorCode.DIAMONDS_NOT_ENOUGH:
@@ -1271,7 +1271,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                case ErrorCode.POWER_NOT_ENOUGH:
                   ProtoBuf.ProtoWriter.WriteInt32(194, b);
                   break;
-               case ErrorCode.SIGN_IN_RECEIVED:
+               case ErrorCode.FIRST_CHARGE_NOT_FINISH:
                   ProtoBuf.ProtoWriter.WriteInt32(195, b);
                   break;
                case ErrorCode.TASK_NOT_SUPPORT_ACTIVE:
@@ -1388,7 +1388,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                case ErrorCode.MAX_PET_SLOT:
                   ProtoBuf.ProtoWriter.WriteInt32(260, b);
                   break;
-               case ErrorCode.UNION_PLEASE_EXIT:
+               case ErrorCode.MEDAL_LOCKED:
                   ProtoBuf.ProtoWriter.WriteInt32(270, b);
                   break;
                case ErrorCode.SUIT_TYPE_ERROR:

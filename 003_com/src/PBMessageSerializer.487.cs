@@ -27,7 +27,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             // The field 1 header is written before the value is chosen. If the default branch
             // throws, dest already holds a header with no value after it, so the caller must
             // discard the whole output on failure.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 
             // Each enum member is written as the explicit wire number in its case, not as the
             // member's underlying value. The number written here is what peers decode, so editing
@@ -970,7 +970,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         // is true, the field is emitted as header byte 0x10 (field 2, varint) followed by 0x01.
         if((val = obj.isInvite))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
         }
         // Extension data goes last, after fields 1 and 2, so any unknown fields kept on the object

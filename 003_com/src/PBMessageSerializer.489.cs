@@ -27,7 +27,7 @@ private static void Write(com.zentalia.message.pvp.BattleInviteSettingResponse i
 		// is (field 1 << 3) | Varint 0 = 0x08. The header goes out before the value is checked, so
 		// if the switch below throws, the writer already holds this header with no value after it.
 		// Output from a call that threw must not be sent or kept.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// A C# enum variable can hold any int, including numbers with no named member (for example
 		// after a cast from a raw int), so this switch acts as a whitelist. Only declared members
 		// are written; any other value falls to default and throws. Each case writes exactly the
@@ -1003,7 +1003,7 @@ private static void Write(com.zentalia.message.pvp.BattleInviteSettingResponse i
 		// all. Its body is zero bytes plus any extension data, and an empty body is a valid
 		// encoding of such a reply. As with field 1, the header is written before the value is
 		// checked, so a throw below leaves a header with no value in the writer.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		// This is the same whitelist as for cmd. Only named ErrorCode members are written, and any
 		// other number reaches default and throws. A member added to ErrorCode needs its own case
 		// here, or replies that carry it will fail when they are sent.

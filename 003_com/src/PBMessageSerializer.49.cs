@@ -26,7 +26,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
 			// The field header is written before the switch checks the value. If the default
 			// branch throws, the stream already holds a header with no value after it, so the
 			// output should be discarded on that exception.
-			ProtoWriter.WriteFieldHeader((int)1,global::ProtoBuf.WireType.Varint,writer);
+			ProtoWriter.WriteFieldHeader((int)1,global::ProtoBuf.WireType.Variant,writer);
 			// Each enum member maps to a fixed wire number given here, not to its underlying
 			// value. Changing a number here changes the bytes on the wire, so the reading side
 			// must use the same table. A member added to the enum without a case here falls to the
@@ -349,7 +349,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
 		int val_position = obj.position;
 		// Written as a plain int32 varint, not zigzag. Small positive values take few bytes, but a
 		// negative position is sign-extended and always takes ten bytes.
-		if(val_position != 0) { ProtoWriter.WriteFieldHeader((int)2,global::ProtoBuf.WireType.Varint,writer); ProtoWriter.WriteInt32(val_position,writer); }
+		if(val_position != 0) { ProtoWriter.WriteFieldHeader((int)2,global::ProtoBuf.WireType.Variant,writer); ProtoWriter.WriteInt32(val_position,writer); }
 		// Extension data goes last, after the known fields, so that unknown fields kept from an
 		// earlier read are passed on. The cast needs the message type to implement IExtensible, or
 		// it throws InvalidCastException.

@@ -382,9 +382,9 @@ public sealed partial class PBMessageSerializer : TypeModel
 				case -100: state = com.zentalia.message.ErrorCode.SERVER_ERROR; break;
 				case -101: state = com.zentalia.message.ErrorCode.PROTOCOL_NOT_EXIST; break;
 				case -201: state = com.zentalia.message.ErrorCode.REQUEST_REFUSED; break;
-				case 1: state = com.zentalia.message.ErrorCode.ACCOUNT_NOT_EXIST; break;
+				case 1: state = com.zentalia.message.ErrorCode.DATA_NOT_EXIST; break;
 				case 2: state = com.zentalia.message.ErrorCode.USER_NOT_CREATE; break;
-				case 3: state = com.zentalia.message.ErrorCode.DATA_NOT_SYNC; break;
+				case 3: state = com.zentalia.message.ErrorCode.MONEY_NOT_ENOUGH; break;
 				case 80: state = com.zentalia.message.ErrorCode.USER_EXIST; break;
 				case 81: state = com.zentalia.message.ErrorCode.USER_EXIST_EXCEED; break;
 				case 82: state = com.zentalia.message.ErrorCode.USER_NOT_EXIST; break;

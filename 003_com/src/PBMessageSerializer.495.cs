@@ -19,7 +19,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		bool value = obj.robot;
 		if(value)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(value, writer);
 		}
 		{
@@ -49,13 +49,13 @@ public sealed partial class PBMessageSerializer : TypeModel
 		int num = obj.level;
 		if(num != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = obj.uid;
 		if(num2 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		{
@@ -69,7 +69,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		int num3 = obj.friendType;
 		if(num3 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
 		{

@@ -22,7 +22,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         // The reader keeps whatever value the object already holds.
         if (field_state != default)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             // A negative int32 is written as a ten-byte varint, as protobuf requires, so negative
             // states cost more space than small positive ones.
             ProtoWriter.WriteInt32(field_state, writer);
@@ -30,7 +30,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         var field_num = obj.num;
         if (field_num != default)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(field_num, writer);
         }
         // Fields this class does not know are written back after the known ones. This keeps data
@@ -98,7 +98,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         var field_order = obj.order;
         if (field_order != default)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(field_order, writer);
         }
         var field__consumeDatas = obj.consumeDatas;
@@ -112,13 +112,13 @@ public sealed partial class PBMessageSerializer : TypeModel
         var field_num = obj.num;
         if (field_num != default)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(field_num, writer);
         }
         var field_total = obj.total;
         if (field_total != default)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(field_total, writer);
         }
         var field__rewardDatas = obj.rewardDatas;
@@ -211,19 +211,19 @@ public sealed partial class PBMessageSerializer : TypeModel
         var field_order = obj.order;
         if (field_order != default)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(field_order, writer);
         }
         var field_state = obj.state;
         if (field_state != default)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(field_state, writer);
         }
         var field_num = obj.num;
         if (field_num != default)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(field_num, writer);
         }
         var field__rewardDatas = obj.rewardDatas;

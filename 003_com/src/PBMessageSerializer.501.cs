@@ -52,7 +52,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         {
             // The header goes out before the value is checked, so an unknown code throws after the
             // header is already written.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             if (BegEnterRoomResponseCommands.Contains((int)cmd))
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)cmd, dest);
@@ -66,7 +66,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         // Zero is the default for state, so a zero result is not written at all.
         if (state != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             if (BegEnterRoomResponseStates.Contains((int)state))
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)state, dest);

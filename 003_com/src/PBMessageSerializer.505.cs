@@ -26,7 +26,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// this message must assume CancelInviteResponse when field 1 is missing, or the round trip
 		// changes the value.
 		com.zentalia.message.ProtobufMessageCommand cmd = o.cmd;
-		if (cmd != com.zentalia.message.ProtobufMessageCommand.BATTLEPASSCOMPLETEFIXQUESTREQUESTCMD)
+		if (cmd != com.zentalia.message.ProtobufMessageCommand.CancelInviteResponse)
 		{
 			// The header goes out before the value is chosen. If the switch below throws for an
 			// unknown command, the writer already holds a field tag with no value. The caller must
@@ -347,7 +347,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case com.zentalia.message.ProtobufMessageCommand.PlayerCheckPlayResponse:
 				ProtoWriter.WriteInt32(30104, writer);
 				break;
-			case com.zentalia.message.ProtobufMessageCommand.FitnessGameNotifyResponse:
+			case com.zentalia.message.ProtobufMessageCommand.PlayerFriendListRequest:
 				ProtoWriter.WriteInt32(31001, writer);
 				break;
 			case com.zentalia.message.ProtobufMessageCommand.ServerConsumeCard:
@@ -920,7 +920,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case com.zentalia.message.ProtobufMessageCommand.Report40044:
 				ProtoWriter.WriteInt32(40044, writer);
 				break;
-			case com.zentalia.message.ProtobufMessageCommand.BATTLEPASSCOMPLETEFIXQUESTREQUESTCMD:
+			case com.zentalia.message.ProtobufMessageCommand.CancelInviteResponse:
 				ProtoWriter.WriteInt32(40045, writer);
 				break;
 			case com.zentalia.message.ProtobufMessageCommand.Report40046:
@@ -1016,7 +1016,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case com.zentalia.message.ErrorCode.VERSION_FORCE_UPDATE:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case com.zentalia.message.ErrorCode.DATA_NOT_SYNC:
+			case com.zentalia.message.ErrorCode.PASSWORD_ERROR:
 				ProtoWriter.WriteInt32(80, writer);
 				break;
 			case com.zentalia.message.ErrorCode.ACCOUNT_NO_CARD:

@@ -36,7 +36,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
         // that same value.
         if ((int)cmd != EnterRoomRequestDefaultCommand)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Any command not in the set throws instead of being written.
             if (EnterRoomRequestCommandValues.Contains((int)cmd))
             {

@@ -25,7 +25,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 // The key for field 1 as a varint is (1 << 3) | 0 = 0x08. It is written before the
                 // value is checked, so if the check below throws, dest already holds this header
                 // with no value after it.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // This inner switch works as an allow-list. Every case writes the same number it
                 // matched, so its only job is to reject values that are not named members. A
                 // command added to ProtobufMessageCommand must also get a case here, or
@@ -355,16 +355,16 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             // OK is the default status and writes no bytes. A reader that finds no field 2 must
             // treat the status as OK.
-            case com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
+            case com.zentalia.message.ErrorCode.LOST_CENTER_ERROR:
                 break;
             default:
                 // The key for field 2 as a varint is (2 << 3) | 0 = 0x10. If the value is rejected
                 // below, this header is left in dest with no value after it.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 // A code added to ErrorCode must also be listed here, or writing it throws.
                 switch (val2)
                 {
-                    case com.zentalia.message.ErrorCode.DATA_NOT_MACTH: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.DATA_NOT_MACTH), dest); break;
+                    case com.zentalia.message.ErrorCode.LOST_CENTER_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.LOST_CENTER_ERROR), dest); break;
                     case com.zentalia.message.ErrorCode.CS_NULL: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.CS_NULL), dest); break;
                     case com.zentalia.message.ErrorCode.TICKET_TIMEOUT: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.TICKET_TIMEOUT), dest); break;
                     case com.zentalia.message.ErrorCode.AC_TIMEOUT_KICK_OUT: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.AC_TIMEOUT_KICK_OUT), dest); break;
@@ -373,14 +373,14 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     case com.zentalia.message.ErrorCode.ROOM_CLOSE: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.ROOM_CLOSE), dest); break;
                     case com.zentalia.message.ErrorCode.ALREADY_LOGIN: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.ALREADY_LOGIN), dest); break;
                     case com.zentalia.message.ErrorCode.LOGIN_STATUS_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.LOGIN_STATUS_ERROR), dest); break;
-                    case com.zentalia.message.ErrorCode.SERVER_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.SERVER_ERROR), dest); break;
+                    case com.zentalia.message.ErrorCode.TOKEN_ILLEGAL: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.TOKEN_ILLEGAL), dest); break;
                     case com.zentalia.message.ErrorCode.TRIVIAL_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.TRIVIAL_ERROR), dest); break;
                     case com.zentalia.message.ErrorCode.ACCOUNT_PARSE_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.ACCOUNT_PARSE_ERROR), dest); break;
                     case com.zentalia.message.ErrorCode.MSG_PARSE_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.MSG_PARSE_ERROR), dest); break;
                     case com.zentalia.message.ErrorCode.MSG_HANDLE_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.MSG_HANDLE_ERROR), dest); break;
                     case com.zentalia.message.ErrorCode.ACCOUNT_IS_NULL: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.ACCOUNT_IS_NULL), dest); break;
                     case com.zentalia.message.ErrorCode.ACCOUNT_HAS_LOGIN: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.ACCOUNT_HAS_LOGIN), dest); break;
-                    case com.zentalia.message.ErrorCode.ACCOUNT_NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.ACCOUNT_NOT_EXIST), dest); break;
+                    case com.zentalia.message.ErrorCode.LOGIN_FAIL: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.LOGIN_FAIL), dest); break;
                     case com.zentalia.message.ErrorCode.ACCOUNT_FORMAT_WRONG: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.ACCOUNT_FORMAT_WRONG), dest); break;
                     case com.zentalia.message.ErrorCode.ACCOUNT_PSW_EMPTY: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.ACCOUNT_PSW_EMPTY), dest); break;
                     case com.zentalia.message.ErrorCode.ACCOUNT_PSW_WRONG: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.ACCOUNT_PSW_WRONG), dest); break;
@@ -396,8 +396,8 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     case com.zentalia.message.ErrorCode.FB_ACCOUNT_ALREADY_REGISTER: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.FB_ACCOUNT_ALREADY_REGISTER), dest); break;
                     case com.zentalia.message.ErrorCode.APPLE_ACCOUNT_ALREADY_REGISTER: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.APPLE_ACCOUNT_ALREADY_REGISTER), dest); break;
                     case com.zentalia.message.ErrorCode.GC_ACCOUNT_ALREADY_REGISTER: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.GC_ACCOUNT_ALREADY_REGISTER), dest); break;
-                    case com.zentalia.message.ErrorCode.COIN_NOT_ENOUGH: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.COIN_NOT_ENOUGH), dest); break;
-                    case com.zentalia.message.ErrorCode.DIAMOND_NOT_ENOUGH: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.DIAMOND_NOT_ENOUGH), dest); break;
+                    case com.zentalia.message.ErrorCode.ROOM_NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.ROOM_NOT_EXIST), dest); break;
+                    case com.zentalia.message.ErrorCode.ROOM_FULL: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.ROOM_FULL), dest); break;
                     case com.zentalia.message.ErrorCode.NONE_ACTIVE: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.NONE_ACTIVE), dest); break;
                     case com.zentalia.message.ErrorCode.ALREADY_HAS_ACTIVE: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.ALREADY_HAS_ACTIVE), dest); break;
                     case com.zentalia.message.ErrorCode.ACTIVE_EXPIRATION: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.ACTIVE_EXPIRATION), dest); break;
@@ -429,7 +429,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                     case com.zentalia.message.ErrorCode.NOT_INVITED_PLAYER: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.NOT_INVITED_PLAYER), dest); break;
                     case com.zentalia.message.ErrorCode.MOTH_NOT_ACTIVE: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.MOTH_NOT_ACTIVE), dest); break;
                     case com.zentalia.message.ErrorCode.DICE_NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.DICE_NOT_EXIST), dest); break;
-                    case com.zentalia.message.ErrorCode.ITEM_NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.ITEM_NOT_EXIST), dest); break;
+                    case com.zentalia.message.ErrorCode.NAME_CONTENT_ILLEGAL: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.NAME_CONTENT_ILLEGAL), dest); break;
                     case com.zentalia.message.ErrorCode.HOTEL_NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.HOTEL_NOT_EXIST), dest); break;
                     case com.zentalia.message.ErrorCode.LAND_NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.LAND_NOT_EXIST), dest); break;
                     case com.zentalia.message.ErrorCode.MAGIC_NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32((Int32)(com.zentalia.message.ErrorCode.MAGIC_NOT_EXIST), dest); break;

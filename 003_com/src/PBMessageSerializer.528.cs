@@ -12,7 +12,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
         if ((int)val != defaultCommand) {
             // The header is written before the value is checked, so an unknown code throws partway
             // through the output.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             int code = (int)val;
             // Only codes in this set are written; any other value of the enum raises an error
             // instead of emitting an unknown number.

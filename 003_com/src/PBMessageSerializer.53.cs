@@ -27,7 +27,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
 			// the tag byte (1 << 3) | 0 = 8. If the switch then throws on an unknown value, this
 			// tag is already in the output, so the writer's buffer should be discarded after an
 			// exception.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Only values listed as cases are written; any other numeric value falls to default
 			// and throws. A new ProtobufMessageCommand member therefore needs its own case here
 			// before it can be sent. Each case writes the same integer it matched, so the wire

@@ -46,7 +46,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                         // this 2003 fits in two bytes.
                         ProtoWriter.WriteInt32(2003, dest);
                         break;
-                    case global::com.zentalia.message.ProtobufMessageCommand.WCBattleFinishRequest:
+                    case global::com.zentalia.message.ProtobufMessageCommand.PING:
                         ProtoWriter.WriteInt32(2004, dest);
                         break;
                     case global::com.zentalia.message.ProtobufMessageCommand.PP_LOGIN:
@@ -995,7 +995,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         {
             // Success is the default for field 2 and is left off the wire. A missing field 2 must
             // therefore read back as Success, so an empty status means no error.
-            case global::com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
+            case global::com.zentalia.message.ErrorCode.Success:
                 break;
             default:
                 // As with field 1, the header is written before the mapping. An unknown status
@@ -1004,7 +1004,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 switch(state)
                 {
-                    case global::com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
+                    case global::com.zentalia.message.ErrorCode.Success:
                         ProtoWriter.WriteInt32(0, dest);
                         break;
                     case global::com.zentalia.message.ErrorCode.SuccessButSystemSuspended:

@@ -26,7 +26,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             // The tag for field 1 with wire type 0 (varint) is the single byte (1 << 3) | 0 =
             // 0x08. It is written before the switch runs, which is why it is already in dest if
             // the default branch throws.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Every case writes exactly the same thing. The switch acts only as a membership test
             // against the ProtobufMessageCommand values listed here. A member added to the enum
             // but not to this list reaches the default branch and throws. Listing a value does not
@@ -363,7 +363,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         if(cmd_err_val != (global::com.zentalia.message.ErrorCode)0)
         {
             // The tag for field 2 with wire type 0 (varint) is (2 << 3) | 0 = 0x10.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // As with cmd, this switch only checks membership against the listed ErrorCode values.
             // Every listed case writes the value unchanged.
             switch(cmd_err_val)

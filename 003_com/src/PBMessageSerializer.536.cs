@@ -29,7 +29,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			// The header goes before the value. The varint wire type matches WriteInt32. Field 1's
 			// header is the single byte (1 << 3) | 0 = 0x08. For example, 31007 is then encoded as
 			// the three bytes 0x9F 0xF2 0x01, since 31 + 114·128 + 1·16384 = 31007.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Each member is mapped to its wire number here rather than cast, so the output does
 			// not depend on the enum's underlying integer values. Renumbering a C# member changes
 			// nothing on the wire, but editing a number in this switch does. Any member added to

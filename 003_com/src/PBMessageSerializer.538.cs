@@ -15,7 +15,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
     // The default command 40029 is left off the wire, so a reader that sees no field 1 must assume
     // 40029.
     if (_cmdValue != defaultCommand) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       bool known = _cmdValue == 2003 || _cmdValue == 2004
         || _cmdValue == 20001 || _cmdValue == 20002
         || (_cmdValue >= 21001 && _cmdValue <= 21004)

@@ -22,7 +22,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		{
 			// Field 1 is a varint, so the header goes out before the code is checked; an unknown
 			// code throws after this header is written.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Only codes listed here can be written; any other value of the command, even one the
 			// enum type can hold, goes to the default branch.
 			switch ((int)protobufMessageCommand)

@@ -30,7 +30,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			// The tag byte is (1 << 3) | 0 = 0x08, meaning field 1 with wire type Varint. The
 			// header goes out before the value is checked against the known list below. So when an
 			// unknown cmd throws, dest already holds this header with no value after it.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Every case writes back the same number it matched, so this switch does not translate
 			// values. It acts only as a list of accepted codes. A new command value must get a
 			// case here, or serializing it reaches the default branch and throws.
@@ -978,7 +978,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			// The tag byte is (2 << 3) | 0 = 0x10, meaning field 2 with wire type Varint. As with
 			// field 1, it is emitted before the value is validated, so a rejected state leaves
 			// this header in dest without a value.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			// This switch is matched on the enum type directly rather than on a cast int. Each
 			// case still writes its own numeric value unchanged, so the wire value always equals
 			// the enum's underlying number.

@@ -22,7 +22,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         {
             // The header is written before the switch, so an unknown code throws after field 1's
             // header is already in the stream and the output must be discarded.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Only listed codes are written as varints; any other enum value, including one cast
             // from an arbitrary int, throws instead of sending a number the receiver may not map.
             switch (code)

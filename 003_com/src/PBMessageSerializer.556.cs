@@ -16,7 +16,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// CMD_NULL is the default, so it is omitted and a reader gets it back by default.
 		if (cmd != com.zentalia.message.ProtobufMessageCommand.CMD_NULL)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			com.zentalia.message.ProtobufMessageCommand protobufMessageCommand = cmd;
 			// Undefined values throw instead of being written, after the field header is already
 			// out.

@@ -33,7 +33,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             // The key goes out before the value is checked. If the default branch throws, the
             // buffer already holds a key with no value, so output written before the exception is
             // not a valid message.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The switch is an allow-list. Every case writes exactly the enum's own integer value,
             // so the wire value always equals (int)prop. A value missing from this list throws,
             // even if the enum declares it. When a new command is added to the enum, a matching
@@ -366,7 +366,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         {
             // The key for field 2 as a varint is the byte 0x10, computed as (2 << 3) | 0. For
             // example, playerNum 2 encodes as 0x10 0x02.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)fieldNum, writer);
         }
         // Fields this type does not know about, kept from an earlier read, are appended last so

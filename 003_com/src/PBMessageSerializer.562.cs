@@ -711,7 +711,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                 case com.zentalia.message.ProtobufMessageCommand.FRIEND_INVITE:
                     ProtoBuf.ProtoWriter.WriteInt32(35002, b);
                     break;
-                case com.zentalia.message.ProtobufMessageCommand.ChatRequest:
+                case com.zentalia.message.ProtobufMessageCommand.ChatResponse:
                     ProtoBuf.ProtoWriter.WriteInt32(35003, b);
                     break;
                 case com.zentalia.message.ProtobufMessageCommand.FRIEND_HANDLE_SOURCE_RESPONSE:

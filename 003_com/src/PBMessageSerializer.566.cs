@@ -37,7 +37,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             // 0. The header must be written before the value, so each case below writes only the
             // number. The header is already in the writer before the switch runs. If the default
             // branch throws, the writer therefore holds a field header with no value after it.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, bw);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, bw);
             // The number written comes from each case's literal, not from a cast of cmd. Changing
             // the enum's declaration therefore does not change the bytes, and changing a literal
             // here does. No two cases write the same number. Keep it that way when adding a case,

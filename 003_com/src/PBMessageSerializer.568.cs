@@ -24,7 +24,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 				// Varint because the enum is written as its integer value. Example: cmd 2003
 				// produces the tag byte for field 1, wire type 0, followed by a two-byte varint
 				// for 2003.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				// Each case writes the same number it matches, so the numeric value of the enum is
 				// what goes on the wire, not its position in the enum or its name. Renumbering an
 				// enum member would change the bytes produced for it.

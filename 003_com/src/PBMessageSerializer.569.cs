@@ -35,7 +35,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		{
 			// The header goes out before the value is known to be valid. For an unmapped value the
 			// switch throws, which abandons the whole write.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Maps each enum member to its wire number explicitly. The wire value therefore does
 			// not depend on the member's underlying C# value, so reordering the enum does not
 			// change the bytes. A new member needs its own case here, or the default branch
@@ -985,7 +985,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// that was never set.
 		if (instance.dataMapIndex != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			// Int32 values go out as varints. A negative value is sign-extended and costs ten
 			// bytes, while small positive values cost one or two.
 			ProtoWriter.WriteInt32(instance.dataMapIndex, writer);
@@ -1004,13 +1004,13 @@ public sealed partial class PBMessageSerializer : TypeModel
 			// 8080 is 0x1F90, which becomes the varint bytes 0x90 0x3F: the low seven bits 0x10
 			// with the continuation bit set, then 8080 >> 7 = 63. The field takes three bytes in
 			// all.
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(instance.port, writer);
 		}
 		// A room number of 0 is treated as unset and not written.
 		if (instance.roomId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(instance.roomId, writer);
 		}
 		// A null group is omitted entirely. A non-null group is always written, even when every

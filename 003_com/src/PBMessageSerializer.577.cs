@@ -15,7 +15,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             // The field header is written before the value check, so a rejected command throws
             // after the header has already gone out.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             int commandValue = (int)command;
             // The accepted set is exactly these values and ranges; a command outside it makes the
             // write throw rather than emit an unknown number. Values 310043 and 350010 to 350012
@@ -53,14 +53,14 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         int type = obj.type;
         if (type != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         }
 
         int roomId = obj.roomId;
         if (roomId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(roomId, writer);
         }
 
@@ -75,7 +75,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         int time = obj.time;
         if (time != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(time, writer);
         }
 

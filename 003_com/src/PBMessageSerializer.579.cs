@@ -28,7 +28,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             // The header is written before the value is checked against the branches below. For a
             // command that no branch accepts, dest already holds this header when the exception is
             // thrown.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             com.zentalia.message.ProtobufMessageCommand command = cmd;
             // Each branch writes the numeric value of the matching enum member, so only commands
             // listed here, or in the range branch at the end, reach the stream. A new command
@@ -1050,7 +1050,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             // Field 2 with the varint wire type gives the header byte 0x10. For example, state 5
             // is written as 0x10 0x05.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // A negative state is still written as a varint, and protobuf encodes a negative int32
             // in 10 bytes.
             ProtoBuf.ProtoWriter.WriteInt32(state, dest);
@@ -1062,7 +1062,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             // Field 3 with the varint wire type gives the header byte 0x18. For example, roomId
             // 300 is written as 0x18 0xAC 0x02, where 300 splits into the 7-bit groups 44 and 2.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(roomId, dest);
         }
         // Unknown fields kept from an earlier read are written after the known fields, so a

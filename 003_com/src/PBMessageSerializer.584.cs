@@ -395,7 +395,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         {
             foreach (var tmp2 in tmp1)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Varint is the wire type for int32 here, so a negative element costs more bytes
                 // than a positive one.
                 ProtoWriter.WriteInt32(tmp2, writer);
@@ -406,7 +406,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         {
             foreach (var tmp4 in tmp3)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(tmp4, writer);
             }
         }
@@ -441,7 +441,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                         var token = ProtoReader.StartSubItem(reader);
                         // Reads varints until the packed block's length is used up. An empty block
                         // adds no elements.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             list1.Add(reader.ReadInt32());
                         }
@@ -462,7 +462,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                     else
                     {
                         var token1 = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             list2.Add(reader.ReadInt32());
                         }
@@ -507,7 +507,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         // Zero is treated as unset, so positive_int_value = 0 is not written.
         if (u != default(ulong))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(u, writer);
         }
         long i64 = obj.negative_int_value;
@@ -515,7 +515,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         // on the wire.
         if (i64 != default(long))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt64(i64, writer);
         }
         double d = obj.double_value;
@@ -624,7 +624,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         bool b = obj.is_extension;
         // is_extension is written even when false, so field 2 is present in every NamePart this
         // writes.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(b, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }

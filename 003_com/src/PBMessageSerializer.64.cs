@@ -1160,10 +1160,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 case com.zentalia.message.ErrorCode.FRIEND_LEVEL_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32(156, writer);
                     break;
-                case com.zentalia.message.ErrorCode.FRIEND_SHIELD:
+                case com.zentalia.message.ErrorCode.ONESELF_FRIEND_MAX:
                     ProtoBuf.ProtoWriter.WriteInt32(159, writer);
                     break;
-                case com.zentalia.message.ErrorCode.ONESELF_FRIEND_MAX:
+                case com.zentalia.message.ErrorCode.PAY_MAX_NUM:
                     ProtoBuf.ProtoWriter.WriteInt32(160, writer);
                     break;
                 case com.zentalia.message.ErrorCode.ADD_FRIEND_IS_NOT_EXIST:
@@ -1190,10 +1190,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 case com.zentalia.message.ErrorCode.FRIEND_IS_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(168, writer);
                     break;
-                case com.zentalia.message.ErrorCode.SKILL_SELECTED:
+                case com.zentalia.message.ErrorCode.HERO_NOT_SELECTED:
                     ProtoBuf.ProtoWriter.WriteInt32(169, writer);
                     break;
-                case com.zentalia.message.ErrorCode.HERO_NOT_SELECTED:
+                case com.zentalia.message.ErrorCode.LIENESS_BOX_NOT_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(170, writer);
                     break;
                 case com.zentalia.message.ErrorCode.INVALID_ACCOUNT_TYPE:
@@ -1232,7 +1232,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 case com.zentalia.message.ErrorCode.INVALID_FISHING:
                     ProtoBuf.ProtoWriter.WriteInt32(182, writer);
                     break;
-                case com.zentalia.message.ErrorCode.SEEK_KEY_NOT_ENOUGH:
+                case com.zentalia.message.ErrorCode.NONSUPPORT_CURRENCY:
                     ProtoBuf.ProtoWriter.WriteInt32(183, writer);
                     break;
                 case com.zentalia.message.ErrorCode.FORBID_PLAY_FOR_PEOPLE_MGR:
@@ -1370,13 +1370,13 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
                 case com.zentalia.message.ErrorCode.NEED_VIP:
                     ProtoBuf.ProtoWriter.WriteInt32(255, writer);
                     break;
-                case com.zentalia.message.ErrorCode.UNION_EXIT:
+                case com.zentalia.message.ErrorCode.UNION_IS_MEMBER:
                     ProtoBuf.ProtoWriter.WriteInt32(256, writer);
                     break;
                 case com.zentalia.message.ErrorCode.QUEST_NOT_EXISTED:
                     ProtoBuf.ProtoWriter.WriteInt32(257, writer);
                     break;
-                case com.zentalia.message.ErrorCode.UNION_EXIT_UNION:
+                case com.zentalia.message.ErrorCode.UNION_CANNOT_ADD:
                     ProtoBuf.ProtoWriter.WriteInt32(258, writer);
                     break;
                 case com.zentalia.message.ErrorCode.QUEST_REWARD_HAD_RECEIVED:

@@ -433,7 +433,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 			case ErrorCode.NOT_JOINED_ROLE:
 				ProtoWriter.WriteInt32(247, writer);
 				break;
-			case ErrorCode.MONEY_NOT_ENOUGH:
+			case ErrorCode.UNION_NOT_EXIST:
 				ProtoWriter.WriteInt32(250, writer);
 				break;
 			case ErrorCode.WELFARE_NOT_FOUND:

@@ -41,7 +41,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                     // 16384. Codes from 20001 upward need three bytes.
                     ProtoWriter.WriteInt32(2003, writer);
                     break;
-                case com.zentalia.message.ProtobufMessageCommand.WCBattleFinishRequest:
+                case com.zentalia.message.ProtobufMessageCommand.WCBattleFinishResponse:
                     ProtoWriter.WriteInt32(2004, writer);
                     break;
                 case com.zentalia.message.ProtobufMessageCommand.SHOP_VIEW_REQUEST:
@@ -983,7 +983,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case ErrorCode.OK:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ErrorCode.SUCCESS:
+                case ErrorCode.CLIENT_MSG_ERROR:
                     // Negative codes go through WriteInt32, which sign-extends them to 64 bits as
                     // varints. So -10, -100, -101 and -201 each take 10 bytes on the wire, while
                     // the small positive codes take one or two bytes.

@@ -33,7 +33,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			// written before the switch picks the value. If the default branch throws, the key has
 			// already gone out without a value after it, so the output written so far is
 			// incomplete.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			com.zentalia.message.ProtobufMessageCommand protobufMessageCommand = cmd;
 			// Each enum member is mapped to its wire number by an explicit case rather than by
 			// casting the enum. The number written is whatever the case states, independent of the
@@ -786,10 +786,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case com.zentalia.message.ProtobufMessageCommand.CMD_MAIL_NOTIFY_RESPONSE:
 				ProtoWriter.WriteInt32(36012, b);
 				break;
-			case com.zentalia.message.ProtobufMessageCommand.OnlineRewardInfoResponse:
+			case com.zentalia.message.ProtobufMessageCommand.ReceiveOnlineRewardRequest:
 				ProtoWriter.WriteInt32(36013, b);
 				break;
-			case com.zentalia.message.ProtobufMessageCommand.ReceiveOnlineRewardRequest:
+			case com.zentalia.message.ProtobufMessageCommand.ReceiveOnlineRewardResponse:
 				ProtoWriter.WriteInt32(36014, b);
 				break;
 			case com.zentalia.message.ProtobufMessageCommand.CMD_SUBMIT_PIC_REQUEST:
@@ -834,10 +834,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_STATUS_RESPONSE:
 				ProtoWriter.WriteInt32(40014, b);
 				break;
-			case com.zentalia.message.ProtobufMessageCommand.CreateRoomRequest:
+			case com.zentalia.message.ProtobufMessageCommand.CreateRoomResponse:
 				ProtoWriter.WriteInt32(40015, b);
 				break;
-			case com.zentalia.message.ProtobufMessageCommand.CreateRoomResponse:
+			case com.zentalia.message.ProtobufMessageCommand.EnterRoomRequest:
 				ProtoWriter.WriteInt32(40016, b);
 				break;
 			case com.zentalia.message.ProtobufMessageCommand.CMD_FRIEND_REQUEST_LIST_REQUEST:
@@ -936,10 +936,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case com.zentalia.message.ProtobufMessageCommand.CMD_GARGANTUA_PLAY_INFO_RESPONSE:
 				ProtoWriter.WriteInt32(40048, b);
 				break;
-			case com.zentalia.message.ProtobufMessageCommand.BattleAgainResponse:
+			case com.zentalia.message.ProtobufMessageCommand.NotifyBattleAgainResponse:
 				ProtoWriter.WriteInt32(40049, b);
 				break;
-			case com.zentalia.message.ProtobufMessageCommand.NotifyBattleAgainResponse:
+			case com.zentalia.message.ProtobufMessageCommand.BattleExitFinishRequest:
 				ProtoWriter.WriteInt32(40050, b);
 				break;
 			case com.zentalia.message.ProtobufMessageCommand.CMD_ALREADY_BACK_CHIP:

@@ -21,7 +21,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 			// command the exception is raised after the header bytes are already in dest, so the
 			// caller must discard the whole buffer on failure and not send what was written so
 			// far.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			// The switch works as a whitelist of command codes this serializer accepts. Only a
 			// matching case reaches the actual write at the bottom; every other value, including
 			// codes that fall inside the gaps between the listed ranges, ends in the exception.
@@ -369,7 +369,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 			// Field numbers 1, 2 and 3 are part of the wire contract with the server. Renumbering
 			// any of them breaks compatibility with the other side even if the names stay the
 			// same.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
 		}
 		// Same rule as index: zero is left out. For example, type = 0 and index = 0 together give
@@ -377,7 +377,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 		var val1 = obj.type;
 		if (val1 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
 		}
 		// Fields the object picked up when it was read but does not declare itself are appended

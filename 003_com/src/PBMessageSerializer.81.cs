@@ -996,7 +996,7 @@ public sealed partial class PBMessageSerializer: global::ProtoBuf.Meta.TypeModel
                 case global::com.zentalia.message.ErrorCode.HAS_NOT_LOGINED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)-201, writer);
                     break;
-                case global::com.zentalia.message.ErrorCode.LOST_CENTER_ERROR:
+                case global::com.zentalia.message.ErrorCode.DATA_NOT_EXIST:
                     // Small positive codes fit in one byte. For example, 1 is the single byte
                     // 0x01, and any code up to 127 stays one byte.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
@@ -1039,7 +1039,7 @@ public sealed partial class PBMessageSerializer: global::ProtoBuf.Meta.TypeModel
                     // byte (0x64), but 130 becomes 0x82 0x01.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
                     break;
-                case global::com.zentalia.message.ErrorCode.GOLD_NOT_ENOUGH:
+                case global::com.zentalia.message.ErrorCode.DIAMOND_NOT_ENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
                     break;
                 case global::com.zentalia.message.ErrorCode.HERO_EXPIRED:
@@ -1048,10 +1048,10 @@ public sealed partial class PBMessageSerializer: global::ProtoBuf.Meta.TypeModel
                 case global::com.zentalia.message.ErrorCode.HERO_LEVEL_OVERSTEP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
                     break;
-                case global::com.zentalia.message.ErrorCode.PLAYER_NOT_EXIST:
+                case global::com.zentalia.message.ErrorCode.CONSUME_EXP_NONSUPPORT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
                     break;
-                case global::com.zentalia.message.ErrorCode.CONSUME_EXP_NONSUPPORT:
+                case global::com.zentalia.message.ErrorCode.SKIN_TICKET_NOT_ENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)105, writer);
                     break;
                 case global::com.zentalia.message.ErrorCode.HERO_SKIN_EXPIRED:

@@ -15,7 +15,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
       if(tmp0 != 36013) {
       // The field header is written before the code is checked. If the code is unknown, dest
       // already holds a header for field 1 with no value when the exception is thrown.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // Each nested test passes only while the code differs from every listed value, so
       // ThrowEnumException runs only for a code outside this list. Any listed code skips the throw
       // and goes on to be written. 36013 appears in the list but can never reach it, because the

@@ -20,7 +20,7 @@ public sealed partial class PBMessageSerializer : TypeModel{
          // The header goes out before the switch. If the value turns out to be unknown, the
          // exception below leaves a header with no value behind it in the writer, so the whole
          // write has to be treated as failed.
-         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
          // Each member's wire number is written out explicitly here, not taken from its position
          // in the enum. Reordering the enum does not change the bytes, but changing any number
          // here breaks agreement with every peer that decodes these messages.
@@ -966,7 +966,7 @@ public sealed partial class PBMessageSerializer : TypeModel{
       // A successful reply leaves field 2 out entirely. The reader must therefore treat a missing
       // field 2 as NO_ERROR.
       if(state__ != com.zentalia.message.ErrorCode.SUCCESS){
-         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
          // As with cmd, each error code's wire value is fixed by its case, so renumbering the enum
          // leaves the wire format unchanged.
          switch(state__) {
@@ -1003,7 +1003,7 @@ public sealed partial class PBMessageSerializer : TypeModel{
             case com.zentalia.message.ErrorCode.ERROR_ACCOUNT_NOT_EXIST:
                ProtoBuf.ProtoWriter.WriteInt32(2, b);
                break;
-            case com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
+            case com.zentalia.message.ErrorCode.DATA_NOT_SYNC:
                ProtoBuf.ProtoWriter.WriteInt32(3, b);
                break;
             case com.zentalia.message.ErrorCode.ERROR_INVALID_DATA:

@@ -31,9 +31,9 @@ using com.zentalia.message.activity;
       {
         // The header goes out before the switch picks a number. If the default branch throws, a
         // tag byte with no value is already in the output, so any buffer that saw an exception
-        // here has to be thrown away rather than reused. Field 1 with WireType.Varint gives the
+        // here has to be thrown away rather than reused. Field 1 with WireType.Variant gives the
         // tag (1 << 3) | 0 = 0x08.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, ref_writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, ref_writer);
         // The switch, not a cast, turns each member into the number sent. The enum's underlying
         // value is never written, so reordering or renumbering the enum declaration doesn't change
         // the wire format, but editing a case here does.
@@ -369,7 +369,7 @@ using com.zentalia.message.activity;
           case ProtobufMessageCommand.CMD_GET_MAIL_MESSAGE_DETAIL_RESULT:
             ProtoWriter.WriteInt32(31004, ref_writer);
             break;
-          case ProtobufMessageCommand.FindFriendResponse:
+          case ProtobufMessageCommand.AddFriendRequest:
             ProtoWriter.WriteInt32(31005, ref_writer);
             break;
           case ProtobufMessageCommand.CMD_GET_MAIL_ATTACHMENT_RESULT:
@@ -384,7 +384,7 @@ using com.zentalia.message.activity;
           case ProtobufMessageCommand.CMD_NEW_INFO_COUNT_RESULT:
             ProtoWriter.WriteInt32(31009, ref_writer);
             break;
-          case ProtobufMessageCommand.FeedbackAddFriendRequest:
+          case ProtobufMessageCommand.FeedbackAddFriendResponse:
             ProtoWriter.WriteInt32(31010, ref_writer);
             break;
           case ProtobufMessageCommand.CMD_GET_ACTIVITY_INFO_RESULT:
@@ -543,7 +543,7 @@ using com.zentalia.message.activity;
           case ProtobufMessageCommand.CMD_DISCONNECT:
             ProtoWriter.WriteInt32(33003, ref_writer);
             break;
-          case ProtobufMessageCommand.SellItemRequest:
+          case ProtobufMessageCommand.SellItemResponse:
             ProtoWriter.WriteInt32(33004, ref_writer);
             break;
           case ProtobufMessageCommand.CMD_MY_PARAMETERS:

@@ -13,7 +13,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         var field1_enum = obj.cmd;
         // Only a non-default cmd is written, keeping the message empty for the usual case.
         if((int)field1_enum != RechargeListRequestDefaultCmd) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             int cmdValue = (int)field1_enum;
             // Accepted values are fixed lists and ranges, e.g. 34042 lies in 34001-34059; any
             // value outside them throws instead of being written.

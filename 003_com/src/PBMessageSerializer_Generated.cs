@@ -51,7 +51,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             {
                 // The field header goes out before the code is checked, so a rejected code throws
                 // with the header already written to dest.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 if (ExitRoomRequestCommandValues.Contains((int)__typeForSwitchLabel))
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)__typeForSwitchLabel, dest);

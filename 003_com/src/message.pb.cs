@@ -21,7 +21,7 @@
             // The header goes out before the value is checked. If the value then throws as an
             // unknown enum, the header bytes are already in dest, so a caller that catches the
             // exception must throw away the partial output rather than send it.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Every known cmd is written as its own integer. A value that is not listed falls to
             // the default branch and throws instead of writing a number the other side may not
             // know. Adding a cmd value to the enum means adding a case here too, or sending it
@@ -659,7 +659,7 @@
             if((int) obj.state != 0) {
             // As with cmd, the header is written before the value is checked, so an unknown state
             // leaves a field header with no value in dest when the default branch throws.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // The accepted states run in non-contiguous groups, for example 1 to 3, 80 to 88, 100
             // to 120 and 240 to 247, with gaps such as 157 and 158 missing. Any value in a gap
             // throws just as an out-of-range value does.

@@ -256,6 +256,10 @@ namespace Server
                     answers.Add(new OnlineRewardInfoResponse());
                     answers.Add(new EnterHomePanelResponse());
                     break;
+                case ProtobufMessageCommand.ModifyNameRequest:
+                    if (player == null) break;
+                    answers.Add(ModifyName(player, Read<ModifyNameRequest>(packet)));
+                    break;
                 case ProtobufMessageCommand.RedDotRequest:
                     if (player == null) break;
                     RedDotResponse redDot = new RedDotResponse();
@@ -294,6 +298,25 @@ namespace Server
             response.state = ErrorCode.SUCCESS;
             response.serverNowTime = Now();
             response.hasName = !string.IsNullOrEmpty(player.name);
+            return response;
+        }
+
+        private ModifyNameResponse ModifyName(Player player, ModifyNameRequest request)
+        {
+            ModifyNameResponse response = new ModifyNameResponse();
+            string newName = request.newName == null ? "" : request.newName.Trim();
+            lock (__players)
+            {
+                foreach (Player one in __players.Values)
+                {
+                    if (one != player && one.name == newName)
+                        response.state = ErrorCode.NAME_EXIST;
+                }
+                if (newName.Length == 0)
+                    response.state = ErrorCode.NAME_CONTENT_ILLEGAL;
+                if (response.state == ErrorCode.SUCCESS)
+                    player.name = newName;
+            }
             return response;
         }
 

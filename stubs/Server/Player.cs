@@ -35,8 +35,11 @@ namespace Server
         public List<string> friends = new List<string>();
         public int unreadMail;
 
+        public const int GUEST = 0;
+
         /// <summary>
-        /// The account is made at its first login; the user name is its first player name.
+        /// The account is made at its first login; the user name is its first player name, but a guest (a device id)
+        /// picks a name when it first enters the game.
         /// </summary>
         public Player(int number, string userName, string password, int channelType)
         {
@@ -45,7 +48,7 @@ namespace Server
             this.channelType = channelType;
             userId = "u" + number;
             playerId = "p" + number;
-            name = userName;
+            name = channelType == GUEST ? null : userName;
             inviteCode = "I" + number;
         }
     }

@@ -99,7 +99,7 @@ namespace Audio
         /// <param name="otherAudio">音效资源</param>
         /// <param name="isLoop"></param>
         /// <param name="node"></param>
-        public LinkedListNode<AudioSource> AddSoundEffect(string otherAudio, bool isLoop, GameObject node = null)
+        public LinkedListNode<AudioSource> AddSoundEffect(string otherAudio, bool isLoop = false, GameObject node = null)
         {
             if (node == null)
                 node = this.gameObject;

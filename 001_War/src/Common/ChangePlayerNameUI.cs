@@ -73,7 +73,7 @@ namespace Common
             GameRoot.instance.DestroyLoading(false);
             GameRoot.instance.SetEventEnable(true);
             DebugModel.Log("用户修改名称完成state=" + msg.state);
-            if (msg.state == com.zentalia.message.ErrorCode.CEC_SUCCESS)
+            if (msg.state == com.zentalia.message.ErrorCode.SUCCESS)
             {
                 // Reads the name from the input field rather than the response, so the field must
                 // not change while the request is pending.

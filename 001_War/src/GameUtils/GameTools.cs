@@ -32,7 +32,7 @@ namespace GameUtils
             string[] arrayOfResName = resourceName.Split('#');
             if (arrayOfResName.Length > 1)
             {
-                AssetBundleManager.AssetBundleRef ab = AssetBundleManager.getInstance.GetResourceImmediate(arrayOfResName[0]);
+                AssetBundleManager.AssetBundleRef ab = AssetBundleManager.getInstance.GetResourceImmediate(arrayOfResName[0], true);
                 result = new ResourceLoadAsync(true, ab.assetBundle.LoadAssetAsync<T>(arrayOfResName[1]));
             }
             else
@@ -52,7 +52,7 @@ namespace GameUtils
             T result = null;
             if (arrayOfResName.Length > 1)
             {
-                AssetBundleManager.AssetBundleRef ab = AssetBundleManager.getInstance.GetResourceImmediate(arrayOfResName[0]);
+                AssetBundleManager.AssetBundleRef ab = AssetBundleManager.getInstance.GetResourceImmediate(arrayOfResName[0], true);
                 result = ab.assetBundle.LoadAsset<T>(arrayOfResName[1]);
             }
             else

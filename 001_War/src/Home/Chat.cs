@@ -202,7 +202,7 @@ namespace Home
                             break;
                         case 2:
                             ChatManager.Single.SendChat_Complete_Event += Single_SendChat_Complete_Event;
-                            ChatManager.Single.Request_Chat(com.zentalia.message.chat.ChatType.Team, Input_ChatText.text);
+                            ChatManager.Single.Request_Chat(com.zentalia.message.chat.ChatType.TEAM, Input_ChatText.text);
                             break;
                         case 3:
                             ChatManager.Single.Send_SecretChat_Complete_Event += Single_Send_SecretChat_Complete_Event;

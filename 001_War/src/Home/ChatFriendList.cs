@@ -51,7 +51,7 @@ namespace Home
             {
                 // Every state except offline counts as online, so playing, watching and teaming
                 // friends are included.
-                if (Info.State != com.zentalia.message.FriendState.OfflineState)
+                if (Info.State != com.zentalia.message.FriendState.OFFLINE)
                 {
                     T++;
                 }

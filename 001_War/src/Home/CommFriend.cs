@@ -65,26 +65,26 @@ namespace Home
             // whatever color the head image already had.
             switch (Info.State)
             {
-                case com.zentalia.message.FriendState.FS_ONLINE:
+                case com.zentalia.message.FriendState.ONLINE:
                     Item.TextState.text = CommMethod.GetStrLanguage(CommStaticVariable.Online_LanguageID);
                     // Color takes 0..1 floats, so 255 values clamp to plain white here.
                     Item.ImgHead.color = new Color(255,255,255);
                     break;
 
-                case com.zentalia.message.FriendState.FS_OFFLINE:
+                case com.zentalia.message.FriendState.OFFLINE:
                     Item.TextState.text = CommMethod.GetStrLanguage(CommStaticVariable.Offline_LanguageID);
                     Item.ImgHead.color = Color.gray;
                     break;
 
-                case com.zentalia.message.FriendState.FS_GAMING:
+                case com.zentalia.message.FriendState.PLAYING:
                     Item.TextState.text = CommMethod.GetStrLanguage(CommStaticVariable.Playing_LanguageID);
                     break;
 
-                case com.zentalia.message.FriendState.FS_OBSERVE:
+                case com.zentalia.message.FriendState.OBSERVER:
                     Item.TextState.text = CommMethod.GetStrLanguage(CommStaticVariable.Looking_LanguageID);
                     break;
 
-                case com.zentalia.message.FriendState.FS_TEAMUP:
+                case com.zentalia.message.FriendState.TEAMING:
                     Item.TextState.text = CommMethod.GetStrLanguage(CommStaticVariable.Teaming_LanguageID);
                     break;
                 // Any unlisted state shows the offline text but leaves the head color untouched.

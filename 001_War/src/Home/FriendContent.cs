@@ -137,7 +137,7 @@ namespace Home
         {
             switch (Info.State)
             {
-                case com.zentalia.message.FriendState.OnlineState:
+                case com.zentalia.message.FriendState.ONLINE:
                     // Color takes 0 to 1 channels, so 255 is clamped to full white.
                     item.Invitation.image.color = new Color(255f, 255f, 255f);
                     item.Img_OffLine_BG.gameObject.SetActive(false);
@@ -146,24 +146,24 @@ namespace Home
                     break;
                 // Offline does not set the button color, so it keeps the color from the earlier
                 // state.
-                case com.zentalia.message.FriendState.OfflineState:
+                case com.zentalia.message.FriendState.OFFLINE:
                     item.Invitation.interactable = false;
                     item.Img_OffLine_BG.gameObject.SetActive(true);
                     item.TextTime.text = CommMethod.GetStrLanguage(130510);
                     break;
-                case com.zentalia.message.FriendState.PlayState:
+                case com.zentalia.message.FriendState.PLAYING:
                     item.Invitation.interactable = false;
                     item.Invitation.image.color = Color.gray;
                     item.Img_OffLine_BG.gameObject.SetActive(true);
                     item.TextTime.text = CommMethod.GetStrLanguage(CommStaticVariable.Playing_LanguageID);
                     break;
-                case com.zentalia.message.FriendState.WatchState:
+                case com.zentalia.message.FriendState.OBSERVER:
                     item.Invitation.interactable = false;
                     item.Invitation.image.color = Color.gray;
                     item.Img_OffLine_BG.gameObject.SetActive(true);
                     item.TextTime.text = CommMethod.GetStrLanguage(CommStaticVariable.Looking_LanguageID);
                     break;
-                case com.zentalia.message.FriendState.TeamState:
+                case com.zentalia.message.FriendState.TEAMING:
                     item.Invitation.interactable = false;
                     item.Invitation.image.color = Color.gray;
                     item.Img_OffLine_BG.gameObject.SetActive(true);

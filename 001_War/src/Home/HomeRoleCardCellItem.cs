@@ -809,7 +809,7 @@ namespace Home
         public void OnRoomChatTip(ChatInfo info)
         {
             // Only world-chat lines sent by this card's player show a bubble over the card.
-            if (info.type != com.zentalia.message.chat.ChatType.World_Chat)
+            if (info.type != com.zentalia.message.chat.ChatType.WORLD)
             {
                 return;
             }

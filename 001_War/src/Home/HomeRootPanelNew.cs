@@ -1485,7 +1485,7 @@ namespace Home
 
         private void ExitRoom_Event(int state)
         {
-            if (state == ErrorCode.SUCCESS)
+            if (state == (int)ErrorCode.SUCCESS)
             {
 
                 if (roleCardLeft != null)
@@ -2330,7 +2330,7 @@ namespace Home
 
         void Single_Player_LvUp_Event(int CurPlayerLv)
         {
-
+            HomeCommMethod.Create_PlayerLvUp_UI(CurPlayerLv);
         }
 
         void HeadManager_updateHeadIcon_EventHandler()

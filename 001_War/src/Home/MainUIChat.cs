@@ -29,6 +29,8 @@ namespace Home
         /// <param name="Info"></param>
         void Single_ReceiveChat_Event(ChatInfo Info)
         {
+            CInfo = Info;
+            OnComplete();
         }
 
         /// <summary>

@@ -213,7 +213,7 @@ namespace Home
 
             foreach (var item in map)
             { 
-                if (item.Value.State == FriendState.Offline)
+                if (item.Value.State == FriendState.OFFLINE)
                     continue;
 
                 onlineCount++;

@@ -31,7 +31,7 @@ namespace Home
 		void Single_ReceiveChat_Event(ChatInfo Info)
 		{
 			// Only team-type messages are added; other chat types are ignored.
-			if (Info.type == ChatType.ChatType_Team)
+			if (Info.type == ChatType.TEAM)
 			{
 				// Messages are appended with no separator, and the sender name is shown in red.
 				Text_Chat.text += "<color=red>" + Info.Name + "</color>" + ":" + Info.Content;

@@ -60,7 +60,7 @@ namespace Home
 
         private void Single_ReceiveChat_Event(Logic.ChatInfo Info)
         {
-            if (Info.type == com.zentalia.message.chat.ChatType.CHAT_TEAM)
+            if (Info.type == com.zentalia.message.chat.ChatType.TEAM)
             {
 
 

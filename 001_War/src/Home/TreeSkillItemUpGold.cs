@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using Logic;
+using Table;
 using com.zentalia.message;
 
 namespace Home {

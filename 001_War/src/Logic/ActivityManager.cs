@@ -43,8 +43,8 @@ namespace Logic
             com.zentalia.message.activity.ActivityListRequest request = new com.zentalia.message.activity.ActivityListRequest();
             // The handler is registered just before the request is sent so the response cannot
             // arrive with no listener; it is removed again once the response has been handled.
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.MessageCode.ACTIVITY_END_LIST_RES, Response_ActivityList);
-            GameRoot.instance.SendData(request.cmd, request, false);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.ActivityListResponse, Response_ActivityList);
+            GameRoot.instance.SendData((int)request.cmd, request, false);
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace Logic
 
             // Unregistering after the event has fired means any exception in a subscriber leaves
             // this handler registered for later responses.
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.MessageCode.ACTIVITY_END_LIST_RES);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.ActivityListResponse);
         }
 
         /// <summary>
@@ -118,8 +118,8 @@ namespace Logic
                 itemId = Index.ToString(),
             };
 
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.MessageCode.RECEIVE_ACTIVITY_RES, Response_ReceiveQuest);
-            GameRoot.instance.SendData(request.cmd, request, false);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.ReceiveActivityResponse, Response_ReceiveQuest);
+            GameRoot.instance.SendData((int)request.cmd, request, false);
         }
 
         public void Response_ReceiveQuest(System.IO.MemoryStream memStream, int length)
@@ -129,7 +129,7 @@ namespace Logic
             if (receiveActivity_EventHandler != null)
                 this.receiveActivity_EventHandler((int)response.state);
 
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.MessageCode.RECEIVE_ACTIVITY_RES);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.ReceiveActivityResponse);
         }
 
         /// <summary>
@@ -166,8 +166,8 @@ namespace Logic
         public void ReceiveFirstChargeRequest()
         {
             com.zentalia.message.activity.ReceiveFirstChargeRequest request = new com.zentalia.message.activity.ReceiveFirstChargeRequest();
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.MessageCode.RECEIVE_FIRST_CHARGE_RES, Response_ReceiveFirstChargeInfo);
-            GameRoot.instance.SendData(request.cmd, request);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.ReceiveFirstChargeResponse, Response_ReceiveFirstChargeInfo);
+            GameRoot.instance.SendData((int)request.cmd, request);
         }
 
         public void Response_ReceiveFirstChargeInfo(System.IO.MemoryStream memStream, int length)
@@ -181,7 +181,7 @@ namespace Logic
             if (ReceiveFirstCharge_Event != null)
                 this.ReceiveFirstCharge_Event((int)response.state);
 
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.MessageCode.RECEIVE_FIRST_CHARGE_RES);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.ReceiveFirstChargeResponse);
         }  
 
         /// <summary> 请求七日 </summary>
@@ -194,8 +194,8 @@ namespace Logic
         {
             // A response message type is sent as the request for the seven-day list.
             com.zentalia.message.activity.SevenDayListResponse request = new com.zentalia.message.activity.SevenDayListResponse();
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.MessageCode.LUCK_LIST_RES, Response_SevenDayList);
-            GameRoot.instance.SendData(request.cmd, request);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.SevenDayListResponse, Response_SevenDayList);
+            GameRoot.instance.SendData((int)request.cmd, request);
         }
 
         /// <summary> 返回七日 </summary>
@@ -203,7 +203,7 @@ namespace Logic
         {
             // Unlike the activity list handler, this one unregisters before parsing, so a failure
             // while decoding still leaves the handler removed.
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.MessageCode.LUCK_LIST_RES);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.SevenDayListResponse);
 
             com.zentalia.message.activity.SevenDayListResponse response = Message.ProtoMsgHeader.GetMsg<com.zentalia.message.activity.SevenDayListResponse>(memStream, length);
             // The list is replaced, not merged; subscribers read SevenDayDataList after the event,
@@ -223,15 +223,15 @@ namespace Logic
                 id = SevenDayDataID,
             };
 
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.MessageCode.RECEIVE_LUCK_RES, Response_ReceiveSevenDay);
-            GameRoot.instance.SendData(request.cmd, request);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.ReceiveSevenDayResponse, Response_ReceiveSevenDay);
+            GameRoot.instance.SendData((int)request.cmd, request);
 
         }
         public void Response_ReceiveSevenDay(System.IO.MemoryStream memStream, int length)
         {
             GameRoot.instance.DestroyLoading();
 
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.MessageCode.RECEIVE_LUCK_RES);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.ReceiveSevenDayResponse);
             com.zentalia.message.activity.ReceiveSevenDayResponse response = Message.ProtoMsgHeader.GetMsg<com.zentalia.message.activity.ReceiveSevenDayResponse>(memStream, length);
             if (ReceiveSevenDay_Complete_Event != null)
             {
@@ -246,15 +246,15 @@ namespace Logic
         public void Request_SignInList()
         {
             com.zentalia.message.activity.SignInListRequest request = new com.zentalia.message.activity.SignInListRequest();
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.MessageCode.SIGN_IN_LIST_RES, Response_SignInList);
-            GameRoot.instance.SendData(request.cmd, request);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.SignInListResponse, Response_SignInList);
+            GameRoot.instance.SendData((int)request.cmd, request);
         }
         /// <summary> 返回签到列表 </summary>
         public void Response_SignInList(System.IO.MemoryStream memStream, int length)
         {
             GameRoot.instance.DestroyLoading();
 
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.MessageCode.SIGN_IN_LIST_RES);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.SignInListResponse);
             com.zentalia.message.activity.SignInListResponse response = Message.ProtoMsgHeader.GetMsg<com.zentalia.message.activity.SignInListResponse>(memStream, length);
 
             // Replaces the previous sign-in list wholesale; readers should take it from this field
@@ -274,15 +274,15 @@ namespace Logic
                 id = SignInID,
             };
 
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.MessageCode.RECEIVE_SIGN_IN_RES, Response_ReceiveSignIn);
-            GameRoot.instance.SendData(request.cmd, request);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.ReceiveSignInResponse, Response_ReceiveSignIn);
+            GameRoot.instance.SendData((int)request.cmd, request);
         }
 
         public void Response_ReceiveSignIn(System.IO.MemoryStream memStream, int length)
         {
             GameRoot.instance.DestroyLoading();
 
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.MessageCode.RECEIVE_SIGN_IN_RES);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.ReceiveSignInResponse);
             com.zentalia.message.activity.ReceiveSignInResponse response = Message.ProtoMsgHeader.GetMsg<com.zentalia.message.activity.ReceiveSignInResponse>(memStream, length);
            
            
@@ -298,15 +298,15 @@ namespace Logic
         public void Request_ActivityGiftList()
         {
             com.zentalia.message.activity.RechargeListRequest request = new com.zentalia.message.activity.RechargeListRequest();
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.MessageCode.RECHARGE_LIST_RES, Response_RechargeList);
-            GameRoot.instance.SendData(request.cmd, request);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.RechargeListResponse, Response_RechargeList);
+            GameRoot.instance.SendData((int)request.cmd, request);
         }
 
         public void Response_RechargeList(System.IO.MemoryStream memStream, int length)
         {
             GameRoot.instance.DestroyLoading();
 
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.MessageCode.RECHARGE_LIST_RES);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.RechargeListResponse);
             com.zentalia.message.activity.RechargeListResponse response = Message.ProtoMsgHeader.GetMsg<com.zentalia.message.activity.RechargeListResponse>(memStream, length);
 
             // Entries are appended without de-duplication by id.
@@ -330,8 +330,8 @@ namespace Logic
         {
             com.zentalia.message.activity.ReceiveRechargeRequest request = new com.zentalia.message.activity.ReceiveRechargeRequest();
             request.id = activityId;
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.MessageCode.RECEIVE_RECHARGE_RES, Response_ReceiveRechargeChargeInfo);
-            GameRoot.instance.SendData(request.cmd, request);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.ReceiveRechargeResponse, Response_ReceiveRechargeChargeInfo);
+            GameRoot.instance.SendData((int)request.cmd, request);
         }
 
         public void Response_ReceiveRechargeChargeInfo(System.IO.MemoryStream memStream, int length)
@@ -344,7 +344,7 @@ namespace Logic
             if (ReceiveRechargetCharge_Event != null)
                 this.ReceiveRechargetCharge_Event((int)response.state);
 
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.MessageCode.RECEIVE_RECHARGE_RES);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.ReceiveRechargeResponse);
         }
 
         /// <summary>

@@ -1,4 +1,3 @@
-using DG.Tweening.Plugins.Core.PathCore;
 using Net;
 using UnityEngine;
 

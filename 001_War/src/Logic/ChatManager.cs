@@ -1,4 +1,6 @@
 using Message;
+using friend = com.zentalia.message.friend;
+using chat = com.zentalia.message.chat;
 using ServerCmd = com.zentalia.message.ProtobufMessageCommand;
 using Net;
 using Newtonsoft.Json;

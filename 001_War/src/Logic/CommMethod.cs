@@ -6,11 +6,8 @@ using DG.Tweening;
 using Table;
 using UnityEngine;
 using UnityEngine.UI;
-using com.zentalia.mobileSDK;
-using com.zentalia.mobileSDK.Pay;
 using com.zentalia.message;
 using DG.Tweening.Core;
-using HeroLeaderboardCommonMessage = com.zentalia.message.HeroLeaderboardCommonMessage;
 
 namespace Logic
 {
@@ -366,7 +363,7 @@ namespace Logic
             if (TimeDelta.Days > 0)
             {
                 // Offline friends get the "ago" wording; other states get the plain unit wording.
-                if (Info.State == FriendState.Offline)
+                if (Info.State == FriendState.OFFLINE)
                     Str = string.Format(CommMethod.GetStrLanguage(CommStaticVariable.PreDays_LanguageID), TimeDelta.Days);
                 else
                     Str = string.Format(CommMethod.GetStrLanguage(CommStaticVariable.Days_LanguageID), TimeDelta.Days);
@@ -374,7 +371,7 @@ namespace Logic
             }
             else if (TimeDelta.Hours > 0)
             {
-                if (Info.State == FriendState.Offline)
+                if (Info.State == FriendState.OFFLINE)
                     Str = string.Format(CommMethod.GetStrLanguage(CommStaticVariable.PreHour_LanguageID), TimeDelta.Hours);
                 else
                     Str = string.Format(CommMethod.GetStrLanguage(CommStaticVariable.Hour_LanguageID), TimeDelta.Hours);
@@ -382,7 +379,7 @@ namespace Logic
             }
             else if (TimeDelta.Minutes > 0)
             {
-                if (Info.State == FriendState.Offline)
+                if (Info.State == FriendState.OFFLINE)
                     Str = string.Format(CommMethod.GetStrLanguage(CommStaticVariable.PreMinute_LanguageID), TimeDelta.Minutes);
                 else
                     Str = string.Format(CommMethod.GetStrLanguage(CommStaticVariable.Minute_LanguageID), TimeDelta.Minutes);

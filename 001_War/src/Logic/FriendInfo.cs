@@ -15,6 +15,7 @@ namespace Logic
         public int Level { get; set; }
         public int CurCup { get; set; }
         public int Crown_Dan { get; set; }
+        public int Crown_DanStars { get; set; }
         public FriendState State { get; set; }
         /// <summary>
         /// Server time in milliseconds of the last state change, read through GameTools.GetServerTime.

@@ -134,8 +134,8 @@ namespace Logic
         {
             com.zentalia.message.player.SkillUpLevelRequest request = new com.zentalia.message.player.SkillUpLevelRequest();
             request.groupId = ItemGroupID;
-            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.MessageCode.SKILL_UP_RES, Response_SkillUpLevel);
-            GameRoot.instance.SendData(request.cmd, request);
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.SkillUpLevelResponse, Response_SkillUpLevel);
+            GameRoot.instance.SendData((int)request.cmd, request);
         }
 
 		/// <summary> 卡牌升级返回 </summary>
@@ -147,7 +147,7 @@ namespace Logic
             if (SkillUpLevel_Event != null)
                 this.SkillUpLevel_Event((int)response.state);
 
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.MessageCode.SKILL_UP_RES);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.SkillUpLevelResponse);
 
         }
 

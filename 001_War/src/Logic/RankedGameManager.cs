@@ -10,6 +10,16 @@ namespace Logic
     /// </summary>
     public class RankedGameManager
     {
+        /// <summary>
+        /// Values of ConditionInfo.state, as the task states use them: 0 not reached, 1 reached
+        /// and not claimed, 2 claimed.
+        /// </summary>
+        public static class RankedGameConditionState
+        {
+            public const int RANKED_NOT_QUALIFY = 0;
+            public const int RANKED_HASNOT_RECEIVE = 1;
+            public const int RANKED_RECEIVED_QUALIFY = 2;
+        }
 
         public ConditionInfo ConditionInfo1;
         /// <summary>

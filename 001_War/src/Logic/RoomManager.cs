@@ -551,6 +551,9 @@ namespace Logic
 
         public void Request_BattleQuitMatch()
         {
+            BattleQuitMatchRequest request = new BattleQuitMatchRequest();
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)ProtoCmd.BattleQuitMatchResponse, Response_BattleQuitMatch);
+            GameRoot.instance.SendData((int)request.cmd, request, true);
         }
 
         #endregion
@@ -752,8 +755,13 @@ namespace Logic
 
         #region  消息定义 - Request
 
+        /// <summary>
+        /// The match start is announced by NotifyMatchResponse, which the room screen listens to.
+        /// </summary>
         public void Request_BattleMatch()
         {
+            BattleMatchRequest request = new BattleMatchRequest();
+            GameRoot.instance.SendData((int)request.cmd, request, false);
         }
 
 

@@ -346,12 +346,31 @@ namespace Logic
         /// <summary>
         /// 刷新挑战任务
         /// </summary>
-        public void Request_UpdateDayQuest(int Index, bool IsDiamond)
+        public void Request_UpdateDayQuest(int Index, bool IsDiamond = false)
         {
+            UpdateChallengeQuestRequest request = new UpdateChallengeQuestRequest()
+            { position = Index, refreshType = IsDiamond ? 1 : 0 };
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)Cmd.UpdateChallengeQuestResponse, Response_UpdateDayQuest);
+            GameRoot.instance.SendData((int)request.cmd, request);
         }
 
+        /// <summary>
+        /// On success the refreshed quest replaces the one at the same position. The reply names
+        /// no new cost, so listeners get the current refresh cost back.
+        /// </summary>
         public void Response_UpdateDayQuest(MemoryStream memStream, int length)
         {
+            GameRoot.instance.DestroyLoading();
+            UpdateChallengeQuestResponse response = ProtoMsgHeader.GetMsg<UpdateChallengeQuestResponse>(memStream, length);
+            ChallengeTaskInfo Info = null;
+            if (response.state == 0)
+            {
+                Info = CreateChallengeTaskInfo(response.questInfo);
+                int index = ChallengeTaskInfoList.FindIndex(o => o.Position == Info.Position);
+                if (index != -1) ChallengeTaskInfoList[index] = Info;
+            }
+            if (UpdateDayQuest_Event != null) UpdateDayQuest_Event((int)response.state, CurChallengeRefreshGold, Info, 0);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)Cmd.UpdateChallengeQuestResponse);
         }
 
         public int CurLiveness { get; set; }

@@ -468,8 +468,10 @@ namespace Login
                     GameTableManager.instance.AddTable<LanguageCnTable>(new BinaryReader(new MemoryStream((asset as TextAsset).bytes, false), Encoding.UTF8));
                     break;
                 case (int)configType.GOLDGOODS:
+                    GameTableManager.instance.AddTable<GoldShop>(new BinaryReader(new MemoryStream((asset as TextAsset).bytes, false), Encoding.UTF8));
                     break;
                 case (int)configType.DIAMONDGOODS:
+                    GameTableManager.instance.AddTable<DiamondShop>(new BinaryReader(new MemoryStream((asset as TextAsset).bytes, false), Encoding.UTF8));
                     break;
                 case (int)configType.HEROEXP:
                     GameTableManager.instance.AddTable<HeroExp>(new BinaryReader(new MemoryStream((asset as TextAsset).bytes, false), Encoding.UTF8));
@@ -488,6 +490,7 @@ namespace Login
                     GameTableManager.instance.AddTable<PlayerExpTable>(new BinaryReader(new MemoryStream((asset as TextAsset).bytes, false), Encoding.UTF8));
                     break;
                 case (int)configType.BOX:
+                    GameTableManager.instance.AddTable<BoxTable>(new BinaryReader(new MemoryStream((asset as TextAsset).bytes, false), Encoding.UTF8));
                     break;
                 case (int)configType.LIVENESS_BOX:
                     GameTableManager.instance.AddTable<LivenessBox>(new BinaryReader(new MemoryStream((asset as TextAsset).bytes, false), Encoding.UTF8));
@@ -1109,7 +1112,7 @@ namespace Login
         #region 老版用户账号列表
         public void LoadUserList()
         {
-            userList.Clear();
+            this.userList.Clear();
             string loadUserData = PlayerPrefs.GetString("userdata");
             if (loadUserData == null || loadUserData.Length == 0)
                 return;

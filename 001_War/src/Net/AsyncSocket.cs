@@ -36,7 +36,9 @@ namespace Net
             connectArg.RemoteEndPoint = new IPEndPoint(IPAddress.Parse(ip), port);
             connectArg.complete_handler = __OnConnect;
             __socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-            __socket.ConnectAsync(connectArg);
+            // A connect that finishes at once raises no event, so its handler is called directly.
+            if (!__socket.ConnectAsync(connectArg))
+                __OnConnect(connectArg);
 		
         }
         public bool IsConnected()

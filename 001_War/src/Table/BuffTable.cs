@@ -6,7 +6,8 @@ namespace Table
     /// <summary>
     /// Buff表: what a buff does in battle. replaceGroups lists, '|'-separated, the buff groups
     /// that this buff removes when it is added; forbidGroups lists the groups that cannot be
-    /// added while this buff is on the role. "-1" (or an empty cell) lists none.
+    /// added while this buff is on the role. "-1" (or an empty cell) lists none. modelRes and
+    /// removeModelRes are "-1" for a buff with no effect model.
     /// </summary>
     public class BuffTable : TGameTable<BuffTable>
     {
@@ -28,6 +29,12 @@ namespace Table
             public int keepActionLayerIndex;
             public int isLoop;
             public int modelType;
+            public string modelRes;
+            public string bindBone;
+            public string removeModelRes;
+            public string removeBindBone;
+            public FFloat removeModelKeepTime;
+            public string stringValue;
             public string replaceGroups;
             public string forbidGroups;
             public int scriptType;

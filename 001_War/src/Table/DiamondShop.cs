@@ -9,7 +9,7 @@ namespace Table
     {
         public class Config
         {
-            public int id;
+            public string id;
             public string name;
             public int gold;
             public int diamond;
@@ -17,12 +17,12 @@ namespace Table
         }
 
         public List<Config> configs { get; private set; }
-        public Dictionary<int, int> indexMap { get; private set; }
+        public Dictionary<string, int> indexMap { get; private set; }
 
         public DiamondShop()
         {
             configs = new List<Config>();
-            indexMap = new Dictionary<int, int>();
+            indexMap = new Dictionary<string, int>();
         }
 
         public override object CreateConfig()
@@ -40,7 +40,7 @@ namespace Table
                 indexMap.Add(configs[i].id, i);
         }
 
-        public Config GetModelById(int id)
+        public Config GetModelById(string id)
         {
             return configs[indexMap[id]];
         }

@@ -57,10 +57,12 @@ namespace Table
         /// <summary>
         /// Returns null for an id with no row, so callers can skip it.
         /// </summary>
-        public Config GetRankConfigById(int id)
+        public Config GetRankConfigById(string id)
         {
-            int index;
-            return indexMap.TryGetValue(id, out index) ? configs[index] : null;
+            int rankId, index;
+            if (int.TryParse(id, out rankId) && indexMap.TryGetValue(rankId, out index))
+                return configs[index];
+            return null;
         }
 
         /// <summary>

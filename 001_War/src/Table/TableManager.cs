@@ -19,6 +19,11 @@ namespace Table
     {
         public static GameTableManager instance { get; private set; }
 
+        /// <summary>
+        /// Set by AIConfigManager.Init when the AI config is read with the tables.
+        /// </summary>
+        public AIConfigManager aiConfigManager;
+
         private List<GameTable> __tables;
 
         public GameTableManager()

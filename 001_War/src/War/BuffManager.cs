@@ -27,7 +27,7 @@ namespace War
 
         public BuffManager(WarLogic mainLogic)
         {
-            this.__bufferPool = new HashArrayPool<BuffLogic>();
+            this.__bufferPool = new HashArrayPool<BuffLogic>(null);
             this.__currentBufferNodes = new LinkedList<int>();
             this.__mainLogic = mainLogic;
         }

@@ -170,7 +170,7 @@ namespace War
         /// Later nodes of the same list type overwrite the slot index. An earlier node stays in the
         /// list but is no longer reachable through the Get methods.
         /// </summary>
-        public int AddSkillNode(int configIndex, bool isBind)
+        public int AddSkillNode(int configIndex, bool isBind = true)
         {
 
             SkillNode node = new SkillNode();
@@ -185,16 +185,16 @@ namespace War
             int skillNodeIndex = __skillNodes.AddItem(node);
             node.nodeData = __skillList.AddLast(skillNodeIndex);
 
-            if (config.lType == (int)SkillTable.ListType.COMMON_ATTACK)
+            if (config.lType == SkillTable.Config.COMMON_ATTACK)
                 commonAttackNodeIndex = skillNodeIndex;
-            else if (config.lType == (int)SkillTable.ListType.HERO_SKILL)
+            else if (config.lType == SkillTable.Config.ACTIVE_SKILL)
                 heroSkillNodeIndex = skillNodeIndex;
-            else if (config.lType == (int)SkillTable.ListType.ITEM_SKILL)
+            else if (config.lType == SkillTable.Config.ITEM_SKILL)
                 itemSkillNodeIndex = skillNodeIndex;
 
             // Binding happens after the node is pooled, so OnBind receives a valid node index.
             if (isBind) node.skillScriptLogic.OnBind(__mainLogic, bindRoleIndex, skillNodeIndex);
-            if (config.lType == (int)SkillTable.ListType.ITEM_SKILL)
+            if (config.lType == SkillTable.Config.ITEM_SKILL)
             {
                 // An item skill starts in cooldown scaled by itemFrontCDTimePercent. For example,
                 // a cdTime of 10 at 0.5 waits 5. A percent of 0 or less makes it usable at once.
@@ -232,11 +232,11 @@ namespace War
                 node.skillScriptLogic.Destroy();
 
                 SkillTable.Config config = __skillTable.configs[node.skillConfigIndex];
-                if (config.lType == (int)SkillTable.ListType.COMMON_ATTACK)
+                if (config.lType == SkillTable.Config.COMMON_ATTACK)
                     commonAttackNodeIndex = -1;
-                else if (config.lType == (int)SkillTable.ListType.HERO_SKILL)
+                else if (config.lType == SkillTable.Config.ACTIVE_SKILL)
                     heroSkillNodeIndex = -1;
-                else if (config.lType == (int)SkillTable.ListType.ITEM_SKILL)
+                else if (config.lType == SkillTable.Config.ITEM_SKILL)
                     itemSkillNodeIndex = -1;
                 if (skillNodeRemoveHandler != null)
                     skillNodeRemoveHandler(index);
@@ -257,7 +257,7 @@ namespace War
             {
                 node = __skillNodes[skillList.Value];
                 config = __skillTable.configs[node.skillConfigIndex];
-                if (config.lType != (int)SkillTable.ListType.ITEM_SKILL)
+                if (config.lType != SkillTable.Config.ITEM_SKILL)
                 {
                     tempList.Add(skillList.Value);
                 }
@@ -330,10 +330,10 @@ namespace War
             // their state.
             switch (config.skillType)
             {
-                case (int)SkillTable.SkillType.COMMON:
+                case SkillTable.Config.SKILL_TYPE_NONE:
                     SetSkillNodeCD(index);
                     break;
-                case (int)SkillTable.SkillType.CONCENTRICITY:
+                case SkillTable.Config.SKILL_TYPE_PERSISTENT:
                     break;
             }
         }
@@ -381,7 +381,7 @@ namespace War
             {
                 switch (config.lType)
                 {
-                    case (int)SkillTable.ListType.COMMON_ATTACK:
+                    case SkillTable.Config.COMMON_ATTACK:
                         node.time -= commonSubCDTime;
                         if (node.time <= 0.0f)
                         {
@@ -389,7 +389,7 @@ namespace War
                             node.state = SkillNode.State.FIRE_ENABLE;
                         }
                         break;
-                    case (int)SkillTable.ListType.HERO_SKILL:
+                    case SkillTable.Config.ACTIVE_SKILL:
                         node.time -= heroSkillSubCDTime;
                         if (node.time <= 0.0f)
                         {
@@ -404,7 +404,7 @@ namespace War
             }
             else
             {
-                if (config.skillType == (int)SkillTable.SkillType.CONCENTRICITY)
+                if (config.skillType == SkillTable.Config.SKILL_TYPE_PERSISTENT)
                 {
                     // For CONCENTRICITY outside cooldown, the given time is replaced by the tick
                     // interval in skillTypeValues[4].
@@ -445,7 +445,7 @@ namespace War
                     // skill fires once and is clamped to 0.
                     case SkillNode.State.TIME_LIMIT_FIRE:
 
-                        if (config.skillType != (int)SkillTable.SkillType.CONCENTRICITY)
+                        if (config.skillType != SkillTable.Config.SKILL_TYPE_PERSISTENT)
                             break;
 
                         if (node.currentFillAmount < 0)
@@ -476,7 +476,7 @@ namespace War
                     // capped, the timer is left as it is.
                     case SkillNode.State.FIRE_ENABLE:
 
-                        if (config.skillType != (int)SkillTable.SkillType.CONCENTRICITY)
+                        if (config.skillType != SkillTable.Config.SKILL_TYPE_PERSISTENT)
                             break;
 
                         if (node.currentFillAmount >= (int)config.skillTypeValues[0].nValue)

@@ -1190,7 +1190,7 @@ namespace War
         /// <param name="damage"></param>
         /// <param name="sourceRoleIndex"></param>
         /// <param name="isCrit"></param>
-        public virtual int OnHitDamage(int damage, int sourceRoleIndex, bool isCrit, bool isSkill)
+        public virtual int OnHitDamage(int damage, int sourceRoleIndex, bool isCrit, bool isSkill = false)
         {
             
             var constantConfig = GameTableManager.instance.GetTable<ConstantTable>();

@@ -62,7 +62,7 @@ namespace WarSelectRole
         {
             // Sends an analytics event before switching to war loading.
             TalkingDataGA.OnEvent("加载战斗", null);
-            GameRoot.instance.SetGameState((int)GameState.BATTLE, msg);
+            GameRoot.instance.SetGameState((int)GameState.LOAD_BATTLE, msg);
         }
         public virtual void Run(float elapse)
         {

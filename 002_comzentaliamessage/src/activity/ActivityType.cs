@@ -18,6 +18,13 @@ namespace com.zentalia.message.activity
         [ProtoEnum(Name = @"DROP", Value = 4)]
         DROP = 4,
         [ProtoEnum(Name = @"HIDE", Value = 999)]
-        HIDE = 999
+        HIDE = 999,
+
+        // The same values under the other names that the serializer pieces of PBMessageSerializer give them.
+        KActivityWeb = 1,
+        KActivityDetail = 2,
+        KActivityStar = 3,
+        KActivityTopic = 4,
+        KActivityUnknown = 999,
     }
 }

@@ -13,6 +13,11 @@ namespace com.zentalia.message.chat
         [ProtoEnum(Name = @"TEAM", Value = 2)]
         TEAM = 2,
         [ProtoEnum(Name = @"UNION", Value = 3)]
-        UNION = 3
+        UNION = 3,
+
+        // The same values under the other names that the serializer pieces of PBMessageSerializer give them.
+        P2P = 1,
+        GROUP = 2,
+        CHANNEL = 3,
     }
 }

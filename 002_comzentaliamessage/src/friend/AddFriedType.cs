@@ -11,6 +11,14 @@ namespace com.zentalia.message.friend
         [ProtoEnum(Name = @"FIND", Value = 1)]
         FIND = 1,
         [ProtoEnum(Name = @"FIGHTED", Value = 2)]
-        FIGHTED = 2
+        FIGHTED = 2,
+
+        // The same values under the other names that the serializer pieces of PBMessageSerializer give them.
+        Accept = 1,
+        FrTypeOfAccount = 1,
+        type_add = 1,
+        FrTypeOfOrder = 2,
+        Refuse = 2,
+        type_del = 2,
     }
 }

@@ -13,6 +13,12 @@ namespace com.zentalia.message.friend
         [ProtoEnum(Name = @"CANNOT", Value = 2)]
         CANNOT = 2,
         [ProtoEnum(Name = @"AUDIT", Value = 3)]
-        AUDIT = 3
+        AUDIT = 3,
+
+        // The same values under the other names that the serializer pieces of PBMessageSerializer give them.
+        NO_AUTH = 1,
+        UNION_ADD_TYPE_FREE = 1,
+        UNION_ADD_TYPE_INVITE = 2,
+        UNION_ADD_TYPE_FORBIDDEN = 3,
     }
 }

@@ -27,6 +27,17 @@ namespace com.zentalia.message.friend
         [ProtoEnum(Name = @"CHAT", Value = 8)]
         CHAT = 8,
         [ProtoEnum(Name = @"PASS_IN", Value = 9)]
-        PASS_IN = 9
+        PASS_IN = 9,
+
+        // The same values under the other names that the serializer pieces of PBMessageSerializer give them.
+        UnionSysMsgType_Apply = 1,
+        UnionSysMsgType_Invite = 1,
+        UnionSysMsgType_agree = 2,
+        UnionSysMsgType_Change = 3,
+        UnionSysMsgType_vice = 4,
+        UnionSysMsgType_HFMember = 5,
+        UnionSysMsgType_Abdicate = 6,
+        UnionSysMsgType_PaiBan = 7,
+        UnionSysMsgType_AutoExamine = 8,
     }
 }

@@ -52,6 +52,7 @@ namespace com.zentalia.message.player
     [global::System.Serializable]
     public partial class NotifyModifyPhotoFrameResponse : global::ProtoBuf.IExtensible
     {
+        public const com.zentalia.message.ProtobufMessageCommand CMD = com.zentalia.message.ProtobufMessageCommand.NotifyModifyPhotoFrameResponse;
         
         private ErrorCode _state;
         /// <summary>

@@ -586,6 +586,7 @@ namespace com.zentalia.message.player {
     
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"NotifySelectHeroResponse")]
         public partial class NotifySelectHeroResponse : global::ProtoBuf.IExtensible {
+            public const com.zentalia.message.ProtobufMessageCommand CMD = com.zentalia.message.ProtobufMessageCommand.NotifySelectHeroResponse;
             private global::ProtoBuf.IExtension extensionObject;
             private      global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.NotifySelectHeroResponse;
     		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -611,10 +612,10 @@ namespace com.zentalia.message.player {
             /// Tag 50 holds the hero details; a null value is omitted, so the receiver may get only
             /// the player id.
             /// </summary>
-            private global::com.zentalia.message.player.MemberHeroMsgInfo _heroInfo = null;
+            private global::com.zentalia.message.MemberHeroMsgInfo _heroInfo = null;
     		[global::ProtoBuf.ProtoMember(50, IsRequired = false, Name=@"heroInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     		[global::System.ComponentModel.DefaultValue(null)]
-            public global::com.zentalia.message.player.MemberHeroMsgInfo heroInfo
+            public global::com.zentalia.message.MemberHeroMsgInfo heroInfo
             {
                 get { return _heroInfo; }
                 set { _heroInfo = value; }
@@ -682,12 +683,13 @@ namespace com.zentalia.message.player {
     
         [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"NotifySelectSkillResponse")]
         public partial class NotifySelectSkillResponse : global::ProtoBuf.IExtensible {
+            public const com.zentalia.message.ProtobufMessageCommand CMD = com.zentalia.message.ProtobufMessageCommand.NotifySelectSkillResponse;
             private global::ProtoBuf.IExtension extensionObject;
             /// <summary>
             /// The per-member skill list uses tag 50 and is never null. An empty list means no
             /// skill entries were sent.
             /// </summary>
-            private readonly global::System.Collections.Generic.List<global::com.zentalia.message.player.MemberSkillMsgInfo> _skillInfos = new global::System.Collections.Generic.List<global::com.zentalia.message.player.MemberSkillMsgInfo>();
+            private readonly global::System.Collections.Generic.List<global::com.zentalia.message.MemberSkillMsgInfo> _skillInfos = new global::System.Collections.Generic.List<global::com.zentalia.message.MemberSkillMsgInfo>();
             private      global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.NotifySelectSkillResponse;
     		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     		[global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.NotifySelectSkillResponse)]
@@ -705,7 +707,7 @@ namespace com.zentalia.message.player {
                 set { _playerId = value; }
             }
             [global::ProtoBuf.ProtoMember(50, Name=@"skillInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
-            public global::System.Collections.Generic.List<global::com.zentalia.message.player.MemberSkillMsgInfo> skillInfos
+            public global::System.Collections.Generic.List<global::com.zentalia.message.MemberSkillMsgInfo> skillInfos
             {
         get { return _skillInfos; }
             }

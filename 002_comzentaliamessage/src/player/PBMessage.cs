@@ -400,19 +400,19 @@ namespace com.zentalia.message.player
         /// list already created here, so readers never see a null list. An empty list writes
         /// nothing, so "no items" and "field absent" look the same to the receiver.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<global::com.zentalia.message.player.HeroInfoMsgData> _heroInfos = new global::System.Collections.Generic.List<global::com.zentalia.message.player.HeroInfoMsgData>();
+        private readonly global::System.Collections.Generic.List<global::com.zentalia.message.HeroInfoMsgData> _heroInfos = new global::System.Collections.Generic.List<global::com.zentalia.message.HeroInfoMsgData>();
         /// <summary>
         /// With no packing, each element is written as its own tagged entry under tag 100. Items
         /// keep the order the sender added them.
         /// </summary>
         [global::ProtoBuf.ProtoMember(100, Name=@"heroInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<global::com.zentalia.message.player.HeroInfoMsgData> heroInfos
+        public global::System.Collections.Generic.List<global::com.zentalia.message.HeroInfoMsgData> heroInfos
         {
             get { return _heroInfos; }
         }
-            private readonly global::System.Collections.Generic.List<global::com.zentalia.message.player.SkillMsgData> _skillInfos = new global::System.Collections.Generic.List<global::com.zentalia.message.player.SkillMsgData>();
+            private readonly global::System.Collections.Generic.List<global::com.zentalia.message.SkillMsgData> _skillInfos = new global::System.Collections.Generic.List<global::com.zentalia.message.SkillMsgData>();
             [global::ProtoBuf.ProtoMember(101, Name=@"skillInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
-            public global::System.Collections.Generic.List<global::com.zentalia.message.player.SkillMsgData> skillInfos
+            public global::System.Collections.Generic.List<global::com.zentalia.message.SkillMsgData> skillInfos
             {
               get { return _skillInfos; }
             }
@@ -444,10 +444,10 @@ namespace com.zentalia.message.player
                     /// write, and a reader gets null when roomInfo was not sent. Callers must
                     /// null-check before use.
                     /// </summary>
-                    private global::com.zentalia.message.player.RoomMsgInfo _roomInfo = default(com.zentalia.message.player.RoomMsgInfo);
+                    private global::com.zentalia.message.RoomMsgInfo _roomInfo = default(com.zentalia.message.RoomMsgInfo);
                     [global::ProtoBuf.ProtoMember(105, IsRequired = false, Name=@"roomInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
-                    [global::System.ComponentModel.DefaultValue(default(global::com.zentalia.message.player.RoomMsgInfo))]
-                    public global::com.zentalia.message.player.RoomMsgInfo roomInfo
+                    [global::System.ComponentModel.DefaultValue(default(global::com.zentalia.message.RoomMsgInfo))]
+                    public global::com.zentalia.message.RoomMsgInfo roomInfo
                     {
                       get { return _roomInfo; }
                       set { _roomInfo = value; }

@@ -11,6 +11,10 @@ namespace com.zentalia.message.player
         [ProtoEnum(Name = @"ACTIVITY", Value = 1)]
         ACTIVITY = 1,
         [ProtoEnum(Name = @"BATTLE_INFO", Value = 2)]
-        BATTLE_INFO = 2
+        BATTLE_INFO = 2,
+
+        // The same values under the other names that the serializer pieces of PBMessageSerializer give them.
+        kDefault = 1,
+        kDefault481 = 2,
     }
 }

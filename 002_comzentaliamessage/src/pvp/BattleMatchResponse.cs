@@ -13,6 +13,7 @@ namespace com.zentalia.message.pvp {
     [Serializable, ProtoContract(Name="BattleMatchResponse")]
     public class BattleMatchResponse : IExtensible
     {
+        public const com.zentalia.message.ProtobufMessageCommand CMD = com.zentalia.message.ProtobufMessageCommand.BattleMatchResponse;
         private ErrorCode _state;
         public BattleMatchResponse()
         {

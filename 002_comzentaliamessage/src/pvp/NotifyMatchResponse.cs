@@ -13,6 +13,7 @@ namespace com.zentalia.message.pvp {
     [Serializable, ProtoContract(Name="NotifyMatchResponse")]
     public class NotifyMatchResponse : IExtensible
     {
+        public const com.zentalia.message.ProtobufMessageCommand CMD = com.zentalia.message.ProtobufMessageCommand.NotifyMatchResponse;
         private IExtension extensionObject;
         private ProtobufMessageCommand _cmd = ProtobufMessageCommand.NotifyMatchResponse;
 

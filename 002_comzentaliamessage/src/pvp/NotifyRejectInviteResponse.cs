@@ -9,7 +9,7 @@ public class NotifyRejectInviteResponse : IExtensible
 	/// Nullable: an absent code reads as null; the enum defines no zero member.
 	/// </summary>
 	[ProtoMember(1)]
-	public ProtobufMessageCommand? cmd;
+	public ProtobufMessageCommand cmd = ProtobufMessageCommand.NotifyRejectInviteResponse;
 	[ProtoMember(2)]
 	public string inviteeId;
 	[ProtoMember(3)]

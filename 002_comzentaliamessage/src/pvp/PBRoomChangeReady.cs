@@ -46,6 +46,7 @@ namespace com.zentalia.message.pvp
         // 用户准备响应
     [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name="RoomChangeReadyResponse")]
     public class RoomChangeReadyResponse : global::ProtoBuf.IExtensible {
+        public const com.zentalia.message.ProtobufMessageCommand CMD = com.zentalia.message.ProtobufMessageCommand.RoomChangeReadyResponse;
         private ProtobufMessageCommand _cmd = ProtobufMessageCommand.RoomChangeReadyResponse;
         /// <summary>
         /// No initializer, so state starts at the enum's zero value. It is only written when it

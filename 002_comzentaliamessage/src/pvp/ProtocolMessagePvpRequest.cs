@@ -438,6 +438,7 @@ namespace com.zentalia.message.pvp
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"NotifyChangeModeResponse")]
     public class NotifyChangeModeResponse : global::ProtoBuf.IExtensible
     {
+        public const com.zentalia.message.ProtobufMessageCommand CMD = com.zentalia.message.ProtobufMessageCommand.NotifyChangeModeResponse;
         public NotifyChangeModeResponse()
         {
         }

@@ -17,7 +17,7 @@ using ProtoBuf;
       {
         // The header goes out before the value is checked, so an unlisted value throws with a
         // header already in the output; discard the writer's output on that exception.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Only the listed codes are written; any other int cast into the enum throws instead of
         // being sent. The codes go out as plain varints, so a code like 30001 takes three bytes.
         switch (_cmdValue)

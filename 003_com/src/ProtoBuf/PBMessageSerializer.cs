@@ -172,10 +172,10 @@ using ProtoBuf;
               case (com.zentalia.message.ErrorCode) 271:
               // Negative codes are accepted as well. On the wire they arrive as ten-byte varints,
               // and ReadInt32 turns them back into the negative int.
-              case unchecked ((com.zentalia.message.ErrorCode) -10):
-              case unchecked ((com.zentalia.message.ErrorCode) -100):
-              case unchecked ((com.zentalia.message.ErrorCode) -101):
-              case unchecked ((com.zentalia.message.ErrorCode) -201):
+              case unchecked ((com.zentalia.message.ErrorCode)(-10)):
+              case unchecked ((com.zentalia.message.ErrorCode)(-100)):
+              case unchecked ((com.zentalia.message.ErrorCode)(-101)):
+              case unchecked ((com.zentalia.message.ErrorCode)(-201)):
                 // The value is stored only after it has matched a known code. `continue` goes
                 // straight to the next field header.
                 obj.state = state;

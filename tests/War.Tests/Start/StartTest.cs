@@ -41,9 +41,10 @@ namespace War.Tests
                 string home = Run(root, "set " + PANEL + "/inputFieldPassWord secret1", "click " + PANEL + " OnDetermineLogin", "wait 1",
                     "click " + PANEL + " OnEnterGame", "wait 2", "show");
                 Assert.Contains("HomeRootPanelNew", home);
-                Assert.Contains("text=\"tester1\"", home);
-                Assert.Contains("text=\"1000\"", home);
-                Assert.Contains("text=\"100\"", home);
+                Assert.Contains("/playerName  text=\"tester1\"", home);
+                Assert.Contains("/textPlayerLv  text=\"1\"", home);
+                Assert.Contains("/gold  text=\"1000\"", home);
+                Assert.Contains("/gem  text=\"100\"", home);
             }
             finally
             {

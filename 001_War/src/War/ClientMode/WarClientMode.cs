@@ -444,7 +444,7 @@ namespace War.ClientMode
 
         void OnClientPlayerAddTalent(WarPlayer warPlayer)
         {
-            UINodeSystem.instance.CreateUINode<TalentSelectUI3>("UI/War/TianfuNew", null, true, GameRoot.instance.uiRoot.GetChild(3));
+            UINodeSystem.instance.CreateUINode<TalentSelectUI3>("UI/War/TianfuNew", null, true, GameRoot.instance.uiRoot.GetChild(3), null);
         }
 
         public virtual void OnFillClientRole()
@@ -530,7 +530,7 @@ namespace War.ClientMode
                 case Net.NetEventType.DATA_RECEIVE:
                     // The message ID is read from the buffer header to pick the registered
                     // handler.
-                    int msgID = ProtoMsgHeader.GetMsgId(msgNode.msgBytes.GetBuffer());
+                    int msgID = ProtoMsgHeader.GetMsgId(msgNode.msgBytes.GetBuffer(), 0);
                     this.netMsgMap.FireEvent(msgID, msgNode.msgBytes, msgNode.length);
                     break;
                 case Net.NetEventType.CONNECT:

@@ -19,8 +19,8 @@ namespace War.ClientMode
     public abstract partial class WarSinglePlayerMode : WarClientMode
     {
         /// <summary>
-        /// Separate from the base State; Run checks only this field, so subclasses must set it to
-        /// START_GAME.
+        /// Separate from the base State; StartLogic sets START_GAME (the logic runs from then on) and
+        /// Destroy sets END.
         /// </summary>
         public enum State
         {

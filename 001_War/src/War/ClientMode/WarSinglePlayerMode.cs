@@ -25,6 +25,7 @@ namespace War.ClientMode
         {
             __isComplete = true;
             __currentElapse = GameRoot.instance.constantDefine.logicElapse;
+            state = State.START_GAME;
         }
 
         protected void SetRunEnable(bool enable)
@@ -79,6 +80,7 @@ namespace War.ClientMode
         {
             base.Destroy();
             __isComplete = false;
+            state = State.END;
         }
         #endregion
 

@@ -179,9 +179,9 @@ namespace War.GameMode
                 if (modeData.totalUserInfo[i].skinConfigIndex != -1)
                 {
                     skinConfig = skinTable.configs[modeData.totalUserInfo[i].skinConfigIndex];
-                    if (skinConfig.additionalProperty == (int)SkinTable.AdditionalType.AddAttack)
+                    if (skinConfig.additionalProperty == SkinShop.ADDITION_PROPERTY_ATTACK_VALUE)
                         warPlayer.additionAttack += skinConfig.additionalPropertyValue;
-                    else if (skinConfig.additionalProperty == (int)SkinTable.AdditionalType.AddMaxHealth)
+                    else if (skinConfig.additionalProperty == SkinShop.ADDITION_PROPERTY_HP_VALUE)
                         warPlayer.additionMaxHP += skinConfig.additionalPropertyValue;
                 }
 

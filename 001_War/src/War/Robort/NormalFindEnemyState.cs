@@ -260,7 +260,7 @@ namespace War.Robort
                 // teammates are never chosen.
                 if (tWarPlayer != __warPlayer && tWarPlayer.camp != __warPlayer.camp)
                 {
-                    if(!tWarPlayer.roleStateManager.HasState(War.Table.ActionDisableTable.ActionType.DIE) && tWarPlayer.isTarget)
+                    if(!tWarPlayer.roleStateManager.HasState(Table.ActionDisableTable.ActionType.DIE) && tWarPlayer.isTarget)
                         tEnemyList.Add(tWarPlayer);
                 }
             }
@@ -465,7 +465,7 @@ namespace War.Robort
             //检测目标是否死亡  死亡的话切换状态
             WarPlayer tWarPlayer = robort.mainLogic.GetWarPlayerByIndex(__targetPlayerIndex);
             // Checked before re-pathing so the robot never tries to path to a dead target.
-            if (tWarPlayer.roleStateManager.HasState(War.Table.ActionDisableTable.ActionType.DIE))
+            if (tWarPlayer.roleStateManager.HasState(Table.ActionDisableTable.ActionType.DIE))
             {
                 __RobatSwithState(NormalRobot.Enum_RobortState.LostTarget);
                 return;
@@ -509,7 +509,7 @@ namespace War.Robort
                 }
 
                 //判断目标是否死亡 如果死亡 就切换状态
-                if (tWarPlayer.roleStateManager.HasState(War.Table.ActionDisableTable.ActionType.DIE))
+                if (tWarPlayer.roleStateManager.HasState(Table.ActionDisableTable.ActionType.DIE))
                 {
                     __RobatSwithState(NormalRobot.Enum_RobortState.LostTarget);
                     return;

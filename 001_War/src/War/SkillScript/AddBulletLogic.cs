@@ -70,7 +70,7 @@ namespace War.SkillScript
                     bullet.hitTargetRoleHandler += OnBulletHitRole;
                     OnCreateBullet(bullet);
                 }
-            }else if (__skillConfig.targetType == SkillItemTable.TargetType.NO_TARGET_TYPE)
+            }else if (__skillConfig.targetType == SkillTable.Config.MANULA_SEARCH_TARGET)
             {
                 bullet = __mainLogic.skillManager.CreateSkillBulletAttackor(__bulletConfigIndex, -1, __bindRole.index);
                 __bulletInidces.Add(__mainLogic.skillManager.AddSkillNode(bullet));

@@ -47,9 +47,10 @@ namespace War.SkillScript
                 DartScript dartBuff = __mainLogic.bufferManager.bufferPool[buffIndex].scriptLogic as DartScript;
                 dartBuff.attackSuccessfulHandler += OnAttackSuccessful;
                 dartBuff.attackFailHandler += OnAttackFail;
-                // Targets both monsters and players; the radius is the one computed at this
+                // Targets both monsters and players (target flags 4 other-camp players, 128 other-camp
+                // bosses); the radius is the one computed at this
                 // moment, so later bag changes do not affect this buff.
-                dartBuff.SetRadiusAttributes(RoleNodeType.MONSTER | RoleNodeType.PLAYER, 255, currentDartRdius, 1);
+                dartBuff.SetRadiusAttributes(4 | 128, 255, currentDartRdius, 1);
             }
         }
 

@@ -1,4 +1,5 @@
 using Table;
+using Utils;
 using War.AttackorScript;
 using UnityEngine;
 using War.Actor;

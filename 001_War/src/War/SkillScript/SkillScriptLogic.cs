@@ -141,9 +141,9 @@ namespace War.SkillScript
         public void OnFire()
         {
             SkillBag.SkillNode skillNode = __bindRole.skillBag.skillNodes[skillBagIndex];
-            // The inner test wants FIRE_ENABLE, which this outer test excludes, so as written the
-            // else branch always runs.
-            if(skillNode.state == SkillBag.SkillNode.State.NORMAL || skillNode.state == SkillBag.SkillNode.State.TIME_LIMIT_FIRE)
+            // A ready skill (FIRE_ENABLE) starts firing; a multi-step skill in TIME_LIMIT_FIRE takes
+            // the else branch and produces its next result.
+            if(skillNode.state == SkillBag.SkillNode.State.FIRE_ENABLE || skillNode.state == SkillBag.SkillNode.State.TIME_LIMIT_FIRE)
             {
                 if(skillNode.state == SkillBag.SkillNode.State.FIRE_ENABLE)
                 {

@@ -157,7 +157,7 @@ namespace War.UI
 
             var heroSkillNode = __mainRole.skillBag.skillNodes[__mainRole.skillBag.heroSkillNodeIndex];
             var heroConfig = Table.GameTableManager.instance.GetTable<Table.SkillTable>().configs[heroSkillNode.skillConfigIndex];
-            if (heroConfig.skillType == (int)Table.SkillTable.Config.SkillType.Char)
+            if (heroConfig.skillType == Table.SkillTable.Config.SKILL_TYPE_PERSISTENT)
             {
                 heroSkillNode.skillFillAmountChangedHandler += OnSkillAmountChanged;
                 uiEnergyObject.SetActive(true);
@@ -237,13 +237,13 @@ namespace War.UI
             var skillConfig = __skillTable.configs[node.skillConfigIndex];
             switch (skillConfig.lType)
             {
-                case (int)SkillTable.Config.LType.LC: //击技
+                case SkillTable.Config.COMMON_ATTACK: //击技
                     FillSkillItem(index, 0, skillConfig.icon);
                     break;
-                case (int)SkillTable.Config.LType.LS: //大招
+                case SkillTable.Config.ACTIVE_SKILL: //大招
                     FillSkillItem(index, 1, skillConfig.icon);
                     break;
-                case (int)SkillTable.Config.LType.LE: //战技
+                case SkillTable.Config.ITEM_SKILL: //战技
                     // Button 2 and above are the slots for this type. The first free slot is
                     // taken: inactive or not bound to a node. If none is free, the skill gets no
                     // button.
@@ -258,7 +258,7 @@ namespace War.UI
                         }
                     }
                     break;
-                case (int)SkillTable.Config.LType.LP: //被动
+                case SkillTable.Config.PASSIVE_SKILL: //被动
                     FillSkillItem(index, 3, skillConfig.icon);
                     break;
             }

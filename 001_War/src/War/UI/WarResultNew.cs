@@ -90,7 +90,7 @@ namespace War.UI
         #region 游戏内部常量或不变量
 
         public static readonly string prefabPath = "UI/War/WarResultNew/WarResultNew";
-        public static readonly int layer = (int)War.UI.TipLayer.TipLayer_View;
+        public static readonly int layer = CommStaticVariable.PopUp_ThirdHierarchy;
         public static readonly string selfEunm = "WarResultNew";
 
 
@@ -240,14 +240,14 @@ namespace War.UI
             if (msgMap == null)
                 return;
 
-            msgMap.RegisterEvent((int)CMD.NotifyBattleAgainResponseCmd, OnBattleAgainResponse);
-            msgMap.RegisterEvent((int)CMD.NotifyBattleAgainBroadCmd, OnNotifyBattleAgainResponse);
-            msgMap.RegisterEvent((int)CMD.NotifyBattleExitFinishResponseCmd, OnBattleExitFinishResponse);
-            msgMap.RegisterEvent((int)CMD.NotifyBattleExitFinishBroadCmd, OnNotifyBattleExitFinishResponse);
-            msgMap.RegisterEvent((int)CMD.NotifyPvpMatchResponseCmd, OnNotifyMatchResponse);
-            msgMap.RegisterEvent((int)CMD.NotifyPvpMatchCmd, OnBattleMatchResponse);
-            msgMap.RegisterEvent((int)com.zentalia.message.player.CMD.NotifyRareMedalInfoResponseCmd, OnRareMedalInfoResponse);
-            msgMap.RegisterEvent((int)CMD.NotifyWarStart, OnNotifyWarInfoResponse);
+            msgMap.RegisterEvent(40048, OnBattleAgainResponse);
+            msgMap.RegisterEvent(40049, OnNotifyBattleAgainResponse);
+            msgMap.RegisterEvent(40051, OnBattleExitFinishResponse);
+            msgMap.RegisterEvent(40052, OnNotifyBattleExitFinishResponse);
+            msgMap.RegisterEvent(40003, OnNotifyMatchResponse);
+            msgMap.RegisterEvent(40002, OnBattleMatchResponse);
+            msgMap.RegisterEvent(30089, OnRareMedalInfoResponse);
+            msgMap.RegisterEvent(40034, OnNotifyWarInfoResponse);
         }
 
         // 移除所有监听
@@ -264,13 +264,13 @@ namespace War.UI
 
             // NotifyRareMedalInfoResponseCmd is registered in __AddEventLister but not removed
             // here.
-            msgMap.UnRegisterMessage((int)CMD.NotifyBattleAgainResponseCmd, OnBattleAgainResponse);
-            msgMap.UnRegisterMessage((int)CMD.NotifyBattleAgainBroadCmd, OnNotifyBattleAgainResponse);
-            msgMap.UnRegisterMessage((int)CMD.NotifyBattleExitFinishResponseCmd, OnBattleExitFinishResponse);
-            msgMap.UnRegisterMessage((int)CMD.NotifyBattleExitFinishBroadCmd, OnNotifyBattleExitFinishResponse);
-            msgMap.UnRegisterMessage((int)CMD.NotifyPvpMatchResponseCmd, OnNotifyMatchResponse);
-            msgMap.UnRegisterMessage((int)CMD.NotifyPvpMatchCmd, OnBattleMatchResponse);
-            msgMap.UnRegisterMessage((int)CMD.NotifyWarStart, OnNotifyWarInfoResponse);
+            msgMap.UnRegisterMessage(40048, OnBattleAgainResponse);
+            msgMap.UnRegisterMessage(40049, OnNotifyBattleAgainResponse);
+            msgMap.UnRegisterMessage(40051, OnBattleExitFinishResponse);
+            msgMap.UnRegisterMessage(40052, OnNotifyBattleExitFinishResponse);
+            msgMap.UnRegisterMessage(40003, OnNotifyMatchResponse);
+            msgMap.UnRegisterMessage(40002, OnBattleMatchResponse);
+            msgMap.UnRegisterMessage(40034, OnNotifyWarInfoResponse);
         }
 
         // 复合组建卸载
@@ -462,7 +462,7 @@ namespace War.UI
             Debug.Log("加载战斗加载战斗加载战斗");
             __NotifyWarInfoResponse = ProtoMsgHeader.GetMsg<NotifyWarInfoResponse>(memStream, length);
             GameWarSystem.GetWarSystem().clientMode.Destroy();
-            GameRoot.instance.SetGameState((int)GameState.BATTLE, __NotifyWarInfoResponse);
+            GameRoot.instance.SetGameState((int)GameState.LOAD_BATTLE, __NotifyWarInfoResponse);
         }
 
         #endregion

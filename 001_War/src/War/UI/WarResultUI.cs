@@ -506,10 +506,10 @@ namespace War.UI
         {
             Debug.Log("OnAdBattleRewardResponse   ");
            
-            Logic.LogicSystem.Single.netMsgMap.UnRegisterEvent((int)PBMessage.CommandId.BATTLE_FINISH_AD_REWARD_RESPONSE);
+            Logic.LogicSystem.Single.netMsgMap.UnRegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.BattleFinishADRewardResponse);
             BattleFinishADRewardResponse msg = Message.ProtoMsgHeader.GetMsg<BattleFinishADRewardResponse>(memStream, length);
             GameRoot.instance.gamePlayer.adBattleNum = msg.adNum;
-            if (msg.state != ASSETRESULT.ASSETRESULT_SUCCESS)
+            if (msg.state != com.zentalia.message.ErrorCode.SUCCESS)
             {
                 Home.MessageBox.Instance().ShowMsgBox(Logic.CommMethod.GetStrLanguage((int)msg.state));
             }

@@ -46,7 +46,7 @@ namespace War.UI
         public void OnInfomationClick()
         {
             // Opens the team info panel under the third child of the UI root.
-            UINodeSystem.instance.CreateUINode<TeamInfoUI>("UI/War/TeamInfo", null, true, GameRoot.instance.uiRoot.transform.GetChild(2));
+            UINodeSystem.instance.CreateUINode<TeamInfoUI>("UI/War/TeamInfo", null, true, GameRoot.instance.uiRoot.transform.GetChild(2), null);
         }
     }
 }

@@ -7,7 +7,7 @@ using ProtoBuf; using ProtoBuf.Meta;
         /// for a field equal to its default. value must be a non-null instance of exactly
         /// NotifySecretChatResponse.
         /// </summary>
-        private static void Write0NotifySecretChatResponse(object value, ProtoWriter dest)
+        private static void Write(com.zentalia.message.chat.NotifySecretChatResponse value, ProtoWriter dest)
         {
             // The cast runs before the type check. An unrelated type fails here with
             // InvalidCastException. A null value passes the cast and then fails on value.GetType()
@@ -28,7 +28,7 @@ using ProtoBuf; using ProtoBuf.Meta;
                 // The header goes out before the switch checks the code. When the default branch
                 // throws, dest already holds a field-1 tag (0x08) with no value after it, so a
                 // caller that catches the exception is left with a partly written message in dest.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // Every case writes the same number it matched, so the wire value is the enum's
                 // int value and the switch serves only as the list of allowed codes. As a varint,
                 // codes up to 16383 take two bytes and codes from 16384 up take three. For

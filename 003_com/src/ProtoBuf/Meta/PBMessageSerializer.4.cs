@@ -13,7 +13,7 @@ using ProtoBuf; using ProtoBuf.Meta;
             // Field 1 is left out when cmd equals this default, so a reader that sees no field 1
             // must supply that value itself.
             if ((obj.cmd != com.zentalia.message.ProtobufMessageCommand.ProtobufMessageCmd_RemoveMailResponse)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 if (System.Enum.IsDefined(typeof(com.zentalia.message.ProtobufMessageCommand), obj.cmd)) {
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(obj.cmd)), dest);
                 }

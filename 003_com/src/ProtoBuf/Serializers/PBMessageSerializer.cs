@@ -994,20 +994,20 @@ using ProtoBuf; using ProtoBuf.Meta;
           case com.zentalia.message.ErrorCode.SUCCESS:
             ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
             break;
-          case com.zentalia.message.ErrorCode.OK:
+          case com.zentalia.message.ErrorCode.CLIENT_MSG_ERROR:
             // Negative values are written through WriteInt32. A protobuf int32 varint sign-extends
             // a negative number to 64 bits, so each of these takes 10 bytes on the wire, for
             // example -10. The reader must decode field 2 as int32 (not as sint32 zigzag) to get
             // the value back.
             ProtoBuf.ProtoWriter.WriteInt32(((int)(-10)), dest);
             break;
-          case com.zentalia.message.ErrorCode.CLIENT_MSG_ERROR:
+          case com.zentalia.message.ErrorCode.DB_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(((int)(-100)), dest);
             break;
           case com.zentalia.message.ErrorCode.ERROR_HM_VALID_CODE:
             ProtoBuf.ProtoWriter.WriteInt32(((int)(-101)), dest);
             break;
-          case com.zentalia.message.ErrorCode.REDIS_ERROR:
+          case com.zentalia.message.ErrorCode.LOST_CENTER_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(((int)(-201)), dest);
             break;
           case com.zentalia.message.ErrorCode.WebcastUserNotExists:
@@ -1346,7 +1346,7 @@ using ProtoBuf; using ProtoBuf.Meta;
           case com.zentalia.message.ErrorCode.ERROR_TREND_IS_REPORT:
             ProtoBuf.ProtoWriter.WriteInt32(((int)(241)), dest);
             break;
-          case com.zentalia.message.ErrorCode.PROP_EXP_NOT_ENOUGH:
+          case com.zentalia.message.ErrorCode.GOODS_NOT_EXIST:
             ProtoBuf.ProtoWriter.WriteInt32(((int)(242)), dest);
             break;
           case com.zentalia.message.ErrorCode.REPORT_REASON_NOT_EXIST:

@@ -119,7 +119,7 @@ namespace DG.Tweening
 
         internal Sequence() : base(0f) { ease = Ease.Linear; }
 
-        internal void Append(Tween tween)
+        internal void AppendTween(Tween tween)
         {
             tween.sequenced = true;
             m_Items.Add((duration, tween));
@@ -182,7 +182,7 @@ namespace DG.Tweening
 
         public static Sequence Append(this Sequence s, Tween t)
         {
-            s.Append(t);
+            s.AppendTween(t);
             return s;
         }
     }
@@ -195,5 +195,7 @@ namespace DG.Tweening
             if (t == null) return;
             t.DoKill(complete);
         }
+
+        public static bool IsComplete(this Tween t) => t.complete;
     }
 }

@@ -65,9 +65,32 @@ namespace RTL
                     i++;
                 }
             }
+            if (FixTextTags) SwapTagPairs(tokens);
             var sb = new StringBuilder(line.Length);
             for (int t = tokens.Count - 1; t >= 0; t--) sb.Append(tokens[t]);
             return sb.ToString();
+        }
+
+        // Reversed, a closing tag would come before its opening one: each matched pair trades places.
+        static void SwapTagPairs(List<string> tokens)
+        {
+            var open = new List<int>();
+            for (int t = 0; t < tokens.Count; t++)
+            {
+                string s = tokens[t];
+                if (s.Length < 3 || s[0] != '<') continue;
+                if (s[1] != '/') open.Add(t);
+                else
+                {
+                    string name = s.Substring(2, s.Length - 3);
+                    int k = open.FindLastIndex(o => tokens[o].Substring(1).StartsWith(name));
+                    if (k < 0) continue;
+                    int o2 = open[k];
+                    open.RemoveRange(k, open.Count - k);
+                    tokens[t] = tokens[o2];
+                    tokens[o2] = s;
+                }
+            }
         }
 
         bool IsLeftToRight(char c) => !IsRTLCharacter(c) && char.IsLetterOrDigit(c);

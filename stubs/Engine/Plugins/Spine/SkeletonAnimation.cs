@@ -13,12 +13,25 @@ namespace Spine.Unity
 
         Skeleton m_Skeleton;
         AnimationState m_State;
+        // instance id of the component that made the skeleton: a copy made by Instantiate makes its own
+        int m_MadeBy;
 
         public Dictionary<Material, Material> CustomMaterialOverride { get; } = new Dictionary<Material, Material>();
 
-        public Skeleton Skeleton => m_Skeleton ??= new Skeleton();
-        public AnimationState AnimationState => m_State ??= new AnimationState(new AnimationStateData(new SkeletonData()));
+        public Skeleton Skeleton => Initialize().m_Skeleton;
+        public AnimationState AnimationState => Initialize().m_State;
         public AnimationState state => AnimationState;
+
+        SkeletonAnimation Initialize()
+        {
+            if (m_MadeBy != GetInstanceID())
+            {
+                m_MadeBy = GetInstanceID();
+                m_Skeleton = new Skeleton();
+                m_State = new AnimationState(new AnimationStateData(new SkeletonData()));
+            }
+            return this;
+        }
 
         // Track 0's animation; setting another name plays it there with the current loop setting, an empty one clears it.
         public string AnimationName
@@ -34,19 +47,32 @@ namespace Spine.Unity
 
         void Update()
         {
-            m_State?.Update(Time.deltaTime * timeScale);
+            if (m_MadeBy == GetInstanceID()) m_State.Update(Time.deltaTime * timeScale);
         }
     }
 
     public class SkeletonGraphic : MaskableGraphic
     {
         AnimationState m_State;
+        // instance id of the component that made the state: a copy made by Instantiate makes its own
+        int m_MadeBy;
 
-        public AnimationState AnimationState => m_State ??= new AnimationState(new AnimationStateData(new SkeletonData()));
+        public AnimationState AnimationState
+        {
+            get
+            {
+                if (m_MadeBy != GetInstanceID())
+                {
+                    m_MadeBy = GetInstanceID();
+                    m_State = new AnimationState(new AnimationStateData(new SkeletonData()));
+                }
+                return m_State;
+            }
+        }
 
         void Update()
         {
-            m_State?.Update(Time.deltaTime);
+            if (m_MadeBy == GetInstanceID()) m_State.Update(Time.deltaTime);
         }
     }
 }

@@ -22,7 +22,6 @@ namespace Unity.Collections
             if (options == NativeArrayOptions.ClearMemory) new Span<byte>(m_Buffer, (int)bytes).Clear();
         }
         public int Length => m_Length;
-        public bool IsCreated => m_Buffer != null;
         public T this[int index]
         {
             get { Check(index); return Unsafe.Read<T>((byte*)m_Buffer + (long)index * Unsafe.SizeOf<T>()); }
@@ -36,7 +35,6 @@ namespace Unity.Collections
             m_Buffer = null;
             m_Length = 0;
         }
-        public T[] ToArray() { var a = new T[m_Length]; for (int i = 0; i < m_Length; i++) a[i] = this[i]; return a; }
     }
 
     public unsafe struct NativeList<T> : IDisposable where T : struct
@@ -50,8 +48,6 @@ namespace Unity.Collections
             m_Data = new Data { items = new NativeArray<T>(Math.Max(1, initialCapacity), allocator) };
         }
         public int Length => m_Data.length;
-        public int Capacity => m_Data.items.Length;
-        public bool IsCreated => m_Data != null && m_Data.items.IsCreated;
         public T this[int index]
         {
             get { Check(index); return m_Data.items[index]; }
@@ -75,7 +71,6 @@ namespace Unity.Collections
             m_Data.items[index] = m_Data.items[m_Data.length - 1];
             m_Data.length--;
         }
-        public void Clear() => m_Data.length = 0;
         public void Dispose() => m_Data.items.Dispose();
     }
 }

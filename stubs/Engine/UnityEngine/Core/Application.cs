@@ -1,27 +1,14 @@
-// Stand-in for the Unity engine: Application (paths to local folders, platform, log callback) and PlayerPrefs kept in a file.
+// Stand-in for the Unity engine: Application (paths to local folders, version, quit) and PlayerPrefs kept in a file.
 using System;
 using System.Collections.Generic;
 using System.IO;
 
 namespace UnityEngine
 {
-    public enum RuntimePlatform { OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8, Android = 11, LinuxPlayer = 13, LinuxEditor = 16, WebGLPlayer = 17 }
-    public enum SystemLanguage { Afrikaans, Arabic, Basque, Belarusian, Bulgarian, Catalan, Chinese, Czech, Danish, Dutch, English, Estonian, Faroese, Finnish, French, German, Greek, Hebrew, Hugarian, Icelandic, Indonesian, Italian, Japanese, Korean, Latvian, Lithuanian, Norwegian, Polish, Portuguese, Romanian, Russian, SerboCroatian, Slovak, Slovenian, Spanish, Swedish, Thai, Turkish, Ukrainian, Vietnamese, ChineseSimplified, ChineseTraditional, Unknown, Hungarian = 18 }
     public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
-    public enum ThreadPriority { Low = 0, BelowNormal = 1, Normal = 2, High = 4 }
 
     public static class Application
     {
-        public delegate void LogCallback(string condition, string stackTrace, LogType type);
-        public static event LogCallback logMessageReceived;
-        public static event LogCallback logMessageReceivedThreaded;
-        public static event Action quitting;
-        public static event Action<bool> focusChanged;
-        internal static void RaiseLog(string message, string stack, LogType type)
-        {
-            logMessageReceived?.Invoke(message, stack, type);
-            logMessageReceivedThreaded?.Invoke(message, stack, type);
-        }
 
         static string Dir(string env, string name)
         {
@@ -31,34 +18,17 @@ namespace UnityEngine
             return d.Replace('\\', '/');
         }
         public static string persistentDataPath => Dir("UNITY_PERSISTENT_DATA", "PersistentData");
-        public static string temporaryCachePath => Dir("UNITY_TEMP_CACHE", "TemporaryCache");
-        public static string dataPath => Directory.GetCurrentDirectory().Replace('\\', '/');
         public static string streamingAssetsPath => Path.Combine(Path.GetDirectoryName(Resources.Root) ?? ".", "StreamingAssets").Replace('\\', '/');
-        public static RuntimePlatform platform => RuntimePlatform.LinuxPlayer;
-        public static bool isEditor => false;
-        public static bool isMobilePlatform => false;
-        public static bool isConsolePlatform => false;
-        public static bool isPlaying => true;
-        public static bool isFocused => true;
         public static bool runInBackground { get; set; } = true;
         public static int targetFrameRate { get; set; } = -1;
         public static string version => Environment.GetEnvironmentVariable("UNITY_APP_VERSION") ?? "1.0.0";
-        public static string unityVersion => "2020.3.0f1";
-        public static string identifier => "com.game.war";
-        public static string productName => "War";
-        public static string companyName => "DefaultCompany";
-        public static SystemLanguage systemLanguage => SystemLanguage.English;
         public static NetworkReachability internetReachability => NetworkReachability.ReachableViaLocalAreaNetwork;
-        public static ThreadPriority backgroundLoadingPriority { get; set; } = ThreadPriority.Normal;
-        public static bool quitRequested { get; private set; }
-        public static void Quit() => Quit(0);
-        public static void Quit(int exitCode)
+        // the player ends: the behaviours get OnApplicationQuit, then the process exits
+        public static void Quit()
         {
-            quitRequested = true;
-            quitting?.Invoke();
             foreach (var mb in EngineHost.s_Behaviours.ToArray()) EngineHost.SendMessageTo(mb, "OnApplicationQuit");
+            Environment.Exit(0);
         }
-        public static void OpenURL(string url) => Debug.Log("OpenURL: " + url);
     }
 
     public static class PlayerPrefs
@@ -113,8 +83,6 @@ namespace UnityEngine
         public static string GetString(string key) => GetString(key, "");
         public static string GetString(string key, string defaultValue) { var v = Get(key); return v != null && v[0] == 's' ? v.Substring(1) : defaultValue; }
         public static bool HasKey(string key) => Get(key) != null;
-        public static void DeleteKey(string key) { lock (typeof(PlayerPrefs)) { if (Values.Remove(key)) Save(); } }
-        public static void DeleteAll() { lock (typeof(PlayerPrefs)) { Values.Clear(); Save(); } }
         public static void Save()
         {
             lock (typeof(PlayerPrefs))

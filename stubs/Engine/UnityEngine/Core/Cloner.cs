@@ -51,7 +51,7 @@ namespace UnityEngine
         }
 
         // brings the finished copy into the scene (Awake/OnEnable of its active behaviours)
-        internal static void Finish(GameObject clone, Dictionary<Object, Object> map)
+        internal static void Finish(GameObject clone)
         {
             if (!clone.m_InScene) EngineHost.BringIntoScene(clone);
         }
@@ -89,6 +89,28 @@ namespace UnityEngine
             if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) return depth == 0 && IsSerializableType(t.GetGenericArguments()[0], depth + 1);
             if (t.IsGenericType && !typeof(Events.UnityEventBase).IsAssignableFrom(t)) return false;
             return t.IsValueType ? (t.Assembly == s_Engine || (t.Attributes & TypeAttributes.Serializable) != 0) : (t.Attributes & TypeAttributes.Serializable) != 0;
+        }
+
+        // what the engine's serializer gives a new script: serialized strings are "", arrays and lists empty,
+        // serializable classes and events created
+        internal static void ApplySerializedDefaults(object obj, int depth)
+        {
+            if (depth > 7) return;
+            for (var t = obj.GetType(); t != null && !IsBookkeeping(t) && t != typeof(object) && t.Assembly != s_Engine; t = t.BaseType)
+                foreach (var f in t.GetFields(Fields))
+                {
+                    if (!IsSerialized(f) || f.GetValue(obj) != null) continue;
+                    var ft = f.FieldType;
+                    if (ft == typeof(string)) f.SetValue(obj, "");
+                    else if (ft.IsArray) f.SetValue(obj, Array.CreateInstance(ft.GetElementType(), 0));
+                    else if (typeof(Object).IsAssignableFrom(ft)) continue;
+                    else if (!ft.IsValueType && !ft.IsAbstract && ft.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null)
+                    {
+                        var v = Activator.CreateInstance(ft, true);
+                        if (!(v is IList) && !(v is Events.UnityEventBase)) ApplySerializedDefaults(v, depth + 1);
+                        f.SetValue(obj, v);
+                    }
+                }
         }
 
         static object Map(object value, Dictionary<Object, Object> map, bool engine, int depth)

@@ -26,29 +26,24 @@ namespace UnityEngine
         /// <summary>Runs one frame of the player loop and advances Time by deltaTime seconds.</summary>
         public static void RunFrame(float deltaTime)
         {
-            Time.unscaledDeltaTime = deltaTime;
-            Time.unscaledTime += deltaTime;
-            float dt = Math.Min(deltaTime, Time.maximumDeltaTime) * Time.timeScale;
+            float dt = Math.Min(deltaTime, Time.MaximumDeltaTime) * Time.timeScale;
             Time.deltaTime = dt;
             Time.time += dt;
-            Time.frameCount++;
+            Time.s_FrameCount++;
 
             SceneManagement.SceneManager.ProcessPending();
             RunStarts();
 
+            // FixedUpdate runs once per fixed step of game time that passed (deltaTime reads the fixed step meanwhile)
             s_FixedAccumulator += dt;
-            var fixedDt = Time.fixedDeltaTime;
-            for (int steps = 0; fixedDt > 0f && s_FixedAccumulator >= fixedDt && steps < 10; steps++)
+            for (int steps = 0; s_FixedAccumulator >= Time.FixedDeltaTime && steps < 10; steps++)
             {
-                s_FixedAccumulator -= fixedDt;
-                Time.fixedTime += fixedDt;
-                Time.inFixedTimeStep = true;
-                var dtSave = Time.deltaTime; Time.deltaTime = fixedDt;
+                s_FixedAccumulator -= Time.FixedDeltaTime;
+                Time.deltaTime = Time.FixedDeltaTime;
                 Broadcast("FixedUpdate");
-                Time.deltaTime = dtSave;
-                Time.inFixedTimeStep = false;
+                Time.deltaTime = dt;
             }
-            if (s_FixedAccumulator > fixedDt * 10f) s_FixedAccumulator = 0f;
+            if (s_FixedAccumulator > Time.FixedDeltaTime * 10f) s_FixedAccumulator = 0f;
 
             Broadcast("Update");
             RunFrameActions();
@@ -93,16 +88,24 @@ namespace UnityEngine
             }
         }
 
-        internal static bool SendMessageTo(Object target, string name) => SendMessageTo(target, name, null);
-        internal static bool SendMessageTo(Object target, string name, object arg)
+        // calls the parameterless method of that name (public or not) as the engine calls its messages; an IEnumerator result runs as a coroutine
+        internal static void SendMessageTo(Object target, string name)
         {
-            var m = (arg != null ? FindMethod(target.GetType(), name, 1) : null) ?? FindMethod(target.GetType(), name, 0);
-            if (m == null && arg == null) m = FindMethod(target.GetType(), name, 1);
-            if (m == null) return false;
-            var ps = m.GetParameters();
-            object result = Call(target, m, ps.Length == 0 ? null : new[] { arg ?? (ps[0].ParameterType.IsValueType ? Activator.CreateInstance(ps[0].ParameterType) : null) });
-            if (result is IEnumerator e && target is MonoBehaviour mb && mb.m_GameObject.activeInHierarchy) StartCoroutine(mb, e, null);
-            return true;
+            var m = FindMethod(target.GetType(), name, 0);
+            if (m == null) return;
+            object result = Call(target, m, null);
+            if (result is IEnumerator e && target is MonoBehaviour mb && mb.m_GameObject.activeInHierarchy) StartCoroutine(mb, e);
+        }
+
+        // UnitySendMessage from the platform side: each active script with a method of that name taking one string gets it
+        internal static void SendMessageToAll(string name, string message)
+        {
+            foreach (var mb in s_Behaviours.ToArray())
+            {
+                if (mb.m_Destroyed || !mb.m_GameObject.activeInHierarchy) continue;
+                var m = FindMethod(mb.GetType(), name, 1);
+                if (m != null && m.GetParameters()[0].ParameterType == typeof(string)) Call(mb, m, new object[] { message });
+            }
         }
 
         static object Call(Object target, MethodInfo m, object[] args)
@@ -205,21 +208,9 @@ namespace UnityEngine
         {
             if (go.m_InScene) return;
             go.m_InScene = true;
-            go.m_SceneHandle = SceneManagement.SceneManager.s_ActiveHandle;
             s_GameObjects.Add(go);
             foreach (var c in go.m_Components) if (c is MonoBehaviour mb) s_Behaviours.Add(mb);
             foreach (var child in go.m_Transform.m_Children) Register(child.m_GameObject);
-        }
-
-        internal static int RootIndex(Transform t)
-        {
-            int i = 0;
-            foreach (var go in s_GameObjects)
-            {
-                if (go.m_Transform == t) return i;
-                if (go.m_Transform.m_Parent == null) i++;
-            }
-            return 0;
         }
 
         internal static IEnumerable<Object> SceneObjects(Type type, bool includeInactive)
@@ -296,9 +287,9 @@ namespace UnityEngine
         }
 
         // ---- coroutines ----
-        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine, string methodName)
+        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
         {
-            var c = new Coroutine(owner, routine, methodName);
+            var c = new Coroutine(owner, routine);
             owner.m_Coroutines.Add(c);
             s_Coroutines.Add(c);
             Step(c);
@@ -328,7 +319,7 @@ namespace UnityEngine
                 var y = top.Current;
                 if (y is IEnumerator nested) { c.m_Stack.Push(nested); continue; }
                 c.m_Wait = y;
-                c.m_WaitFrame = Time.frameCount;
+                c.m_WaitFrame = Time.s_FrameCount;
                 if (y is WaitForSeconds w) c.m_WaitUntil = Time.time + w.m_Seconds;
                 return;
             }
@@ -340,12 +331,12 @@ namespace UnityEngine
             switch (y)
             {
                 case WaitForEndOfFrame _: return s_EndOfFrame;
-                case WaitForSeconds _: return Time.time >= c.m_WaitUntil && Time.frameCount > c.m_WaitFrame;
+                case WaitForSeconds _: return Time.time >= c.m_WaitUntil && Time.s_FrameCount > c.m_WaitFrame;
                 case Coroutine other: return other.m_Done;
                 case AsyncOperation op: return op.isDone;
                 case CustomYieldInstruction ci:
                     try { return !ci.keepWaiting; } catch (Exception e) { Debug.LogException(e); c.Stop(); return false; }
-                default: return Time.frameCount > c.m_WaitFrame;
+                default: return Time.s_FrameCount > c.m_WaitFrame;
             }
         }
 

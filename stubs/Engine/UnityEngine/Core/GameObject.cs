@@ -12,7 +12,6 @@ namespace UnityEngine
         // false for a prefab asset (Resources.Load): its behaviours get no messages until it is instantiated
         internal bool m_InScene;
         internal bool m_DontDestroy;
-        internal int m_SceneHandle;
         // how deep this blank placeholder child sits under the placeholder that made it
         internal int m_PlaceholderDepth;
 
@@ -26,7 +25,6 @@ namespace UnityEngine
         {
             this.name = name;
             m_InScene = inScene;
-            m_SceneHandle = SceneManagement.SceneManager.s_ActiveHandle;
             m_Transform = new RectTransform();
             m_Transform.m_GameObject = this;
             m_Components.Add(m_Transform);
@@ -37,8 +35,6 @@ namespace UnityEngine
         public GameObject gameObject => this;
         public string tag { get; set; } = "Untagged";
         public int layer { get; set; }
-        public bool isStatic { get; set; }
-        public SceneManagement.Scene scene => new SceneManagement.Scene(m_SceneHandle);
         public bool CompareTag(string tag) => this.tag == tag;
 
         public bool activeSelf => m_ActiveSelf;
@@ -51,7 +47,6 @@ namespace UnityEngine
                 return true;
             }
         }
-        [Obsolete] public bool active { get => activeInHierarchy; set => SetActive(value); }
 
         public void SetActive(bool value)
         {
@@ -72,8 +67,8 @@ namespace UnityEngine
             c.m_Placeholder = m_Placeholder;
             m_Components.Add(c);
             foreach (RequireComponent req in componentType.GetCustomAttributes(typeof(RequireComponent), true))
-                foreach (var rt in new[] { req.m_Type0, req.m_Type1, req.m_Type2 })
-                    if (rt != null && !rt.IsAbstract && GetComponent(rt) == null) AddComponent(rt);
+                if (!req.m_Type0.IsAbstract && Find(req.m_Type0) == null) AddComponent(req.m_Type0);
+            if (c is MonoBehaviour) Cloner.ApplySerializedDefaults(c, 0);
             if (m_Placeholder) Placeholders.FillFields(c);
             EngineHost.OnComponentAdded(c);
             return c;
@@ -90,28 +85,21 @@ namespace UnityEngine
         internal Component FindOrAdd(Type type)
         {
             var c = Find(type);
-            if (c == null && m_Placeholder && Placeholders.CanAdd(type)) c = AddComponent(type);
+            if (c == null && m_Placeholder && Placeholders.Addable(type) != null) c = AddComponent(Placeholders.Addable(type));
             return c;
         }
 
         public T GetComponent<T>() => (T)(object)FindOrAdd(typeof(T));
         public Component GetComponent(Type type) => FindOrAdd(type);
-        public Component GetComponent(string type)
-        {
-            foreach (var c in m_Components)
-                if (!c.m_Destroyed && (c.GetType().Name == type || c.GetType().FullName == type)) return c;
-            return null;
-        }
         public bool TryGetComponent<T>(out T component) { component = (T)(object)Find(typeof(T)); return component != null; }
         public bool TryGetComponent(Type type, out Component component) { component = Find(type); return component != null; }
 
         public T GetComponentInChildren<T>() => GetComponentInChildren<T>(false);
         public T GetComponentInChildren<T>(bool includeInactive) => (T)(object)GetComponentInChildren(typeof(T), includeInactive);
-        public Component GetComponentInChildren(Type type) => GetComponentInChildren(type, false);
         public Component GetComponentInChildren(Type type, bool includeInactive)
         {
             var c = FindInChildren(type, includeInactive);
-            if (c == null && m_Placeholder && Placeholders.CanAdd(type)) c = AddComponent(type);
+            if (c == null && m_Placeholder && Placeholders.Addable(type) != null) c = AddComponent(Placeholders.Addable(type));
             return c;
         }
         Component FindInChildren(Type type, bool includeInactive)
@@ -126,10 +114,7 @@ namespace UnityEngine
             }
             return null;
         }
-
-        public T GetComponentInParent<T>() => GetComponentInParent<T>(false);
         public T GetComponentInParent<T>(bool includeInactive) => (T)(object)GetComponentInParent(typeof(T), includeInactive);
-        public Component GetComponentInParent(Type type) => GetComponentInParent(type, false);
         public Component GetComponentInParent(Type type, bool includeInactive)
         {
             for (var t = m_Transform; t != null; t = t.m_Parent)
@@ -147,61 +132,13 @@ namespace UnityEngine
             results.Clear();
             foreach (var c in m_Components) if (!c.m_Destroyed && c is T t) results.Add(t);
         }
-        public Component[] GetComponents(Type type)
-        {
-            var l = new List<Component>();
-            foreach (var c in m_Components) if (!c.m_Destroyed && type.IsInstanceOfType(c)) l.Add(c);
-            return l.ToArray();
-        }
-
-        public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
         public T[] GetComponentsInChildren<T>(bool includeInactive) { var l = new List<T>(); GetComponentsInChildren(includeInactive, l); return l.ToArray(); }
-        public void GetComponentsInChildren<T>(List<T> results) => GetComponentsInChildren(false, results);
         public void GetComponentsInChildren<T>(bool includeInactive, List<T> results) { results.Clear(); CollectChildren(includeInactive, results); }
-        public Component[] GetComponentsInChildren(Type type, bool includeInactive = false)
-        {
-            var l = new List<Component>();
-            CollectChildren(includeInactive, l);
-            return l.FindAll(type.IsInstanceOfType).ToArray();
-        }
         void CollectChildren<T>(bool includeInactive, List<T> results)
         {
             if (!includeInactive && !activeInHierarchy) return;
             foreach (var c in m_Components) if (!c.m_Destroyed && c is T t) results.Add(t);
             foreach (var child in m_Transform.m_Children) child.m_GameObject.CollectChildren(includeInactive, results);
-        }
-
-        public T[] GetComponentsInParent<T>() => GetComponentsInParent<T>(false);
-        public T[] GetComponentsInParent<T>(bool includeInactive) { var l = new List<T>(); GetComponentsInParent(includeInactive, l); return l.ToArray(); }
-        public void GetComponentsInParent<T>(bool includeInactive, List<T> results)
-        {
-            results.Clear();
-            for (var t = m_Transform; t != null; t = t.m_Parent)
-            {
-                if (!includeInactive && !t.m_GameObject.activeInHierarchy) continue;
-                foreach (var c in t.m_GameObject.m_Components) if (!c.m_Destroyed && c is T x) results.Add(x);
-            }
-        }
-
-        // ---- messages ----
-        public void SendMessage(string methodName) => SendMessage(methodName, null, SendMessageOptions.RequireReceiver);
-        public void SendMessage(string methodName, object value) => SendMessage(methodName, value, SendMessageOptions.RequireReceiver);
-        public void SendMessage(string methodName, SendMessageOptions options) => SendMessage(methodName, null, options);
-        public void SendMessage(string methodName, object value, SendMessageOptions options)
-        {
-            bool any = false;
-            foreach (var c in m_Components.ToArray())
-                if (c is MonoBehaviour mb && !c.m_Destroyed) any |= EngineHost.SendMessageTo(mb, methodName, value);
-            if (!any && options == SendMessageOptions.RequireReceiver) Debug.LogError("SendMessage " + methodName + " has no receiver!");
-        }
-        public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-        {
-            for (var t = m_Transform; t != null; t = t.m_Parent) t.m_GameObject.SendMessage(methodName, value, SendMessageOptions.DontRequireReceiver);
-        }
-        public void BroadcastMessage(string methodName, object parameter = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-        {
-            SendMessage(methodName, parameter, SendMessageOptions.DontRequireReceiver);
-            foreach (var child in m_Transform.m_Children.ToArray()) child.m_GameObject.BroadcastMessage(methodName, parameter, options);
         }
 
         // ---- Find ----
@@ -222,19 +159,6 @@ namespace UnityEngine
             }
             return null;
         }
-        public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
-        public static GameObject FindGameObjectWithTag(string tag)
-        {
-            foreach (var go in EngineHost.s_GameObjects)
-                if (!go.m_Destroyed && go.activeInHierarchy && go.tag == tag) return go;
-            return null;
-        }
-        public static GameObject[] FindGameObjectsWithTag(string tag) =>
-            EngineHost.s_GameObjects.FindAll(go => !go.m_Destroyed && go.activeInHierarchy && go.tag == tag).ToArray();
 
-        public static GameObject CreatePrimitive(PrimitiveType type) => new GameObject(type.ToString());
     }
-
-    public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
-    public enum PrimitiveType { Sphere, Capsule, Cylinder, Cube, Plane, Quad }
 }

@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine: Physics queries over the colliders in the scene (spheres and boxes, no physics simulation),
-// colliders, rigidbodies as plain holders, LayerMask.
+// Stand-in for the Unity engine: Physics queries over the colliders in the scene (each taken as its bounding sphere; no physics
+// simulation), colliders and LayerMask.
 using System;
 using System.Collections.Generic;
 
@@ -9,9 +9,6 @@ namespace UnityEngine
     {
         int m_Mask;
         static readonly string[] s_Names = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
-        public int value { get => m_Mask; set => m_Mask = value; }
-        public static implicit operator int(LayerMask mask) => mask.m_Mask;
-        public static implicit operator LayerMask(int intVal) => new LayerMask { m_Mask = intVal };
         // layers past the built-in ones are numbered by name, from 8 up, in the order first asked
         static readonly List<string> s_User = new List<string>();
         public static int NameToLayer(string layerName)
@@ -25,8 +22,6 @@ namespace UnityEngine
                 return 8 + s_User.IndexOf(layerName);
             }
         }
-        public static string LayerToName(int layer) => layer >= 0 && layer < s_Names.Length ? s_Names[layer] : layer >= 8 && layer - 8 < s_User.Count ? s_User[layer - 8] : "";
-        public static int GetMask(params string[] layerNames) { int m = 0; foreach (var n in layerNames) { int l = NameToLayer(n); if (l >= 0) m |= 1 << l; } return m; }
     }
 
     public struct RaycastHit
@@ -35,22 +30,14 @@ namespace UnityEngine
         public Vector3 normal { get; set; }
         public float distance { get; set; }
         public Collider collider { get; set; }
-        public Transform transform => collider != null ? collider.transform : null;
-        public Rigidbody rigidbody => collider != null ? collider.attachedRigidbody : null;
     }
-
-    public enum QueryTriggerInteraction { UseGlobal, Ignore, Collide }
-    public enum ForceMode { Force = 0, Acceleration = 5, Impulse = 1, VelocityChange = 2 }
 
     public class Collider : Component
     {
         public bool enabled { get; set; } = true;
-        public bool isTrigger { get; set; }
-        public Rigidbody attachedRigidbody => GetComponentInParent<Rigidbody>();
         // world-space sphere that bounds this collider
         internal virtual float Radius => 0.5f;
         internal virtual Vector3 Center => transform.position;
-        public Bounds bounds => new Bounds(Center, Vector3.one * Radius * 2f);
     }
     public class SphereCollider : Collider
     {
@@ -59,44 +46,11 @@ namespace UnityEngine
         internal override float Radius { get { var s = transform.lossyScale; return radius * Mathf.Max(Mathf.Abs(s.x), Mathf.Max(Mathf.Abs(s.y), Mathf.Abs(s.z))); } }
         internal override Vector3 Center => transform.TransformPoint(center);
     }
-    public class BoxCollider : Collider
-    {
-        public Vector3 size { get; set; } = Vector3.one;
-        public Vector3 center { get; set; }
-        internal override float Radius => Vector3.Scale(size, transform.lossyScale).magnitude * 0.5f;
-        internal override Vector3 Center => transform.TransformPoint(center);
-    }
-    public class CapsuleCollider : Collider
-    {
-        public float radius { get; set; } = 0.5f;
-        public float height { get; set; } = 2f;
-        public Vector3 center { get; set; }
-        internal override float Radius => Mathf.Max(radius, height * 0.5f) * Mathf.Abs(transform.lossyScale.x);
-        internal override Vector3 Center => transform.TransformPoint(center);
-    }
-    public class MeshCollider : Collider { }
-
-    public class Rigidbody : Component
-    {
-        public Vector3 velocity { get; set; }
-        public Vector3 angularVelocity { get; set; }
-        public float mass { get; set; } = 1f;
-        public float drag { get; set; }
-        public bool isKinematic { get; set; }
-        public bool useGravity { get; set; } = true;
-        public Vector3 position { get => transform.position; set => transform.position = value; }
-        public Quaternion rotation { get => transform.rotation; set => transform.rotation = value; }
-        public void MovePosition(Vector3 position) => transform.position = position;
-        public void MoveRotation(Quaternion rot) => transform.rotation = rot;
-        public void AddForce(Vector3 force) => AddForce(force, ForceMode.Force);
-        public void AddForce(Vector3 force, ForceMode mode) => velocity += mode == ForceMode.Impulse || mode == ForceMode.VelocityChange ? force / (mode == ForceMode.Impulse ? mass : 1f) : force * Time.fixedDeltaTime / (mode == ForceMode.Force ? mass : 1f);
-    }
 
     public static class Physics
     {
         public const int DefaultRaycastLayers = -5;
         public const int AllLayers = -1;
-        public static Vector3 gravity { get; set; } = new Vector3(0, -9.81f, 0);
 
         static IEnumerable<Collider> Colliders(int layerMask)
         {
@@ -107,7 +61,7 @@ namespace UnityEngine
             }
         }
 
-        public static int OverlapSphereNonAlloc(Vector3 position, float radius, Collider[] results, int layerMask = AllLayers, QueryTriggerInteraction q = QueryTriggerInteraction.UseGlobal)
+        public static int OverlapSphereNonAlloc(Vector3 position, float radius, Collider[] results, int layerMask = AllLayers)
         {
             int n = 0;
             foreach (var c in Colliders(layerMask))
@@ -116,12 +70,6 @@ namespace UnityEngine
                 if ((c.Center - position).magnitude <= radius + c.Radius) results[n++] = c;
             }
             return n;
-        }
-        public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask = AllLayers)
-        {
-            var l = new List<Collider>();
-            foreach (var c in Colliders(layerMask)) if ((c.Center - position).magnitude <= radius + c.Radius) l.Add(c);
-            return l.ToArray();
         }
 
         // sweeps a sphere of the given radius along the ray against the colliders' bounding spheres
@@ -141,7 +89,7 @@ namespace UnityEngine
             hit = new RaycastHit { collider = c, distance = t, normal = normal, point = c.Center + normal * c.Radius };
             return true;
         }
-        public static int SphereCastNonAlloc(Ray ray, float radius, RaycastHit[] results, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction q = QueryTriggerInteraction.UseGlobal)
+        public static int SphereCastNonAlloc(Ray ray, float radius, RaycastHit[] results, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
         {
             int n = 0;
             foreach (var c in Colliders(layerMask))
@@ -151,19 +99,7 @@ namespace UnityEngine
             }
             return n;
         }
-        public static int SphereCastNonAlloc(Vector3 origin, float radius, Vector3 direction, RaycastHit[] results, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction q = QueryTriggerInteraction.UseGlobal)
-            => SphereCastNonAlloc(new Ray(origin, direction), radius, results, maxDistance, layerMask, q);
-        public static int RaycastNonAlloc(Ray ray, RaycastHit[] results, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction q = QueryTriggerInteraction.UseGlobal)
-            => SphereCastNonAlloc(ray, 0f, results, maxDistance, layerMask, q);
-        public static int RaycastNonAlloc(Vector3 origin, Vector3 direction, RaycastHit[] results, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers, QueryTriggerInteraction q = QueryTriggerInteraction.UseGlobal)
-            => SphereCastNonAlloc(new Ray(origin, direction), 0f, results, maxDistance, layerMask, q);
-        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
-        {
-            hitInfo = default;
-            float best = float.MaxValue;
-            foreach (var c in Colliders(layerMask))
-                if (Sweep(ray, 0f, c, maxDistance, out var h) && h.distance < best) { best = h.distance; hitInfo = h; }
-            return hitInfo.collider != null;
-        }
+        public static int RaycastNonAlloc(Ray ray, RaycastHit[] results, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
+            => SphereCastNonAlloc(ray, 0f, results, maxDistance, layerMask);
     }
 }

@@ -66,7 +66,7 @@ namespace UnityEngine
             }
             if (type == typeof(Object) || type == typeof(GameObject)) return Prefab(path, name);
             if (typeof(Component).IsAssignableFrom(type))
-                return Placeholders.CanAdd(type) || typeof(Transform).IsAssignableFrom(type) ? Prefab(path, name).GetComponent(type) : null;
+                return Placeholders.Addable(type) != null || typeof(Transform).IsAssignableFrom(type) ? Prefab(path, name).GetComponent(type) : null;
             return Placeholders.Asset(type, name);
         }
 
@@ -87,29 +87,6 @@ namespace UnityEngine
             req.m_Asset = Load(path, type);
             EngineHost.Post(req.Complete);
             return req;
-        }
-
-        public static T[] LoadAll<T>(string path) where T : Object => Array.ConvertAll(LoadAll(path, typeof(T)), o => (T)o);
-        public static Object[] LoadAll(string path) => LoadAll(path, typeof(Object));
-        public static Object[] LoadAll(string path, Type type)
-        {
-            var dir = Path.Combine(Root, path);
-            var list = new List<Object>();
-            if (Directory.Exists(dir))
-                foreach (var f in Directory.GetFiles(dir))
-                {
-                    if (f.EndsWith(".meta")) continue;
-                    var rel = Path.Combine(path, Path.GetFileNameWithoutExtension(f));
-                    var o = Load(rel, type);
-                    if (o != null) list.Add(o);
-                }
-            return list.ToArray();
-        }
-
-        public static void UnloadAsset(Object assetToUnload)
-        {
-            foreach (var kv in new List<KeyValuePair<string, Object>>(s_Cache))
-                if (ReferenceEquals(kv.Value, assetToUnload)) s_Cache.Remove(kv.Key);
         }
         public static AsyncOperation UnloadUnusedAssets()
         {

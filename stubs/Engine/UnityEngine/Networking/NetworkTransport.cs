@@ -18,9 +18,7 @@ namespace UnityEngine.Networking
     {
         readonly List<QosType> m_Channels = new List<QosType>();
         public uint DisconnectTimeout { get; set; } = 2000;
-        public ushort PacketSize { get; set; } = 1440;
         public byte AddChannel(QosType value) { m_Channels.Add(value); return (byte)(m_Channels.Count - 1); }
-        public int ChannelCount => m_Channels.Count;
     }
 
     public class HostTopology
@@ -29,7 +27,6 @@ namespace UnityEngine.Networking
         public ConnectionConfig DefaultConfig { get; }
         public int MaxDefaultConnections { get; }
         public ushort ReceivedMessagePoolSize { get; set; } = 1024;
-        public ushort SentMessagePoolSize { get; set; } = 1024;
     }
 
     public static class NetworkTransport
@@ -51,7 +48,6 @@ namespace UnityEngine.Networking
         static readonly byte[] s_Datagram = new byte[65536];
 
         public static void Init() => s_Started = true;
-        public static bool IsStarted => s_Started;
         public static void Shutdown()
         {
             foreach (var h in s_Hosts.Values) h.socket.Close();
@@ -60,7 +56,6 @@ namespace UnityEngine.Networking
         }
 
         public static int AddHost(HostTopology topology) => AddHost(topology, 0, null);
-        public static int AddHost(HostTopology topology, int port) => AddHost(topology, port, null);
         public static int AddHost(HostTopology topology, int port, string ip)
         {
             var s = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp) { Blocking = false };
@@ -68,12 +63,6 @@ namespace UnityEngine.Networking
             int id = s_NextHost++;
             s_Hosts[id] = new Host { socket = s, topology = topology };
             return id;
-        }
-        public static bool RemoveHost(int hostId)
-        {
-            if (!s_Hosts.TryGetValue(hostId, out var h)) return false;
-            h.socket.Close();
-            return s_Hosts.Remove(hostId);
         }
 
         public static int Connect(int hostId, string address, int port, int exeptionConnectionId, out byte error)

@@ -18,11 +18,8 @@ namespace UnityEngine
 
         public string url { get; }
         public bool isDone => m_Done;
-        public float progress => m_Done ? 1f : 0f;
-        public float uploadProgress => m_Done ? 1f : 0f;
         public string error => m_Done ? m_Error : null;
         public byte[] bytes => m_Done ? m_Bytes : new byte[0];
-        public int bytesDownloaded => bytes.Length;
         public string text
         {
             get
@@ -42,7 +39,6 @@ namespace UnityEngine
                 return m_Texture;
             }
         }
-        public AudioClip GetAudioClip() => AudioClip.Create(Path.GetFileNameWithoutExtension(url), 0, 1, 44100, false);
         public override bool keepWaiting => !m_Done;
 
         public WWW(string url) : this(url, (byte[])null) { }
@@ -86,19 +82,11 @@ namespace UnityEngine
         }
 
         public void Dispose() { }
-        public static string EscapeURL(string s) => Uri.EscapeDataString(s);
-        public static string UnEscapeURL(string s) => Uri.UnescapeDataString(s);
     }
 
     public class WWWForm
     {
         readonly StringBuilder m_Body = new StringBuilder();
-        public void AddField(string fieldName, string value)
-        {
-            if (m_Body.Length > 0) m_Body.Append('&');
-            m_Body.Append(Uri.EscapeDataString(fieldName)).Append('=').Append(Uri.EscapeDataString(value ?? ""));
-        }
-        public void AddField(string fieldName, int i) => AddField(fieldName, i.ToString());
         public byte[] data => Encoding.UTF8.GetBytes(m_Body.ToString());
     }
 }

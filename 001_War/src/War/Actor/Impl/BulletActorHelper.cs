@@ -10,7 +10,7 @@ namespace War.Actor.Impl
             {
                 if(attackor.config.timeEndEffect != "-1")
                 {
-                    var autoDestroy = AutoReleaseObject.Create(attackor.config.timeEndEffect, attackor.config.timeEndKeepTime, attackor.position);
+                    AutoReleaseObject.Create(attackor.config.timeEndEffect, attackor.config.timeEndKeepTime, attackor.position);
                 }
             }
         }

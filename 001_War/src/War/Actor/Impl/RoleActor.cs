@@ -5,7 +5,6 @@ using War;
 using DG.Tweening;
 using Spine;
 using Spine.Unity;
-using Spine.Unity.Modules.AttachmentTools;
 using System.Collections.Generic;
 using War.UI;
 using Utils;
@@ -165,7 +164,7 @@ namespace War.Actor.Impl
 
             //创建剪影
             if (__roleShadow == null)
-                __roleShadow = ShadowPlane.Create("Others/Shadow");
+                __roleShadow = ShadowPlane.Create("Others/Shadow", null);
 
             __roleShadow.followTransform = __bindRole.roleActor.GetRoleTransform();
 
@@ -173,7 +172,7 @@ namespace War.Actor.Impl
             RoleTable.Config config = GameTableManager.instance.GetTable<RoleTable>().configs[__bindRole.configIndex];
 
             //判断是不是自己，如果是自己才具备角色的升级特效
-            if (config.type == (int)WarRole.RoleType.ROLE_PLAYER)
+            if (config.type == RoleTable.Config.PLAYER)
             {
                 // Only player-type resources are expected to contain a child with this name; p is
                 // used without a null check.
@@ -183,7 +182,7 @@ namespace War.Actor.Impl
             }
 
             //判断是不是当前的客户端
-            if (config.type == (int)WarRole.RoleType.ROLE_PLAYER && __actorManager.GetClientPlayerRoleIndex() == __bindRole.index)
+            if (config.type == RoleTable.Config.PLAYER && __actorManager.GetClientPlayerRoleIndex() == __bindRole.index)
                 ChangeRoleZhizhen(0);
 
             // A private copy, so setting its mainTexture later does not change the shared asset.
@@ -272,7 +271,7 @@ namespace War.Actor.Impl
         public void OnDead()
         {
             //播放Dead行为
-            PlayAction((int)RoleAction.Dead, false, 1.0f);
+            PlayAction((int)RoleTable.ACTION_KEY.DIE, false, 1.0f);
 
             //隐藏Role
             if (__roleShadow != null)
@@ -584,7 +583,7 @@ namespace War.Actor.Impl
             RoleTable.Config config = GameTableManager.instance.GetTable<RoleTable>().configs[__bindRole.configIndex];
 
             //判断是不是自己，如果是自己才具备角色镖的特效
-            if (config.type == (int)WarRole.RoleType.ROLE_PLAYER && __actorManager.GetClientPlayerRoleIndex() == __bindRole.index)
+            if (config.type == RoleTable.Config.PLAYER && __actorManager.GetClientPlayerRoleIndex() == __bindRole.index)
             {
                 ChangeRoleZhizhen(2);
                 if (__zhizhen != null)
@@ -598,7 +597,7 @@ namespace War.Actor.Impl
             RoleTable.Config config = GameTableManager.instance.GetTable<RoleTable>().configs[__bindRole.configIndex];
 
             //判断是不是自己，如果是自己才具备角色镖的特效
-            if (config.type == (int)WarRole.RoleType.ROLE_PLAYER && __actorManager.GetClientPlayerRoleIndex() == __bindRole.index)
+            if (config.type == RoleTable.Config.PLAYER && __actorManager.GetClientPlayerRoleIndex() == __bindRole.index)
             {
                 ChangeRoleZhizhen(1);
                 if (__zhizhen != null)

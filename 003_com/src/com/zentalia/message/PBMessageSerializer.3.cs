@@ -29,7 +29,7 @@ using com.zentalia.message;
 	    {
 	      // Field 1 is written as a varint. Each number below takes a few bytes; for example, 2003
 	      // needs two varint bytes and 20001 needs three.
-	      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+	      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 	      // Each member is mapped to an explicit wire number rather than cast to int, so the
 	      // stream depends only on these listed numbers and not on the enum's own underlying
 	      // values. The numbers are not contiguous and do not step in a fixed pattern, so each

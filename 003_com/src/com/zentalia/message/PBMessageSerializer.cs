@@ -37,7 +37,7 @@ using com.zentalia.message;
                 // before the value is checked. If the switch then rejects the value, the header is
                 // already in the stream and the message is left incomplete when the exception
                 // propagates.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // Only the listed values are accepted. Each branch writes the int of the named
                 // enum member, and any value without a case reaches the default and throws. Values
                 // below 2003 and between 2005 and 20000 fall in that group. Worked example, using
@@ -992,7 +992,7 @@ using com.zentalia.message;
             {
                 // Field 2 as a varint; the header byte is (2 << 3) | 0 = 0x10. As with field 1,
                 // the header is emitted before the value is validated.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 // Each branch writes the same number it matches, so the wire value equals the
                 // numeric ErrorCode. Only the listed values pass. Unlisted values throw, for
                 // example 4 to 79, 89 to 99, 121 to 129, 133 to 139, 157, 158, 215 to 239, 248,
@@ -1016,19 +1016,19 @@ using com.zentalia.message;
                     // Negative int32 values are sign-extended to 64 bits in a protobuf varint, so
                     // each negative state takes ten bytes. For -10 that is F6 FF FF FF FF FF FF FF
                     // FF 01, eleven bytes with the header.
-                    case (com.zentalia.message.ErrorCode)-10:
+                    case (com.zentalia.message.ErrorCode)(-10):
                         ProtoBuf.ProtoWriter.WriteInt32((int)-10, writer);
                         break;
 
-                    case (com.zentalia.message.ErrorCode)-100:
+                    case (com.zentalia.message.ErrorCode)(-100):
                         ProtoBuf.ProtoWriter.WriteInt32((int)-100, writer);
                         break;
 
-                    case (com.zentalia.message.ErrorCode)-101:
+                    case (com.zentalia.message.ErrorCode)(-101):
                         ProtoBuf.ProtoWriter.WriteInt32((int)-101, writer);
                         break;
 
-                    case (com.zentalia.message.ErrorCode)-201:
+                    case (com.zentalia.message.ErrorCode)(-201):
                         ProtoBuf.ProtoWriter.WriteInt32((int)-201, writer);
                         break;
 

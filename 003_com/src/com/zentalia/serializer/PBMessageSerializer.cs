@@ -23,7 +23,7 @@ using System;
 			{
 				// Field 1 uses the varint wire type. The header is written before the switch picks
 				// the value, so each case must write exactly one Int32 to complete the field.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				// Each enum member is mapped to an explicit wire number, so the bytes depend on
 				// this table and not on how the members are ordered in the enum. A reader must map
 				// the same numbers back, so adding or changing a case here needs the same change
@@ -462,7 +462,7 @@ using System;
 				case com.zentalia.message.ProtobufMessageCommand.MSG_ACTIVITY_GET_FRIEND_COST_SC:
 					global::ProtoBuf.ProtoWriter.WriteInt32(31042, writer);
 					break;
-				case com.zentalia.message.ProtobufMessageCommand.UnionFeedbackAddResponse:
+				case com.zentalia.message.ProtobufMessageCommand.NotifyUnionSystemMsgResponse:
 					global::ProtoBuf.ProtoWriter.WriteInt32(310043, writer);
 					break;
 				case com.zentalia.message.ProtobufMessageCommand.MSG_FRIEND_HISTORY_POINTS_CS:
@@ -918,7 +918,7 @@ using System;
 				case com.zentalia.message.ProtobufMessageCommand.MSG_PVP_REVENGE_SC:
 					global::ProtoBuf.ProtoWriter.WriteInt32(40047, writer);
 					break;
-				case com.zentalia.message.ProtobufMessageCommand.BattleAgainRequest:
+				case com.zentalia.message.ProtobufMessageCommand.BattleAgainResponse:
 					global::ProtoBuf.ProtoWriter.WriteInt32(40048, writer);
 					break;
 				case com.zentalia.message.ProtobufMessageCommand.MSG_PVP_TOP_RANK_CS_NO_CACHE:
@@ -966,7 +966,7 @@ using System;
 			{
 				// Field 2 also uses the varint wire type, and every case below writes exactly one
 				// Int32 to complete it.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				// As with cmd, each ErrorCode member maps to a fixed wire number that the reader
 				// must decode with the same table. The numbers are not contiguous: for example,
 				// FRIENDGIVEING is 214 and FACTIONBATTLEFULL is 240.
@@ -993,10 +993,10 @@ using System;
 				case com.zentalia.message.ErrorCode.TIMEREQUEST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
-				case com.zentalia.message.ErrorCode.DATA_NOT_EXIST:
+				case com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
-				case com.zentalia.message.ErrorCode.FAILURE:
+				case com.zentalia.message.ErrorCode.DATA_NOT_SYNC:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
 				case com.zentalia.message.ErrorCode.FACTIONEMPTYERROR:

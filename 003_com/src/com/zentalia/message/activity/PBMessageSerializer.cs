@@ -1,5 +1,5 @@
 #pragma warning disable CS0612, CS0618, CS1591
-using ProtoBuf;
+using ProtoBuf; using ProtoBuf.Meta;
 using com.zentalia.message; using com.zentalia.message.activity;
 public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 {
@@ -35,7 +35,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             // The header is written before the value is checked. Field number 1 with wire type
             // Varint gives the tag (1 << 3) | 0 = 0x08, one byte. If the switch below throws, the
             // header has already been written to dest.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // The switch turns the value into a plain int. Only the listed command numbers can be
             // written. The value written is the enum member with that number, so the bytes equal
             // the number itself. For example, 30083 (client_remove_challenge_quest) is written as
@@ -47,7 +47,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
                 // new command, add a matching case here. Without it, the value falls to the
                 // default branch and the whole write fails.
                 case 2003:
-                    ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.login, dest);
+                    ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.WCBattleFinishRequest, dest);
                     break;
                 case 2004:
                     ProtoWriter.WriteInt32((int)global::com.zentalia.message.ProtobufMessageCommand.logout, dest);
@@ -1003,7 +1003,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         {
             // Negative positions are still written, because only zero is skipped. Under the usual
             // protobuf varint rule for int32, a negative value takes ten bytes.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             // WriteInt32 writes val exactly as given. No range check is made on position here, so
             // any int value the caller sets goes on the wire.
             ProtoWriter.WriteInt32(val, dest);

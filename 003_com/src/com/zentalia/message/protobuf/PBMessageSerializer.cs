@@ -1,5 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-using com.zentalia.message; using com.zentalia.message.protobuf;
+using com.zentalia.message;
 
     public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -28,7 +28,7 @@ using com.zentalia.message; using com.zentalia.message.protobuf;
             // gives the tag byte (1 << 3) | 0 = 0x08. Because the header is already written when
             // the default branch throws, the destination is left holding a tag with no value after
             // it. Callers should discard the stream on that exception rather than send it.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// Each enum member is mapped to its wire number by an explicit case, not by casting
 			// the enum. The numbers on the wire therefore stay fixed even if the C# enum is
 			// reordered or renumbered. Any new member needs its own case here, or writing it falls

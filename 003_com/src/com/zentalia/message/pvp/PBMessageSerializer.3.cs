@@ -15,19 +15,19 @@ using com.zentalia.message; using com.zentalia.message.pvp;
                     case global::com.zentalia.message.ProtobufMessageCommand.WCBattleFinishRequest:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(2003)), dest);
                         break;
-                    case global::com.zentalia.message.ProtobufMessageCommand.HEART_BEAT:
+                    case global::com.zentalia.message.ProtobufMessageCommand.WCBattleFinishResponse:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(2004)), dest);
                         break;
-                    case global::com.zentalia.message.ProtobufMessageCommand.WCBattleFinishResponse:
+                    case global::com.zentalia.message.ProtobufMessageCommand.CREATE_ROOM_REQUEST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(20001)), dest);
                         break;
-                    case global::com.zentalia.message.ProtobufMessageCommand.LoginRequest:
+                    case global::com.zentalia.message.ProtobufMessageCommand.CREATE_ROOM_RESPONSE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(20002)), dest);
                         break;
-                    case global::com.zentalia.message.ProtobufMessageCommand.LoginResponse:
+                    case global::com.zentalia.message.ProtobufMessageCommand.LoginGameRequest:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(21001)), dest);
                         break;
-                    case global::com.zentalia.message.ProtobufMessageCommand.LoginGameRequest:
+                    case global::com.zentalia.message.ProtobufMessageCommand.LoginGameResponse:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(21002)), dest);
                         break;
                     case global::com.zentalia.message.ProtobufMessageCommand.MEMBER_STATE_CHANGE_NOTICE:
@@ -939,10 +939,10 @@ using com.zentalia.message; using com.zentalia.message.pvp;
                 }
             }
             global::com.zentalia.message.ErrorCode enumVal_state = obj.state;
-            if ((((global::com.zentalia.message.ErrorCode)(enumVal_state)) != global::com.zentalia.message.ErrorCode.DATA_NOT_MACTH)) {
+            if ((((global::com.zentalia.message.ErrorCode)(enumVal_state)) != global::com.zentalia.message.ErrorCode.SUCCESS)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 switch (((global::com.zentalia.message.ErrorCode)(enumVal_state))) {
-                    case global::com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
+                    case global::com.zentalia.message.ErrorCode.SUCCESS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest);
                         break;
                     case global::com.zentalia.message.ErrorCode.ConnectTimeout:
@@ -951,19 +951,19 @@ using com.zentalia.message; using com.zentalia.message.pvp;
                     case global::com.zentalia.message.ErrorCode.UNKNOWN_CMD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(-100)), dest);
                         break;
-                    case global::com.zentalia.message.ErrorCode.ERROR_UNKNOWN:
+                    case global::com.zentalia.message.ErrorCode.REDIS_ERROR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(-101)), dest);
                         break;
-                    case global::com.zentalia.message.ErrorCode.REDIS_ERROR:
+                    case global::com.zentalia.message.ErrorCode.LOST_CENTER_ERROR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(-201)), dest);
                         break;
                     case global::com.zentalia.message.ErrorCode.ROOM_ALREADY_EXIST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest);
                         break;
-                    case global::com.zentalia.message.ErrorCode.DATA_NOT_EXIST:
+                    case global::com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), dest);
                         break;
-                    case global::com.zentalia.message.ErrorCode.DATA_NOT_MACTH:
+                    case global::com.zentalia.message.ErrorCode.DATA_NOT_SYNC:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), dest);
                         break;
                     case global::com.zentalia.message.ErrorCode.YOU_NOT_IN_ROOM:
@@ -978,13 +978,13 @@ using com.zentalia.message; using com.zentalia.message.pvp;
                     case global::com.zentalia.message.ErrorCode.WRONG_COIN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(83)), dest);
                         break;
-                    case global::com.zentalia.message.ErrorCode.USER_OTHER_LOGIN:
+                    case global::com.zentalia.message.ErrorCode.GM_KICK_PLAYER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(84)), dest);
                         break;
                     case global::com.zentalia.message.ErrorCode.NO_SUCH_CARD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(85)), dest);
                         break;
-                    case global::com.zentalia.message.ErrorCode.USER_BANNED_LOGIN:
+                    case global::com.zentalia.message.ErrorCode.INVITE_CODE_ILLEGAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(86)), dest);
                         break;
                     case global::com.zentalia.message.ErrorCode.DICE_ERROR:
@@ -993,7 +993,7 @@ using com.zentalia.message; using com.zentalia.message.pvp;
                     case global::com.zentalia.message.ErrorCode.CHOICE_ERROR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(88)), dest);
                         break;
-                    case global::com.zentalia.message.ErrorCode.LOGIN_FAIL:
+                    case global::com.zentalia.message.ErrorCode.GOLD_NOT_ENOUGH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), dest);
                         break;
                     case global::com.zentalia.message.ErrorCode.TOO_LESS_COIN:

@@ -105,7 +105,7 @@ using com.zentalia.message; using com.zentalia.message.pvp;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Passing null makes each player entry start from a fresh instance rather
 						// than merging into an existing one.
-						WCBattleFinishPlayerInfo item = Read(null, reader);
+						WCBattleFinishPlayerInfo item = Read((WCBattleFinishPlayerInfo)null, reader);
 						ProtoReader.EndSubItem(token, reader);
 						collection.Add(item);
 					}

@@ -62,7 +62,7 @@ using com.zentalia.message; using com.zentalia.message.pvp;
                     do
                     {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        com.zentalia.message.pvp.BattleMemberMessage item = Read(null, reader);
+                        com.zentalia.message.pvp.BattleMemberMessage item = Read((com.zentalia.message.pvp.BattleMemberMessage)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         memberInfos.Add(item);
                     }

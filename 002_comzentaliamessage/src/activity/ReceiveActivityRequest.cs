@@ -1,0 +1,33 @@
+namespace com.zentalia.message.activity
+{
+    using global::System;
+    using global::System.ComponentModel;
+    using ProtoBuf;
+
+    [Serializable, ProtoContract(Name=@"ReceiveActivityRequest")]
+    public partial class ReceiveActivityRequest : IExtensible
+    {
+        private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.ReceiveActivityRequest;
+        private string _itemId = "";
+        private IExtension extensionObject;
+
+        [ProtoMember(1, IsRequired=false, Name=@"cmd", DataFormat=DataFormat.TwosComplement), DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.ReceiveActivityRequest)]
+        public global::com.zentalia.message.ProtobufMessageCommand cmd
+        {
+            get { return this._cmd; }
+            set { this._cmd = value; }
+        }
+
+        [ProtoMember(2, IsRequired=false, Name=@"itemId", DataFormat=DataFormat.Default), DefaultValue("")]
+        public string itemId
+        {
+            get { return this._itemId; }
+            set { this._itemId = value; }
+        }
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
+}

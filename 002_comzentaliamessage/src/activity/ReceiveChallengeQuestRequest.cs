@@ -1,0 +1,33 @@
+namespace com.zentalia.message.activity
+{
+    using global::System;
+    using global::System.ComponentModel;
+    using ProtoBuf;
+
+    [Serializable, ProtoContract(Name=@"ReceiveChallengeQuestRequest")]
+    public partial class ReceiveChallengeQuestRequest : IExtensible
+    {
+        private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.C_RECEIVE_CHALLENGE_QUEST_REQUEST;
+        private int _position;
+        private IExtension extensionObject;
+
+        [ProtoMember(1, IsRequired=false, Name=@"cmd", DataFormat=DataFormat.TwosComplement), DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.C_RECEIVE_CHALLENGE_QUEST_REQUEST)]
+        public global::com.zentalia.message.ProtobufMessageCommand cmd
+        {
+            get { return this._cmd; }
+            set { this._cmd = value; }
+        }
+
+        [ProtoMember(2, IsRequired=false, Name=@"position", DataFormat=DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int position
+        {
+            get { return this._position; }
+            set { this._position = value; }
+        }
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
+}

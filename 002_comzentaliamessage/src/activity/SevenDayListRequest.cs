@@ -1,0 +1,25 @@
+namespace com.zentalia.message.activity
+{
+    using global::System;
+    using global::System.ComponentModel;
+    using ProtoBuf;
+
+    [Serializable, ProtoContract(Name=@"SevenDayListRequest")]
+    public partial class SevenDayListRequest : IExtensible
+    {
+        private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.CMD_GET_SEVEN_DAY_LIST_REQ;
+        private IExtension extensionObject;
+
+        [ProtoMember(1, IsRequired=false, Name=@"cmd", DataFormat=DataFormat.TwosComplement), DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.CMD_GET_SEVEN_DAY_LIST_REQ)]
+        public global::com.zentalia.message.ProtobufMessageCommand cmd
+        {
+            get { return this._cmd; }
+            set { this._cmd = value; }
+        }
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
+}

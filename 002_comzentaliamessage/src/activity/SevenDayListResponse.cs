@@ -1,0 +1,32 @@
+namespace com.zentalia.message.activity
+{
+    using global::System;
+    using global::System.ComponentModel;
+    using ProtoBuf;
+
+    [Serializable, ProtoContract(Name=@"SevenDayListResponse")]
+    public partial class SevenDayListResponse : IExtensible
+    {
+        private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.SevenDayListResponse;
+        private readonly global::System.Collections.Generic.List<SevenDayMsgInfo> _msgList = new global::System.Collections.Generic.List<SevenDayMsgInfo>();
+        private IExtension extensionObject;
+
+        [ProtoMember(1, IsRequired=false, Name=@"cmd", DataFormat=DataFormat.TwosComplement), DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.SevenDayListResponse)]
+        public global::com.zentalia.message.ProtobufMessageCommand cmd
+        {
+            get { return this._cmd; }
+            set { this._cmd = value; }
+        }
+
+        [ProtoMember(10, Name=@"msgList", DataFormat=DataFormat.Default)]
+        public global::System.Collections.Generic.List<SevenDayMsgInfo> msgList
+        {
+            get { return this._msgList; }
+        }
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace com.zentalia.message.chat
+{
+    using global::System;
+    using global::System.ComponentModel;
+    using ProtoBuf;
+
+    [Serializable, ProtoContract(Name=@"BroadcastMarqueeResponse")]
+    public partial class BroadcastMarqueeResponse : IExtensible
+    {
+        private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.BroadcastMarqueeResponse;
+        private string _content = "";
+        private IExtension extensionObject;
+
+        [ProtoMember(1, IsRequired=false, Name=@"cmd", DataFormat=DataFormat.TwosComplement), DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.BroadcastMarqueeResponse)]
+        public global::com.zentalia.message.ProtobufMessageCommand cmd
+        {
+            get { return this._cmd; }
+            set { this._cmd = value; }
+        }
+
+        [ProtoMember(2, IsRequired=false, Name=@"content", DataFormat=DataFormat.Default), DefaultValue("")]
+        public string content
+        {
+            get { return this._content; }
+            set { this._content = value; }
+        }
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
+}

@@ -1,0 +1,41 @@
+namespace com.zentalia.message.friend
+{
+    using global::System;
+    using global::System.ComponentModel;
+    using ProtoBuf;
+
+    [Serializable, ProtoContract(Name=@"ModifyUnionTitleRequest")]
+    public partial class ModifyUnionTitleRequest : IExtensible
+    {
+        private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.COMMAND_FEX_INDEX;
+        private string _playerId = "";
+        private int _action;
+        private IExtension extensionObject;
+
+        [ProtoMember(1, IsRequired=false, Name=@"cmd", DataFormat=DataFormat.TwosComplement), DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.COMMAND_FEX_INDEX)]
+        public global::com.zentalia.message.ProtobufMessageCommand cmd
+        {
+            get { return this._cmd; }
+            set { this._cmd = value; }
+        }
+
+        [ProtoMember(2, IsRequired=false, Name=@"playerId", DataFormat=DataFormat.Default), DefaultValue("")]
+        public string playerId
+        {
+            get { return this._playerId; }
+            set { this._playerId = value; }
+        }
+
+        [ProtoMember(3, IsRequired=false, Name=@"action", DataFormat=DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int action
+        {
+            get { return this._action; }
+            set { this._action = value; }
+        }
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace com.zentalia.message.pvp
+{
+    using global::System;
+    using global::System.ComponentModel;
+    using ProtoBuf;
+
+    [Serializable, ProtoContract(Name=@"BattleInviteSettingRequest")]
+    public partial class BattleInviteSettingRequest : IExtensible
+    {
+        private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.DBSkipCostRecordNoticeRsp;
+        private bool _isInvite;
+        private IExtension extensionObject;
+
+        [ProtoMember(1, IsRequired=false, Name=@"cmd", DataFormat=DataFormat.TwosComplement), DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.DBSkipCostRecordNoticeRsp)]
+        public global::com.zentalia.message.ProtobufMessageCommand cmd
+        {
+            get { return this._cmd; }
+            set { this._cmd = value; }
+        }
+
+        [ProtoMember(2, IsRequired=false, Name=@"isInvite", DataFormat=DataFormat.Default), DefaultValue(false)]
+        public bool isInvite
+        {
+            get { return this._isInvite; }
+            set { this._isInvite = value; }
+        }
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
+}
