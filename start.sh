@@ -4,6 +4,11 @@
 cd "$(dirname "$0")" || exit 1
 HTTP_PORT=${WAR_HTTP_PORT:-10011}
 TCP_PORT=${WAR_TCP_PORT:-10012}
+# The player's saved settings and downloaded files (PlayerPrefs, persistentDataPath) live outside the repo.
+PLAYER_DIR=${TMPDIR:-/tmp}/war-player
+mkdir -p "$PLAYER_DIR"
+export UNITY_PLAYERPREFS="${UNITY_PLAYERPREFS:-$PLAYER_DIR/playerprefs.txt}"
+export UNITY_PERSISTENT_DATA="${UNITY_PERSISTENT_DATA:-$PLAYER_DIR/PersistentData}"
 dotnet build stubs/Server/Server.csproj -nologo -v q || exit 1
 dotnet build Host/Host.csproj -nologo -v q || exit 1
 dotnet stubs/Server/bin/Debug/net10.0/Server.dll "$HTTP_PORT" "$TCP_PORT" &

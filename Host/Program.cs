@@ -89,8 +89,16 @@ namespace Host
                         output.WriteLine("no active object " + (parts.Length > 1 ? parts[1] : ""));
                         return true;
                     }
-                    if (parts[0] == "set") Set(target, parts.Length > 2 ? parts[2] : "");
-                    else Click(target, parts.Length > 2 ? parts[2] : null, parts.Length > 3 ? parts[3] : null, output);
+                    // As in the engine, a handler's exception is logged and the game goes on.
+                    try
+                    {
+                        if (parts[0] == "set") Set(target, parts.Length > 2 ? parts[2] : "");
+                        else Click(target, parts.Length > 2 ? parts[2] : null, parts.Length > 3 ? parts[3] : null, output);
+                    }
+                    catch (Exception e)
+                    {
+                        Debug.LogException(e is TargetInvocationException && e.InnerException != null ? e.InnerException : e);
+                    }
                     EngineHost.RunFrame(FRAME);
                     return true;
             }
@@ -109,12 +117,10 @@ namespace Host
                 StringBuilder line = new StringBuilder(path);
                 child.gameObject.TryGetComponent(out Text text);
                 if (text != null) line.Append("  text=\"" + text.text + "\"");
-                child.gameObject.TryGetComponent(out TMPro.TMP_Text tmpText);
+                child.gameObject.TryGetComponent(out TMPro.TextMeshProUGUI tmpText);
                 if (tmpText != null) line.Append("  text=\"" + tmpText.text + "\"");
                 child.gameObject.TryGetComponent(out InputField input);
                 if (input != null) line.Append("  input=\"" + input.text + "\"");
-                child.gameObject.TryGetComponent(out TMPro.TMP_InputField tmpInput);
-                if (tmpInput != null) line.Append("  input=\"" + tmpInput.text + "\"");
                 child.gameObject.TryGetComponent(out Toggle toggle);
                 if (toggle != null) line.Append("  toggle=" + toggle.isOn);
                 child.gameObject.TryGetComponent(out Slider slider);
@@ -144,23 +150,13 @@ namespace Host
             return current;
         }
 
-        /// <summary>Types into an input field: the text, then its change and end-of-edit events.</summary>
+        /// <summary>Types into an input field: the text (which sends its change event), then the end of the edit.</summary>
         public static void Set(Transform target, string text)
         {
             target.gameObject.TryGetComponent(out InputField input);
-            if (input != null)
-            {
-                input.text = text;
-                input.onValueChanged.Invoke(text);
-                input.onEndEdit.Invoke(text);
-            }
-            target.gameObject.TryGetComponent(out TMPro.TMP_InputField tmpInput);
-            if (tmpInput != null)
-            {
-                tmpInput.text = text;
-                tmpInput.onValueChanged.Invoke(text);
-                tmpInput.onEndEdit.Invoke(text);
-            }
+            if (input == null) return;
+            input.text = text;
+            input.onEndEdit.Invoke(text);
         }
 
         /// <summary>

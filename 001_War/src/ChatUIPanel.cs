@@ -250,7 +250,7 @@ public class ChatUIPanel : MonoBehaviour
         {
             // UNREGISTER friends get no row. Every other state creates a row the first time and
             // refreshes the existing row after that.
-            if (item.Value.State == FriendState.UNREGISTER)
+            if (item.Value.State == FriendState.OFFLINE)
             {
                 if (playerDic.ContainsKey(item.Key))
                 {
@@ -418,7 +418,7 @@ public class ChatUIPanel : MonoBehaviour
         {
             foreach (KeyValuePair<string, FriendInfo> item in friendInfoMap)
             {
-                if (item.Value.State == FriendState.UNREGISTER)
+                if (item.Value.State == FriendState.OFFLINE)
                 {
                     continue;
                 }

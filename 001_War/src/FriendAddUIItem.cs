@@ -53,13 +53,13 @@ public class FriendAddUIItem : MonoBehaviour
             obj_Request.SetActive(false);
 
             // Default for types other than 0; type 0 overrides it below.
-            __addType = AddFriedType.FriendType_FeedbackApply;
+            __addType = AddFriedType.FIGHTED;
 
             //请求推荐
             if (type == 0)
             {
                 img_Bg.sprite = Resources.Load<Sprite>("Art/Bg/friendIngoBg");
-                __addType = AddFriedType.FriendType_Apply;
+                __addType = AddFriedType.FIND;
             }
         }
 
@@ -73,10 +73,10 @@ public class FriendAddUIItem : MonoBehaviour
         // Only the two apply types set a status text. Any other type leaves the prefab's text.
         switch (friendInfo.type)
         {
-            case AddFriedType.FriendType_Apply:
+            case AddFriedType.FIND:
                 txt_State.text = CommMethod.GetStrLanguage(120014);
                 break;
-            case AddFriedType.FriendType_FeedbackApply:
+            case AddFriedType.FIGHTED:
                 txt_State.text = CommMethod.GetStrLanguage(120015);
                 break;
         }

@@ -111,7 +111,7 @@ public class FriendClickUIWindow : MonoBehaviour
             // Subscribes just before the request. The handler unsubscribes on its first call, so
             // each click gets one reply.
             GameRoot.instance.gamePlayer.friendsManager.AddFriend_Event += FriendsManager_AddFriend_Event;
-            GameRoot.instance.gamePlayer.friendsManager.Request_AddFriend(__playerId,AddFriedType.FriendType_Apply);
+            GameRoot.instance.gamePlayer.friendsManager.Request_AddFriend(__playerId,AddFriedType.FIND);
         }
         else if (__type == 1)
         {

@@ -131,16 +131,16 @@ public class FriendInvideUIItem : MonoBehaviour
         // Runs after the room checks, so a friend in a map match is always shown as unavailable.
         switch (__friendInfo.State)
         {
-            case FriendState.FriendStateCompeteRoom:
+            case FriendState.ONLINE:
                 txt_State.text = CommMethod.GetStrLanguage(130509);
                 break;
-            case FriendState.FriendStateMapCompete:
+            case FriendState.PLAYING:
                 txt_State.text = CommMethod.GetStrLanguage(130516);
                 obj_Invite.SetActive(false);
                 obj_Cannot.SetActive(true);
                 txt_imgDesc.text = CommMethod.GetStrLanguage(131114);
                 break;
-            case FriendState.FriendStateFree:
+            case FriendState.TEAMING:
                 txt_State.text = CommMethod.GetStrLanguage(130519);
                 break;
         }

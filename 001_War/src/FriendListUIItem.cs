@@ -41,14 +41,17 @@ public class FriendListUIItem : MonoBehaviour
     {
         switch (__friendInfo.State)
         {
-            case FriendState.FriendStateCompeteRoom:
-                txt_State.text = CommMethod.GetStrLanguage(130509);
+            case FriendState.ONLINE:
+                txt_State.text = CommMethod.GetStrLanguage(CommStaticVariable.Online_LanguageID);
                 break;
-            case FriendState.FriendStateMapCompete:
-                txt_State.text = CommMethod.GetStrLanguage(130516);
+            case FriendState.PLAYING:
+                txt_State.text = CommMethod.GetStrLanguage(CommStaticVariable.Playing_LanguageID);
                 break;
-            case FriendState.FriendStateFree:
-                txt_State.text = CommMethod.GetStrLanguage(130519);
+            case FriendState.OBSERVER:
+                txt_State.text = CommMethod.GetStrLanguage(CommStaticVariable.Looking_LanguageID);
+                break;
+            case FriendState.TEAMING:
+                txt_State.text = CommMethod.GetStrLanguage(CommStaticVariable.Teaming_LanguageID);
                 break;
             default:
                 txt_State.text = CommMethod.GetStrLanguage(CommStaticVariable.Offline_LanguageID);

@@ -121,19 +121,19 @@ public class HeroTopUIItem : MonoBehaviour
         }
         switch (memberInfos.state)
         {
-            case com.zentalia.message.FriendState.BeInvited:
+            case com.zentalia.message.FriendState.ONLINE:
                 txt_StateTime.text = Logic.CommMethod.GetStrLanguage(130509);
                 break;
-            case com.zentalia.message.FriendState.HasPermission:
+            case com.zentalia.message.FriendState.PLAYING:
                 txt_StateTime.text = Logic.CommMethod.GetStrLanguage(130516);
                 break;
             // HasRequest sets no text, so the row keeps whatever txt_StateTime already held.
-            case com.zentalia.message.FriendState.HasRequest:
+            case com.zentalia.message.FriendState.OBSERVER:
                 break;
-            case com.zentalia.message.FriendState.InGrid:
+            case com.zentalia.message.FriendState.TEAMING:
                 txt_StateTime.text = Logic.CommMethod.GetStrLanguage(130519);
                 break;
-            case com.zentalia.message.FriendState.ONLINE:
+            case com.zentalia.message.FriendState.OFFLINE:
                 DateTime serverTime = GameUtils.GameTools.GetServerTime(memberInfos.time);
                 TimeSpan serverTimeVal = GameRoot.instance.constantDefine.clientSubServerTimeSpan;
                 // Local time is shifted by the stored client-server offset before subtracting the

@@ -96,7 +96,7 @@ public class LoginAdPanel : MonoBehaviour
         __activityData = ActivityManager.Single.ActivityPosterInfo_List;
 		for (int i = 0; i < __activityData.Count; i++)
 		{
-			if(__activityData[i].type== ActivityType.A_TYPE_CARD_POOL_D004)
+			if(__activityData[i].type== ActivityType.HIDE)
 			{
 				__activityData.Remove(__activityData [i]);
 				// The index is stepped back after each removal so the element that shifts into
@@ -164,19 +164,19 @@ public class LoginAdPanel : MonoBehaviour
         switch (__activityData[index].type)
         {
             
-                case ActivityType.A_TYPE_NEW_TELECOM:
+                case ActivityType.NORMAL:
                     go = Instantiate(__adItemPrefab, coutent.transform);
                     return go;
-                case ActivityType.A_TYPE_WEEK_GIFT:
+                case ActivityType.WEEK_LOGIN:
                     go = Instantiate(__weekDayItemPrefab, coutent.transform);
                     return go;
-                case ActivityType.A_TYPE_VIP_GIFT:
+                case ActivityType.SEVEN_LOGIN:
                     go = Instantiate(__sevenDayItemPrefab, coutent.transform);
                     return go;
                 case ActivityType.A_TYPE_RECHARGE_ACTIVE:
                     go = Instantiate(__adItemPrefab, coutent.transform);
                     return go;
-				case ActivityType.A_TYPE_CARD_POOL_D004:
+				case ActivityType.HIDE:
 					return null;
             }
         return null;
@@ -201,7 +201,7 @@ public class LoginAdPanel : MonoBehaviour
 
         // Only telecom and recharge posters get an image and a go-to button; other types keep
         // their prefab content.
-        if (__activityData[index].type == ActivityType.A_TYPE_NEW_TELECOM || __activityData[index].type == ActivityType.A_TYPE_RECHARGE_ACTIVE)
+        if (__activityData[index].type == ActivityType.NORMAL || __activityData[index].type == ActivityType.A_TYPE_RECHARGE_ACTIVE)
         {
             Image img = obj.GetComponentInChildren<Image>();
             string fallbackPath = "celebration.unity3d#Celebration_zhongqiu";

@@ -131,7 +131,7 @@ public class TeammateClickUIWindow : MonoBehaviour
         if (this.__isAdd)
         {
             GameRoot.instance.gamePlayer.friendsManager.AddFriend_Event += FriendsManager_AddFriend_Event;
-            GameRoot.instance.gamePlayer.friendsManager.Request_AddFriend(__PlayerId, AddFriedType.ADD);
+            GameRoot.instance.gamePlayer.friendsManager.Request_AddFriend(__PlayerId, AddFriedType.FIND);
         }
         else
         {

@@ -8,7 +8,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     { object tmp = data.cmd;
       // A cmd of NONE is left out, so a reader sees this field as missing and falls back to its
       // default.
-      if(!tmp.Equals(com.zentalia.message.ProtobufMessageCommand.NONE))
+      if(!tmp.Equals(com.zentalia.message.ProtobufMessageCommand.FeedbackAddFriendRequest))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         com.zentalia.message.ProtobufMessageCommand val = ((com.zentalia.message.ProtobufMessageCommand)tmp);

@@ -653,7 +653,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 		// The status is written only when it is not SUCCESS, so a successful reply carries no
 		// field 2 at all. The SUCCESS branch inside the chain below can never run, because this
 		// test has already ruled it out.
-		if (stateProp != com.zentalia.message.ErrorCode.MEDAL_UNLOCKED) {
+		if (stateProp != com.zentalia.message.ErrorCode.SUCCESS) {
 			// The same applies here: the header for field 2 is written before the status is
 			// matched. An unknown status throws with the header already in the writer.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
@@ -663,7 +663,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 			// Each status is matched by name and written as a fixed literal. The number on the
 			// wire comes from this table and not from the enum's own value, so this table and the
 			// reader's table must agree.
-			if (subTypedProp == com.zentalia.message.ErrorCode.MEDAL_UNLOCKED) {
+			if (subTypedProp == com.zentalia.message.ErrorCode.SUCCESS) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.CLIENT_INVALID_PARAM) {
 				// Negative statuses are written through WriteInt32, which the protobuf varint

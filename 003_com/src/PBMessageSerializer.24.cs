@@ -37,7 +37,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     }
     // success is the declared default for state, so a successful reply carries no field 2 at all.
     // This check and the attribute default must stay the same value.
-    if(obj.state != com.zentalia.message.ErrorCode.success)
+    if(obj.state != com.zentalia.message.ErrorCode.SUCCESS)
     {
         // As with field 1, the header goes out before the switch decides whether the value is
         // valid, so a thrown enum exception leaves a partial field behind in the writer.

@@ -989,7 +989,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                  case ErrorCode.SERVER_CLOSE:
                      ProtoWriter.WriteInt32(-101, writer);
                      break;
-                 case ErrorCode.LOST_CENTER_ERROR:
+                 case ErrorCode.PARAM_ERROR:
                      ProtoWriter.WriteInt32(-201, writer);
                      break;
                  // The positive statuses begin at 1 and are grouped in ranges with gaps, for

@@ -17,7 +17,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
       // The default for cmd is FIGHTING_CITY_QUREY_PVE_DUNGEON_RESP, not zero, and a value equal
       // to it is never written. Any reader must be built with the same default, or a response
       // carrying this command will decode with a different one.
-      if(val != com.zentalia.message.ProtobufMessageCommand.FIGHTING_CITY_QUREY_PVE_DUNGEON_RESP) // 32012
+      if(val != com.zentalia.message.ProtobufMessageCommand.GiveMailResponse) // 32012
       {
         // Field 1 with wire type Varint gives the header byte (1 << 3) | 0 = 0x08. The header goes
         // out before the switch, so an unknown value throws with the header already in the output.
@@ -657,7 +657,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
       global::com.zentalia.message.ErrorCode val = obj.state;
       // OK, value 0, is the default here and is never written. A success response therefore
       // carries no field 2 at all.
-      if(val != com.zentalia.message.ErrorCode.LOST_CENTER_ERROR) // 0
+      if(val != com.zentalia.message.ErrorCode.SUCCESS) // 0
       {
         // Field 2 with wire type Varint gives the header byte (2 << 3) | 0 = 0x10. For example,
         // ERROR_MAIL_PLAYER_TIMES (80) then follows as the single byte 0x50, since values below

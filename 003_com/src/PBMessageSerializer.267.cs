@@ -25,7 +25,7 @@ public sealed partial class PBMessageSerializer:ProtoBuf.Meta.TypeModel
 		// value back from the missing field. If the two sides disagree on the default, a reply
 		// carrying that command decodes as something else. Any change to the default must be made
 		// on the writer and every reader together.
-		if (cmdValue != com.zentalia.message.ProtobufMessageCommand.MALL_ShopArtifactExchange)
+		if (cmdValue != com.zentalia.message.ProtobufMessageCommand.MallInfoResponse)
 		{
 		// The header goes out before the value is checked. If the switch below rejects the value,
 		// the buffer already holds a dangling field 1 header with no value. Once the exception
@@ -364,7 +364,7 @@ public sealed partial class PBMessageSerializer:ProtoBuf.Meta.TypeModel
 		// SUCCESS is treated as the default for field 2 and is left off the wire, so a successful
 		// reply carries no state bytes at all. A reader must supply SUCCESS when field 2 is
 		// absent, or successful replies will decode with whatever that reader's default is.
-		if (stateValue != com.zentalia.message.ErrorCode.LOST_CENTER_ERROR)
+		if (stateValue != com.zentalia.message.ErrorCode.SUCCESS)
 		{
 		// Field 2 as a varint gives tag (2 << 3) | 0 = 16, a single byte 0x10. As with the
 		// command, the header is written before validation, so a rejected state leaves a partial

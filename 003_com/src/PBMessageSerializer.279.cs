@@ -20,7 +20,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         // field 1 is absent, a reader must take the command to be ShopRefreshBuyGoodsResponse. If
         // that default changes, both sides must change together, or replies with the default
         // command will decode as something else.
-        if (cmd != com.zentalia.message.ProtobufMessageCommand.OnlineRewardInfoResponse)
+        if (cmd != com.zentalia.message.ProtobufMessageCommand.ShopRefreshBuyGoodsResponse)
         {
             // The field header is written before the switch checks the value. If the value turns
             // out to be unknown, the throw comes after this header is already in the stream. A
@@ -360,7 +360,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         com.zentalia.message.ErrorCode state = obj.state;
         // SUCCESS is the default for this field and is never written. An absent field 2 must be
         // read as SUCCESS. This is why a successful reply carries no status bytes at all.
-        if (state != com.zentalia.message.ErrorCode.LOST_CENTER_ERROR)
+        if (state != com.zentalia.message.ErrorCode.SUCCESS)
         {
             // The header is 0x10, which is field 2 with wire type 0. Like field 1, it is written
             // before the value is validated.

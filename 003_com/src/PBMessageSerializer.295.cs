@@ -13,7 +13,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		}
 		global::com.zentalia.message.ProtobufMessageCommand cmd = instance.cmd;
 		// NONE is never written, so a reader finds field 1 absent and falls back to its default.
-		if (cmd != global::com.zentalia.message.ProtobufMessageCommand.NONE)
+		if (cmd != global::com.zentalia.message.ProtobufMessageCommand.Back2LoginRequest)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			if (Enum.IsDefined(typeof(global::com.zentalia.message.ProtobufMessageCommand), cmd))

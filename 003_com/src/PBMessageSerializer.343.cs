@@ -1605,7 +1605,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 				ProtoWriter.WriteInt32(-101, b);
 				break;
 			}
-			case com.zentalia.message.ErrorCode.LOST_CENTER_ERROR:
+			case com.zentalia.message.ErrorCode.PARAM_ERROR:
 			{
 				ProtoWriter.WriteInt32(-201, b);
 				break;

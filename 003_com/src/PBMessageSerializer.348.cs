@@ -975,7 +975,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			case ErrorCode.NONE:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case ErrorCode.CLIENT_MSG_ERROR:
+			case ErrorCode.SERVER_ERROR:
 				// Negative codes are written through WriteInt32, which sign-extends them to 64
 				// bits. As a result -10, -100, -101 and -201 each take ten bytes on the wire.
 				ProtoWriter.WriteInt32(-10, writer);

@@ -372,7 +372,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(33005, dest);
             else if (x == com.zentalia.message.ProtobufMessageCommand.MEMBER_REWARDREQUEST)
                 ProtoBuf.ProtoWriter.WriteInt32(33006, dest);
-            else if (x == com.zentalia.message.ProtobufMessageCommand.UseItemResponse)
+            else if (x == com.zentalia.message.ProtobufMessageCommand.LimitActivityDataRequest)
                 ProtoBuf.ProtoWriter.WriteInt32(34001, dest);
             else if (x == com.zentalia.message.ProtobufMessageCommand.EXPRESSION)
                 ProtoBuf.ProtoWriter.WriteInt32(34002, dest);
@@ -490,9 +490,9 @@ public sealed partial class PBMessageSerializer : TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(34058, dest);
             else if (x == com.zentalia.message.ProtobufMessageCommand.DISABLE_PICK_OBJ)
                 ProtoBuf.ProtoWriter.WriteInt32(34059, dest);
-            else if (x == com.zentalia.message.ProtobufMessageCommand.UnlockMedalResponse)
-                ProtoBuf.ProtoWriter.WriteInt32(35001, dest);
             else if (x == com.zentalia.message.ProtobufMessageCommand.BroadcastMarqueeResponse)
+                ProtoBuf.ProtoWriter.WriteInt32(35001, dest);
+            else if (x == com.zentalia.message.ProtobufMessageCommand.ChatRequest)
                 ProtoBuf.ProtoWriter.WriteInt32(35002, dest);
             else if (x == com.zentalia.message.ProtobufMessageCommand.LOGIN_OUT_REQUEST)
                 ProtoBuf.ProtoWriter.WriteInt32(35003, dest);
@@ -657,7 +657,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         }
         // ERROR_NONE is the default state and is omitted. Any other state is written as field 2
         // using the table below.
-        if (message.state != com.zentalia.message.ErrorCode.MEDAL_UNLOCKED)
+        if (message.state != com.zentalia.message.ErrorCode.ERROR_NONE)
         {
             // As with field 1, the header is written before the value is checked. An unmapped
             // state therefore leaves a header in dest with no value after it when the exception is
@@ -672,7 +672,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             // FF FF FF FF FF FF FF 01. Positive codes up to 127 fit in one byte, and codes from
             // 128 to 271 take two bytes, so 271 becomes 8F 02. A state that has no branch ends in
             // ThrowEnumException.
-            if (y == com.zentalia.message.ErrorCode.MEDAL_UNLOCKED)
+            if (y == com.zentalia.message.ErrorCode.ERROR_NONE)
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             else if (y == com.zentalia.message.ErrorCode.SYSTEM_ERR_MAX)
                 ProtoBuf.ProtoWriter.WriteInt32(-10, dest);
@@ -766,7 +766,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(144, dest);
             else if (y == com.zentalia.message.ErrorCode.MEMBERWIND_REWARD_RULE)
                 ProtoBuf.ProtoWriter.WriteInt32(145, dest);
-            else if (y == com.zentalia.message.ErrorCode.ACHIEVEMENT_NOT_FINISH)
+            else if (y == com.zentalia.message.ErrorCode.ACHIEVEMENT_RECEIVED)
                 ProtoBuf.ProtoWriter.WriteInt32(146, dest);
             else if (y == com.zentalia.message.ErrorCode.ACTIVITYREWIND_GRADE_NOT_ENOUGH)
                 ProtoBuf.ProtoWriter.WriteInt32(147, dest);

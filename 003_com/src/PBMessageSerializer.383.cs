@@ -1025,7 +1025,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                     instance.state = com.zentalia.message.ErrorCode.CLIENT_MSG_ERROR;
                     continue;
                 case -100:
-                    instance.state = com.zentalia.message.ErrorCode.SERVER_ERROR;
+                    instance.state = com.zentalia.message.ErrorCode.DB_ERROR;
                     continue;
                 case -101:
                     instance.state = com.zentalia.message.ErrorCode.SERVER_ERROR_DATA;

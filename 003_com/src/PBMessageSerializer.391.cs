@@ -994,7 +994,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 							state = ErrorCode.PARAM_LENGTH_ERROR;
 							break;
 						case -101:
-							state = ErrorCode.PARAM_ERROR;
+							state = ErrorCode.REDIS_ERROR;
 							break;
 						case -201:
 							state = ErrorCode.CITY_TYPE_ERROR;

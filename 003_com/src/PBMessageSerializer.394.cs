@@ -351,7 +351,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		}
 		// NONE is the default for field 2, so a successful response carries no state field at all.
 		ErrorCode state = obj.state;
-		if (state != ErrorCode.MEDAL_UNLOCKED)
+		if (state != ErrorCode.NONE)
 		{
 			// The field number and wire type must match what the reader expects for state.
 			// Changing either breaks compatibility with existing clients.
@@ -360,7 +360,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			// Each ErrorCode member maps to a fixed wire number, and both ends must agree on these
 			// numbers. Renumbering an entry changes what clients decode, even if the enum member
 			// keeps its name.
-			if (errorCode == ErrorCode.MEDAL_UNLOCKED)
+			if (errorCode == ErrorCode.NONE)
 			{
 				ProtoWriter.WriteInt32(0, dest);
 			}
@@ -374,7 +374,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			{
 				ProtoWriter.WriteInt32(-100, dest);
 			}
-			else if (errorCode == ErrorCode.SERVER_ERROR)
+			else if (errorCode == ErrorCode.REDIS_ERROR)
 			{
 				ProtoWriter.WriteInt32(-101, dest);
 			}
@@ -405,7 +405,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			{
 				ProtoWriter.WriteInt32(81, dest);
 			}
-			else if (errorCode == ErrorCode.TOKEN_ILLEGAL)
+			else if (errorCode == ErrorCode.USER_NOT_EXIST)
 			{
 				ProtoWriter.WriteInt32(82, dest);
 			}
@@ -589,7 +589,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			{
 				ProtoWriter.WriteInt32(154, dest);
 			}
-			else if (errorCode == ErrorCode.FRIEND_NOT_EXIST)
+			else if (errorCode == ErrorCode.ALREADY_REQUEST_ADD_FRIEND)
 			{
 				ProtoWriter.WriteInt32(155, dest);
 			}
@@ -853,7 +853,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			{
 				ProtoWriter.WriteInt32(247, dest);
 			}
-			else if (errorCode == ErrorCode.RARE_KEY_NOT_ENOUGH)
+			else if (errorCode == ErrorCode.UNION_NOT_EXIST)
 			{
 				ProtoWriter.WriteInt32(250, dest);
 			}
@@ -881,7 +881,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 			{
 				ProtoWriter.WriteInt32(256, dest);
 			}
-			else if (errorCode == ErrorCode.UNION_IS_MEMBER)
+			else if (errorCode == ErrorCode.UNION_EXIT_UNION)
 			{
 				ProtoWriter.WriteInt32(257, dest);
 			}

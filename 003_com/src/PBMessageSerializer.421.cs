@@ -32,7 +32,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// The request's own command code is the implicit default and is left off the wire. A
 		// decoder must supply ReceiveMyWayRequest when field 1 is absent. That value never reaches
 		// the switch below, which is why there is no case for it.
-		if (cmd != ProtobufMessageCommand.ReceiveMyWayRequest_1000001)
+		if (cmd != ProtobufMessageCommand.ReceiveMyWayRequest)
 		{
 			// The header for field 1 with wire type varint is the single byte 0x08. It goes out
 			// before the switch picks a number, so every branch must write exactly one varint. An

@@ -379,7 +379,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 				// 1 applies: a new ErrorCode member needs a case here, or reading it throws.
 				case 0: state = com.zentalia.message.ErrorCode.SUCCESS; break;
 				case -10: state = com.zentalia.message.ErrorCode.WRONG_PARAM; break;
-				case -100: state = com.zentalia.message.ErrorCode.SERVER_ERROR; break;
+				case -100: state = com.zentalia.message.ErrorCode.DB_ERROR; break;
 				case -101: state = com.zentalia.message.ErrorCode.PROTOCOL_NOT_EXIST; break;
 				case -201: state = com.zentalia.message.ErrorCode.REQUEST_REFUSED; break;
 				case 1: state = com.zentalia.message.ErrorCode.DATA_NOT_EXIST; break;

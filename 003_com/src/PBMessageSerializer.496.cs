@@ -26,7 +26,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 		{
 		// Omitting the default keeps the message shortest. With this cmd and no extension data,
 		// the output is empty.
-		case global::com.zentalia.message.ProtobufMessageCommand.SERVER_HEARTBEAT_REQUEST:
+		case global::com.zentalia.message.ProtobufMessageCommand.BattleQuitMatchRequest:
 			break;
 		default:
 			// Field 1 as a varint has the tag byte (1 << 3) | 0 = 0x08. The header goes out before

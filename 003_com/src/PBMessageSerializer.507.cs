@@ -57,7 +57,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         {
             // The default command is omitted from the output, so a reader must assume it when
             // field 1 is absent.
-            case com.zentalia.message.ProtobufMessageCommand.PVP_CREATE_ROOM_REQUEST:
+            case com.zentalia.message.ProtobufMessageCommand.CreateRoomRequest:
 
                 break;
             default:

@@ -19,7 +19,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             // Init is the default for cmd and writes no bytes. A reader that finds no field 1 must
             // treat the command as Init.
-            case com.zentalia.message.ProtobufMessageCommand.Init:
+            case com.zentalia.message.ProtobufMessageCommand.EnterRoomResponse:
                 break;
             default:
                 // The key for field 1 as a varint is (1 << 3) | 0 = 0x08. It is written before the
@@ -355,7 +355,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         {
             // OK is the default status and writes no bytes. A reader that finds no field 2 must
             // treat the status as OK.
-            case com.zentalia.message.ErrorCode.LOST_CENTER_ERROR:
+            case com.zentalia.message.ErrorCode.SUCCESS:
                 break;
             default:
                 // The key for field 2 as a varint is (2 << 3) | 0 = 0x10. If the value is rejected

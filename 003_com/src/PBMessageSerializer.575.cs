@@ -22,7 +22,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         // equals that member, field 1 is left out entirely, and a reader must assume that member
         // when the field is missing. If the default changes, the reading side has to change with
         // it, or the two ends will disagree about messages that omit field 1.
-        if (val != com.zentalia.message.ProtobufMessageCommand.MSG_A40031_PVE_UNREAL_BATTLE_BEGIN_RESPONSE)
+        if (val != com.zentalia.message.ProtobufMessageCommand.RoomChangeReadyResponse)
         {
             // The header goes out before the switch checks the value. If the switch reaches its
             // default case and throws, this header has already been written. The stream then holds

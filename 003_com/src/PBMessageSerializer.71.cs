@@ -983,7 +983,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case ErrorCode.OK:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ErrorCode.CLIENT_MSG_ERROR:
+                case ErrorCode.SERVER_ERROR:
                     // Negative codes go through WriteInt32, which sign-extends them to 64 bits as
                     // varints. So -10, -100, -101 and -201 each take 10 bytes on the wire, while
                     // the small positive codes take one or two bytes.

@@ -154,7 +154,7 @@ namespace Server
                 response.port = tcpPort;
                 response.bulletinContent = bulletin;
             }
-            Console.WriteLine("server: login " + userName + " " + response.state);
+            Console.WriteLine("server: login " + userName + " state " + (int)response.state);
             return response;
         }
 

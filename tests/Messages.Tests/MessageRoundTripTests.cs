@@ -31,7 +31,11 @@ public class MessageRoundTripTests
     // A value other than the field's default: any defined enum member (a known command for cmd), a number, a text, a filled sub-message.
     static object Sample(Type t, object current, int depth)
     {
-        if (t.IsEnum) return Enum.GetValues(t).Cast<object>().First(v => !v.Equals(current) && Convert.ToInt64(v) > 0 && Convert.ToInt64(v) < 100000);
+        if (t.IsEnum)
+        {
+            var values = Enum.GetValues(t).Cast<object>().Where(v => !v.Equals(current) && Convert.ToInt64(v) > 0 && Convert.ToInt64(v) < 100000).ToList();
+            return values[values.Count / 2];
+        }
         if (t == typeof(int)) return 7; if (t == typeof(long)) return 7L; if (t == typeof(uint)) return 7u; if (t == typeof(ulong)) return 7ul;
         if (t == typeof(bool)) return !(bool)(current ?? false); if (t == typeof(float)) return 1.5f; if (t == typeof(double)) return 2.5;
         if (t == typeof(string)) return "text"; if (t == typeof(byte[])) return new byte[] { 1, 2 };

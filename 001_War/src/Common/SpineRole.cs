@@ -141,7 +141,7 @@ namespace Common
             __currentAnimationName = animName;
         }
 
-        public void Play(string animName, bool isLoop, float speed = 1)
+        public void Play(string animName, bool isLoop = true, float speed = 1)
         {
             //播放动作限制
             try
@@ -193,7 +193,7 @@ namespace Common
 
         #endregion
 
-        public void PlayQueue(List<string> animNames, bool isLastLoop, float speed = 1)
+        public void PlayQueue(List<string> animNames, bool isLastLoop = true, float speed = 1)
         {
             if (animNames.Count == 0) return;
             __skeletonAnimation.timeScale = speed;

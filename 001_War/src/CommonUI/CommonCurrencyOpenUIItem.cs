@@ -393,7 +393,7 @@ namespace CommonUI
 
             switch (__baseBalanceInfo.type)
             {
-                case ComZentaliaMessagePlayer.BalanceMsgType.COIN:
+                case ComZentaliaMessagePlayer.BalanceMsgType.GOLD:
                     SetWatermaskAndBg();
                     AudioManager.instance.AddSoundEffect("Audio/FruitAudio/GetGold");
                     __curPrefabObj = Instantiate(Resources.Load<GameObject>(ClientGlobalConfig.Gold_Luodi_Path));
@@ -411,21 +411,21 @@ namespace CommonUI
                     __txtMeshName.text = languageControll.GetStringById(optionTable.configs[0].diamondName);
                     Invoke("CurrencyStep2", CommMethod.GetAnimatorLength(__curPrefabObj));
                     break;
-                case ComZentaliaMessagePlayer.BalanceMsgType.MEDAL:
+                case ComZentaliaMessagePlayer.BalanceMsgType.PROP_EXP:
                     SetWatermaskAndBg();
                     __curPrefabObj = Instantiate(Resources.Load<GameObject>(ClientGlobalConfig.Props_Fragment_Path));
                     __curPrefabObj.transform.SetParent(__objPos.transform, false);
                     __txtMeshName.text = languageControll.GetStringById(optionTable.configs[0].propExpName);
                     Invoke("CurrencyStep2", CommMethod.GetAnimatorLength(__curPrefabObj));
                     break;
-                case ComZentaliaMessagePlayer.BalanceMsgType.SKILL:
+                case ComZentaliaMessagePlayer.BalanceMsgType.BUG_EXP:
                     SetWatermaskAndBg();
                     __curPrefabObj = Instantiate(Resources.Load<GameObject>(ClientGlobalConfig.Bug_Fragment_Path));
                     __curPrefabObj.transform.SetParent(__objPos.transform, false);
                     __txtMeshName.text = languageControll.GetStringById(optionTable.configs[0].bugExpName);
                     Invoke("CurrencyStep2", CommMethod.GetAnimatorLength(__curPrefabObj));
                     break;
-                case ComZentaliaMessagePlayer.BalanceMsgType.BUG:
+                case ComZentaliaMessagePlayer.BalanceMsgType.SKILL_ITEM:
                     SkillItemBalanceInfo skillItemBalanceInfo = __baseBalanceInfo as SkillItemBalanceInfo;
                     if (skillItemBalanceInfo.isHave)
                     {
@@ -569,7 +569,7 @@ namespace CommonUI
             Color color;
             switch (__baseBalanceInfo.type)
             {
-                case ComZentaliaMessagePlayer.BalanceMsgType.COIN:
+                case ComZentaliaMessagePlayer.BalanceMsgType.GOLD:
                     __rewardRimgWatermask.texture = Instantiate(Resources.Load<Texture>(ClientGlobalConfig.Gold_Watermask_Path));
                     if (ColorUtility.TryParseHtmlString(gold_Color, out color))
                         __rewardImgBg.color = color;
@@ -591,7 +591,7 @@ namespace CommonUI
                         __rewardImgLight.color = color;
                     }
                     break;
-                case ComZentaliaMessagePlayer.BalanceMsgType.MEDAL:
+                case ComZentaliaMessagePlayer.BalanceMsgType.PROP_EXP:
                     __rewardRimgWatermask.texture = Instantiate(Resources.Load<Texture>(ClientGlobalConfig.Gold_Watermask_Path));
                     if (ColorUtility.TryParseHtmlString(gold_Color, out color))
                         __rewardImgBg.color = color;
@@ -602,7 +602,7 @@ namespace CommonUI
                         __rewardImgLight.color = color;
                     }
                     break;
-                case ComZentaliaMessagePlayer.BalanceMsgType.SKILL:
+                case ComZentaliaMessagePlayer.BalanceMsgType.BUG_EXP:
                     __rewardRimgWatermask.texture = Instantiate(Resources.Load<Texture>(ClientGlobalConfig.Gold_Watermask_Path));
                     if (ColorUtility.TryParseHtmlString(gold_Color, out color))
                         __rewardImgBg.color = color;
@@ -613,7 +613,7 @@ namespace CommonUI
                         __rewardImgLight.color = color;
                     }
                     break;
-                case ComZentaliaMessagePlayer.BalanceMsgType.BUG:
+                case ComZentaliaMessagePlayer.BalanceMsgType.SKILL_ITEM:
                     break;
                 case ComZentaliaMessagePlayer.BalanceMsgType.HERO:
                     break;
@@ -649,7 +649,7 @@ namespace CommonUI
             Color color;
             switch (__baseBalanceInfo.type)
             {
-                case ComZentaliaMessagePlayer.BalanceMsgType.COIN:
+                case ComZentaliaMessagePlayer.BalanceMsgType.GOLD:
                     __txtMeshCount.text = __baseBalanceInfo.Num.ToString();
                     __txtMeshName.text = languageControll.GetStringById(optionTable.configs[0].goldName);
                     __curPrefabObj = Instantiate(Resources.Load<GameObject>(ClientGlobalConfig.Gold_Shanguang_Path));
@@ -665,7 +665,7 @@ namespace CommonUI
                     __txtMeshName.gameObject.SetActive(true);
                     __objCount.gameObject.SetActive(true);
                     break;
-                case ComZentaliaMessagePlayer.BalanceMsgType.MEDAL:
+                case ComZentaliaMessagePlayer.BalanceMsgType.PROP_EXP:
                     __curPrefabObj = Instantiate(Resources.Load<GameObject>(ClientGlobalConfig.Props_Fragment_Path));
                     __curPrefabObj.transform.SetParent(__objPos.transform, false);
                     animator = __curPrefabObj.GetComponent<Animator>();
@@ -673,7 +673,7 @@ namespace CommonUI
                         animator.Play("daojusuipian", 0, 1.0f);
                     __txtMeshName.text = languageControll.GetStringById(optionTable.configs[0].propExpName);
                     break;
-                case ComZentaliaMessagePlayer.BalanceMsgType.SKILL:
+                case ComZentaliaMessagePlayer.BalanceMsgType.BUG_EXP:
                     __curPrefabObj = Instantiate(Resources.Load<GameObject>(ClientGlobalConfig.Bug_Fragment_Path));
                     __curPrefabObj.transform.SetParent(__objPos.transform, false);
                     animator = __curPrefabObj.GetComponent<Animator>();
@@ -681,7 +681,7 @@ namespace CommonUI
                         animator.Play("yingxiongsuipian", 0, 1.0f);
                     __txtMeshName.text = languageControll.GetStringById(optionTable.configs[0].bugExpName);
                     break;
-                case ComZentaliaMessagePlayer.BalanceMsgType.BUG:
+                case ComZentaliaMessagePlayer.BalanceMsgType.SKILL_ITEM:
                     SkillItemBalanceInfo skillItemBalanceInfo = __baseBalanceInfo as SkillItemBalanceInfo;
                     if (skillItemBalanceInfo.isHave)
                     {
@@ -969,15 +969,15 @@ namespace CommonUI
 
             switch (__baseBalanceInfo.type)
             {
-                case ComZentaliaMessagePlayer.BalanceMsgType.COIN:
+                case ComZentaliaMessagePlayer.BalanceMsgType.GOLD:
                     break;
                 case ComZentaliaMessagePlayer.BalanceMsgType.DIAMOND:
                     break;
-                case ComZentaliaMessagePlayer.BalanceMsgType.MEDAL:
+                case ComZentaliaMessagePlayer.BalanceMsgType.PROP_EXP:
                     break;
-                case ComZentaliaMessagePlayer.BalanceMsgType.SKILL:
+                case ComZentaliaMessagePlayer.BalanceMsgType.BUG_EXP:
                     break;
-                case ComZentaliaMessagePlayer.BalanceMsgType.BUG:
+                case ComZentaliaMessagePlayer.BalanceMsgType.SKILL_ITEM:
                     SkillItemBalanceInfo skillItemBalanceInfo = __baseBalanceInfo as SkillItemBalanceInfo;
                     __bugShowObj = Instantiate(Resources.Load<GameObject>(qulity_Bug_Show_Kaiqi_Paths[skillItemBalanceInfo.SkillModel.raity]));
                     __bugShowObj.transform.SetParent(__objPos.transform, false);
@@ -1026,15 +1026,15 @@ namespace CommonUI
             __xuanZhuanObj.transform.localScale = new Vector3(4f, 4f, 4f);
             switch (__baseBalanceInfo.type)
             {
-                case ComZentaliaMessagePlayer.BalanceMsgType.COIN:
+                case ComZentaliaMessagePlayer.BalanceMsgType.GOLD:
                     break;
                 case ComZentaliaMessagePlayer.BalanceMsgType.DIAMOND:
                     break;
-                case ComZentaliaMessagePlayer.BalanceMsgType.MEDAL:
+                case ComZentaliaMessagePlayer.BalanceMsgType.PROP_EXP:
                     break;
-                case ComZentaliaMessagePlayer.BalanceMsgType.SKILL:
+                case ComZentaliaMessagePlayer.BalanceMsgType.BUG_EXP:
                     break;
-                case ComZentaliaMessagePlayer.BalanceMsgType.BUG:
+                case ComZentaliaMessagePlayer.BalanceMsgType.SKILL_ITEM:
                     SkillItemBalanceInfo skillItemBalanceInfo = __baseBalanceInfo as SkillItemBalanceInfo;
                     if (ColorUtility.TryParseHtmlString(quality_Font_Color[skillItemBalanceInfo.SkillModel.raity], out color))
                         __txtMeshQuality.color = color;
@@ -1133,7 +1133,7 @@ namespace CommonUI
             __txtMeshName.gameObject.SetActive(true);
             switch (__baseBalanceInfo.type)
             {
-                case ComZentaliaMessagePlayer.BalanceMsgType.BUG:
+                case ComZentaliaMessagePlayer.BalanceMsgType.SKILL_ITEM:
                 case ComZentaliaMessagePlayer.BalanceMsgType.HERO:
                     __progressBarObj = Instantiate(Resources.Load<GameObject>(ClientGlobalConfig.Bug_collect_Shouji_Path));
                     __progressBarObj.transform.SetParent(__objPos.transform, false);
@@ -1255,7 +1255,7 @@ namespace CommonUI
             __objCount.gameObject.SetActive(true);
             switch (__baseBalanceInfo.type)
             {
-                case ComZentaliaMessagePlayer.BalanceMsgType.COIN:
+                case ComZentaliaMessagePlayer.BalanceMsgType.GOLD:
                     if (__curPrefabObj != null)
                         DestroyImmediate(__curPrefabObj);
                     __curPrefabObj = Instantiate(Resources.Load<GameObject>(ClientGlobalConfig.Gold_Shanguang_Path));
@@ -1267,11 +1267,11 @@ namespace CommonUI
                     __curPrefabObj = Instantiate(Resources.Load<GameObject>(ClientGlobalConfig.Diamond_Shanguang_Path));
                     __curPrefabObj.transform.SetParent(__objPos.transform, false);
                     break;
-                case ComZentaliaMessagePlayer.BalanceMsgType.MEDAL:
+                case ComZentaliaMessagePlayer.BalanceMsgType.PROP_EXP:
                     break;
-                case ComZentaliaMessagePlayer.BalanceMsgType.SKILL:
+                case ComZentaliaMessagePlayer.BalanceMsgType.BUG_EXP:
                     break;
-                case ComZentaliaMessagePlayer.BalanceMsgType.BUG:
+                case ComZentaliaMessagePlayer.BalanceMsgType.SKILL_ITEM:
                     break;
                 case ComZentaliaMessagePlayer.BalanceMsgType.HERO:
                     break;

@@ -249,13 +249,13 @@ namespace CommonUI {
 
                     switch (bananceInfo.type)
                     {
-                        case BalanceMsgType.BALANCE_TYPE_GOLD:
-                        case BalanceMsgType.BALANCE_TYPE_DIAMOND:
-                        case BalanceMsgType.BALANCE_TYPE_SKILL_ITEM:
-                        case BalanceMsgType.BALANCE_TYPE_RES_ROLE:
-                        case BalanceMsgType.BALANCE_TYPE_FRIENDS_NUM: //台词类
-                        case BalanceMsgType.BALANCE_TYPE_BUG_EXP_NUM:
-                        case BalanceMsgType.BALANCE_TYPE_PROP_EXP_NUM:
+                        case BalanceMsgType.GOLD:
+                        case BalanceMsgType.DIAMOND:
+                        case BalanceMsgType.SKILL_ITEM:
+                        case BalanceMsgType.HERO:
+                        case BalanceMsgType.SKIN: //台词类
+                        case BalanceMsgType.BUG_EXP:
+                        case BalanceMsgType.PROP_EXP:
                             __curReward = CommonCurrencyOpenUIItem.Create();
                             __curReward.transform.SetParent(__objRewardPos.transform);
                             __curReward.Init(this, new RewardData() { isFromBox = __isFromBox, baseBalanceInfo = bananceInfo });

@@ -102,7 +102,7 @@ namespace CommonUI
             __txtMeshCurrencyNum.text = baseBalanceInfo.Num.ToString();
             switch (baseBalanceInfo.type)
             {
-                case BalanceMsgType.BALANCE_TYPE_GOLD:
+                case BalanceMsgType.GOLD:
                     __imgIcon.sprite = Resources.Load<Sprite>("Art/Common/Item/shopHoneydew_2");
                     // Gold, diamond and both experience types always use frame index 2, so
                     // qualitySprites needs at least three entries.
@@ -110,21 +110,21 @@ namespace CommonUI
                     __imgIcon.transform.localPosition = new Vector3(-4, 0, 0);
                     (__imgIcon.transform as RectTransform).sizeDelta = new Vector2(150,150);
                     break;
-                case BalanceMsgType.BALANCE_TYPE_DIAMOND:
+                case BalanceMsgType.DIAMOND:
                     __imgIcon.sprite = Resources.Load<Sprite>("Art/Common/Item/shopDiamond_1");
                     __imgQuality.sprite = qualitySprites[2];
                     __imgIcon.transform.localPosition = new Vector3(-4, 0, 0);
                     (__imgIcon.transform as RectTransform).sizeDelta = new Vector2(170, 170);
                     break;
-                case BalanceMsgType.BALANCE_TYPE_BUG_EXP_NUM:
+                case BalanceMsgType.BUG_EXP:
                     __imgIcon.sprite = Resources.Load<Sprite>("Art/Common/Item/bugExpItem");
                     __imgQuality.sprite = qualitySprites[2];
                     break;
-                case BalanceMsgType.BALANCE_TYPE_PROP_EXP_NUM:
+                case BalanceMsgType.PROP_EXP:
                     __imgIcon.sprite = Resources.Load<Sprite>("Art/Common/Item/propExpItem");
                     __imgQuality.sprite = qualitySprites[2];
                     break;
-                case BalanceMsgType.BALANCE_TYPE_SKILL_ITEM:
+                case BalanceMsgType.SKILL_ITEM:
                     // The cast relies on this type always arriving as a SkillItemBalanceInfo.
                     // Otherwise the result is null and the next access throws.
                     SkillItemBalanceInfo skillItemBalanceInfo = baseBalanceInfo as SkillItemBalanceInfo;
@@ -137,7 +137,7 @@ namespace CommonUI
                     __imgIcon.transform.localPosition = new Vector3(-6, 0, 0);
                     (__imgIcon.transform as RectTransform).sizeDelta = new Vector2(174, 174);
                     break;
-                case BalanceMsgType.BALANCE_TYPE_RES_ROLE://角色碎片
+                case BalanceMsgType.HERO://角色碎片
                     HeroBalanceInfo heroBalanceInfo = baseBalanceInfo as HeroBalanceInfo;
                     if (!heroBalanceInfo.isHave)
                         __txtMeshCurrencyNum.text = languageController.GetStringById(heroBalanceInfo.RoleModel.nameIndex);
@@ -149,7 +149,7 @@ namespace CommonUI
                     break;
                 // These types set no icon or frame and keep whatever the prefab holds. Only the
                 // amount text is set.
-                case BalanceMsgType.BALANCE_TYPE_FRIENDS_NUM: //台词类
+                case BalanceMsgType.SKIN: //台词类
                 case BalanceMsgType.BALANCE_TYPE_EQUIP:  //装备类
                 case BalanceMsgType.BALANCE_TYPE_COLLECPIECE:  //藏品碎片类
                 case BalanceMsgType.BALANCE_TYPE_LVUP_ITEM:  //直接升级道具

@@ -267,7 +267,7 @@ namespace Home
             uiBtnClose.interactable = true;
             var msg = Message.ProtoMsgHeader.GetMsg<com.zentalia.message.activity.ReceiveActivityResponse>(memStream, length);
             // ERR_UNKNOW is the value this code treats as success.
-            if (msg.state == com.zentalia.message.ErrorCode.ERR_UNKNOW)
+            if (msg.state == com.zentalia.message.ErrorCode.SUCCESS)
             {
                 var msgManager = __currentSelectList[__curLefLableId];
                 for (int i = 0; i < msgManager.itemInfoLsit.Count; i++)
@@ -293,7 +293,7 @@ namespace Home
         {
             uiBtnClose.interactable = true;
             var msg = Message.ProtoMsgHeader.GetMsg<com.zentalia.message.activity.ExchangeActivityResponse>(memStream, length);
-            if (msg.state == com.zentalia.message.ErrorCode.ERR_UNKNOW)
+            if (msg.state == com.zentalia.message.ErrorCode.SUCCESS)
             {
                 var msgManager = __currentSelectList[__curLefLableId];
                 for (int i = 0; i < msgManager.itemInfoLsit.Count; i++)

@@ -123,10 +123,10 @@ namespace Home
                 case com.zentalia.message.FriendState.OFFLINE:
                     text.text = CommMethod.GetStrLanguage(CommStaticVariable.Offline_LanguageID);
                     break;
-                case com.zentalia.message.FriendState.MATCHING:
+                case com.zentalia.message.FriendState.OBSERVER:
                     text.text = CommMethod.GetStrLanguage(CommStaticVariable.Looking_LanguageID);
                     break;
-                case com.zentalia.message.FriendState.MATCHING_READY:
+                case com.zentalia.message.FriendState.TEAMING:
                     text.text = CommMethod.GetStrLanguage(CommStaticVariable.Teaming_LanguageID);
                     break;
                 case com.zentalia.message.FriendState.OFFLINE_READY:

@@ -2201,7 +2201,7 @@ namespace Home
             {
                 roleCardLeft.memberMsgInfo.state = response.state;
                 // Any state other than battle clears that teammate's ready flag.
-                if (response.state != FriendState.FRIEND_STATE_BATTLE)
+                if (response.state != FriendState.PLAYING)
                 {
                     roleCardLeft.memberMsgInfo.ready = false;
                 }
@@ -2210,7 +2210,7 @@ namespace Home
             else if (roleCardRight != null && roleCardRight.playerId == response.playerId)
             {
                 roleCardRight.memberMsgInfo.state = response.state;
-                if (response.state != FriendState.FRIEND_STATE_BATTLE)
+                if (response.state != FriendState.PLAYING)
                 {
                     roleCardRight.memberMsgInfo.ready = false;
                 }
@@ -2219,7 +2219,7 @@ namespace Home
 
             // Any non-battle state report also resets the player's own button to ready, whoever it
             // refers to.
-            if (response.state != FriendState.FRIEND_STATE_BATTLE)
+            if (response.state != FriendState.PLAYING)
             {
                 __txtMeshBattle.text = CommMethod.GetStrLanguage(121);
                 __imgBattle.sprite = Resources.Load<Sprite>("Art/Bg/btn_b");
@@ -2842,7 +2842,7 @@ namespace Home
             ChatInfo chatInfo = null;
             chatInfo = new ChatInfo()
             {
-                type = ChatType.CHAT_TYPE_TEAM_NOTIFY,
+                type = ChatType.TEAM,
                 PlayerID = playerInfo.playerId,
                 Name = playerInfo.name,
                 InformType = 2
@@ -2922,7 +2922,7 @@ namespace Home
             ChatInfo chatInfo = null;
             chatInfo = new ChatInfo()
             {
-                type = ChatType.CHAT_TYPE_TEAM_NOTIFY,
+                type = ChatType.TEAM,
                 PlayerID = playerId,
                 Name = playerInfo.name,
                 InformType = 1
@@ -3191,7 +3191,7 @@ namespace Home
             List<bool> readyDic = new List<bool>();
             if (roleCardLeft != null)
             {
-                if (roleCardLeft.memberMsgInfo.ready && roleCardLeft.memberMsgInfo.state != FriendState.FRIEND_STATE_BATTLE)
+                if (roleCardLeft.memberMsgInfo.ready && roleCardLeft.memberMsgInfo.state != FriendState.PLAYING)
                 {
                     readyDic.Add(true);
                 }
@@ -3202,7 +3202,7 @@ namespace Home
             }
             if (roleCardRight != null)
             {
-                if (roleCardRight.memberMsgInfo.ready && roleCardRight.memberMsgInfo.state != FriendState.FRIEND_STATE_BATTLE)
+                if (roleCardRight.memberMsgInfo.ready && roleCardRight.memberMsgInfo.state != FriendState.PLAYING)
                 {
                     readyDic.Add(true);
                 }

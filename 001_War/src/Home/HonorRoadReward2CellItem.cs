@@ -173,7 +173,7 @@ namespace Home
             __isReceiveRequest = false;
             GameRoot.instance.DestroyLoading(false);
             ReceiveMyWayResponse response = ProtoMsgHeader.GetMsg<ReceiveMyWayResponse>(memStream, length);
-            if (response.state == ErrorCode.ER_Success)
+            if (response.state == ErrorCode.SUCCESS)
             {
                 Debug.Log("领取奖励");
                 // State 2 is written onto the shared MyWayMsgInfo before it is handed to the

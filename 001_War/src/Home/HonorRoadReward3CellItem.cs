@@ -157,7 +157,7 @@ namespace Home
             // third argument set to true.
             GameRoot.instance.DestroyLoading(false);
             com.zentalia.message.player.ReceiveMyWayResponse gizp = Message.ProtoMsgHeader.GetMsg<com.zentalia.message.player.ReceiveMyWayResponse>(memStream, length);
-            if (gizp.state == com.zentalia.message.ErrorCode.GS_SUCCESS)
+            if (gizp.state == com.zentalia.message.ErrorCode.SUCCESS)
             {
                 Debug.Log("领取奖励");
                 // The local state and the red-dot list are updated to match the server, so

@@ -160,7 +160,7 @@ namespace Home
             if (Info.GotoType == 2)
             {
                 RoomManager.Single.CreateRoom_Event += Room_Manager_CreateRoom_Event;
-                RoomManager.Single.Request_CreateRoom(com.zentalia.message.GameMode.GameMode_1V3);
+                RoomManager.Single.Request_CreateRoom(com.zentalia.message.GameMode.MATCH);
             }
             else if (Info.GotoType == 11 && model.unlockLogic < 1)
             {

@@ -273,13 +273,13 @@ namespace Home
         {
             // Only a success code opens the details; the listener is removed afterwards in every
             // case, so a failed read needs a new click to retry.
-            if (state == (int)ErrorCode.ER_Success)
+            if (state == (int)ErrorCode.SUCCESS)
             {
                 MailItemInfomation();
             }
             else
             {
-                MessageBox.Instance().ShowMsgBox("错误码:  " + ErrorCode.ER_Success);
+                MessageBox.Instance().ShowMsgBox("错误码:  " + ErrorCode.SUCCESS);
             }
             MailManager.SingleMail.ReadMail_Event -= SingleMail_ReadMail_Event;
         }

@@ -28,7 +28,7 @@ namespace Home
             // The handler removes itself on the first result, so each click waits for one
             // room-creation reply.
             RoomManager.Single.CreateRoom_Event += new RoomManager.CreateRoom_EventHandler(Room_Manager_CreateRoom_Event);
-            RoomManager.Single.Request_CreateRoom(com.zentalia.message.GameMode.GameMode_Group);
+            RoomManager.Single.Request_CreateRoom(com.zentalia.message.GameMode.MATCH);
         }
 
         /// <summary>

@@ -131,7 +131,7 @@ namespace Home
                     switch (getItemData.type)
                     {
 
-                        case BalanceMsgType.BMT_GOLD://金币奖励
+                        case BalanceMsgType.GOLD://金币奖励
                             {
                                 // The as cast gives null when the object does not match the type
                                 // tag, and the next line would then throw. Every currency-type
@@ -145,7 +145,7 @@ namespace Home
                             }
                             break;
 
-                        case BalanceMsgType.BMT_DIAMOND://钻石奖励
+                        case BalanceMsgType.DIAMOND://钻石奖励
                             {
 
                                 CoinBalanceInfo item = getItemData as CoinBalanceInfo;
@@ -155,7 +155,7 @@ namespace Home
                             }
                             break;
 
-                        case BalanceMsgType.BMT_VIP_EXP://VIP经验
+                        case BalanceMsgType.VIP_EXP://VIP经验
                             {
                                 CoinBalanceInfo item = getItemData as CoinBalanceInfo;
                                 commReceive.Text_Name.text = item.Name;
@@ -171,7 +171,7 @@ namespace Home
                                 commReceive.Img_Icon.sprite = HomeCommMethod.GetCurrencyIconSprite(item.Icon);
                             }
                             break;
-                        case BalanceMsgType.BMT_EXP:
+                        case BalanceMsgType.PLAYER_EXP:
                             {
                                 CoinBalanceInfo item = getItemData as CoinBalanceInfo;
                                 commReceive.Text_Name.text = item.Name;
@@ -188,7 +188,7 @@ namespace Home
                             }
                             break;
 
-                        case BalanceMsgType.BMT_NORMAL_ITEM://道具
+                        case BalanceMsgType.ITEM://道具
                             {
                                 ItemBalanceInfo item = getItemData as ItemBalanceInfo;
                                 commReceive.Text_Name.text = item.Name;
@@ -200,7 +200,7 @@ namespace Home
                                 commReceive.Img_BG.sprite = HomeCommMethod.GetPackItemTypeSprite(item.ItemModel.quality);
                             }
                             break;
-                        case BalanceMsgType.BMT_SKILL_ITEM://技能
+                        case BalanceMsgType.SKILL_ITEM://技能
                             {
                                 SkillItemBalanceInfo item = getItemData as SkillItemBalanceInfo;
                                 commReceive.Text_Name.text = item.Name;
@@ -211,7 +211,7 @@ namespace Home
 
                             }
                             break;
-                        case BalanceMsgType.BMT_HERO_ITEM://英雄
+                        case BalanceMsgType.HERO://英雄
                             {
                                 HeroBalanceInfo item = getItemData as HeroBalanceInfo;
                                 commReceive.Text_Name.text = item.Name;
@@ -221,7 +221,7 @@ namespace Home
                                 commReceive.Img_BG.sprite = GameTools.GetResource<Sprite>("UI/CommUI/Di_icon_role");
                             }
                             break;
-                        case BalanceMsgType.BMT_SKIN_ITEM://皮肤
+                        case BalanceMsgType.SKIN://皮肤
                             {
                                 SkinBalanceInfo item = getItemData as SkinBalanceInfo;
                                 commReceive.Text_Name.text = item.Name;
@@ -233,7 +233,7 @@ namespace Home
                             break;
                         case BalanceMsgType.BMT_DIAMOND_LINE_EXP:
                             break;
-                        case BalanceMsgType.BMT_HEAD_ITEM:
+                        case BalanceMsgType.HEAD:
                             {
                                 HeadBalanceInfo item = getItemData as HeadBalanceInfo;
                                 commReceive.Text_Name.text = item.Name;
@@ -241,7 +241,7 @@ namespace Home
                                 commReceive.Img_Icon.sprite = GameTools.GetResource<Sprite>(item.headDataModel.resourceAdress);
                             }
                             break;
-                        case BalanceMsgType.BMT_Head_Frame://头像框
+                        case BalanceMsgType.HEAD_BOX://头像框
                             {
                                 HeadBoxBalanceInfo item = getItemData as HeadBoxBalanceInfo;
                                 commReceive.Text_Name.text = item.Name;

@@ -206,7 +206,7 @@ namespace Logic
                     {
                         switch (coinModel.type)
                         {
-                            case BalanceMsgType.CURRENCY_RARE_MEDAL:
+                            case BalanceMsgType.RARE_MEDAL:
                                 // Unlike the other currencies, rare medals are stored only when
                                 // they increase, so a decrease leaves the local value unchanged.
                                 // No reward entry is added either way.
@@ -216,7 +216,7 @@ namespace Logic
                                     GameRoot.instance.gamePlayer.rareMedal = coinModel.value;
                                 }
                                 break;
-                            case BalanceMsgType.CURRENCY_RAREKEY:
+                            case BalanceMsgType.RARE_KEY:
                                 changeValue = coinModel.value - GameRoot.instance.gamePlayer.rareKey;
                                 GameRoot.instance.gamePlayer.rareKey = coinModel.value;
                                 if (changeValue > 0)
@@ -234,7 +234,7 @@ namespace Logic
                                         {
                                             stackInfo.boxContents.Add(new CoinBalanceInfo()
                                             {
-                                                type = BalanceMsgType.CURRENCY_RAREKEY,
+                                                type = BalanceMsgType.RARE_KEY,
                                                 Num = changeValue,
                                                 Name = CommMethod.GetStrLanguage(100000),
                                                 Icon = "rareKey",
@@ -246,7 +246,7 @@ namespace Logic
                                     {
                                         UpdatePlayerDataModel.Single.RewardList.Add(new CoinBalanceInfo()
                                         {
-                                            type = BalanceMsgType.CURRENCY_RAREKEY,
+                                            type = BalanceMsgType.RARE_KEY,
                                             Num = changeValue,
                                             Name = CommMethod.GetStrLanguage(100000),
                                             Icon = "rareKey",
@@ -255,7 +255,7 @@ namespace Logic
                                     }
                                 }
                                 break;
-                            case BalanceMsgType.CURRENCY_EPICKEY:
+                            case BalanceMsgType.EPIC_KEY:
                                 changeValue = coinModel.value - GameRoot.instance.gamePlayer.epicKey;
                                 GameRoot.instance.gamePlayer.epicKey = coinModel.value;
                                 if (changeValue > 0)
@@ -269,7 +269,7 @@ namespace Logic
                                         {
                                             stackInfo.boxContents.Add(new CoinBalanceInfo()
                                             {
-                                                type = BalanceMsgType.CURRENCY_EPICKEY,
+                                                type = BalanceMsgType.EPIC_KEY,
                                                 Num = changeValue,
                                                 Name = CommMethod.GetStrLanguage(100000),
                                                 Icon = "epicKey",
@@ -281,7 +281,7 @@ namespace Logic
                                     {
                                         UpdatePlayerDataModel.Single.RewardList.Add(new CoinBalanceInfo()
                                         {
-                                            type = BalanceMsgType.CURRENCY_EPICKEY,
+                                            type = BalanceMsgType.EPIC_KEY,
                                             Num = changeValue,
                                             Name = CommMethod.GetStrLanguage(100000),
                                             Icon = "epicKey",
@@ -290,7 +290,7 @@ namespace Logic
                                     }
                                 }
                                 break;
-                            case BalanceMsgType.CURRENCY_GOLD:
+                            case BalanceMsgType.GOLD:
                                 changeValue = coinModel.value - GameRoot.instance.gamePlayer.gold;
                                 GameRoot.instance.gamePlayer.gold = coinModel.value;
                                 if (changeValue > 0)
@@ -302,7 +302,7 @@ namespace Logic
                                         {
                                             stackInfo.boxContents.Add(new CoinBalanceInfo()
                                             {
-                                                type = BalanceMsgType.CURRENCY_GOLD,
+                                                type = BalanceMsgType.GOLD,
                                                 Num = changeValue,
                                                 Name = CommMethod.GetStrLanguage(100000),
                                                 Icon = "Icon_Big_gold"
@@ -314,7 +314,7 @@ namespace Logic
                                     {
                                         UpdatePlayerDataModel.Single.RewardList.Add(new CoinBalanceInfo()
                                         {
-                                            type = BalanceMsgType.CURRENCY_GOLD,
+                                            type = BalanceMsgType.GOLD,
                                             Num = changeValue,
                                             Name = CommMethod.GetStrLanguage(100000),
                                             Icon = "Icon_Big_gold"
@@ -324,7 +324,7 @@ namespace Logic
                                 }
 
                                 break;
-                            case BalanceMsgType.CURRENCY_DIAMOND:
+                            case BalanceMsgType.DIAMOND:
                                 changeValue = coinModel.value - GameRoot.instance.gamePlayer.diamond;
                                 GameRoot.instance.gamePlayer.diamond = coinModel.value;
                                 if (changeValue > 0)
@@ -336,7 +336,7 @@ namespace Logic
                                         {
                                             stackInfo.boxContents.Add(new CoinBalanceInfo()
                                             {
-                                                type = BalanceMsgType.CURRENCY_DIAMOND,
+                                                type = BalanceMsgType.DIAMOND,
                                                 Num = changeValue,
                                                 Name = CommMethod.GetStrLanguage(100001),
                                                 Icon = "Icon_Big_diamond",
@@ -348,7 +348,7 @@ namespace Logic
                                     {
                                         UpdatePlayerDataModel.Single.RewardList.Add(new CoinBalanceInfo()
                                         {
-                                            type = BalanceMsgType.CURRENCY_DIAMOND,
+                                            type = BalanceMsgType.DIAMOND,
                                             Num = changeValue,
                                             Name = CommMethod.GetStrLanguage(100001),
                                             Icon = "Icon_Big_diamond",
@@ -357,7 +357,7 @@ namespace Logic
                                     }
                                 }
                                 break;
-                            case BalanceMsgType.CURRENCY_PROP_POWER:
+                            case BalanceMsgType.PROP_EXP:
                                 changeValue = coinModel.value - GameRoot.instance.gamePlayer.propPower;
                                 GameRoot.instance.gamePlayer.propPower = coinModel.value;
                                 if (changeValue > 0)
@@ -369,7 +369,7 @@ namespace Logic
                                         {
                                             stackInfo.boxContents.Add(new CoinBalanceInfo()
                                             {
-                                                type = BalanceMsgType.CURRENCY_PROP_POWER,
+                                                type = BalanceMsgType.PROP_EXP,
                                                 Num = changeValue,
                                                 Name = CommMethod.GetStrLanguage(100004),
                                                 Icon = "Icon_Big_skill"
@@ -381,7 +381,7 @@ namespace Logic
                                     {
                                         UpdatePlayerDataModel.Single.RewardList.Add(new CoinBalanceInfo()
                                         {
-                                            type = BalanceMsgType.CURRENCY_PROP_POWER,
+                                            type = BalanceMsgType.PROP_EXP,
                                             Num = changeValue,
                                             Name = CommMethod.GetStrLanguage(100004),
                                             Icon = "Icon_Big_skill"
@@ -390,7 +390,7 @@ namespace Logic
                                     }
                                 }
                                 break;
-                            case BalanceMsgType.CURRENCY_HERO_POWER:
+                            case BalanceMsgType.BUG_EXP:
                                 changeValue = coinModel.value - GameRoot.instance.gamePlayer.heroPower;
                                 GameRoot.instance.gamePlayer.heroPower = coinModel.value;
                                 if (changeValue > 0)
@@ -402,7 +402,7 @@ namespace Logic
                                         {
                                             stackInfo.boxContents.Add(new CoinBalanceInfo()
                                             {
-                                                type = BalanceMsgType.CURRENCY_HERO_POWER,
+                                                type = BalanceMsgType.BUG_EXP,
                                                 Num = changeValue,
                                                 Name = CommMethod.GetStrLanguage(100003),
                                                 Icon = "Icon_Big_skill"
@@ -414,7 +414,7 @@ namespace Logic
                                     {
                                         UpdatePlayerDataModel.Single.RewardList.Add(new CoinBalanceInfo()
                                         {
-                                            type = BalanceMsgType.CURRENCY_HERO_POWER,
+                                            type = BalanceMsgType.BUG_EXP,
                                             Num = changeValue,
                                             Name = CommMethod.GetStrLanguage(100003),
                                             Icon = "Icon_Big_skill"
@@ -423,7 +423,7 @@ namespace Logic
                                     }
                                 }
                                 break;
-                            case BalanceMsgType.CURRENCY_SKIN_TICKET:
+                            case BalanceMsgType.SKIN_TICKET:
                                 changeValue = coinModel.value - GameRoot.instance.gamePlayer.skinTicket;
                                 GameRoot.instance.gamePlayer.skinTicket = coinModel.value;
                                 if (changeValue > 0)
@@ -435,7 +435,7 @@ namespace Logic
                                         {
                                             stackInfo.boxContents.Add(new CoinBalanceInfo()
                                             {
-                                                type = BalanceMsgType.CURRENCY_SKIN_TICKET,
+                                                type = BalanceMsgType.SKIN_TICKET,
                                                 Num = changeValue,
                                                 Name = CommMethod.GetStrLanguage(100016),
                                                 Icon = "Icon_Big_skinTicket"
@@ -447,7 +447,7 @@ namespace Logic
                                     {
                                         UpdatePlayerDataModel.Single.RewardList.Add(new CoinBalanceInfo()
                                         {
-                                            type = BalanceMsgType.CURRENCY_SKIN_TICKET,
+                                            type = BalanceMsgType.SKIN_TICKET,
                                             Num = changeValue,
                                             Name = CommMethod.GetStrLanguage(100016),
                                             Icon = "Icon_Big_skinTicket"
@@ -456,7 +456,7 @@ namespace Logic
                                     }
                                 }
                                 break;
-                            case BalanceMsgType.CURRENCY_MAGIC_KEY:
+                            case BalanceMsgType.SEEK_KEY:
                                 changeValue = coinModel.value - GameRoot.instance.gamePlayer.seekKey;
                                 GameRoot.instance.gamePlayer.seekKey = coinModel.value;
                                 if (changeValue > 0)
@@ -468,7 +468,7 @@ namespace Logic
                                         {
                                             stackInfo.boxContents.Add(new CoinBalanceInfo()
                                             {
-                                                type = BalanceMsgType.CURRENCY_MAGIC_KEY,
+                                                type = BalanceMsgType.SEEK_KEY,
                                                 Num = changeValue,
                                                 Name = CommMethod.GetStrLanguage(100015),
                                                 Icon = "Icon_Big_MagicKey"
@@ -480,7 +480,7 @@ namespace Logic
                                     {
                                         UpdatePlayerDataModel.Single.RewardList.Add(new CoinBalanceInfo()
                                         {
-                                            type = BalanceMsgType.CURRENCY_MAGIC_KEY,
+                                            type = BalanceMsgType.SEEK_KEY,
                                             Num = changeValue,
                                             Name = CommMethod.GetStrLanguage(100015),
                                             Icon = "Icon_Big_MagicKey"
@@ -489,7 +489,7 @@ namespace Logic
                                     }
                                 }
                                 break;
-                            case BalanceMsgType.CURRENCY_LIVENESS:
+                            case BalanceMsgType.LIVENESS:
                                 // Liveness is only stored; it produces no reward entry.
                                 TaskManager.Single.CurLiveness = coinModel.value;
                                 break;
@@ -514,7 +514,7 @@ namespace Logic
             for (int i = 0; i < count; i++)
             {
                 ItemMsgData itemData = balanceMsgs.items[i];
-                if (itemData.type != BalanceMsgType.ITEM_PROP_PACK)
+                if (itemData.type != BalanceMsgType.ITEM)
                 {
                     continue;
                 }
@@ -562,7 +562,7 @@ namespace Logic
                             {
                                 stackInfo.boxContents.Add(new ItemBalanceInfo()
                                 {
-                                    type = BalanceMsgType.ITEM_PROP_PACK,
+                                    type = BalanceMsgType.ITEM,
                                     Num = (itemData.count - sourceNum),
                                     Name = CommMethod.GetStrLanguage(itemModel.name),
                                     Icon = itemModel.icon,
@@ -575,7 +575,7 @@ namespace Logic
                         {
                             UpdatePlayerDataModel.Single.RewardList.Add(new ItemBalanceInfo()
                             {
-                                type = BalanceMsgType.ITEM_PROP_PACK,
+                                type = BalanceMsgType.ITEM,
                                 Num = (itemData.count - sourceNum),
                                 Name = CommMethod.GetStrLanguage(itemModel.name),
                                 Icon = itemModel.icon,
@@ -641,7 +641,7 @@ namespace Logic
                     {
                         stackInfo.boxContents.Add(new SkillItemBalanceInfo()
                         {
-                            type = BalanceMsgType.ITEM_PROP_SKILL,
+                            type = BalanceMsgType.SKILL_ITEM,
                             Name = CommMethod.GetStrLanguage(itemModel.nameIndex),
                             Num = (skillItemData.exp - sourceExp),
                             Icon = itemModel.icon,
@@ -658,7 +658,7 @@ namespace Logic
                     // example after a level change.
                     UpdatePlayerDataModel.Single.RewardList.Add(new SkillItemBalanceInfo()
                     {
-                        type = BalanceMsgType.ITEM_PROP_SKILL,
+                        type = BalanceMsgType.SKILL_ITEM,
                         Name = CommMethod.GetStrLanguage(itemModel.nameIndex),
                         Num = (skillItemData.exp - sourceExp),
                         Icon = itemModel.icon,
@@ -744,7 +744,7 @@ namespace Logic
                         stackInfo.boxContents.Add(new HeroBalanceInfo()
                         {
 
-                            type = BalanceMsgType.ITEM_PROP_HERO,
+                            type = BalanceMsgType.HERO,
                             Num = (heroData.exp - sourceExp),
                             Name = CommMethod.GetStrLanguage(100002),
                             Icon = "Icon_Big_exp",
@@ -760,7 +760,7 @@ namespace Logic
                     UpdatePlayerDataModel.Single.RewardList.Add(new HeroBalanceInfo()
                     {
 
-                        type = BalanceMsgType.ITEM_PROP_HERO,
+                        type = BalanceMsgType.HERO,
                         Num = (heroData.exp - sourceExp),
                         Name = CommMethod.GetStrLanguage(100002),
                         Icon = "Icon_Big_exp",
@@ -787,7 +787,7 @@ namespace Logic
                 int changeExp;
                 switch (modelData.type)
                 {
-                    case BalanceMsgType.CURRENCY_PLAYER_EXP:
+                    case BalanceMsgType.PLAYER_EXP:
                         if (GameRoot.instance.gamePlayer.level == modelData.level)
                         {
                             // Same level: the gain is the difference. For example, 40 going to 70
@@ -824,7 +824,7 @@ namespace Logic
                             {
                                 stackInfo.boxContents.Add(new CoinBalanceInfo()
                                 {
-                                    type = BalanceMsgType.CURRENCY_PLAYER_EXP,
+                                    type = BalanceMsgType.PLAYER_EXP,
                                     Num = changeExp,
                                     Name = CommMethod.GetStrLanguage(100002),
                                     Icon = "Icon_Big_exp"
@@ -836,7 +836,7 @@ namespace Logic
                         {
                             UpdatePlayerDataModel.Single.RewardList.Add(new CoinBalanceInfo()
                             {
-                                type = BalanceMsgType.CURRENCY_PLAYER_EXP,
+                                type = BalanceMsgType.PLAYER_EXP,
                                 Num = changeExp,
                                 Name = CommMethod.GetStrLanguage(100002),
                                 Icon = "Icon_Big_exp"
@@ -844,7 +844,7 @@ namespace Logic
 
                         }
                         break;
-                    case BalanceMsgType.CURRENCY_HERO_EXP:
+                    case BalanceMsgType.HERO_EXP:
                         changeExp = modelData.exp;
                         // Hero exp uses the difference unless the level decreased. A level-up here
                         // does not add the remainder of the old level, unlike player exp.
@@ -861,7 +861,7 @@ namespace Logic
                             {
                                 stackInfo.boxContents.Add(new CoinBalanceInfo()
                                 {
-                                    type = BalanceMsgType.CURRENCY_HERO_EXP,
+                                    type = BalanceMsgType.HERO_EXP,
                                     Name = CommMethod.GetStrLanguage(100013),
                                     Num = changeExp,
                                     Icon = "Icon_Big_heroExp"
@@ -873,7 +873,7 @@ namespace Logic
                         {
                             UpdatePlayerDataModel.Single.RewardList.Add(new CoinBalanceInfo()
                             {
-                                type = BalanceMsgType.CURRENCY_HERO_EXP,
+                                type = BalanceMsgType.HERO_EXP,
                                 Name = CommMethod.GetStrLanguage(100013),
                                 Num = changeExp,
                                 Icon = "Icon_Big_heroExp"
@@ -881,7 +881,7 @@ namespace Logic
 
                         }
                         break;
-                    case BalanceMsgType.CURRENCY_VIPEXP:
+                    case BalanceMsgType.VIP_EXP:
                         // The top UI is refreshed only when the stored VIP level is higher than
                         // the incoming one, and that refresh uses the old stored level.
                         if (GameRoot.instance.gamePlayer.VipLevel > modelData.level)
@@ -914,7 +914,7 @@ namespace Logic
                 int itemId = int.Parse(model.dataId);
                 switch (model.type)
                 {
-                    case BalanceMsgType.ITEM_LIMIT_SKIN:
+                    case BalanceMsgType.LIMIT_SKIN:
                         GameRoot.instance.gamePlayer.heroManager.CreateHeroSkin(model.dataId, model.time);
                         SkinShop.Config skinModel = GameTableManager.instance.GetTable<SkinShop>().GetModelById(int.Parse(model.dataId));
 
@@ -929,7 +929,7 @@ namespace Logic
 
                         }
                         break;
-                    case BalanceMsgType.ITEM_LIMIT_HERO:
+                    case BalanceMsgType.LIMIT_HERO:
                         heroManager.CreateHero(model.dataId, model.time);
                         HomeCommMethod.BuyHeroSuccess(itemId, true);
                         break;
@@ -950,7 +950,7 @@ namespace Logic
             {
                 switch (item.type)
                 {
-                    case BalanceMsgType.ITEM_SKIN:
+                    case BalanceMsgType.SKIN:
                         var resultDic = new Dictionary<string, object>();
                         resultDic.Add("userId", GameRoot.instance.gamePlayer.userId);
                         resultDic.Add("skinId", item.dataId);
@@ -984,7 +984,7 @@ namespace Logic
                             {
                                 stackInfo.boxContents.Add(new SkinBalanceInfo()
                                 {
-                                    type = BalanceMsgType.ITEM_SKIN,
+                                    type = BalanceMsgType.SKIN,
                                     Name = CommMethod.GetStrLanguage(hSkinModel.name),
                                     SkinModel = hSkinModel,
                                     isHave = false,
@@ -996,7 +996,7 @@ namespace Logic
                         {
                             UpdatePlayerDataModel.Single.RewardList.Add(new SkinBalanceInfo()
                             {
-                                type = BalanceMsgType.ITEM_SKIN,
+                                type = BalanceMsgType.SKIN,
                                 Name = CommMethod.GetStrLanguage(hSkinModel.name),
                                 SkinModel = hSkinModel,
                                 isHave = false,
@@ -1005,26 +1005,26 @@ namespace Logic
                         }
 
                         break;
-                    case BalanceMsgType.ITEM_HEAD:
+                    case BalanceMsgType.HEAD:
                         // The list is appended without a duplicate check.
                         GameRoot.instance.gamePlayer.headList.Add(item.dataId);
                         headModel = GameTableManager.instance.GetTable<HeadDataTable>().GetModelById(int.Parse(item.dataId));
                         UpdatePlayerDataModel.Single.RewardList.Add(new HeadBalanceInfo()
                         {
-                            type = BalanceMsgType.ITEM_HEAD,
+                            type = BalanceMsgType.HEAD,
                             Num = 1,
                             Icon = headModel.resourceAdress,
                             headDataModel = headModel
                         });
 
                         break;
-                    case BalanceMsgType.ITEM_FRAME:
+                    case BalanceMsgType.HEAD_BOX:
                         GameRoot.instance.gamePlayer.headBoxList.Add(item.dataId);
                         headBoxData = GameTableManager.instance.GetTable<HeadBoxDataTable>().GetModelById(int.Parse(item.dataId));
 
                         UpdatePlayerDataModel.Single.RewardList.Add(new HeadBoxBalanceInfo()
                         {
-                            type = BalanceMsgType.ITEM_FRAME,
+                            type = BalanceMsgType.HEAD_BOX,
                             Num = 1,
                             Name = CommMethod.GetStrLanguage(headBoxData.name),
                             Icon = headBoxData.resourceAdress,

@@ -16,7 +16,7 @@ namespace com.zentalia.message.activity
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(typeof(global::com.zentalia.message.ProtobufMessageCommand), "FuncMsgActivityInterfaceReq")]
-		public global::com.zentalia.message.ProtobufMessageCommand cmd { get; set; }
+		public global::com.zentalia.message.ProtobufMessageCommand cmd { get; set; } = global::com.zentalia.message.ProtobufMessageCommand.ExchangeActivityResponse;
 
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(typeof(global::com.zentalia.message.ErrorCode), "success")]

@@ -6,7 +6,7 @@ public partial class FirstChargeInfoRequest : global::ProtoBuf.IExtensible
 {
   public FirstChargeInfoRequest() {}
   
-  private global::com.zentalia.message.ProtobufMessageCommand _cmd = default(global::com.zentalia.message.ProtobufMessageCommand);
+  private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.FirstChargeInfoRequest;
   /// <summary>
   /// IsRequired makes protobuf-net write cmd even when it holds the enum default.
   /// </summary>

@@ -3,7 +3,7 @@ namespace com.zentalia.message.activity
     [global::ProtoBuf.ProtoContract(Name = @"ReceiveGrowQuestRequest")]
     public class ReceiveGrowQuestRequest : global::ProtoBuf.IExtensible
     {
-        private global::com.zentalia.message.ProtobufMessageCommand _cmd;
+        private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.ReceiveGrowQuestRequest;
         
         /// <summary>
         /// Encoded as a plain varint int32; the reader throws on any number not in its command

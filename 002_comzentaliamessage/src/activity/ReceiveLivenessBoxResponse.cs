@@ -14,7 +14,7 @@ namespace com.zentalia.message.activity
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(ProtobufMessageCommand.CMD_ARENA_SCENE_INFO_REQ)]
-        public ProtobufMessageCommand cmd { get; set; }
+        public ProtobufMessageCommand cmd { get; set; } = ProtobufMessageCommand.ReceiveLivenessBoxResponse;
 
         /// <summary>
         /// ERROR_SUCCESS is the skipped default, so a successful reply carries no field 2.

@@ -8,7 +8,7 @@ namespace com.zentalia.message.activity
     public partial class ReceiveOnlineRewardResponse : IExtensible
     {
         private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.PROTO_ACTIVITY_CMD_RECEIVE_ONLINE_REWARD__RESPONSE;
-        private global::com.zentalia.message.ErrorCode _state = global::com.zentalia.message.ErrorCode.NO_ERROR;
+        private global::com.zentalia.message.ErrorCode _state = global::com.zentalia.message.ErrorCode.SUCCESS;
         private IExtension extensionObject;
 
         [ProtoMember(1, IsRequired=false, Name=@"cmd", DataFormat=DataFormat.TwosComplement), DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.PROTO_ACTIVITY_CMD_RECEIVE_ONLINE_REWARD__RESPONSE)]
@@ -18,7 +18,7 @@ namespace com.zentalia.message.activity
             set { this._cmd = value; }
         }
 
-        [ProtoMember(2, IsRequired=false, Name=@"state", DataFormat=DataFormat.TwosComplement), DefaultValue(global::com.zentalia.message.ErrorCode.NO_ERROR)]
+        [ProtoMember(2, IsRequired=false, Name=@"state", DataFormat=DataFormat.TwosComplement), DefaultValue(global::com.zentalia.message.ErrorCode.SUCCESS)]
         public global::com.zentalia.message.ErrorCode state
         {
             get { return this._state; }

@@ -8,7 +8,7 @@ namespace com.zentalia.message.activity
     public partial class RechargeListResponse : IExtensible
     {
         private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.CMD_MY_TG_STATUS_RES;
-        private readonly global::System.Collections.Generic.List<RechargeMsgInfo> _infos = new global::System.Collections.Generic.List<RechargeMsgInfo>();
+        private global::System.Collections.Generic.List<RechargeMsgInfo> _infos = new global::System.Collections.Generic.List<RechargeMsgInfo>();
         private IExtension extensionObject;
 
         [ProtoMember(1, IsRequired=false, Name=@"cmd", DataFormat=DataFormat.TwosComplement), DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.CMD_MY_TG_STATUS_RES)]
@@ -22,6 +22,7 @@ namespace com.zentalia.message.activity
         public global::System.Collections.Generic.List<RechargeMsgInfo> infos
         {
             get { return this._infos; }
+            set { this._infos = value; }
         }
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)

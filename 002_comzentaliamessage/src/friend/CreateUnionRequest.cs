@@ -8,13 +8,13 @@ namespace com.zentalia.message.friend {
         /// The field starts at CMD_CREATE_UNION, so a request built with new already names its own
         /// command. The sender does not have to set it before serializing.
         /// </summary>
-        private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.CMD_CREATE_UNION;
+        private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.CreateUnionRequest;
         /// <summary>
         /// Field number 1 is this member's wire identity. Renumbering it breaks decoding against
         /// any peer built from the old contract. TwosComplement writes the enum as a plain varint.
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.CMD_CREATE_UNION)]
+        [global::System.ComponentModel.DefaultValue(global::com.zentalia.message.ProtobufMessageCommand.CreateUnionRequest)]
         public global::com.zentalia.message.ProtobufMessageCommand cmd
         {
             get { return _cmd; }
@@ -71,7 +71,7 @@ namespace com.zentalia.message.friend {
         /// <summary>
         /// No initializer, so the field starts at the enum's zero value, whatever member that is.
         /// </summary>
-        private UnionAddType _addType;
+        private UnionAddType _addType = UnionAddType.NO_AUTH;
         /// <summary>
         /// Field 5, encoded as a varint of the enum number.
         /// </summary>

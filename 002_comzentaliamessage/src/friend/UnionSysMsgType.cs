@@ -30,14 +30,14 @@ namespace com.zentalia.message.friend
         PASS_IN = 9,
 
         // The same values under the other names that the serializer pieces of PBMessageSerializer give them.
-        UnionSysMsgType_Apply = 1,
         UnionSysMsgType_Invite = 1,
-        UnionSysMsgType_agree = 2,
-        UnionSysMsgType_Change = 3,
-        UnionSysMsgType_vice = 4,
-        UnionSysMsgType_HFMember = 5,
-        UnionSysMsgType_Abdicate = 6,
-        UnionSysMsgType_PaiBan = 7,
-        UnionSysMsgType_AutoExamine = 8,
+        UnionSysMsgType_Apply = 2,
+        UnionSysMsgType_agree = 3,
+        UnionSysMsgType_Change = 4,
+        UnionSysMsgType_vice = 5,
+        UnionSysMsgType_HFMember = 6,
+        UnionSysMsgType_Abdicate = 7,
+        UnionSysMsgType_PaiBan = 8,
+        UnionSysMsgType_AutoExamine = 9,
     }
 }

@@ -8,7 +8,7 @@ namespace com.zentalia.message.player
     public partial class MyWayResponse : IExtensible
     {
         private global::com.zentalia.message.ProtobufMessageCommand _cmd = global::com.zentalia.message.ProtobufMessageCommand.LEAVE_COMBAT;
-        private global::com.zentalia.message.ErrorCode _state = global::com.zentalia.message.ErrorCode.ERROR_NONE;
+        private global::com.zentalia.message.ErrorCode _state = global::com.zentalia.message.ErrorCode.SUCCESS;
         private int _mvpNum;
         private int _pkNum;
         private int _killNum;
@@ -25,7 +25,7 @@ namespace com.zentalia.message.player
             set { this._cmd = value; }
         }
 
-        [ProtoMember(2, IsRequired=false, Name=@"state", DataFormat=DataFormat.TwosComplement), DefaultValue(global::com.zentalia.message.ErrorCode.ERROR_NONE)]
+        [ProtoMember(2, IsRequired=false, Name=@"state", DataFormat=DataFormat.TwosComplement), DefaultValue(global::com.zentalia.message.ErrorCode.SUCCESS)]
         public global::com.zentalia.message.ErrorCode state
         {
             get { return this._state; }

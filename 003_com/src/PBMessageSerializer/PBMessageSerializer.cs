@@ -79,7 +79,7 @@
                     ProtoWriter.WriteInt32(30003, dest);
                 } else if ((key == com.zentalia.message.ProtobufMessageCommand.CMD_MAIL_GET_ATTACHMENT_RESPONSE)) {
                     ProtoWriter.WriteInt32(30004, dest);
-                } else if ((key == com.zentalia.message.ProtobufMessageCommand.SkillUpLevelResponse)) {
+                } else if ((key == com.zentalia.message.ProtobufMessageCommand.ModifyHeadRequest)) {
                     ProtoWriter.WriteInt32(30005, dest);
                 } else if ((key == com.zentalia.message.ProtobufMessageCommand.CMD_MAIL_DELETE_RESPONSE)) {
                     ProtoWriter.WriteInt32(30006, dest);
@@ -354,17 +354,17 @@
                     ProtoWriter.WriteInt32(31044, dest);
                 } else if ((key == com.zentalia.message.ProtobufMessageCommand.CMD_UPDATE_WING_RESPONSE)) {
                     ProtoWriter.WriteInt32(31045, dest);
-                } else if ((key == com.zentalia.message.ProtobufMessageCommand.UnionPublishMailResponse)) {
+                } else if ((key == com.zentalia.message.ProtobufMessageCommand.CMD_GUILD_CREATE_REQUEST)) {
                     // The guild block starts at 32001, the same number used as the default test
                     // above. Whether this branch is reached depends on the enum's underlying value
                     // for this member, because the default check compares that value and not this
                     // wire number.
                     ProtoWriter.WriteInt32(32001, dest);
-                } else if ((key == com.zentalia.message.ProtobufMessageCommand.MailListRequest)) {
+                } else if ((key == com.zentalia.message.ProtobufMessageCommand.CMD_GUILD_CREATE_RESPONSE)) {
                     ProtoWriter.WriteInt32(32002, dest);
-                } else if ((key == com.zentalia.message.ProtobufMessageCommand.MailListResponse)) {
-                    ProtoWriter.WriteInt32(32003, dest);
                 } else if ((key == com.zentalia.message.ProtobufMessageCommand.ReadMailRequest)) {
+                    ProtoWriter.WriteInt32(32003, dest);
+                } else if ((key == com.zentalia.message.ProtobufMessageCommand.ReadMailResponse)) {
                     ProtoWriter.WriteInt32(32004, dest);
                 } else if ((key == com.zentalia.message.ProtobufMessageCommand.CMD_GUILD_APPLY_REQUEST)) {
                     ProtoWriter.WriteInt32(32005, dest);

@@ -1,5 +1,6 @@
 // Job 3 from the start: the host's GameRoot logs in against the server stand-in (in-process, free loopback ports)
 // and reaches home showing the player that the server keeps.
+using System;
 using System.IO;
 using Xunit;
 
@@ -20,6 +21,11 @@ namespace War.Tests
         [Fact]
         public void LoginWithAWrongPasswordStaysThenTheRightOneReachesHome()
         {
+            // A new player: no saved account to log in with automatically.
+            string playerDir = Path.Combine(Path.GetTempPath(), "war-start-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(playerDir);
+            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
+            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
             Server.GameServer server = new Server.GameServer(0, 0, null);
             server.Start();
             try

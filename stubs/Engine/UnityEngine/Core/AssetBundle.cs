@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine: AssetBundle. No bundle file format is read: a missing file gives null (as in the engine);
-// a bundle file that exists hands out blank placeholders, like Resources for a prefab or art the project has no file for.
+// Stand-in for the Unity engine: AssetBundle. No bundle file format is read and the project ships no bundles (they hold art):
+// a bundle is a blank placeholder that hands out blank placeholders, like Resources for a prefab or art the project has no file for.
 using System;
 using System.IO;
 
@@ -9,8 +9,8 @@ namespace UnityEngine
     {
         public static AssetBundle LoadFromFile(string path)
         {
-            if (!File.Exists(path)) { Debug.LogError("Unable to open archive file: " + path); return null; }
-            return new AssetBundle { name = Path.GetFileName(path) };
+            if (!File.Exists(path)) Debug.LogWarning("No bundle file " + path + ": a blank placeholder bundle");
+            return new AssetBundle { name = Path.GetFileName(path), m_Placeholder = true };
         }
         public static AssetBundleCreateRequest LoadFromFileAsync(string path)
         {
