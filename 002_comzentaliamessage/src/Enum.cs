@@ -338,6 +338,12 @@ namespace com.zentalia.message
 		/// </summary>
 		[global::ProtoBuf.ProtoEnum(Name = @"MEDAL_UNLOCKED", Value = 271)]
 		MEDAL_UNLOCKED = 271,
+		[global::ProtoBuf.ProtoEnum(Name = @"PURCHASE_SUCCESS", Value = 272)]
+		PURCHASE_SUCCESS = 272,
+		[global::ProtoBuf.ProtoEnum(Name = @"PVP_RANK_LIMIT_NUM1", Value = 273)]
+		PVP_RANK_LIMIT_NUM1 = 273,
+		[global::ProtoBuf.ProtoEnum(Name = @"EC_ShootTargetFail", Value = 274)]
+		EC_ShootTargetFail = 274,
 
 	    // The same codes under the other names that the code uses for them: the members of the other copy of this enum
 	    // (player/scheme.cs) and the names the serializer pieces of PBMessageSerializer give them, each with the code that its
@@ -13425,6 +13431,8 @@ namespace com.zentalia.message
 		/// </summary>
 		[global::ProtoBuf.ProtoEnum(Name = @"OFFLINE", Value = 5)]
 		OFFLINE = 5,
+		[global::ProtoBuf.ProtoEnum(Name = @"OFFLINE_READY", Value = 6)]
+		OFFLINE_READY = 6,
 
 	    // The same values under the other names that the serializer pieces of PBMessageSerializer give them.
 	    E_AddFriend = 1,

@@ -18,7 +18,7 @@ using com.zentalia.message.player;
 
 namespace Server
 {
-    public class GameServer
+    public partial class GameServer
     {
         public const string RESOURCE_PATH = "/Resources/";
         public const string RESOURCE_LIST_TXT = "ClientResourceList.txt";
@@ -100,7 +100,9 @@ namespace Server
                     // The post is the message id and the body, as ProtoMsgHeader.WriteMsg writes them.
                     if (packet.Length >= 4 && BinaryPrimitives.ReadInt32LittleEndian(packet) == (int)ProtobufMessageCommand.LoginRequest)
                     {
-                        LoginResponse response = Login(Read<LoginRequest>(packet));
+                        LoginRequest request = Read<LoginRequest>(packet);
+                        LoginResponse response = Login(request);
+                        Console.WriteLine("server: login " + request.userName + " state " + (int)response.state);
                         answer = Write((int)response.cmd, response);
                     }
                 }
@@ -154,7 +156,6 @@ namespace Server
                 response.port = tcpPort;
                 response.bulletinContent = bulletin;
             }
-            Console.WriteLine("server: login " + userName + " state " + (int)response.state);
             return response;
         }
 
@@ -231,6 +232,18 @@ namespace Server
             }
         }
 
+        /// <summary>The answers of the jobs past login, each part of this class registering its own requests.</summary>
+        /// (Made on first use: the parts' static fields may be set before this file's.)
+        private static Dictionary<ProtobufMessageCommand, Action<Player, byte[], List<object>>> handlers;
+
+        private static bool On<T>(ProtobufMessageCommand cmd, Action<Player, T, List<object>> answer) where T : new()
+        {
+            if (handlers == null)
+                handlers = new Dictionary<ProtobufMessageCommand, Action<Player, byte[], List<object>>>();
+            handlers[cmd] = (player, packet, answers) => answer(player, Read<T>(packet), answers);
+            return true;
+        }
+
         /// <summary>The answers to one request, in the order the client reads them.</summary>
         public List<object> Answer(Session session, int msgId, byte[] packet)
         {
@@ -271,7 +284,11 @@ namespace Server
                     answers.Add(new PlayerFriendListResponse());
                     break;
                 default:
-                    Console.WriteLine("server: no answer for message " + msgId + " " + (ProtobufMessageCommand)msgId);
+                    Action<Player, byte[], List<object>> handler;
+                    if (player != null && handlers != null && handlers.TryGetValue((ProtobufMessageCommand)msgId, out handler))
+                        handler(player, packet, answers);
+                    else
+                        Console.WriteLine("server: no answer for message " + msgId + " " + (ProtobufMessageCommand)msgId);
                     break;
             }
             return answers;

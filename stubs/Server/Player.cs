@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Server
 {
-    public class Player
+    public partial class Player
     {
         public string userName;
         public string password;

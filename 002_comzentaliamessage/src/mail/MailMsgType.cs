@@ -11,6 +11,8 @@ namespace com.zentalia.message.mail
         [ProtoEnum(Name = @"SYSTEM", Value = 1)]
         SYSTEM = 1,
         [ProtoEnum(Name = @"UNION", Value = 2)]
-        UNION = 2
+        UNION = 2,
+        [ProtoEnum(Name = @"MM_UNEXTRACT", Value = 3)]
+        MM_UNEXTRACT = 3,
     }
 }
