@@ -46,6 +46,7 @@ namespace Host
             rootObject.AddComponent<Audio.LORDETIXAudioManager>();
             rootObject.AddComponent<TalkingDataMain>();
             rootObject.AddComponent<IAPPurchase>();
+            rootObject.AddComponent<PELDENO.UINodeSystem>();
             GameRoot root = rootObject.AddComponent<GameRoot>();
             root.constantDefine = define;
             root.uiCamera = uiCamera;

@@ -41,7 +41,7 @@ public class GamePlayer
     public int smallRank;
     public int DanProtectScore;
     public DanInfo CurtDan = new DanInfo();
-    public int heroLv;
+    public int heroLv = 1;
     public int heroExp;
     public int guideStep;
     public int MaxDayBox;

@@ -338,11 +338,9 @@ namespace com.zentalia.message
 		/// </summary>
 		[global::ProtoBuf.ProtoEnum(Name = @"MEDAL_UNLOCKED", Value = 271)]
 		MEDAL_UNLOCKED = 271,
-		[global::ProtoBuf.ProtoEnum(Name = @"PURCHASE_SUCCESS", Value = 272)]
+		// Kinds the client alone uses: never on the wire.
 		PURCHASE_SUCCESS = 272,
-		[global::ProtoBuf.ProtoEnum(Name = @"PVP_RANK_LIMIT_NUM1", Value = 273)]
 		PVP_RANK_LIMIT_NUM1 = 273,
-		[global::ProtoBuf.ProtoEnum(Name = @"EC_ShootTargetFail", Value = 274)]
 		EC_ShootTargetFail = 274,
 
 	    // The same codes under the other names that the code uses for them: the members of the other copy of this enum
@@ -13431,7 +13429,7 @@ namespace com.zentalia.message
 		/// </summary>
 		[global::ProtoBuf.ProtoEnum(Name = @"OFFLINE", Value = 5)]
 		OFFLINE = 5,
-		[global::ProtoBuf.ProtoEnum(Name = @"OFFLINE_READY", Value = 6)]
+		// Kinds the client alone uses: never on the wire.
 		OFFLINE_READY = 6,
 
 	    // The same values under the other names that the serializer pieces of PBMessageSerializer give them.

@@ -200,6 +200,8 @@ namespace Server
         public class Session
         {
             public Player player;
+            /// <summary>Writes one message to this connection, from its own thread or another session's.</summary>
+            public Action<object> push;
         }
 
         private void Serve(TcpClient client)
@@ -209,6 +211,14 @@ namespace Server
             {
                 NetworkStream stream = client.GetStream();
                 BinaryReader reader = new BinaryReader(stream);
+                session.push = answer =>
+                {
+                    byte[] bytes = Write(CommandOf(answer), answer);
+                    byte[] frame = new byte[bytes.Length + 2];
+                    BinaryPrimitives.WriteUInt16LittleEndian(frame, (ushort)bytes.Length);
+                    Array.Copy(bytes, 0, frame, 2, bytes.Length);
+                    lock (stream) stream.Write(frame, 0, frame.Length);
+                };
                 try
                 {
                     while (true)
@@ -218,13 +228,7 @@ namespace Server
                         byte[] packet = reader.ReadBytes(length);
                         if (packet.Length < length || length < 4) break;
                         foreach (object answer in Answer(session, BinaryPrimitives.ReadInt32LittleEndian(packet), packet))
-                        {
-                            byte[] bytes = Write(CommandOf(answer), answer);
-                            byte[] frame = new byte[bytes.Length + 2];
-                            BinaryPrimitives.WriteUInt16LittleEndian(frame, (ushort)bytes.Length);
-                            Array.Copy(bytes, 0, frame, 2, bytes.Length);
-                            stream.Write(frame, 0, frame.Length);
-                        }
+                            session.push(answer);
                     }
                 }
                 catch (IOException) { }
@@ -272,6 +276,10 @@ namespace Server
                 case ProtobufMessageCommand.ModifyNameRequest:
                     if (player == null) break;
                     answers.Add(ModifyName(player, Read<ModifyNameRequest>(packet)));
+                    break;
+                case ProtobufMessageCommand.RareMedalInfoRequest:
+                    if (player == null) break;
+                    answers.Add(RareMedalInfo(player));
                     break;
                 case ProtobufMessageCommand.RedDotRequest:
                     if (player == null) break;
@@ -337,6 +345,21 @@ namespace Server
             return response;
         }
 
+        /// <summary>One rare medal comes back each refill time, up to the most a player holds.</summary>
+        private RareMedalInfoResponse RareMedalInfo(Player player)
+        {
+            long now = Now();
+            while (player.rareMedal < Player.RARE_MEDAL_MAX && player.rareMedalTime <= now)
+            {
+                player.rareMedal++;
+                player.rareMedalTime = player.rareMedal < Player.RARE_MEDAL_MAX ? Math.Max(player.rareMedalTime, now - Player.RARE_MEDAL_REFILL_MS) + Player.RARE_MEDAL_REFILL_MS : 0;
+            }
+            RareMedalInfoResponse response = new RareMedalInfoResponse();
+            response.rareMedal = player.rareMedal;
+            response.rareMedalTime = player.rareMedalTime;
+            return response;
+        }
+
         private InitGameDataResponse InitGameData(Player player)
         {
             InitGameDataResponse response = new InitGameDataResponse();
@@ -350,6 +373,8 @@ namespace Server
             response.seekKey = player.seekKey;
             response.rareKey = player.rareKey;
             response.epicKey = player.epicKey;
+            response.rareMedal = player.rareMedal;
+            response.rareMedalTime = player.rareMedalTime;
             response.curCup = player.curCup;
             response.maxCup = player.maxCup;
             response.picture = player.picture;
@@ -357,10 +382,7 @@ namespace Server
             response.heroId = player.heroId;
             response.skillGroupId = player.skillGroupId;
             response.skillGroupId2 = player.skillGroupId2;
-            HeroInfoMsgData hero = new HeroInfoMsgData();
-            hero.index = player.heroId;
-            hero.level = 1;
-            response.heroInfos.Add(hero);
+            response.heroInfos.AddRange(player.HeroInfos());
             foreach (string groupId in new[] { player.skillGroupId, player.skillGroupId2 })
             {
                 SkillMsgData skill = new SkillMsgData();
@@ -371,9 +393,19 @@ namespace Server
             response.vipLevel = player.vipLevel;
             response.vipExp = player.vipExp;
             response.inviteCode = player.inviteCode;
+            for (int i = 0; i < player.medalAdCount.Length; i++)
+            {
+                MedalADMsgData medalAd = new MedalADMsgData();
+                medalAd.medalId = i + 1;
+                medalAd.adCount = player.medalAdCount[i];
+                response.medalAdDatas.Add(medalAd);
+            }
             response.headList.AddRange(player.headList);
             response.headBoxList.AddRange(player.headBoxList);
+            // The player starts alone in a room of its own, on its chosen war mode.
             response.roomInfo = new RoomMsgInfo();
+            response.roomInfo.leaderId = player.playerId;
+            response.roomInfo.warModeId = player.warModeId;
             return response;
         }
         #endregion

@@ -20,13 +20,19 @@ namespace Server
         public int seekKey;
         public int rareKey;
         public int epicKey;
+        public int rareMedal = RARE_MEDAL_MAX;
+        /// <summary>When the next rare medal comes, in milliseconds since 1970; 0 while they are full.</summary>
+        public long rareMedalTime;
+        public string warModeId = "1";
+        /// <summary>Ad views left today for the rare medal slots 1 (left), 2 (right) and 3 (pond).</summary>
+        public int[] medalAdCount = { 3, 3, 3 };
         public int curCup;
         public int maxCup;
         public string picture = "1";
         public string photoFrame = "1";
         public string heroId = "1";
-        public string skillGroupId = "1";
-        public string skillGroupId2 = "2";
+        public string skillGroupId = "10001";
+        public string skillGroupId2 = "10002";
         public int vipLevel;
         public int vipExp;
         public string inviteCode;
@@ -36,6 +42,8 @@ namespace Server
         public int unreadMail;
 
         public const int GUEST = 0;
+        public const int RARE_MEDAL_MAX = 10;
+        public const long RARE_MEDAL_REFILL_MS = 3600000;
 
         /// <summary>
         /// The account is made at its first login; the user name is its first player name, but a guest (a device id)

@@ -28,12 +28,13 @@ public class MessageRoundTripTests
     static object Get(MemberInfo m, object o) => m is PropertyInfo p ? p.GetValue(o) : ((FieldInfo)m).GetValue(o);
     static void Set(MemberInfo m, object o, object v) { if (m is PropertyInfo p) p.SetValue(o, v); else ((FieldInfo)m).SetValue(o, v); }
 
-    // A value other than the field's default: any defined enum member (a known command for cmd), a number, a text, a filled sub-message.
+    // A value other than the field's default: any enum member on the wire ([ProtoEnum]) (a known command for cmd), a number, a text, a filled sub-message.
     static object Sample(Type t, object current, int depth)
     {
         if (t.IsEnum)
         {
-            var values = Enum.GetValues(t).Cast<object>().Where(v => !v.Equals(current) && Convert.ToInt64(v) > 0 && Convert.ToInt64(v) < 100000).ToList();
+            var values = Enum.GetValues(t).Cast<object>().Where(v => !v.Equals(current) && Convert.ToInt64(v) > 0 && Convert.ToInt64(v) < 100000
+                && t.GetFields(BindingFlags.Public | BindingFlags.Static).Any(f => f.GetValue(null).Equals(v) && f.IsDefined(typeof(ProtoBuf.ProtoEnumAttribute)))).ToList();
             return values[values.Count / 2];
         }
         if (t == typeof(int)) return 7; if (t == typeof(long)) return 7L; if (t == typeof(uint)) return 7u; if (t == typeof(ulong)) return 7ul;

@@ -19,7 +19,7 @@ namespace com.zentalia.message.activity
         DROP = 4,
         [ProtoEnum(Name = @"HIDE", Value = 999)]
         HIDE = 999,
-        [ProtoEnum(Name = @"A_TYPE_RECHARGE_ACTIVE", Value = 5)]
+        // Kinds the client alone uses: never on the wire.
         A_TYPE_RECHARGE_ACTIVE = 5,
 
         // The same values under the other names that the serializer pieces of PBMessageSerializer give them.

@@ -14,7 +14,7 @@ namespace com.zentalia.message.chat
         TEAM = 2,
         [ProtoEnum(Name = @"UNION", Value = 3)]
         UNION = 3,
-        [ProtoEnum(Name = @"PRIVATE", Value = 4)]
+        // Kinds the client alone uses: never on the wire.
         PRIVATE = 4,
 
         // The same values under the other names that the serializer pieces of PBMessageSerializer give them.

@@ -12,7 +12,7 @@ namespace com.zentalia.message.mail
         SYSTEM = 1,
         [ProtoEnum(Name = @"UNION", Value = 2)]
         UNION = 2,
-        [ProtoEnum(Name = @"MM_UNEXTRACT", Value = 3)]
+        // Kinds the client alone uses: never on the wire.
         MM_UNEXTRACT = 3,
     }
 }

@@ -52,29 +52,18 @@ namespace com.zentalia.message.player
         RARE_KEY = 20,
         [ProtoEnum(Name = @"RARE_MEDAL", Value = 21)]
         RARE_MEDAL = 21,
-        [ProtoEnum(Name = @"LEVELUP_COST_ITEM", Value = 22)]
+        // Kinds the client alone uses: never on the wire.
         LEVELUP_COST_ITEM = 22,
-        [ProtoEnum(Name = @"FLOP_AWARD_ITEM", Value = 23)]
         FLOP_AWARD_ITEM = 23,
-        [ProtoEnum(Name = @"BALANCE_CRYSTAL", Value = 24)]
         BALANCE_CRYSTAL = 24,
-        [ProtoEnum(Name = @"BALANCE_MONEY", Value = 25)]
         BALANCE_MONEY = 25,
-        [ProtoEnum(Name = @"BALANCE_TYPE_EQUIP", Value = 26)]
         BALANCE_TYPE_EQUIP = 26,
-        [ProtoEnum(Name = @"BALANCE_TYPE_COLLECPIECE", Value = 27)]
         BALANCE_TYPE_COLLECPIECE = 27,
-        [ProtoEnum(Name = @"BALANCE_TYPE_LVUP_ITEM", Value = 28)]
         BALANCE_TYPE_LVUP_ITEM = 28,
-        [ProtoEnum(Name = @"BALANCE_TYPE_IDCARD_ICON", Value = 29)]
         BALANCE_TYPE_IDCARD_ICON = 29,
-        [ProtoEnum(Name = @"BALANCE_TYPE_EXCHANGE_CODE", Value = 30)]
         BALANCE_TYPE_EXCHANGE_CODE = 30,
-        [ProtoEnum(Name = @"BMT_STAR_COIN", Value = 31)]
         BMT_STAR_COIN = 31,
-        [ProtoEnum(Name = @"BMT_ENERGY", Value = 32)]
         BMT_ENERGY = 32,
-        [ProtoEnum(Name = @"BMT_DIAMOND_LINE_EXP", Value = 33)]
         BMT_DIAMOND_LINE_EXP = 33,
 
         // The same values under the other names that the serializer pieces of PBMessageSerializer give them.

@@ -33,6 +33,7 @@ namespace War.Tests
                 com.zentalia.message.general.LoginRequest account = new com.zentalia.message.general.LoginRequest();
                 account.userName = "tester1";
                 account.password = "secret1";
+                account.channelType = 1;
                 server.Login(account);
 
                 GameRoot root = Host.Program.Boot(server.host);

@@ -1,0 +1,251 @@
+// Stand-in for the game server: the answers of the shops (gold bought with gems), sign-in and the other activity and
+// task requests, computed from the request, the player kept in memory and the same table files the client loads
+// (001_War/Resources/Temp). Purchases with real money are not made here: the billing stand-in answers unpaid.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using com.zentalia.message;
+using com.zentalia.message.activity;
+using com.zentalia.message.mall;
+using com.zentalia.message.player;
+
+namespace Server
+{
+    public partial class Player
+    {
+        /// <summary>Mall activity goods bought, by the ShopActivity table's id.</summary>
+        public Dictionary<string, int> activityBought = new Dictionary<string, int>();
+        /// <summary>Sign-in days already claimed, by the SignReward table's id.</summary>
+        public List<string> signedIn = new List<string>();
+    }
+
+    public partial class GameServer
+    {
+        #region Tables
+        /// <summary>The client's table data folder: env UNITY_RESOURCES, else 001_War/Resources found walking up.</summary>
+        private static string TableFolder()
+        {
+            string env = Environment.GetEnvironmentVariable("UNITY_RESOURCES");
+            if (!string.IsNullOrEmpty(env)) return Path.Combine(env, "Temp");
+            foreach (string start in new[] { Directory.GetCurrentDirectory(), AppContext.BaseDirectory })
+                for (DirectoryInfo d = new DirectoryInfo(start); d != null; d = d.Parent)
+                {
+                    string candidate = Path.Combine(d.FullName, "001_War", "Resources", "Temp");
+                    if (Directory.Exists(candidate)) return candidate;
+                }
+            return Path.Combine(Directory.GetCurrentDirectory(), "Resources", "Temp");
+        }
+
+        /// <summary>The rows of a tab-separated table, each by its header's column names.</summary>
+        private static List<Dictionary<string, string>> Table(string name)
+        {
+            List<Dictionary<string, string>> rows = new List<Dictionary<string, string>>();
+            string[] lines = File.ReadAllLines(Path.Combine(TableFolder(), name + ".txt"));
+            string[] header = lines[0].Split('\t');
+            for (int i = 1; i < lines.Length; i++)
+            {
+                if (lines[i].Trim().Length == 0) continue;
+                string[] cells = lines[i].Split('\t');
+                Dictionary<string, string> row = new Dictionary<string, string>();
+                for (int c = 0; c < header.Length && c < cells.Length; c++)
+                    row[header[c].Trim()] = cells[c].Trim();
+                rows.Add(row);
+            }
+            return rows;
+        }
+
+        private static Dictionary<string, string> Row(string table, string id)
+        {
+            foreach (Dictionary<string, string> row in Table(table))
+                if (row["id"] == id) return row;
+            return null;
+        }
+
+        /// <summary>The player's gold and gems as they stand now, as the client's balance update reads them.</summary>
+        private static ChangeBalanceResponse Currencies(Player player)
+        {
+            ChangeBalanceResponse balance = new ChangeBalanceResponse();
+            balance.balanceMsgs = new BalanceMsgData();
+            balance.balanceMsgs.currencys.Add(new CurrencyMsgData { type = BalanceMsgType.GOLD, value = player.gold });
+            balance.balanceMsgs.currencys.Add(new CurrencyMsgData { type = BalanceMsgType.DIAMOND, value = player.diamond });
+            return balance;
+        }
+
+        /// <summary>Gives a reward written as "currency#gold#50,currency#diamond#10" (other kinds are not kept here).</summary>
+        private static void Give(Player player, string reward)
+        {
+            foreach (string part in reward.Split(','))
+            {
+                string[] fields = part.Split('#');
+                if (fields.Length < 3 || fields[0] != "currency") continue;
+                if (fields[1] == "gold") player.gold += int.Parse(fields[2]);
+                else if (fields[1] == "diamond") player.diamond += int.Parse(fields[2]);
+            }
+        }
+        #endregion
+
+        #region Job 7: shops
+        /// <summary>
+        /// Takes a price written as "currency#diamond#10" when the player has it; else the error the client shows.
+        /// </summary>
+        private static ErrorCode Pay(Player player, string consume)
+        {
+            string[] fields = consume.Split('#');
+            int price = int.Parse(fields[2]);
+            if (fields[1] == "gold")
+            {
+                if (player.gold < price) return ErrorCode.GOLD_NOT_ENOUGH;
+                player.gold -= price;
+            }
+            else if (fields[1] == "diamond")
+            {
+                if (player.diamond < price) return ErrorCode.DIAMOND_NOT_ENOUGH;
+                player.diamond -= price;
+            }
+            else
+                return ErrorCode.DATA_NOT_MACTH;
+            return ErrorCode.SUCCESS;
+        }
+
+        /// <summary>
+        /// A good of a shop table: getWay 1 is paid in gold or gems; any other way is real money, which stays unpaid.
+        /// The new balance goes before the answer.
+        /// </summary>
+        private static ErrorCode Buy(Player player, Dictionary<string, string> row, List<object> answers)
+        {
+            if (row == null) return ErrorCode.DATA_NOT_EXIST;
+            if (row["getWay"] != "1") return ErrorCode.PAY_UNFINISHED;
+            ErrorCode state = Pay(player, row["consume"]);
+            if (state != ErrorCode.SUCCESS) return state;
+            Give(player, row["item"]);
+            answers.Add(Currencies(player));
+            return state;
+        }
+
+        /// <summary>The mall: the activity goods with what the player bought, the resource goods, and the refresh shop
+        /// (no goods) with the seconds until the next day's refresh.</summary>
+        static readonly bool mallInfoRegistered = On<MallInfoRequest>(ProtobufMessageCommand.MallInfoRequest, (player, request, answers) =>
+        {
+            MallInfoResponse response = new MallInfoResponse();
+            response.shopActivity = new ShopActivityMessage();
+            foreach (Dictionary<string, string> row in Table("ShopActivity"))
+            {
+                int bought;
+                player.activityBought.TryGetValue(row["id"], out bought);
+                response.shopActivity.goodsInfos.Add(new ShopActivityMsgInfo { goodsId = row["id"], buyCount = bought });
+            }
+            response.shopRefresh = new ShopRefreshMessage();
+            response.shopRefresh.refreshTime = (int)(DateTime.Today.AddDays(1) - DateTime.Now).TotalSeconds;
+            response.shopResource = new ShopResourceMessage();
+            foreach (Dictionary<string, string> row in Table("ShopResource"))
+                response.shopResource.goodsInfos.Add(new ShopResourceMsgInfo { goodsId = row["id"] });
+            answers.Add(response);
+        });
+
+        static readonly bool shopResourceBuyRegistered = On<ShopResourceBuyGoodsRequest>(ProtobufMessageCommand.ShopResourceBuyGoodsRequest,
+            (player, request, answers) =>
+        {
+            ShopResourceBuyGoodsResponse response = new ShopResourceBuyGoodsResponse();
+            response.state = Buy(player, Row("ShopResource", request.goodsId), answers);
+            answers.Add(response);
+        });
+
+        /// <summary>An activity good can be bought buyTimes times.</summary>
+        static readonly bool shopActivityBuyRegistered = On<ShopActivityBuyGoodsRequest>(ProtobufMessageCommand.ShopActivityBuyGoodsRequest,
+            (player, request, answers) =>
+        {
+            ShopActivityBuyGoodsResponse response = new ShopActivityBuyGoodsResponse();
+            Dictionary<string, string> row = Row("ShopActivity", request.goodsId);
+            int bought;
+            player.activityBought.TryGetValue(request.goodsId, out bought);
+            if (row != null && bought >= int.Parse(row["buyTimes"]))
+                response.state = ErrorCode.PAY_MAX_NUM;
+            else
+                response.state = Buy(player, row, answers);
+            if (response.state == ErrorCode.SUCCESS)
+                player.activityBought[request.goodsId] = ++bought;
+            response.buyCount = bought;
+            answers.Add(response);
+        });
+
+        static readonly bool shopInfoRegistered = On<ShopInfoRequest>(ProtobufMessageCommand.ShopInfoRequest, (player, request, answers) =>
+        {
+            ShopInfoResponse response = new ShopInfoResponse();
+            foreach (Dictionary<string, string> row in Table("GoldShop"))
+                response.goldInfos.Add(new GoldShopMsgInfo
+                {
+                    id = row["id"], gold = int.Parse(row["gold"]), diamond = int.Parse(row["diamond"]), give = int.Parse(row["give"])
+                });
+            foreach (Dictionary<string, string> row in Table("DiamondShop"))
+                response.diamondInfos.Add(new DiamondShopMsgInfo
+                {
+                    id = row["id"], diamond = int.Parse(row["diamond"]), give = int.Parse(row["give"])
+                });
+            answers.Add(response);
+        });
+
+        /// <summary>Gold bought with gems at the GoldShop table's price; the new balance goes before the answer.</summary>
+        static readonly bool payGoldRegistered = On<PayGoldRequest>(ProtobufMessageCommand.PayGoldRequest, (player, request, answers) =>
+        {
+            PayGoldResponse response = new PayGoldResponse();
+            Dictionary<string, string> row = Row("GoldShop", request.id);
+            if (row == null)
+                response.state = ErrorCode.DATA_NOT_EXIST;
+            else if (player.diamond < int.Parse(row["diamond"]))
+                response.state = ErrorCode.DIAMOND_NOT_ENOUGH;
+            else
+            {
+                player.diamond -= int.Parse(row["diamond"]);
+                player.gold += int.Parse(row["gold"]) + int.Parse(row["give"]);
+                answers.Add(Currencies(player));
+            }
+            answers.Add(response);
+        });
+        #endregion
+
+        #region Job 11: sign-in
+        /// <summary>
+        /// The SignReward days: claimed ones are 2, the first unclaimed one is 1 (claimable), the rest 0.
+        /// </summary>
+        private static SignInListResponse SignInList(Player player)
+        {
+            SignInListResponse response = new SignInListResponse();
+            bool due = true;
+            foreach (Dictionary<string, string> row in Table("SignReward"))
+            {
+                SignInMsgInfo info = new SignInMsgInfo { id = row["id"], reward = row["reward"] };
+                if (player.signedIn.Contains(info.id))
+                    info.state = 2;
+                else if (due)
+                {
+                    info.state = 1;
+                    due = false;
+                }
+                response.msgList.Add(info);
+            }
+            return response;
+        }
+
+        static readonly bool signInListRegistered = On<SignInListRequest>(ProtobufMessageCommand.SignInListRequest,
+            (player, request, answers) => answers.Add(SignInList(player)));
+
+        /// <summary>Only the claimable day can be claimed; its reward is given and the new balance sent first.</summary>
+        static readonly bool receiveSignInRegistered = On<ReceiveSignInRequest>(ProtobufMessageCommand.ReceiveSignInRequest, (player, request, answers) =>
+        {
+            ReceiveSignInResponse response = new ReceiveSignInResponse();
+            SignInMsgInfo day = SignInList(player).msgList.Find(info => info.id == request.id);
+            if (day == null)
+                response.state = ErrorCode.DATA_NOT_EXIST;
+            else if (day.state != 1)
+                response.state = ErrorCode.DATA_NOT_MACTH;
+            else
+            {
+                player.signedIn.Add(day.id);
+                Give(player, day.reward);
+                answers.Add(Currencies(player));
+            }
+            answers.Add(response);
+        });
+        #endregion
+    }
+}
