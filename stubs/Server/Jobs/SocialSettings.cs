@@ -1,0 +1,325 @@
+// Stand-in for the game server, jobs 8, 10 and 16 (friends, mail, settings): the player's head, frame, VIP hide flag,
+// mailbox, friends, friend applies and shield list as the server keeps them, and the answers computed from them.
+// Other accounts are reached through player.server (the server that keeps the account) and told of what concerns
+// them through player.push (the account's open session; null while offline).
+using System;
+using System.Collections.Generic;
+using com.zentalia.message;
+using com.zentalia.message.friend;
+using com.zentalia.message.mail;
+using com.zentalia.message.player;
+
+namespace Server
+{
+    public partial class Player
+    {
+        public GameServer server;
+        public Action<object> push;
+        public bool vipHide;
+        public bool intimacyInvite;
+        public List<MailMsgInfo> mails = new List<MailMsgInfo>();
+        /// <summary>Player ids that asked to become this player's friend, and ids this player shields (their applies are refused).</summary>
+        public List<string> applies = new List<string>();
+        public List<string> shields = new List<string>();
+        /// <summary>Friends given gold today.</summary>
+        public List<string> goldGiven = new List<string>();
+    }
+
+    public partial class GameServer
+    {
+        /// <summary>Gold that one friend's gift brings, by a mail whose attachment the friend extracts.</summary>
+        public const int FRIEND_GIFT_GOLD = 100;
+        public const long MAIL_DAYS = 30;
+
+        /// <summary>The other accounts that this player's server keeps.</summary>
+        private static List<Player> Others(Player player)
+        {
+            List<Player> others = new List<Player>();
+            if (player.server == null)
+                return others;
+            lock (player.server.__players)
+            {
+                foreach (Player one in player.server.__players.Values)
+                {
+                    if (one != player)
+                        others.Add(one);
+                }
+            }
+            return others;
+        }
+
+        private static Player Find(Player player, string playerId)
+        {
+            foreach (Player one in Others(player))
+            {
+                if (one.playerId == playerId)
+                    return one;
+            }
+            return null;
+        }
+
+        private static AddFriendMsgInfo FriendInfo(Player one, AddFriedType type)
+        {
+            AddFriendMsgInfo info = new AddFriendMsgInfo();
+            info.playerId = one.playerId;
+            info.name = one.name;
+            info.head = one.picture;
+            info.curCup = one.curCup;
+            info.type = type;
+            return info;
+        }
+
+        /// <summary>A mail into the player's box; the red dot counts it until it is read.</summary>
+        private static void SendMail(Player to, Player from, MailMsgType type, string title, string content, params string[] attachs)
+        {
+            MailMsgInfo mail = new MailMsgInfo();
+            lock (to.mails)
+            {
+                mail.id = to.playerId + "m" + (to.mails.Count + 1) + "t" + Now();
+                mail.receiverId = to.playerId;
+                mail.receiverName = to.name;
+                mail.type = type;
+                mail.senderId = from == null ? "" : from.playerId;
+                mail.senderName = from == null ? "" : from.name;
+                mail.title = title;
+                mail.content = content;
+                mail.sendtime = Now();
+                mail.deadline = mail.sendtime + MAIL_DAYS * 24 * 3600 * 1000;
+                mail.attachs.AddRange(attachs);
+                to.mails.Add(mail);
+                to.unreadMail++;
+            }
+        }
+
+        private static MailMsgInfo Mail(Player player, string mailId)
+        {
+            foreach (MailMsgInfo mail in player.mails)
+            {
+                if (mail.id == mailId)
+                    return mail;
+            }
+            return null;
+        }
+
+        #region Settings
+        static readonly bool modifyHeadRegistered = On<ModifyHeadRequest>(ProtobufMessageCommand.ModifyHeadRequest, (player, request, answers) =>
+        {
+            ModifyHeadResponse response = new ModifyHeadResponse();
+            if (player.headList.Contains(request.newHead))
+                player.picture = request.newHead;
+            else
+                response.state = ErrorCode.DATA_NOT_EXIST;
+            answers.Add(response);
+        });
+
+        static readonly bool modifyPhotoFrameRegistered = On<ModifyPhotoFrameRequest>(ProtobufMessageCommand.ModifyPhotoFrameRequest, (player, request, answers) =>
+        {
+            ModifyPhotoFrameResponse response = new ModifyPhotoFrameResponse();
+            if (player.headBoxList.Contains(request.photoFrame))
+                player.photoFrame = request.photoFrame;
+            else
+                response.state = ErrorCode.DATA_NOT_EXIST;
+            answers.Add(response);
+        });
+
+        static readonly bool modifyVipHideRegistered = On<ModifyVIPHideRequest>(ProtobufMessageCommand.ModifyVIPHideRequest, (player, request, answers) =>
+        {
+            player.vipHide = request.hide;
+            answers.Add(new ModifyVIPHideResponse());
+        });
+
+        /// <summary>The request carries the flag as it was before the click: the server keeps the other one.</summary>
+        static readonly bool modifyIntimacyInviteRegistered = On<ModifyIntimacyInviteRequest>(ProtobufMessageCommand.ModifyIntimacyInviteRequest,
+            (player, request, answers) =>
+        {
+            player.intimacyInvite = !request.inviteFlag;
+            answers.Add(new ModifyIntimacyInviteResponse());
+        });
+
+        /// <summary>Back to login (language change, log out): the client logs in again with its account.</summary>
+        static readonly bool back2LoginRegistered = On<Back2LoginRequest>(ProtobufMessageCommand.Back2LoginRequest, (player, request, answers) =>
+        {
+            player.token = null;
+            answers.Add(new Back2LoginResponse());
+        });
+        #endregion
+
+        #region Mail
+        static readonly bool mailListRegistered = On<MailListRequest>(ProtobufMessageCommand.MailListRequest, (player, request, answers) =>
+        {
+            MailListResponse response = new MailListResponse();
+            lock (player.mails)
+            {
+                player.mails.RemoveAll(mail => mail.deadline < Now());
+                response.mailInfos.AddRange(player.mails);
+            }
+            answers.Add(response);
+        });
+
+        static readonly bool readMailRegistered = On<ReadMailRequest>(ProtobufMessageCommand.ReadMailRequest, (player, request, answers) =>
+        {
+            ReadMailResponse response = new ReadMailResponse();
+            lock (player.mails)
+            {
+                MailMsgInfo mail = Mail(player, request.mailId);
+                if (mail == null)
+                    response.state = ErrorCode.ERROR_MAIL_NOT_EXIST;
+                else if (!mail.isRead)
+                {
+                    mail.isRead = true;
+                    player.unreadMail--;
+                }
+            }
+            answers.Add(response);
+        });
+
+        /// <summary>Each named mail not yet extracted gives its currencies; the answer names the mails extracted, then the new totals.</summary>
+        static readonly bool extractMailRegistered = On<ExtractMailRequest>(ProtobufMessageCommand.ExtractMailRequest, (player, request, answers) =>
+        {
+            ExtractMailResponse response = new ExtractMailResponse();
+            ChangeBalanceResponse balance = new ChangeBalanceResponse();
+            balance.balanceMsgs = new BalanceMsgData();
+            lock (player.mails)
+            {
+                foreach (string mailId in request.mailIds)
+                {
+                    MailMsgInfo mail = Mail(player, mailId);
+                    if (mail == null || mail.isExtract)
+                        continue;
+                    foreach (string attach in mail.attachs)
+                    {
+                        string[] parts = attach.Split('#');
+                        if (parts[0] == "currency" && parts[1] == "gold")
+                            player.gold += int.Parse(parts[2]);
+                        else if (parts[0] == "currency" && parts[1] == "diamond")
+                            player.diamond += int.Parse(parts[2]);
+                    }
+                    if (!mail.isRead)
+                        player.unreadMail--;
+                    mail.isRead = true;
+                    mail.isExtract = true;
+                    response.mailIds.Add(mailId);
+                }
+            }
+            if (request.mailIds.Count > 0 && response.mailIds.Count == 0)
+                response.state = ErrorCode.ERROR_MAIL_NOT_EXIST;
+            balance.balanceMsgs.currencys.Add(new CurrencyMsgData { type = BalanceMsgType.GOLD, value = player.gold });
+            balance.balanceMsgs.currencys.Add(new CurrencyMsgData { type = BalanceMsgType.DIAMOND, value = player.diamond });
+            answers.Add(response);
+            if (response.mailIds.Count > 0)
+                answers.Add(balance);
+        });
+
+        static readonly bool removeMailRegistered = On<RemoveMailRequest>(ProtobufMessageCommand.RemoveMailRequest, (player, request, answers) =>
+        {
+            RemoveMailResponse response = new RemoveMailResponse();
+            lock (player.mails)
+            {
+                foreach (string mailId in request.mailIds)
+                {
+                    MailMsgInfo mail = Mail(player, mailId);
+                    if (mail == null)
+                        continue;
+                    if (!mail.isRead)
+                        player.unreadMail--;
+                    player.mails.Remove(mail);
+                    response.mailIds.Add(mailId);
+                }
+            }
+            answers.Add(response);
+        });
+        #endregion
+
+        #region Friends
+        /// <summary>Players whose name holds the searched text, the player excepted.</summary>
+        static readonly bool findFriendRegistered = On<FindFriendRequest>(ProtobufMessageCommand.FindFriendRequest, (player, request, answers) =>
+        {
+            FindFriendResponse response = new FindFriendResponse();
+            string name = request.name == null ? "" : request.name.Trim();
+            foreach (Player one in Others(player))
+            {
+                if (name.Length > 0 && one.name != null && one.name.Contains(name))
+                    response.friendInfos.Add(FriendInfo(one, AddFriedType.FIND));
+            }
+            answers.Add(response);
+        });
+
+        /// <summary>An apply waits in the other player's list until accepted or refused; one who shields the player refuses at once.</summary>
+        static readonly bool addFriendRegistered = On<AddFriendRequest>(ProtobufMessageCommand.AddFriendRequest, (player, request, answers) =>
+        {
+            AddFriendResponse response = new AddFriendResponse();
+            Player other = Find(player, request.playerId);
+            if (request.playerId == player.playerId)
+                response.state = ErrorCode.COULD_NOT_ADD_ONESELF;
+            else if (other == null)
+                response.state = ErrorCode.DATA_NOT_EXIST;
+            else if (player.friends.Contains(other.playerId))
+                response.state = ErrorCode.FRIEND_EXIST;
+            else if (other.shields.Contains(player.playerId))
+                response.state = ErrorCode.FRIEND_SHIELD;
+            else if (other.applies.Contains(player.playerId))
+                response.state = ErrorCode.ALREADY_REQUEST_ADD_FRIEND;
+            else
+                other.applies.Add(player.playerId);
+            answers.Add(response);
+        });
+
+        static readonly bool addFriendListRegistered = On<AddFriendListRequest>(ProtobufMessageCommand.AddFriendListRequest, (player, request, answers) =>
+        {
+            AddFriendListResponse response = new AddFriendListResponse();
+            foreach (Player one in Others(player))
+            {
+                if (player.applies.Contains(one.playerId))
+                    response.addFriendInfos.Add(FriendInfo(one, AddFriedType.FIND));
+                else if (!player.friends.Contains(one.playerId) && !player.shields.Contains(one.playerId) && one.push != null)
+                    response.recommendFriendInfos.Add(FriendInfo(one, AddFriedType.FIND));
+            }
+            answers.Add(response);
+        });
+
+        /// <summary>Agreeing makes both friends; either answer takes the apply out of the list.</summary>
+        static readonly bool feedbackAddFriendRegistered = On<FeedbackAddFriendRequest>(ProtobufMessageCommand.FeedbackAddFriendRequest,
+            (player, request, answers) =>
+        {
+            FeedbackAddFriendResponse response = new FeedbackAddFriendResponse();
+            Player other = Find(player, request.playerId);
+            if (other == null || !player.applies.Remove(request.playerId))
+                response.state = ErrorCode.ERROR_APPLY_NOT_FOUND;
+            else if (request.agree && !player.friends.Contains(other.playerId))
+            {
+                player.friends.Add(other.playerId);
+                other.friends.Add(player.playerId);
+            }
+            answers.Add(response);
+        });
+
+        static readonly bool deleteFriendRegistered = On<DeleteFriendRequest>(ProtobufMessageCommand.DeleteFriendRequest, (player, request, answers) =>
+        {
+            DeleteFriendResponse response = new DeleteFriendResponse();
+            Player other = Find(player, request.playerId);
+            if (!player.friends.Remove(request.playerId))
+                response.state = ErrorCode.FRIEND_NOT_EXIST;
+            else if (other != null)
+                other.friends.Remove(player.playerId);
+            answers.Add(response);
+        });
+
+        /// <summary>Once a day per friend: the gold goes to the friend's mailbox.</summary>
+        static readonly bool giveFriendGoldRegistered = On<GiveFriendGoldRequest>(ProtobufMessageCommand.GiveFriendGoldRequest, (player, request, answers) =>
+        {
+            GiveFriendGoldResponse response = new GiveFriendGoldResponse();
+            Player other = Find(player, request.playerId);
+            if (other == null || !player.friends.Contains(request.playerId))
+                response.state = ErrorCode.FRIEND_NOT_EXIST;
+            else if (player.goldGiven.Contains(request.playerId))
+                response.state = ErrorCode.GIVE_GOLD_FRIEND_EXIST;
+            else
+            {
+                player.goldGiven.Add(request.playerId);
+                SendMail(other, player, MailMsgType.SYSTEM, player.name, player.name, "currency#gold#" + FRIEND_GIFT_GOLD);
+            }
+            answers.Add(response);
+        });
+        #endregion
+    }
+}
