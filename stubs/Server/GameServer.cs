@@ -139,6 +139,7 @@ namespace Server
                 if (!__players.TryGetValue(userName, out player))
                 {
                     player = new Player(__players.Count + 1, userName, request.password, request.channelType);
+                    player.server = this;
                     __players.Add(userName, player);
                 }
                 else if (player.password != request.password)
@@ -227,12 +228,23 @@ namespace Server
                         ushort length = reader.ReadUInt16();
                         byte[] packet = reader.ReadBytes(length);
                         if (packet.Length < length || length < 4) break;
-                        foreach (object answer in Answer(session, BinaryPrimitives.ReadInt32LittleEndian(packet), packet))
+                        List<object> answers;
+                        // A request the server fails on is logged and left unanswered; the connection stays.
+                        try { answers = Answer(session, BinaryPrimitives.ReadInt32LittleEndian(packet), packet); }
+                        catch (Exception e)
+                        {
+                            Console.WriteLine("server: " + e);
+                            continue;
+                        }
+                        foreach (object answer in answers)
                             session.push(answer);
                     }
                 }
                 catch (IOException) { }
                 catch (ObjectDisposedException) { }
+                // The player is offline once its connection ends.
+                if (session.player != null && session.player.push == session.push)
+                    session.player.push = null;
             }
         }
 
@@ -320,6 +332,7 @@ namespace Server
                 return response;
             }
             session.player = player;
+            player.push = session.push;
             response.state = ErrorCode.SUCCESS;
             response.serverNowTime = Now();
             response.hasName = !string.IsNullOrEmpty(player.name);

@@ -29,12 +29,17 @@ public class MessageRoundTripTests
     static void Set(MemberInfo m, object o, object v) { if (m is PropertyInfo p) p.SetValue(o, v); else ((FieldInfo)m).SetValue(o, v); }
 
     // A value other than the field's default: any enum member on the wire ([ProtoEnum]) (a known command for cmd), a number, a text, a filled sub-message.
+    static readonly Dictionary<Type, HashSet<object>> WireValues = new();
+
     static object Sample(Type t, object current, int depth)
     {
         if (t.IsEnum)
         {
+            if (!WireValues.TryGetValue(t, out var wire))
+                WireValues[t] = wire = t.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.IsDefined(typeof(ProtoBuf.ProtoEnumAttribute)))
+                    .Select(f => f.GetValue(null)).ToHashSet();
             var values = Enum.GetValues(t).Cast<object>().Where(v => !v.Equals(current) && Convert.ToInt64(v) > 0 && Convert.ToInt64(v) < 100000
-                && t.GetFields(BindingFlags.Public | BindingFlags.Static).Any(f => f.GetValue(null).Equals(v) && f.IsDefined(typeof(ProtoBuf.ProtoEnumAttribute)))).ToList();
+                && wire.Contains(v)).ToList();
             return values[values.Count / 2];
         }
         if (t == typeof(int)) return 7; if (t == typeof(long)) return 7L; if (t == typeof(uint)) return 7u; if (t == typeof(ulong)) return 7ul;

@@ -15,6 +15,12 @@ namespace Server
     {
         /// <summary>Mall activity goods bought, by the ShopActivity table's id.</summary>
         public Dictionary<string, int> activityBought = new Dictionary<string, int>();
+        /// <summary>When the player came online (ms), and the online rewards claimed, by the RewardOnline table's id.</summary>
+        public long onlineSince = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+        public List<string> onlineClaimed = new List<string>();
+        /// <summary>The challenge quests in their slots (ChallengeTask ids) and their progress; a finished one is claimable.</summary>
+        public List<string> challenges;
+        public Dictionary<string, int> challengeProgress = new Dictionary<string, int>();
         /// <summary>Sign-in days already claimed, by the SignReward table's id.</summary>
         public List<string> signedIn = new List<string>();
     }
@@ -37,7 +43,7 @@ namespace Server
         }
 
         /// <summary>The rows of a tab-separated table, each by its header's column names.</summary>
-        private static List<Dictionary<string, string>> Table(string name)
+        internal static List<Dictionary<string, string>> Table(string name)
         {
             List<Dictionary<string, string>> rows = new List<Dictionary<string, string>>();
             string[] lines = File.ReadAllLines(Path.Combine(TableFolder(), name + ".txt"));
@@ -54,7 +60,7 @@ namespace Server
             return rows;
         }
 
-        private static Dictionary<string, string> Row(string table, string id)
+        internal static Dictionary<string, string> Row(string table, string id)
         {
             foreach (Dictionary<string, string> row in Table(table))
                 if (row["id"] == id) return row;
@@ -109,17 +115,21 @@ namespace Server
 
         /// <summary>
         /// A good of a shop table: getWay 1 is paid in gold or gems; any other way is real money, which stays unpaid.
-        /// The new balance goes before the answer.
         /// </summary>
-        private static ErrorCode Buy(Player player, Dictionary<string, string> row, List<object> answers)
+        private static ErrorCode Buy(Player player, Dictionary<string, string> row)
         {
             if (row == null) return ErrorCode.DATA_NOT_EXIST;
             if (row["getWay"] != "1") return ErrorCode.PAY_UNFINISHED;
             ErrorCode state = Pay(player, row["consume"]);
-            if (state != ErrorCode.SUCCESS) return state;
-            Give(player, row["item"]);
-            answers.Add(Currencies(player));
+            if (state == ErrorCode.SUCCESS) Give(player, row["item"]);
             return state;
+        }
+
+        /// <summary>The answer, then (on success) the new balance, which the client's answer handler waits for.</summary>
+        private static void Reply(Player player, ErrorCode state, object response, List<object> answers)
+        {
+            answers.Add(response);
+            if (state == ErrorCode.SUCCESS) answers.Add(Currencies(player));
         }
 
         /// <summary>The mall: the activity goods with what the player bought, the resource goods, and the refresh shop
@@ -146,8 +156,8 @@ namespace Server
             (player, request, answers) =>
         {
             ShopResourceBuyGoodsResponse response = new ShopResourceBuyGoodsResponse();
-            response.state = Buy(player, Row("ShopResource", request.goodsId), answers);
-            answers.Add(response);
+            response.state = Buy(player, Row("ShopResource", request.goodsId));
+            Reply(player, response.state, response, answers);
         });
 
         /// <summary>An activity good can be bought buyTimes times.</summary>
@@ -161,11 +171,11 @@ namespace Server
             if (row != null && bought >= int.Parse(row["buyTimes"]))
                 response.state = ErrorCode.PAY_MAX_NUM;
             else
-                response.state = Buy(player, row, answers);
+                response.state = Buy(player, row);
             if (response.state == ErrorCode.SUCCESS)
                 player.activityBought[request.goodsId] = ++bought;
             response.buyCount = bought;
-            answers.Add(response);
+            Reply(player, response.state, response, answers);
         });
 
         static readonly bool shopInfoRegistered = On<ShopInfoRequest>(ProtobufMessageCommand.ShopInfoRequest, (player, request, answers) =>
@@ -184,7 +194,7 @@ namespace Server
             answers.Add(response);
         });
 
-        /// <summary>Gold bought with gems at the GoldShop table's price; the new balance goes before the answer.</summary>
+        /// <summary>Gold bought with gems at the GoldShop table's price.</summary>
         static readonly bool payGoldRegistered = On<PayGoldRequest>(ProtobufMessageCommand.PayGoldRequest, (player, request, answers) =>
         {
             PayGoldResponse response = new PayGoldResponse();
@@ -197,9 +207,8 @@ namespace Server
             {
                 player.diamond -= int.Parse(row["diamond"]);
                 player.gold += int.Parse(row["gold"]) + int.Parse(row["give"]);
-                answers.Add(Currencies(player));
             }
-            answers.Add(response);
+            Reply(player, response.state, response, answers);
         });
         #endregion
 
@@ -229,7 +238,7 @@ namespace Server
         static readonly bool signInListRegistered = On<SignInListRequest>(ProtobufMessageCommand.SignInListRequest,
             (player, request, answers) => answers.Add(SignInList(player)));
 
-        /// <summary>Only the claimable day can be claimed; its reward is given and the new balance sent first.</summary>
+        /// <summary>Only the claimable day can be claimed; its reward is given.</summary>
         static readonly bool receiveSignInRegistered = On<ReceiveSignInRequest>(ProtobufMessageCommand.ReceiveSignInRequest, (player, request, answers) =>
         {
             ReceiveSignInResponse response = new ReceiveSignInResponse();
@@ -242,9 +251,99 @@ namespace Server
             {
                 player.signedIn.Add(day.id);
                 Give(player, day.reward);
-                answers.Add(Currencies(player));
             }
-            answers.Add(response);
+            Reply(player, response.state, response, answers);
+        });
+        #endregion
+
+        #region Job 11: online reward
+        /// <summary>
+        /// Each RewardOnline row comes due receiveTime seconds after the player came online (time, in ms):
+        /// claimed ones are 2, due ones 1, the rest 0.
+        /// </summary>
+        private static OnlineRewardInfoResponse OnlineRewards(Player player)
+        {
+            OnlineRewardInfoResponse response = new OnlineRewardInfoResponse();
+            response.resetTime = "0:00";
+            foreach (Dictionary<string, string> row in Table("RewardOnline"))
+            {
+                OnlineRewardMsgInfo info = new OnlineRewardMsgInfo { index = row["id"], reward = row["reward"] };
+                info.time = player.onlineSince + long.Parse(row["receiveTime"]) * 1000;
+                info.state = player.onlineClaimed.Contains(info.index) ? 2 : info.time <= Now() ? 1 : 0;
+                response.rewardInfos.Add(info);
+            }
+            return response;
+        }
+
+        static readonly bool onlineRewardInfoRegistered = On<OnlineRewardInfoRequest>(ProtobufMessageCommand.OnlineRewardInfoRequest,
+            (player, request, answers) => answers.Add(OnlineRewards(player)));
+
+        static readonly bool receiveOnlineRewardRegistered = On<ReceiveOnlineRewardRequest>(ProtobufMessageCommand.ReceiveOnlineRewardRequest,
+            (player, request, answers) =>
+        {
+            ReceiveOnlineRewardResponse response = new ReceiveOnlineRewardResponse();
+            OnlineRewardMsgInfo reward = OnlineRewards(player).rewardInfos.Find(info => info.index == request.index);
+            if (reward == null)
+                response.state = ErrorCode.DATA_NOT_EXIST;
+            else if (reward.state != 1)
+                response.state = ErrorCode.DATA_NOT_MACTH;
+            else
+            {
+                player.onlineClaimed.Add(reward.index);
+                Give(player, reward.reward);
+            }
+            Reply(player, response.state, response, answers);
+        });
+        #endregion
+    
+        #region Job 12: challenge tasks
+        /// <summary>
+        /// The first time, the ChallengeTask rows fill the slots. A quest is finished (state 1) once its progress reaches
+        /// the ComplicatedCondition value that its finishCondition names; progress comes from battles.
+        /// </summary>
+        private static ChallengeQuestListResponse ChallengeQuests(Player player)
+        {
+            if (player.challenges == null)
+            {
+                player.challenges = new List<string>();
+                foreach (Dictionary<string, string> row in Table("ChallengeTask"))
+                    player.challenges.Add(row["id"]);
+            }
+            ChallengeQuestListResponse response = new ChallengeQuestListResponse();
+            response.updateTime = new DateTimeOffset(DateTime.UtcNow.Date.AddDays(1)).ToUnixTimeMilliseconds();
+            for (int i = 0; i < player.challenges.Count; i++)
+            {
+                string id = player.challenges[i];
+                if (id == null) continue;
+                ChallengeQuestMsgInfo quest = new ChallengeQuestMsgInfo { id = id, position = i };
+                player.challengeProgress.TryGetValue(id, out int num);
+                quest.num = num;
+                Dictionary<string, string> condition = Row("ComplicatedCondition", Row("ChallengeTask", id)["finishCondition"]);
+                quest.state = condition != null && num >= int.Parse(condition["value"]) ? 1 : 0;
+                response.questList.Add(quest);
+            }
+            return response;
+        }
+
+        static readonly bool challengeQuestListRegistered = On<ChallengeQuestListRequest>(ProtobufMessageCommand.ChallengeQuestListRequest,
+            (player, request, answers) => answers.Add(ChallengeQuests(player)));
+
+        /// <summary>A finished quest's rewards are given and its slot is emptied.</summary>
+        static readonly bool receiveChallengeQuestRegistered = On<ReceiveChallengeQuestRequest>(ProtobufMessageCommand.ReceiveChallengeQuestRequest,
+            (player, request, answers) =>
+        {
+            ReceiveChallengeQuestResponse response = new ReceiveChallengeQuestResponse();
+            ChallengeQuestMsgInfo quest = ChallengeQuests(player).questList.Find(one => one.position == request.position);
+            if (quest == null)
+                response.state = ErrorCode.DATA_NOT_EXIST;
+            else if (quest.state != 1)
+                response.state = ErrorCode.DATA_NOT_MACTH;
+            else
+            {
+                player.challenges[quest.position] = null;
+                Give(player, Row("ChallengeTask", quest.id)["rewardDatas"]);
+            }
+            Reply(player, response.state, response, answers);
         });
         #endregion
     }

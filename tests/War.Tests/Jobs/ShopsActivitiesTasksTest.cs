@@ -51,9 +51,51 @@ namespace War.Tests
                 string mall = Run(root, "click Layer4/PanelHeadUI(Clone) OnButtonGoldClick", "wait 1", "show");
                 Assert.Contains(MALL + "/obj_ResourceProp1/MallCurrencyUIItem(Clone)/txt_Num  text=\"1000\"", mall);
                 Assert.Contains(MALL + "/obj_ResourceProp1/MallCurrencyUIItem(Clone)/txt_CurrencyNum  text=\"10\"", mall);
-                string bought = Run(root, "click " + MALL + "/obj_ResourceProp1/MallCurrencyUIItem(Clone) OnClick", "wait 1", "show");
-                File.WriteAllText("/tmp/jobsB/show-home.txt", bought);
-                Console.WriteLine(bought.Substring(0, Math.Min(2000, bought.Length)));
+                string bought = Run(root, "click " + MALL + "/obj_ResourceProp1/MallCurrencyUIItem(Clone) OnClick", "wait 1",
+                    "click Layer4/MallReconfirmUIWindow(Clone) OnClickBuy", "wait 1", "show");
+                // The ShopResource table's price: 1000 gold for 10 gems; the reconfirm window closes on success.
+                Assert.DoesNotContain("MallReconfirmUIWindow", bought);
+                Assert.Equal(2000, GameRoot.instance.gamePlayer.gold);
+                Assert.Equal(90, GameRoot.instance.gamePlayer.diamond);
+            });
+        }
+
+        [Fact]
+        public void OnlineRewardsListAndSignInClaimsTheDay()
+        {
+            AtHome("activist1", (server, root) =>
+            {
+                // The RewardOnline table: 50 gold after 5 minutes online, counting down; the later ones wait.
+                string online = Run(root, "click Layer0/HomeRootPanelNew(Clone)/BtnOnline", "wait 1", "show");
+                Assert.Contains("/OnlineUIItem(Clone)/__txtOnlineNum  text=\"×50\"", online);
+                Assert.Contains("/OnlineUIItem(Clone)/__txtOnlineDes  text=\"4m5", online);
+                Assert.Contains("/OnlineUIItem(Clone)/__txtOnlineDes  text=\"未到时间\"", online);
+
+                // The sign-in panel's claim (its prefab holds SignInScript): day 1 gives the SignReward table's 50 gold, once.
+                int state = -1;
+                Logic.ActivityManager.Single.ReceiveSignIn_Complete_Event += claimed => state = claimed;
+                Logic.ActivityManager.Single.Request_ReceiveSignIn("1");
+                Run(root, "wait 1");
+                Assert.Equal(0, state);
+                Assert.Equal(1050, GameRoot.instance.gamePlayer.gold);
+                Logic.ActivityManager.Single.Request_ReceiveSignIn("1");
+                Run(root, "wait 1");
+                Assert.NotEqual(0, state);
+                Assert.Equal(1050, GameRoot.instance.gamePlayer.gold);
+            });
+        }
+    
+        [Fact]
+        public void TaskPanelShowsTheChallengeQuests()
+        {
+            AtHome("tasker1", (server, root) =>
+            {
+                // The ChallengeTask table's first quest in the first slot: its two rewards, not yet finished.
+                string tasks = Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Chanage", "wait 1", "show");
+                const string ITEM = "Layer1/TaskUIPanel(Clone)/taskItemParent/TaskUIItem(Clone)";
+                Assert.Contains(ITEM + "/txt_CurrencyNum1  text=\"×100\"", tasks);
+                Assert.Contains(ITEM + "/txt_CurrencyNum2  text=\"×5\"", tasks);
+                Assert.Contains(ITEM + "/txt_Describe  text=\"进行中\"", tasks);
             });
         }
     }

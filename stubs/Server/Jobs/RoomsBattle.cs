@@ -1,0 +1,364 @@
+// Stand-in for the game server, jobs 15 and 18 (rooms, matching, the battle's start and result): the rooms as the server
+// keeps them (each player is alone in a room of its own until it joins another), the rooms waiting for a match, and the
+// battles they start on a BattleRelay of their own. Other room members are told through player.push (null while offline);
+// other accounts are found through player.server (see SocialSettings.cs).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using com.zentalia.message;
+using com.zentalia.message.pvp;
+
+namespace Server
+{
+    public class Room
+    {
+        public string id;
+        public string leaderId;
+        public string warModeId;
+        public bool matching;
+        public readonly List<Player> players = new List<Player>();
+    }
+
+    public partial class Player
+    {
+        public Room room;
+        public bool ready;
+        /// <summary>The room of the last invite this player got.</summary>
+        public Room invitedTo;
+    }
+
+    public partial class GameServer
+    {
+        /// <summary>Players of one room (RoomInfo.PlayerList's seats on the client).</summary>
+        public const int ROOM_SIZE = 3;
+        /// <summary>Rooms that one battle takes, one per camp.</summary>
+        public const int MATCH_ROOMS = 2;
+
+        private static int roomCount;
+        private static int battleCount;
+        private static readonly List<Room> matching = new List<Room>();
+
+        /// <summary>The player's room, a new one of its own if it has none.</summary>
+        private static Room RoomOf(Player player)
+        {
+            lock (matching)
+            {
+                if (player.room == null)
+                {
+                    player.room = new Room { id = "r" + ++roomCount, leaderId = player.playerId, warModeId = player.warModeId };
+                    player.room.players.Add(player);
+                }
+                return player.room;
+            }
+        }
+
+        /// <summary>Sends the message to the room's members other than the player.</summary>
+        private static void Tell(Room room, Player player, object msg)
+        {
+            foreach (Player one in room.players.ToArray())
+            {
+                if (one != player)
+                    one.push?.Invoke(msg);
+            }
+        }
+
+        private static MemberMsgInfo MemberInfo(Player one)
+        {
+            MemberMsgInfo info = new MemberMsgInfo();
+            info.playerId = one.playerId;
+            info.name = one.name;
+            info.level = one.level;
+            info.head = one.picture;
+            info.headBox = one.photoFrame;
+            info.ready = one.ready;
+            info.heroInfo = new MemberHeroMsgInfo();
+            info.heroInfo.heroId = one.heroId;
+            info.heroInfo.skin = one.heroes[one.heroId].skin;
+            info.heroInfo.level = one.heroes[one.heroId].level;
+            info.heroInfo.cup = one.curCup;
+            return info;
+        }
+
+        /// <summary>The room as the player sees it: the other members.</summary>
+        private static RoomMsgInfo RoomInfo(Room room, Player player)
+        {
+            RoomMsgInfo info = new RoomMsgInfo();
+            info.roomId = room.id;
+            info.leaderId = room.leaderId;
+            info.warModeId = room.warModeId;
+            foreach (Player one in room.players)
+            {
+                if (one != player)
+                    info.playerInfos.Add(MemberInfo(one));
+            }
+            return info;
+        }
+
+        /// <summary>Takes the player out of its room; the next member leads a room its leader left.</summary>
+        private static void Leave(Player player)
+        {
+            Room room = player.room;
+            if (room == null)
+                return;
+            lock (matching)
+            {
+                room.players.Remove(player);
+                matching.Remove(room);
+                room.matching = false;
+                player.room = null;
+                player.ready = false;
+                if (room.leaderId == player.playerId && room.players.Count > 0)
+                    room.leaderId = room.players[0].playerId;
+            }
+            NotifyExitRoomResponse notify = new NotifyExitRoomResponse();
+            notify.playerId = player.playerId;
+            notify.leaderId = room.leaderId;
+            Tell(room, player, notify);
+        }
+
+        static readonly bool createRoomRegistered = On<CreateRoomRequest>(ProtobufMessageCommand.CreateRoomRequest, (player, request, answers) =>
+        {
+            CreateRoomResponse response = new CreateRoomResponse();
+            if (player.room != null && (player.room.players.Count > 1 || player.room.matching))
+                response.state = ErrorCode.ROOM_IN;
+            else
+            {
+                Room room = RoomOf(player);
+                response.roomId = room.id;
+                response.leaderId = room.leaderId;
+            }
+            answers.Add(response);
+        });
+
+        static readonly bool battleInviteRegistered = On<BattleInviteRequest>(ProtobufMessageCommand.BattleInviteRequest, (player, request, answers) =>
+        {
+            BattleInviteResponse response = new BattleInviteResponse();
+            response.cmd = ProtobufMessageCommand.BattleInviteResponse;
+            Room room = RoomOf(player);
+            Player invitee = Find(player, request.inviteeId);
+            if (invitee == null || invitee.push == null)
+                response.state = ErrorCode.USER_NOT_EXIST;
+            else if (room.players.Count >= ROOM_SIZE)
+                response.state = ErrorCode.ROOM_FULL;
+            else if (room.matching)
+                response.state = ErrorCode.ROOM_MATCHING;
+            else
+            {
+                response.state = ErrorCode.SUCCESS;
+                invitee.invitedTo = room;
+                NotifyInviteResponse notify = new NotifyInviteResponse();
+                notify.playerId = player.playerId;
+                notify.name = player.name;
+                notify.head = player.picture;
+                notify.cup = player.curCup;
+                notify.roomId = room.id;
+                notify.warModeId = room.warModeId;
+                invitee.push(notify);
+            }
+            answers.Add(response);
+        });
+
+        static readonly bool feedbackInviteRegistered = On<FeedbackInviteRequest>(ProtobufMessageCommand.FeedbackInviteRequest, (player, request, answers) =>
+        {
+            // Taking an invite is entering the room (EnterRoomRequest); an answer here turns it down.
+            if (player.invitedTo != null && player.invitedTo.players.Exists(one => one.playerId == request.inviterId))
+                player.invitedTo = null;
+            answers.Add(new FeedbackInviteResponse());
+        });
+
+        static readonly bool enterRoomRegistered = On<EnterRoomRequest>(ProtobufMessageCommand.EnterRoomRequest, (player, request, answers) =>
+        {
+            EnterRoomResponse response = new EnterRoomResponse();
+            Player owner = string.IsNullOrEmpty(request.playerId) ? null : Find(player, request.playerId);
+            Room room = owner != null ? owner.room : player.invitedTo;
+            if (room == null || room.players.Count == 0)
+                response.state = ErrorCode.ROOM_NOT_EXIST;
+            else if (room.players.Count >= ROOM_SIZE)
+                response.state = ErrorCode.ROOM_FULL;
+            else if (room.matching)
+                response.state = ErrorCode.ROOM_MATCHING;
+            else
+            {
+                Leave(player);
+                lock (matching)
+                {
+                    room.players.Add(player);
+                    player.room = room;
+                    player.invitedTo = null;
+                    player.warModeId = room.warModeId;
+                }
+                response.roomInfo = RoomInfo(room, player);
+                NotifyEnterRoomResponse notify = new NotifyEnterRoomResponse();
+                notify.playerInfo = MemberInfo(player);
+                Tell(room, player, notify);
+            }
+            answers.Add(response);
+        });
+
+        static readonly bool exitRoomRegistered = On<ExitRoomRequest>(ProtobufMessageCommand.ExitRoomRequest, (player, request, answers) =>
+        {
+            ExitRoomResponse response = new ExitRoomResponse();
+            if (player.room == null || player.room.players.Count < 2)
+                response.state = ErrorCode.ROOM_NOT_IN;
+            else if (player.room.matching)
+                response.state = ErrorCode.ROOM_MATCHING;
+            else
+            {
+                Leave(player);
+                Room room = RoomOf(player);
+                response.newRoomId = room.id;
+                response.warModeId = room.warModeId;
+            }
+            answers.Add(response);
+        });
+
+        static readonly bool roomChangeReadyRegistered = On<RoomChangeReadyRequest>(ProtobufMessageCommand.RoomChangeReadyRequest, (player, request, answers) =>
+        {
+            RoomChangeReadyResponse response = new RoomChangeReadyResponse();
+            Room room = RoomOf(player);
+            if (room.matching)
+                response.state = ErrorCode.ROOM_MATCHING;
+            else
+            {
+                player.ready = request.isReady;
+                NotifyChangeRoomReadyResponse notify = new NotifyChangeRoomReadyResponse();
+                notify.playerId = player.playerId;
+                notify.ready = player.ready;
+                Tell(room, player, notify);
+            }
+            answers.Add(response);
+        });
+
+        /// <summary>
+        /// A room matches once its members other than the leader are ready; the rooms waiting on the same war mode are told
+        /// how many players wait, and the first MATCH_ROOMS of them start a battle, one room per camp.
+        /// </summary>
+        static readonly bool battleMatchRegistered = On<BattleMatchRequest>(ProtobufMessageCommand.BattleMatchRequest, (player, request, answers) =>
+        {
+            BattleMatchResponse response = new BattleMatchResponse();
+            Room room = RoomOf(player);
+            List<Room> battle = null;
+            List<Player> waiting = new List<Player>();
+            lock (matching)
+            {
+                if (room.matching)
+                    response.state = ErrorCode.ROOM_MATCHING;
+                else if (!room.players.TrueForAll(one => one.ready || one.playerId == room.leaderId))
+                    response.state = ErrorCode.ROOM_PERMISSION_DENIED;
+                else
+                {
+                    room.matching = true;
+                    matching.Add(room);
+                    List<Room> same = matching.FindAll(one => one.warModeId == room.warModeId);
+                    foreach (Room one in same)
+                        waiting.AddRange(one.players);
+                    if (same.Count >= MATCH_ROOMS)
+                    {
+                        battle = same.GetRange(0, MATCH_ROOMS);
+                        foreach (Room one in battle)
+                        {
+                            matching.Remove(one);
+                            one.matching = false;
+                            foreach (Player member in one.players)
+                                member.ready = false;
+                        }
+                    }
+                }
+            }
+            answers.Add(response);
+            if (response.state != ErrorCode.SUCCESS)
+                return;
+            Tell(room, player, new NotifyMatchResponse());
+            NotifyMatchResultResponse result = new NotifyMatchResultResponse();
+            result.playerNum = waiting.Count;
+            foreach (Player one in waiting)
+            {
+                if (one == player) answers.Add(result);
+                else one.push?.Invoke(result);
+            }
+            if (battle != null)
+            {
+                NotifyWarInfoResponse warInfo = StartBattle(battle);
+                foreach (Room one in battle)
+                {
+                    foreach (Player member in one.players)
+                    {
+                        if (member == player) answers.Add(warInfo);
+                        else member.push?.Invoke(warInfo);
+                    }
+                }
+            }
+        });
+
+        static readonly bool battleQuitMatchRegistered = On<BattleQuitMatchRequest>(ProtobufMessageCommand.BattleQuitMatchRequest, (player, request, answers) =>
+        {
+            BattleQuitMatchResponse response = new BattleQuitMatchResponse();
+            Room room = RoomOf(player);
+            lock (matching)
+            {
+                if (!room.matching)
+                    response.state = ErrorCode.ROOM_NOT_IN;
+                else
+                {
+                    matching.Remove(room);
+                    room.matching = false;
+                }
+            }
+            answers.Add(response);
+            if (response.state == ErrorCode.SUCCESS)
+                Tell(room, player, new NotifyQuitMatchResponse());
+        });
+
+        /// <summary>
+        /// The battle of the given rooms (camp 0, camp 1) on a relay of its own: each player's sid is its index in the client's
+        /// player order (camp 0's players, then camp 1's) plus one. Each player's result comes back as its BattleFinishResponse.
+        /// </summary>
+        private static NotifyWarInfoResponse StartBattle(List<Room> camps)
+        {
+            List<Player> players = new List<Player>();
+            NotifyWarInfoResponse warInfo = new NotifyWarInfoResponse();
+            warInfo.dataId = camps[0].warModeId;
+            warInfo.roomId = ++battleCount;
+            warInfo.ip = "127.0.0.1";
+            for (int camp = 0; camp < camps.Count; camp++)
+            {
+                BattleGroupMessage group = new BattleGroupMessage();
+                foreach (Player one in camps[camp].players)
+                {
+                    players.Add(one);
+                    BattleMemberMessage member = new BattleMemberMessage();
+                    member.playerId = one.playerId;
+                    member.name = one.name;
+                    member.head = one.picture;
+                    member.level = one.level;
+                    member.uid = players.Count;
+                    member.photoFrame = one.photoFrame;
+                    foreach (string groupId in new[] { one.skillGroupId, one.skillGroupId2 })
+                    {
+                        MemberSkillMsgInfo skill = new MemberSkillMsgInfo();
+                        skill.groupId = groupId;
+                        skill.level = 1;
+                        member.skillInfos.Add(skill);
+                    }
+                    member.heroInfo = MemberInfo(one).heroInfo;
+                    group.memberInfos.Add(member);
+                }
+                if (camp == 0) warInfo.groupInfos1 = group;
+                else warInfo.groupInfos2 = group;
+            }
+            BattleRelay relay = new BattleRelay(players.Count, (uint)new Random().Next());
+            relay.onResult = (sid, bytes) =>
+            {
+                // [int cmd][int -1][WCBattleFinishRequest], as ProtoMsgHeader.WriteMsg writes it.
+                WCBattleFinishRequest finish = (WCBattleFinishRequest)serializer.Deserialize(new MemoryStream(bytes, 8, bytes.Length - 8), new WCBattleFinishRequest(), typeof(WCBattleFinishRequest));
+                BattleFinishResponse response = new BattleFinishResponse();
+                response.winState = (sid <= camps[0].players.Count ? finish.groupInfo1 : finish.groupInfo2).winState;
+                response.finishReq = finish;
+                players[sid - 1].push?.Invoke(response);
+            };
+            relay.Start();
+            warInfo.port = relay.port;
+            return warInfo;
+        }
+    }
+}

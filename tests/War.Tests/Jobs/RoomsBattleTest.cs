@@ -1,0 +1,195 @@
+// Jobs 15, 18 and 22 from the start: the host's GameRoot logs in and matches from home; two accounts' match starts a
+// battle whose relay frames each player's inputs to all players, in order, and sends a reconnecting player the frames it missed.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Runtime.InteropServices;
+using com.zentalia.message;
+using com.zentalia.message.general;
+using com.zentalia.message.pvp;
+using SMessage;
+using Xunit;
+
+namespace War.Tests
+{
+    [Collection("GameRoot")]
+    public class RoomsBattleTest
+    {
+        const string LOGIN = "Layer0/Panel_Login(Clone)";
+
+        static string Run(GameRoot root, params string[] commands)
+        {
+            StringWriter output = new StringWriter();
+            foreach (string command in commands)
+                Host.Program.Command(root, command, output);
+            return output.ToString();
+        }
+
+        [Fact]
+        public void HomeMatchesAndQuits()
+        {
+            string playerDir = Path.Combine(Path.GetTempPath(), "war-jobs-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(playerDir);
+            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
+            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
+            Server.GameServer server = new Server.GameServer(0, 0, null);
+            server.Start();
+            try
+            {
+                GameRoot root = Host.Program.Boot(server.host);
+                Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername matcher1", "set " + LOGIN + "/inputFieldPassWord secret1",
+                    "click " + LOGIN + " OnDetermineLogin", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2");
+                string matching = Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1", "show");
+                // Alone in the queue: the match panel counts one player.
+                Assert.Contains("MatchPanelNew(Clone)/TxtMesh_MatchPeople  text=\"1\"", matching);
+                // Cancel opens after the 5 s countdown; the server takes the room out of the queue and the panel closes.
+                string quit = Run(root, "wait 6", "click Layer5/MatchPanelNew(Clone)/Btn_Cancel", "wait 1", "show");
+                Assert.DoesNotContain("MatchPanelNew", quit);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        /// <summary>Job 18 from the start: the host's player matches a waiting account, enters the battle and loads on the relay.</summary>
+        [Fact]
+        public void HomeMatchEntersRelayedBattle()
+        {
+            string playerDir = Path.Combine(Path.GetTempPath(), "war-jobs-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(playerDir);
+            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
+            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
+            Server.GameServer server = new Server.GameServer(0, 0, null);
+            server.Start();
+            try
+            {
+                List<object> pushedA = new List<object>();
+                Server.GameServer.Session a = LogIn(server, "fighterA", pushedA);
+                Answer(server, a, new BattleMatchRequest());
+                GameRoot root = Host.Program.Boot(server.host);
+                Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername fighterB", "set " + LOGIN + "/inputFieldPassWord secret1",
+                    "click " + LOGIN + " OnDetermineLogin", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2",
+                    "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1");
+                Assert.IsType<War.GameWarSystem>(root.currentGameState);
+                NotifyWarInfoResponse warInfo = (NotifyWarInfoResponse)pushedA.Find(one => one is NotifyWarInfoResponse);
+                // The relay starts loading once both players entered, and the game once both loaded: the client did its part.
+                using UdpClient udpA = Enter(warInfo.port, 1);
+                Run(root, "wait 1");
+                Receive(udpA, 1004);
+                udpA.Send(Segment(new SSidMsg { id = 1005, playerSid = 1 }, 4));
+                Run(root, "wait 2");
+                Assert.Equal(1, Receive(udpA, 1007)[6]);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        /// <summary>A session logged in as a new account; what the server pushes to it goes to the list.</summary>
+        static Server.GameServer.Session LogIn(Server.GameServer server, string userName, List<object> pushed)
+        {
+            LoginRequest login = new LoginRequest();
+            login.userName = userName;
+            login.password = "secret1";
+            LoginResponse account = server.Login(login);
+            LoginGameRequest request = new LoginGameRequest();
+            request.userId = account.userId;
+            request.token = account.token;
+            Server.GameServer.Session session = new Server.GameServer.Session();
+            Answer(server, session, request);
+            session.player.push = pushed.Add;
+            return session;
+        }
+
+        static List<object> Answer(Server.GameServer server, Server.GameServer.Session session, object request)
+        {
+            int cmd = (int)(ProtobufMessageCommand)request.GetType().GetProperty("cmd").GetValue(request);
+            return server.Answer(session, cmd, Server.GameServer.Write(cmd, request));
+        }
+
+        static byte[] Segment<T>(T msg, int size) where T : struct
+        {
+            byte[] bytes = MemoryMarshal.AsBytes(MemoryMarshal.CreateSpan(ref msg, 1)).Slice(0, size).ToArray();
+            byte[] segment = new byte[size + 8];
+            BitConverter.GetBytes(1u).CopyTo(segment, 0);
+            BitConverter.GetBytes((uint)size).CopyTo(segment, 4);
+            bytes.CopyTo(segment, 8);
+            return segment;
+        }
+
+        /// <summary>The next message of the given id (the 8-byte segment header taken off).</summary>
+        static byte[] Receive(UdpClient udp, ushort id)
+        {
+            IPEndPoint from = null;
+            while (true)
+            {
+                byte[] datagram = udp.Receive(ref from);
+                if (BitConverter.ToUInt16(datagram, 8) == id)
+                    return datagram.AsSpan(8).ToArray();
+            }
+        }
+
+        static UdpClient Enter(int port, ushort sid)
+        {
+            UdpClient udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+            udp.Connect(IPAddress.Loopback, port);
+            udp.Client.ReceiveTimeout = 5000;
+            SSidMsg enter = new SSidMsg { id = 1003, playerSid = sid };
+            udp.Send(Segment(enter, Marshal.SizeOf<SSidMsg>()));
+            return udp;
+        }
+
+        [Fact]
+        public void TwoRoomsMatchIntoOneRelayedBattle()
+        {
+            Server.GameServer server = new Server.GameServer(0, 0, null);
+            server.Start();
+            try
+            {
+                List<object> pushedA = new List<object>(), pushedB = new List<object>();
+                Server.GameServer.Session a = LogIn(server, "roomsA", pushedA), b = LogIn(server, "roomsB", pushedB);
+                List<object> first = Answer(server, a, new BattleMatchRequest());
+                Assert.Equal(ErrorCode.SUCCESS, ((BattleMatchResponse)first[0]).state);
+                Assert.Equal(1, ((NotifyMatchResultResponse)first[1]).playerNum);
+                // A second match while matching is refused.
+                Assert.Equal(ErrorCode.ROOM_MATCHING, ((BattleMatchResponse)Answer(server, a, new BattleMatchRequest())[0]).state);
+                List<object> second = Answer(server, b, new BattleMatchRequest());
+                Assert.Equal(2, ((NotifyMatchResultResponse)second[1]).playerNum);
+                NotifyWarInfoResponse warInfo = (NotifyWarInfoResponse)second[2];
+                Assert.Same(warInfo, pushedA.Find(one => one is NotifyWarInfoResponse));
+                Assert.Equal(a.player.playerId, warInfo.groupInfos1.memberInfos[0].playerId);
+                Assert.Equal(2, warInfo.groupInfos2.memberInfos[0].uid);
+
+                // The battle: both enter and load, then each frame carries the inputs of the step, in order, to both.
+                using UdpClient udpA = Enter(warInfo.port, 1), udpB = Enter(warInfo.port, 2);
+                Receive(udpA, 1004);
+                Receive(udpB, 1004);
+                udpA.Send(Segment(new SSidMsg { id = 1005, playerSid = 1 }, 4));
+                udpB.Send(Segment(new SSidMsg { id = 1005, playerSid = 2 }, 4));
+                Assert.Equal(1, Receive(udpA, 1007)[6]);
+                Receive(udpB, 1007);
+                SC2SBytessMsg input = new SC2SBytessMsg { id = 1001, playerSid = 2, length = 6 };
+                byte[] run = { 1, 0x10, 0x27, 0, 0, 0 };
+                byte[] segment = Segment(input, 6 + 6);
+                run.CopyTo(segment, 8 + 6);
+                udpB.Send(segment);
+                byte[] frame;
+                do frame = Receive(udpA, 1002); while (frame[2] == 0);
+                Assert.Equal(new byte[] { 1, 1, 6, 1, 0x10, 0x27, 0, 0, 0 }, frame.AsSpan(2).ToArray());
+
+                // Job 22: a player that reconnects after running no frames gets all frames sent so far, in one INIT_FRAME.
+                udpA.Send(Segment(new SC2SReconnectMsg(1, 0), Marshal.SizeOf<SC2SReconnectMsg>()));
+                byte[] missed = Receive(udpA, 1101);
+                Assert.True(BitConverter.ToUInt16(missed, 2) >= 1);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+    }
+}
