@@ -270,6 +270,13 @@ namespace Server
                 case ProtobufMessageCommand.LoginGameRequest:
                     answers.Add(LoginGame(session, Read<LoginGameRequest>(packet)));
                     break;
+                case ProtobufMessageCommand.ReconnectRequest:
+                    // After a dropped link the client comes back on a new connection with its login token.
+                    ReconnectRequest reconnect = Read<ReconnectRequest>(packet);
+                    ReconnectResponse reconnected = new ReconnectResponse();
+                    reconnected.state = Bind(session, reconnect.userId, reconnect.token) == null ? ErrorCode.TOKEN_ILLEGAL : ErrorCode.SUCCESS;
+                    answers.Add(reconnected);
+                    break;
                 case ProtobufMessageCommand.HeartbeatRequest:
                     answers.Add(new HeartbeatResponse());
                     break;
@@ -314,25 +321,35 @@ namespace Server
             return answers;
         }
 
-        private LoginGameResponse LoginGame(Session session, LoginGameRequest request)
+        /// <summary>The player whose login token the connection shows, bound to the connection; null for a wrong token.</summary>
+        private Player Bind(Session session, string userId, string token)
         {
-            LoginGameResponse response = new LoginGameResponse();
             Player player = null;
             lock (__players)
             {
                 foreach (Player one in __players.Values)
                 {
-                    if (one.userId == request.userId && one.token != null && one.token == request.token)
+                    if (one.userId == userId && one.token != null && one.token == token)
                         player = one;
                 }
             }
+            if (player != null)
+            {
+                session.player = player;
+                player.push = session.push;
+            }
+            return player;
+        }
+
+        private LoginGameResponse LoginGame(Session session, LoginGameRequest request)
+        {
+            LoginGameResponse response = new LoginGameResponse();
+            Player player = Bind(session, request.userId, request.token);
             if (player == null)
             {
                 response.state = ErrorCode.TOKEN_ILLEGAL;
                 return response;
             }
-            session.player = player;
-            player.push = session.push;
             response.state = ErrorCode.SUCCESS;
             response.serverNowTime = Now();
             response.hasName = !string.IsNullOrEmpty(player.name);

@@ -52,10 +52,8 @@ namespace Net
                 __handler.OnConnect(s.SocketError);
             if (s.SocketError == SocketError.Success)
             {
-                // When ReceiveAsync finishes at once it returns false and raises no event, so the
-                // handler must be called directly.
-                bool isIOPending = __socket.ReceiveAsync(__receiveArgument);
-                if (!isIOPending)
+                // When ReceiveAsync finishes at once it raises no event, so the handler must be called directly.
+                if (__ReceiveAsync(__receiveArgument))
                     __OnReceive(__receiveArgument);
             }
 
@@ -80,9 +78,22 @@ namespace Net
             // already been told.
             if (s.BytesTransferred == 0 || s.SocketError != SocketError.Success)
                 return;
-            bool isIOPending = __socket.ReceiveAsync(s);
-            if (!isIOPending)
+            if (__ReceiveAsync(s))
                 __OnReceive(s);
+        }
+
+        /// <summary>True when the receive finished at once. Stop() may have closed the socket meanwhile: then receiving ends.</summary>
+        private bool __ReceiveAsync(NetSocketArgument s)
+        {
+            Socket socket = __socket;
+            try
+            {
+                return socket != null && !socket.ReceiveAsync(s);
+            }
+            catch (ObjectDisposedException)
+            {
+                return false;
+            }
         }
 
         public void Send(byte[] msgBytes, int offset, int length)

@@ -13,6 +13,8 @@ namespace Server
 {
     public partial class Player
     {
+        /// <summary>Real-money orders opened and not yet closed, by order id (the iapid they are for).</summary>
+        public Dictionary<string, string> orders = new Dictionary<string, string>();
         /// <summary>Mall activity goods bought, by the ShopActivity table's id.</summary>
         public Dictionary<string, int> activityBought = new Dictionary<string, int>();
         /// <summary>When the player came online (ms), and the online rewards claimed, by the RewardOnline table's id.</summary>
@@ -210,6 +212,27 @@ namespace Server
             }
             Reply(player, response.state, response, answers);
         });
+
+        /// <summary>
+        /// A real-money purchase opens an order for the billing to pay. The billing stand-in answers unpaid, so the
+        /// client cancels the order; no order is ever paid here (IAPPayFinishRequest has no answer).
+        /// </summary>
+        static readonly bool iapBuyRegistered = On<IAPBuyRequest>(ProtobufMessageCommand.IAPBuyRequest, (player, request, answers) =>
+        {
+            IAPBuyResponse response = new IAPBuyResponse();
+            response.orderId = player.playerId + "-" + Guid.NewGuid().ToString("N");
+            response.token = player.token;
+            player.orders[response.orderId] = request.iapid;
+            answers.Add(response);
+        });
+
+        static readonly bool iapPayCancelRegistered = On<IAPPayCancelRequest>(ProtobufMessageCommand.IAPPayCancelRequest, (player, request, answers) =>
+        {
+            IAPPayCancelResponse response = new IAPPayCancelResponse();
+            if (request.orderId == null || !player.orders.Remove(request.orderId))
+                response.state = ErrorCode.DATA_NOT_EXIST;
+            answers.Add(response);
+        });
         #endregion
 
         #region Job 11: sign-in
@@ -344,6 +367,27 @@ namespace Server
                 Give(player, Row("ChallengeTask", quest.id)["rewardDatas"]);
             }
             Reply(player, response.state, response, answers);
+        });
+        #endregion
+    
+        #region Job 13: ranking
+        /// <summary>
+        /// The cup ranking: the players by cups, most first, and this player's place (1-based). Unions and heroes
+        /// keep no ranking here: their lists come back empty.
+        /// </summary>
+        static readonly bool rankListRegistered = On<RankListRequest>(ProtobufMessageCommand.RankListRequest, (player, request, answers) =>
+        {
+            RankListResponse response = new RankListResponse();
+            if (request.type == RankType.CUP_RANK)
+            {
+                List<Player> players = Others(player);
+                players.Add(player);
+                players.Sort((a, b) => b.curCup != a.curCup ? b.curCup.CompareTo(a.curCup) : string.CompareOrdinal(a.playerId, b.playerId));
+                foreach (Player one in players)
+                    response.rankInfoList.Add(new PlayerRankMsgInfo { playerId = one.playerId, name = one.name, level = one.level, head = one.picture, cup = one.curCup });
+                response.rank = players.IndexOf(player) + 1;
+            }
+            answers.Add(response);
         });
         #endregion
     }

@@ -61,6 +61,19 @@ namespace War.Tests
         }
 
         [Fact]
+        public void GemsBoughtWithMoneyStayUnpaid()
+        {
+            AtHome("payer1", (server, root) =>
+            {
+                // A gem pack's order goes to the billing, which answers unpaid: the order is cancelled, no gems come.
+                IAPPurchase.instance.OnRequsetOrderMsg("1");
+                string after = Run(root, "wait 1", "show");
+                Assert.Contains("支付未完成", after);
+                Assert.Equal(100, GameRoot.instance.gamePlayer.diamond);
+            });
+        }
+
+        [Fact]
         public void OnlineRewardsListAndSignInClaimsTheDay()
         {
             AtHome("activist1", (server, root) =>
@@ -96,6 +109,29 @@ namespace War.Tests
                 Assert.Contains(ITEM + "/txt_CurrencyNum1  text=\"×100\"", tasks);
                 Assert.Contains(ITEM + "/txt_CurrencyNum2  text=\"×5\"", tasks);
                 Assert.Contains(ITEM + "/txt_Describe  text=\"进行中\"", tasks);
+            });
+        }
+    
+        [Fact]
+        public void RankingListsThePlayersByCups()
+        {
+            AtHome("ranked1", (server, root) =>
+            {
+                com.zentalia.message.general.LoginRequest other = new com.zentalia.message.general.LoginRequest();
+                other.userName = "ranked0";
+                other.password = "secret0";
+                other.channelType = 1;
+                server.Login(other);
+                // Nothing in the scripts opens the ranking panel (its prefab's button would): placed as the other panels are.
+                UnityEngine.GameObject panel = UnityEngine.Object.Instantiate(UnityEngine.Resources.Load("UI/Top/TopUIPanel")) as UnityEngine.GameObject;
+                panel.transform.SetParent(GameRoot.instance.uiRoot.GetChild(Logic.CommStaticVariable.PopUp_FirstHierarchy), false);
+                // Both accounts have no cups: the older account first, and this player's own place.
+                string ranking = Run(root, "wait 1", "show");
+                const string CUPS = "Layer1/TopUIPanel(Clone)/CupTopUIWidget(Clone)";
+                int first = ranking.IndexOf(CUPS + "/obj_Content/CupUIItem(Clone)/txt_Name  text=\"ranked1\"");
+                int second = ranking.IndexOf(CUPS + "/obj_Content/CupUIItem(Clone)/txt_Name  text=\"ranked0\"");
+                Assert.True(first >= 0 && second > first);
+                Assert.Contains(CUPS + "/txt_Top  text=\"1\"", ranking);
             });
         }
     }

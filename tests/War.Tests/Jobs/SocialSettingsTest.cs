@@ -26,6 +26,25 @@ namespace War.Tests
                 "click " + LOGIN + " OnDetermineLogin", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2", "show");
         }
 
+        /// <summary>Another player's request, sent on a session of its own; the answers the server gives it.</summary>
+        static System.Collections.Generic.List<object> Act(Server.GameServer server, string userName, object request)
+        {
+            com.zentalia.message.general.LoginResponse account =
+                server.Login(new com.zentalia.message.general.LoginRequest { userName = userName, password = "secret1", channelType = 1 });
+            Server.GameServer.Session session = new Server.GameServer.Session();
+            com.zentalia.message.general.LoginGameRequest login = new com.zentalia.message.general.LoginGameRequest { userId = account.userId, token = account.token };
+            server.Answer(session, (int)login.cmd, Server.GameServer.Write((int)login.cmd, login));
+            int cmd = (int)(com.zentalia.message.ProtobufMessageCommand)request.GetType().GetProperty("cmd").GetValue(request);
+            return server.Answer(session, cmd, Server.GameServer.Write(cmd, request));
+        }
+
+        /// <summary>The player id of the account with this name, as another player's search finds it.</summary>
+        static string IdOf(Server.GameServer server, string searcher, string name)
+        {
+            var found = (com.zentalia.message.friend.FindFriendResponse)Act(server, searcher, new com.zentalia.message.friend.FindFriendRequest { name = name })[0];
+            return found.friendInfos.Find(info => info.name == name).playerId;
+        }
+
         /// <summary>A new account logged in to home, with other accounts already registered; the test runs with the server up.</summary>
         static void AtHome(string userName, string[] others, Action<Server.GameServer, GameRoot> test)
         {
@@ -69,6 +88,30 @@ namespace War.Tests
                 Assert.Equal("des", UnityEngine.PlayerPrefs.GetString("lan_k"));
                 Assert.Contains("HomeRootPanelNew", relogin);
                 Assert.DoesNotContain("HomeSettingUIWidget", relogin);
+            });
+        }
+
+        [Fact]
+        public void AFriendsGoldComesByMailAndIsExtracted()
+        {
+            AtHome("mailer1", new[] { "giver1" }, (server, root) =>
+            {
+                // giver1 asks to be friends, mailer1 agrees, and giver1 gives gold.
+                Act(server, "giver1", new com.zentalia.message.friend.AddFriendRequest { playerId = IdOf(server, "giver1", "mailer1") });
+                Act(server, "mailer1", new com.zentalia.message.friend.FeedbackAddFriendRequest { playerId = IdOf(server, "mailer1", "giver1"), agree = true });
+                Act(server, "giver1", new com.zentalia.message.friend.GiveFriendGoldRequest { playerId = IdOf(server, "giver1", "mailer1") });
+
+                const string MAILS = "Layer3/Panel_Mails(Clone)";
+                Run(root, "click " + HEAD + " onButtonMailClick");
+                // The prefab's root script (the placeholder has none of its own name).
+                Host.Program.Find(root.uiRoot, MAILS).GetComponent<Home.MailModeUILogic>();
+                string list = Run(root, "wait 1", "show");
+                File.WriteAllText("/tmp/jobsC/show-mail.txt", list);
+                string read = Run(root, "click " + MAILS + "/scroll_System/Panel_MailItem(Clone) OnClick", "wait 1", "show");
+                File.WriteAllText("/tmp/jobsC/show-read.txt", read);
+                string extracted = Run(root, "click " + MAILS + "/objReceiveContent receiveRewards", "wait 1", "show");
+                File.WriteAllText("/tmp/jobsC/show-extract.txt", extracted);
+                Assert.Contains(HEAD + "/gold  text=\"1100\"", extracted);
             });
         }
     }
