@@ -285,11 +285,11 @@ namespace Server
                     // The player's data, then the lists, and last the order to enter home.
                     answers.Add(InitGameData(player));
                     answers.Add(new SevenDayListResponse());
-                    answers.Add(new SignInListResponse());
+                    answers.Add(SignInList(player));
                     answers.Add(new MonthQuestListResponse());
                     answers.Add(new ActivityPosterListResponse());
                     answers.Add(new PackInfoResponse());
-                    answers.Add(new OnlineRewardInfoResponse());
+                    answers.Add(OnlineRewards(player));
                     answers.Add(new EnterHomePanelResponse());
                     break;
                 case ProtobufMessageCommand.ModifyNameRequest:
@@ -308,7 +308,7 @@ namespace Server
                     break;
                 case ProtobufMessageCommand.PlayerFriendListRequest:
                     if (player == null) break;
-                    answers.Add(new PlayerFriendListResponse());
+                    answers.Add(FriendList(player));
                     break;
                 default:
                     Action<Player, byte[], List<object>> handler;

@@ -1,5 +1,6 @@
-// Stand-in for the game server, jobs 4-6 (home, heroes, items): the player's heroes as the server keeps them, and the
-// answer to a hero's level-up, computed from the game's own tables (001_War/Resources/Temp: Role.txt, HeroExp.txt).
+// Stand-in for the game server, jobs 4-6 (home, heroes, items): the player's heroes and backpack as the server keeps them,
+// and the answers to a hero's level-up and to the backpack's list, use and sale, computed from the game's own tables
+// (001_War/Resources/Temp: Role, HeroExp, ItemProperty, Box).
 using System.Collections.Generic;
 using com.zentalia.message;
 using com.zentalia.message.pack;

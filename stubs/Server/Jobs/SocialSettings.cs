@@ -1,10 +1,11 @@
-// Stand-in for the game server, jobs 8, 10 and 16 (friends, mail, settings): the player's head, frame, VIP hide flag,
+// Stand-in for the game server, jobs 8, 9, 10 and 16 (friends, chat, mail, settings): the player's head, frame, VIP hide flag,
 // mailbox, friends, friend applies and shield list as the server keeps them, and the answers computed from them.
 // Other accounts are reached through player.server (the server that keeps the account) and told of what concerns
 // them through player.push (the account's open session; null while offline).
 using System;
 using System.Collections.Generic;
 using com.zentalia.message;
+using com.zentalia.message.chat;
 using com.zentalia.message.friend;
 using com.zentalia.message.mail;
 using com.zentalia.message.player;
@@ -231,6 +232,25 @@ namespace Server
         #endregion
 
         #region Friends
+        /// <summary>The player's friends, online or offline (for PlayerFriendListRequest).</summary>
+        public static PlayerFriendListResponse FriendList(Player player)
+        {
+            PlayerFriendListResponse response = new PlayerFriendListResponse();
+            foreach (Player one in Others(player))
+            {
+                if (!player.friends.Contains(one.playerId))
+                    continue;
+                PlayerFriendMsgInfo info = new PlayerFriendMsgInfo();
+                info.playerId = one.playerId;
+                info.name = one.name;
+                info.state = one.push == null ? FriendState.OFFLINE : FriendState.ONLINE;
+                info.head = one.picture;
+                info.curCup = one.curCup;
+                response.friendInfos.Add(info);
+            }
+            return response;
+        }
+
         /// <summary>Players whose name holds the searched text, the player excepted.</summary>
         static readonly bool findFriendRegistered = On<FindFriendRequest>(ProtobufMessageCommand.FindFriendRequest, (player, request, answers) =>
         {
@@ -319,6 +339,25 @@ namespace Server
                 SendMail(other, player, MailMsgType.SYSTEM, player.name, player.name, "currency#gold#" + FRIEND_GIFT_GOLD);
             }
             answers.Add(response);
+        });
+        #endregion
+
+        #region Chat
+        /// <summary>A world message goes to every player online, the sender with its answer, the others on their sessions.</summary>
+        static readonly bool chatRegistered = On<ChatRequest>(ProtobufMessageCommand.ChatRequest, (player, request, answers) =>
+        {
+            answers.Add(new ChatResponse());
+            if (request.type != ChatType.WORLD)
+                return;
+            BroadcastChatResponse broadcast = new BroadcastChatResponse();
+            broadcast.type = request.type;
+            broadcast.playerId = player.playerId;
+            broadcast.name = player.name;
+            broadcast.content = request.content;
+            broadcast.head = player.picture;
+            answers.Add(broadcast);
+            foreach (Player one in Others(player))
+                one.push?.Invoke(broadcast);
         });
         #endregion
     }

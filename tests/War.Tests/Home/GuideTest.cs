@@ -4,6 +4,7 @@ using Xunit;
 
 namespace War.Tests
 {
+    [FreshWorld]
     public class GuideTest
     {
         const string PANEL = "Layer0/Panel_Login(Clone)";

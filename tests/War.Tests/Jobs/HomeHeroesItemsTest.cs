@@ -22,8 +22,7 @@ namespace War.Tests
         }
 
         /// <summary>
-        /// One server and one GameRoot for the class, logged in to home once (a second GameRoot in the process would find the
-        /// first one still running, reconnecting to a stopped server).
+        /// One server and one game for the class's tests, logged in to home once; its objects go when the class is done.
         /// </summary>
         public sealed class AtHome : IDisposable
         {
@@ -45,6 +44,9 @@ namespace War.Tests
 
             public void Dispose()
             {
+                UnityEngine.Object.Destroy(root.uiRoot.gameObject);
+                UnityEngine.Object.Destroy(root.gameObject);
+                Run(root, "wait 0.1");
                 server.Stop();
             }
         }
@@ -88,13 +90,14 @@ namespace War.Tests
         [Fact]
         public void AnItemTheBackpackDoesNotHoldIsNotSold()
         {
+            GameRoot root = home.root;
             int state = -1;
             Logic.PackManager pack = Logic.PackManager.SinglePack;
             pack.SellItem_Event += answer => state = answer;
             // As the backpack's item panel sells it: the exp potion (sells for 10 gold), which a new player has none of.
             pack.Request_PackInList();
             pack.SellItemRequest("4001", 1);
-            string after = Run(home.root, "wait 1", "show");
+            string after = Run(root, "wait 1", "show");
             Assert.Equal((int)com.zentalia.message.ErrorCode.ITEM_NOT_ENOUGH, state);
             Assert.Empty(pack.packItemMap);
             Assert.Contains("Layer4/PanelHeadUI(Clone)/gold  text=\"1000\"", after);

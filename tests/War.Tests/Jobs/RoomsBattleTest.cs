@@ -14,7 +14,7 @@ using Xunit;
 
 namespace War.Tests
 {
-    [Collection("GameRoot")]
+    [Collection("GameRoot"), FreshWorld]
     public class RoomsBattleTest
     {
         const string LOGIN = "Layer0/Panel_Login(Clone)";

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace War.Tests
 {
-    [Collection("GameRoot")]
+    [Collection("GameRoot"), FreshWorld]
     public class ShopsActivitiesTasksTest
     {
         const string LOGIN = "Layer0/Panel_Login(Clone)";
@@ -28,9 +28,10 @@ namespace War.Tests
             Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
             Server.GameServer server = new Server.GameServer(0, 0, null);
             server.Start();
+            GameRoot root = null;
             try
             {
-                GameRoot root = Host.Program.Boot(server.host);
+                root = Host.Program.Boot(server.host);
                 string home = Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername " + userName, "set " + LOGIN + "/inputFieldPassWord secret1",
                     "click " + LOGIN + " OnDetermineLogin", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2", "show");
                 Assert.Contains("/gold  text=\"1000\"", home);
@@ -38,6 +39,13 @@ namespace War.Tests
             }
             finally
             {
+                // This game's objects go, so that the next test's game alone answers the engine's messages.
+                if (root != null)
+                {
+                    UnityEngine.Object.Destroy(root.uiRoot.gameObject);
+                    UnityEngine.Object.Destroy(root.gameObject);
+                    Run(root, "wait 0.1");
+                }
                 server.Stop();
             }
         }

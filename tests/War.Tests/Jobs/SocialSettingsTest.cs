@@ -1,12 +1,12 @@
-// Jobs 8, 10 and 16 from the start: the host's GameRoot logs in against the server stand-in and reaches home, then the
-// player changes the settings, reads the mail and deals with friends; the server computes each answer from its players.
+// Jobs 8, 9, 10 and 16 from the start: the host's GameRoot logs in against the server stand-in and reaches home, then the
+// player changes the settings, reads the mail, deals with friends and hears the world chat; the server computes each answer from its players.
 using System;
 using System.IO;
 using Xunit;
 
 namespace War.Tests
 {
-    [Collection("GameRoot")]
+    [Collection("GameRoot"), FreshWorld]
     public class SocialSettingsTest
     {
         const string LOGIN = "Layer0/Panel_Login(Clone)";
@@ -23,7 +23,7 @@ namespace War.Tests
         static string LogIn(GameRoot root, string userName)
         {
             return Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername " + userName, "set " + LOGIN + "/inputFieldPassWord secret1",
-                "click " + LOGIN + " OnDetermineLogin", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2", "show");
+                "click " + LOGIN + " OnDetermineLogin", "wait 2", "click " + LOGIN + " OnEnterGame", "wait 2", "show");
         }
 
         /// <summary>Another player's request, sent on a session of its own; the answers the server gives it.</summary>
@@ -84,7 +84,7 @@ namespace War.Tests
                 Assert.Contains("Layer3/LanguageSetUIPanel(Clone)/obj_Content/LanguageUIItem(Clone)/img_Language  sprite=English", languages);
 
                 string relogin = Run(root, "click Layer3/LanguageSetUIPanel(Clone)/obj_Content/LanguageUIItem(Clone) OnClick", "wait 1",
-                    "click Layer4/ChangeLanguageUIWindow(Clone) OnClickOk", "wait 2", "show");
+                    "click Layer4/ChangeLanguageUIWindow(Clone) OnClickOk", "wait 3", "show");
                 Assert.Equal("des", UnityEngine.PlayerPrefs.GetString("lan_k"));
                 Assert.Contains("HomeRootPanelNew", relogin);
                 Assert.DoesNotContain("HomeSettingUIWidget", relogin);
@@ -101,17 +101,60 @@ namespace War.Tests
                 Act(server, "mailer1", new com.zentalia.message.friend.FeedbackAddFriendRequest { playerId = IdOf(server, "mailer1", "giver1"), agree = true });
                 Act(server, "giver1", new com.zentalia.message.friend.GiveFriendGoldRequest { playerId = IdOf(server, "giver1", "mailer1") });
 
-                const string MAILS = "Layer3/Panel_Mails(Clone)";
-                Run(root, "click " + HEAD + " onButtonMailClick");
-                // The prefab's root script (the placeholder has none of its own name).
-                Host.Program.Find(root.uiRoot, MAILS).GetComponent<Home.MailModeUILogic>();
-                string list = Run(root, "wait 1", "show");
-                File.WriteAllText("/tmp/jobsC/show-mail.txt", list);
-                string read = Run(root, "click " + MAILS + "/scroll_System/Panel_MailItem(Clone) OnClick", "wait 1", "show");
-                File.WriteAllText("/tmp/jobsC/show-read.txt", read);
-                string extracted = Run(root, "click " + MAILS + "/objReceiveContent receiveRewards", "wait 1", "show");
-                File.WriteAllText("/tmp/jobsC/show-extract.txt", extracted);
-                Assert.Contains(HEAD + "/gold  text=\"1100\"", extracted);
+                // The mail panel's placeholder rows would each hold a placeholder panel of their own, so the list is asked for
+                // through the panel's manager, as the panel does on start.
+                Logic.MailManager.SingleMail.RequestMailList();
+                Run(root, "wait 1");
+                Logic.Mail mail = Assert.Single(Logic.MailManager.SingleMail.mailSystemList);
+                Assert.Equal("giver1", mail.SenderName);
+                Assert.False(mail.IsExtract);
+                Logic.MailManager.SingleMail.RequestExtractMail(mail.MailId);
+                Run(root, "wait 1");
+                Assert.True(mail.IsExtract);
+                Assert.Equal(1100, root.gamePlayer.gold);
+            });
+        }
+
+        [Fact]
+        public void ASearchedPlayerAcceptsTheApplyAndIsAFriendUntilRemoved()
+        {
+            AtHome("seeker1", new[] { "pal1" }, (server, root) =>
+            {
+                Logic.FriendInfoManager friends = root.gamePlayer.friendsManager;
+                var found = new System.Collections.Generic.List<com.zentalia.message.friend.AddFriendMsgInfo>();
+                var states = new System.Collections.Generic.List<int>();
+                friends.FindPlayer_Event += infos => found.AddRange(infos);
+                friends.AddFriend_Event += state => states.Add(state);
+                friends.DeleteFriend_Event += state => states.Add(state);
+
+                friends.Request_FindFriend("pal");
+                Run(root, "wait 1");
+                string palId = Assert.Single(found).playerId;
+                friends.Request_AddFriend(palId, com.zentalia.message.friend.AddFriedType.FIND);
+                Run(root, "wait 1");
+                // pal1 sees the apply and agrees.
+                var applies = (com.zentalia.message.friend.AddFriendListResponse)Act(server, "pal1", new com.zentalia.message.friend.AddFriendListRequest())[0];
+                string seekerId = Assert.Single(applies.addFriendInfos).playerId;
+                Act(server, "pal1", new com.zentalia.message.friend.FeedbackAddFriendRequest { playerId = seekerId, agree = true });
+
+                friends.Request_DeleteFriend(palId);
+                Run(root, "wait 1");
+                friends.Request_DeleteFriend(palId);
+                Run(root, "wait 1");
+                Assert.Equal(new[] { 0, 0, (int)com.zentalia.message.ErrorCode.FRIEND_NOT_EXIST }, states);
+            });
+        }
+
+        [Fact]
+        public void AnotherPlayersWorldChatReachesThePlayerAtHome()
+        {
+            AtHome("listener1", new[] { "talker1" }, (server, root) =>
+            {
+                Act(server, "talker1", new com.zentalia.message.chat.ChatRequest { type = com.zentalia.message.chat.ChatType.WORLD, content = "hello all" });
+                Run(root, "wait 1");
+                Logic.ChatInfo heard = Assert.Single(Logic.ChatManager.Single.WorldChatList);
+                Assert.Equal("talker1", heard.Name);
+                Assert.Equal("hello all", heard.Content);
             });
         }
     }

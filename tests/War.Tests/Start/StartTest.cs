@@ -6,6 +6,7 @@ using Xunit;
 
 namespace War.Tests
 {
+    [FreshWorld]
     public class StartTest
     {
         const string PANEL = "Layer0/Panel_Login(Clone)";

@@ -6,6 +6,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 
+// The tests end each game they start: they clear the world the way quitting the player does.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("War.Tests")]
+
 namespace UnityEngine
 {
     public static class EngineHost

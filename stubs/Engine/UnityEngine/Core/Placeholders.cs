@@ -72,6 +72,8 @@ namespace UnityEngine
                 {
                     if (!typeof(Object).IsAssignableFrom(f.FieldType) || f.IsStatic || f.IsInitOnly || (f.Attributes & FieldAttributes.NotSerialized) != 0) continue;
                     if (!f.IsPublic && !f.IsDefined(typeof(SerializeField), true)) continue;
+                    // A [HideInInspector] field can't be set in a prefab: the game fills it itself.
+                    if (f.IsDefined(typeof(HideInInspector), true)) continue;
                     if (Object.IsAlive((Object)f.GetValue(c))) continue;
                     var value = Blank(go, f.FieldType, f.Name);
                     if (value != null) f.SetValue(c, value);
