@@ -65,6 +65,7 @@ namespace Server
             __http.Start();
             new Thread(AcceptHttp) { IsBackground = true }.Start();
             new Thread(AcceptTcp) { IsBackground = true }.Start();
+            new Thread(PushNotices) { IsBackground = true }.Start();
             Console.WriteLine("server: login " + host + ", game 127.0.0.1:" + tcpPort);
         }
 
@@ -203,6 +204,7 @@ namespace Server
             public Player player;
             /// <summary>Writes one message to this connection, from its own thread or another session's.</summary>
             public Action<object> push;
+            public Action drop;
         }
 
         private void Serve(TcpClient client)
@@ -220,6 +222,7 @@ namespace Server
                     Array.Copy(bytes, 0, frame, 2, bytes.Length);
                     lock (stream) stream.Write(frame, 0, frame.Length);
                 };
+                session.drop = client.Close;
                 try
                 {
                     while (true)
@@ -302,9 +305,7 @@ namespace Server
                     break;
                 case ProtobufMessageCommand.RedDotRequest:
                     if (player == null) break;
-                    RedDotResponse redDot = new RedDotResponse();
-                    redDot.mail = player.unreadMail;
-                    answers.Add(redDot);
+                    answers.Add(RedDot(player));
                     break;
                 case ProtobufMessageCommand.PlayerFriendListRequest:
                     if (player == null) break;
@@ -337,6 +338,7 @@ namespace Server
             {
                 session.player = player;
                 player.push = session.push;
+                player.drop = session.drop;
             }
             return player;
         }
@@ -422,6 +424,7 @@ namespace Server
             }
             response.vipLevel = player.vipLevel;
             response.vipExp = player.vipExp;
+            response.vipHide = player.vipHide;
             response.inviteCode = player.inviteCode;
             for (int i = 0; i < player.medalAdCount.Length; i++)
             {

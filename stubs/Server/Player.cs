@@ -36,8 +36,9 @@ namespace Server
         public int vipLevel;
         public int vipExp;
         public string inviteCode;
-        public List<string> headList = new List<string> { "1" };
-        public List<string> headBoxList = new List<string> { "1" };
+        /// <summary>The heads and frames owned: from the start, those of HeadData / HeadBoxData without a limit condition.</summary>
+        public List<string> headList = GameServer.Unconditioned("HeadData");
+        public List<string> headBoxList = GameServer.Unconditioned("HeadBoxData");
         public List<string> friends = new List<string>();
         public int unreadMail;
 

@@ -1,6 +1,7 @@
 // Stand-in for the game's servers: starts GameServer on 127.0.0.1 and keeps it running until the process is stopped.
-// Usage: Server [httpPort] [tcpPort] [resourceFolder]; defaults 10011, 10012 and no resource files
-// (also read from WAR_HTTP_PORT, WAR_TCP_PORT and WAR_RESOURCES).
+// Usage: Server [httpPort] [tcpPort] [resourceFolder] [noticeFile]; defaults 10011, 10012, no resource files and
+// stubs/Server/Notices.txt (also read from WAR_HTTP_PORT, WAR_TCP_PORT, WAR_RESOURCES and WAR_NOTICES).
+// Typed commands, as an operator's: `drop USERNAME` closes that player's connection; `stop` and `start` the server.
 using System;
 using System.Threading;
 
@@ -13,7 +14,15 @@ namespace Server
             int httpPort = int.Parse(Setting(args, 0, "WAR_HTTP_PORT", "10011"));
             int tcpPort = int.Parse(Setting(args, 1, "WAR_TCP_PORT", "10012"));
             GameServer server = new GameServer(httpPort, tcpPort, Setting(args, 2, "WAR_RESOURCES", null));
+            server.noticeFile = Setting(args, 3, "WAR_NOTICES", "stubs/Server/Notices.txt");
             server.Start();
+            for (string line; (line = Console.ReadLine()) != null;)
+            {
+                string[] parts = line.Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
+                if (parts.Length == 2 && parts[0] == "drop") server.Drop(parts[1]);
+                else if (line == "stop") server.Stop();
+                else if (line == "start") server.Start();
+            }
             Thread.Sleep(Timeout.Infinite);
         }
 

@@ -218,6 +218,7 @@ namespace Home
                     //排行榜
                     system.mainPannel.panelRanking = Instantiate(Resources.Load("UI/Ranking/Panel_Ranking")) as GameObject;
                     system.mainPannel.panelRanking.transform.SetParent(GameRoot.instance.uiRoot.GetChild(CommStaticVariable.PopUp_FirstHierarchy), false);
+                    system.mainPannel.TopUIPanel = system.mainPannel.panelRanking;
                 }
             }
             system.IsShowMainUI(Check);

@@ -10,7 +10,7 @@ namespace Server
 {
     public partial class Player
     {
-        /// <summary>One owned hero: its default skin, level, exp toward the next level, and honor rank (from 1).</summary>
+        /// <summary>One owned hero: its default skin, level, exp toward the next level, honor rank (from 1) and cups.</summary>
         public class Hero
         {
             public string id;
@@ -18,6 +18,7 @@ namespace Server
             public int level = 1;
             public int exp;
             public int honor = 1;
+            public int cup;
         }
 
         private Dictionary<string, Hero> __heroes;
@@ -49,6 +50,7 @@ namespace Server
                 info.level = hero.level;
                 info.exp = hero.exp;
                 info.honor = hero.honor;
+                info.cup = hero.cup;
                 infos.Add(info);
             }
             return infos;

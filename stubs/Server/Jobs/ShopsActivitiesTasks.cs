@@ -372,19 +372,22 @@ namespace Server
     
         #region Job 13: ranking
         /// <summary>
-        /// The cup ranking: the players by cups, most first, and this player's place (1-based). Unions and heroes
-        /// keep no ranking here: their lists come back empty.
+        /// The cup ranking (the players by cups) and a hero's (the players who own it, by its cups), most first, with this
+        /// player's place (1-based; 0 when not listed). Unions are not kept here: their list comes back empty.
         /// </summary>
         static readonly bool rankListRegistered = On<RankListRequest>(ProtobufMessageCommand.RankListRequest, (player, request, answers) =>
         {
             RankListResponse response = new RankListResponse();
-            if (request.type == RankType.CUP_RANK)
+            if (request.type != RankType.UNION_RANK)
             {
                 List<Player> players = Others(player);
                 players.Add(player);
-                players.Sort((a, b) => b.curCup != a.curCup ? b.curCup.CompareTo(a.curCup) : string.CompareOrdinal(a.playerId, b.playerId));
+                bool cups = request.type == RankType.CUP_RANK;
+                players.RemoveAll(one => !cups && !one.heroes.ContainsKey(request.heroId));
+                Func<Player, int> cup = one => cups ? one.curCup : one.heroes[request.heroId].cup;
+                players.Sort((a, b) => cup(b) != cup(a) ? cup(b).CompareTo(cup(a)) : string.CompareOrdinal(a.playerId, b.playerId));
                 foreach (Player one in players)
-                    response.rankInfoList.Add(new PlayerRankMsgInfo { playerId = one.playerId, name = one.name, level = one.level, head = one.picture, cup = one.curCup });
+                    response.rankInfoList.Add(new PlayerRankMsgInfo { playerId = one.playerId, name = one.name, level = one.level, head = one.picture, cup = cup(one) });
                 response.rank = players.IndexOf(player) + 1;
             }
             answers.Add(response);
