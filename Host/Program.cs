@@ -1,7 +1,8 @@
 // The start: does what the engine and the first scene do and no more. It builds GameRoot's object with the fields the
 // scene sets (GameDefine pointed at the server by WAR_SERVER, the UI camera and root, the event system, audio), then
 // runs frames and reads the player's typed commands from standard input:
-//   show | set PATH TEXT | click PATH [METHOD [ARGUMENT]] | wait SECONDS | quit      (PATH is below the UI root, e.g. Layer0/Panel_Login(Clone)/enterGame)
+//   show | set PATH TEXT | click PATH [METHOD [ARGUMENT]] | wait SECONDS | quit      (PATH is below the UI root, e.g. Layer0/Panel_Login(Clone)/enterGame;
+//   a PATH holding spaces is typed in quotes; Item(Clone)[1] is the second active object of that name)
 using System;
 using System.IO;
 using System.Reflection;
@@ -70,7 +71,11 @@ namespace Host
         /// <summary>Runs one typed command; false on quit.</summary>
         public static bool Command(GameRoot root, string line, TextWriter output)
         {
-            string[] parts = line.Split(new[] { ' ' }, line.StartsWith("click") ? 4 : 3, StringSplitOptions.RemoveEmptyEntries);
+            // A path with spaces is typed in quotes: click "Layer1/Panel(Clone)/Scroll View/Item"
+            string[] quoted = line.Split('"');
+            for (int i = 1; i < quoted.Length; i += 2) quoted[i] = quoted[i].Replace(' ', '\u00a0');
+            string[] parts = string.Concat(quoted).Split(new[] { ' ' }, line.StartsWith("click") ? 4 : 3, StringSplitOptions.RemoveEmptyEntries);
+            for (int i = 0; i < parts.Length; i++) parts[i] = parts[i].Replace('\u00a0', ' ');
             if (parts.Length == 0) return true;
             Transform target = parts.Length > 1 ? Find(root.uiRoot, parts[1]) : null;
             switch (parts[0])
@@ -114,7 +119,10 @@ namespace Host
             {
                 Transform child = parent.GetChild(i);
                 if (!child.gameObject.activeInHierarchy) continue;
-                string path = prefix + child.name;
+                // The second and later active objects of one name under a parent are told apart by their number: Item(Clone)[1].
+                int same = 0;
+                for (int j = 0; j < i; j++) if (parent.GetChild(j).name == child.name && parent.GetChild(j).gameObject.activeInHierarchy) same++;
+                string path = prefix + child.name + (same > 0 ? "[" + same + "]" : "");
                 StringBuilder line = new StringBuilder(path);
                 child.gameObject.TryGetComponent(out Text text);
                 if (text != null) line.Append("  text=\"" + text.text + "\"");
@@ -140,10 +148,12 @@ namespace Host
             foreach (string name in path.Split('/'))
             {
                 Transform next = null;
+                int same = 0, bracket = name.LastIndexOf('[');
+                string wanted = bracket > 0 && name.EndsWith("]") && int.TryParse(name.Substring(bracket + 1, name.Length - bracket - 2), out same) ? name.Substring(0, bracket) : name;
                 for (int i = 0; i < current.childCount && next == null; i++)
                 {
                     Transform child = current.GetChild(i);
-                    if (child.name == name && child.gameObject.activeInHierarchy) next = child;
+                    if (child.name == wanted && child.gameObject.activeInHierarchy && same-- == 0) next = child;
                 }
                 if (next == null) return null;
                 current = next;
