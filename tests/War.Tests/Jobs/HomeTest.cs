@@ -1,0 +1,136 @@
+// Jobs 4, 13, 16 and 22 from the start: the host's GameRoot logs in against the server stand-in and reaches home, whose red
+// dots and marquee show what the server keeps and pushes; the ranking lists the players, a head picked on the road of honor
+// shows on the top bar, and after a dropped link the client reconnects and home goes on.
+using System;
+using System.IO;
+using Xunit;
+
+namespace War.Tests
+{
+    [Collection("GameRoot"), FreshWorld]
+    public class HomeTest
+    {
+        const string LOGIN = "Layer0/Panel_Login(Clone)";
+        const string HOME = "Layer0/HomeRootPanelNew(Clone)";
+
+        static string Run(GameRoot root, params string[] commands)
+        {
+            StringWriter output = new StringWriter();
+            foreach (string command in commands)
+                Host.Program.Command(root, command, output);
+            return output.ToString();
+        }
+
+        /// <summary>An account's request, sent on a session of its own; the answers the server gives it.</summary>
+        static System.Collections.Generic.List<object> Act(Server.GameServer server, string userName, object request)
+        {
+            com.zentalia.message.general.LoginResponse account =
+                server.Login(new com.zentalia.message.general.LoginRequest { userName = userName, password = "secret1", channelType = 1 });
+            Server.GameServer.Session session = new Server.GameServer.Session();
+            com.zentalia.message.general.LoginGameRequest login = new com.zentalia.message.general.LoginGameRequest { userId = account.userId, token = account.token };
+            server.Answer(session, (int)login.cmd, Server.GameServer.Write((int)login.cmd, login));
+            int cmd = (int)(com.zentalia.message.ProtobufMessageCommand)request.GetType().GetProperty("cmd").GetValue(request);
+            return server.Answer(session, cmd, Server.GameServer.Write(cmd, request));
+        }
+
+        /// <summary>Accounts made first (the player's own among them), the server set up and started, then the player logged in to home.</summary>
+        static void AtHome(string userName, string[] accounts, Action<Server.GameServer> setUp, Action<Server.GameServer, GameRoot, string> test)
+        {
+            string playerDir = Path.Combine(Path.GetTempPath(), "war-home-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(playerDir);
+            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
+            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
+            Server.GameServer server = new Server.GameServer(0, 0, null);
+            foreach (string account in accounts)
+                server.Login(new com.zentalia.message.general.LoginRequest { userName = account, password = "secret1", channelType = 1 });
+            setUp?.Invoke(server);
+            server.Start();
+            try
+            {
+                GameRoot root = Host.Program.Boot(server.host);
+                string home = Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername " + userName, "set " + LOGIN + "/inputFieldPassWord secret1",
+                    "click " + LOGIN + " OnDetermineLogin", "wait 2", "click " + LOGIN + " OnEnterGame", "wait 3", "show");
+                Assert.Contains(HOME, home);
+                test(server, root, home);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void HomeShowsAFriendsApplyAndTheOperatorsNotice()
+        {
+            string notices = Path.GetTempFileName();
+            File.WriteAllText(notices, "今晚维护\n");
+            AtHome("home1", new[] { "home1", "fan1" }, server =>
+            {
+                server.noticeFile = notices;
+                server.noticeSeconds = 1;
+                var found = (com.zentalia.message.friend.FindFriendResponse)Act(server, "fan1", new com.zentalia.message.friend.FindFriendRequest { name = "home1" })[0];
+                Act(server, "fan1", new com.zentalia.message.friend.AddFriendRequest { playerId = found.friendInfos[0].playerId });
+            }, (server, root, home) =>
+            {
+                Assert.Contains(HOME + "/PanelFooterUI(Clone)/IsApplyFriend_RedDot", home);
+                Assert.Contains(HOME + "/PanelFooterUI(Clone)/txt_FriendNum  text=\"1\"", home);
+                Assert.Contains("WorldMessage(Clone)/textDesc  text=\"今晚维护\"", Run(root, "wait 2", "show"));
+            });
+        }
+
+        [Fact]
+        public void TheRankingListsThePlayersByCupsAndByHero()
+        {
+            // Both own the first hero and have no cups yet: the earlier account comes first.
+            AtHome("ranker1", new[] { "rival1", "ranker1" }, null, (server, root, home) =>
+            {
+                const string RANKING = "Layer1/Panel_Ranking(Clone)";
+                string cups = Run(root, "click " + HOME + "/PanelFooterUI(Clone) OnValueCheanged_Ranking True", "wait 2", "show");
+                Assert.Contains(RANKING + "/CupTopUIWidget(Clone)/txt_Top  text=\"2\"", cups);
+                Assert.Contains(RANKING + "/CupTopUIWidget(Clone)/obj_Content/CupUIItem(Clone)/txt_Name  text=\"rival1\"", cups);
+                Assert.Contains(RANKING + "/CupTopUIWidget(Clone)/obj_Content/CupUIItem(Clone)[1]/txt_Name  text=\"ranker1\"", cups);
+                string hero = Run(root, "click " + RANKING + " OnClickHero", "wait 2", "show");
+                Assert.Contains(RANKING + "/HeroTopUIWidget(Clone)/obj_ContentTop/HeroTopUIItem(Clone)/txt_Name  text=\"rival1\"", hero);
+                Assert.Contains(RANKING + "/HeroTopUIWidget(Clone)/obj_ContentTop/HeroTopUIItem(Clone)[1]/txt_Name  text=\"ranker1\"", hero);
+            });
+        }
+
+        [Fact]
+        public void AHeadPickedOnTheRoadOfHonorShowsOnTheTopBar()
+        {
+            AtHome("face1", new string[0], null, (server, root, home) =>
+            {
+                const string ROAD = "Layer1/RoadToHonorPanel(Clone)";
+                Assert.Contains(HOME + "/PanelTopUI(Clone)/imgIcon  sprite=1", home);
+                Run(root, "click " + HOME + "/PanelTopUI(Clone) OnHeadClick", "wait 1",
+                    "click \"" + ROAD + "/Scroll View/Viewport/Obj_Content/PlayerStatisticsInfoWidget(Clone)/Up/Btn_Icon\"", "wait 1");
+                // The second of the heads that every player has.
+                string picked = Run(root, "click Layer2/HeadIconAndBgPanel(Clone)/obj_ParentHead/HeadIconUIItem(Clone)[1] OnClick", "wait 1", "show");
+                Assert.Contains(ROAD + "/Scroll View/Viewport/Obj_Content/PlayerStatisticsInfoWidget(Clone)/Up/Btn_Icon/Img_HeadIcon  sprite=2", picked);
+                Assert.DoesNotContain("HeadIconAndBgPanel", picked);
+                Assert.Contains(HOME + "/PanelTopUI(Clone)/imgIcon  sprite=2", Run(root, "click " + ROAD + "/Btn_Close", "wait 1", "show"));
+            });
+        }
+
+        [Fact]
+        public void AfterADroppedLinkTheClientRetriesUntilTheServerIsBackAndHomeGoesOn()
+        {
+            AtHome("roamer1", new string[0], null, (server, root, home) =>
+            {
+                // The link drops and the game port is closed; the heartbeat's silence starts the reconnect, whose first try fails.
+                server.Drop("roamer1");
+                server.Stop();
+                string down = Run(root, "wait 62", "show");
+                Assert.Contains("Layer5/Img_Loading(Clone)", down);
+                Assert.False(root.currentEventSystem.gameObject.activeSelf);
+                // The server is back: the next try, 5 s after the failed one, reconnects.
+                server.Start();
+                string back = Run(root, "wait 8", "show");
+                Assert.DoesNotContain("Img_Loading", back);
+                Assert.True(root.currentEventSystem.gameObject.activeSelf);
+                Assert.True(root.IsConnected());
+                Assert.Contains(HOME + "/PanelTopUI(Clone)/playerName  text=\"roamer1\"", back);
+            });
+        }
+    }
+}
