@@ -119,10 +119,7 @@ namespace Host
             {
                 Transform child = parent.GetChild(i);
                 if (!child.gameObject.activeInHierarchy) continue;
-                // The second and later active objects of one name under a parent are told apart by their number: Item(Clone)[1].
-                int same = 0;
-                for (int j = 0; j < i; j++) if (parent.GetChild(j).name == child.name && parent.GetChild(j).gameObject.activeInHierarchy) same++;
-                string path = prefix + child.name + (same > 0 ? "[" + same + "]" : "");
+                string path = prefix + child.name;
                 StringBuilder line = new StringBuilder(path);
                 child.gameObject.TryGetComponent(out Text text);
                 if (text != null) line.Append("  text=\"" + text.text + "\"");
@@ -148,6 +145,7 @@ namespace Host
             foreach (string name in path.Split('/'))
             {
                 Transform next = null;
+                // Item(Clone)[1] is the second active object of that name.
                 int same = 0, bracket = name.LastIndexOf('[');
                 string wanted = bracket > 0 && name.EndsWith("]") && int.TryParse(name.Substring(bracket + 1, name.Length - bracket - 2), out same) ? name.Substring(0, bracket) : name;
                 for (int i = 0; i < current.childCount && next == null; i++)

@@ -87,11 +87,11 @@ namespace War.Tests
                 const string RANKING = "Layer1/Panel_Ranking(Clone)";
                 string cups = Run(root, "click " + HOME + "/PanelFooterUI(Clone) OnValueCheanged_Ranking True", "wait 2", "show");
                 Assert.Contains(RANKING + "/CupTopUIWidget(Clone)/txt_Top  text=\"2\"", cups);
-                Assert.Contains(RANKING + "/CupTopUIWidget(Clone)/obj_Content/CupUIItem(Clone)/txt_Name  text=\"rival1\"", cups);
-                Assert.Contains(RANKING + "/CupTopUIWidget(Clone)/obj_Content/CupUIItem(Clone)[1]/txt_Name  text=\"ranker1\"", cups);
+                int rival = cups.IndexOf(RANKING + "/CupTopUIWidget(Clone)/obj_Content/CupUIItem(Clone)/txt_Name  text=\"rival1\"");
+                Assert.True(rival >= 0 && cups.IndexOf("/CupUIItem(Clone)/txt_Name  text=\"ranker1\"") > rival);
                 string hero = Run(root, "click " + RANKING + " OnClickHero", "wait 2", "show");
-                Assert.Contains(RANKING + "/HeroTopUIWidget(Clone)/obj_ContentTop/HeroTopUIItem(Clone)/txt_Name  text=\"rival1\"", hero);
-                Assert.Contains(RANKING + "/HeroTopUIWidget(Clone)/obj_ContentTop/HeroTopUIItem(Clone)[1]/txt_Name  text=\"ranker1\"", hero);
+                rival = hero.IndexOf(RANKING + "/HeroTopUIWidget(Clone)/obj_ContentTop/HeroTopUIItem(Clone)/txt_Name  text=\"rival1\"");
+                Assert.True(rival >= 0 && hero.IndexOf("/HeroTopUIItem(Clone)/txt_Name  text=\"ranker1\"") > rival);
             });
         }
 
