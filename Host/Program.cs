@@ -31,6 +31,8 @@ namespace Host
         {
             Camera uiCamera = new GameObject("UICamera").AddComponent<Camera>();
             RectTransform uiRoot = new GameObject("UIRoot").AddComponent<RectTransform>();
+            // the scene's canvas scales from a 1280 x 720 reference (InputUI reads it)
+            uiRoot.gameObject.AddComponent<CanvasScaler>().referenceResolution = new Vector2(1280, 720);
             for (int i = 0; i < UI_LAYERS; i++)
                 new GameObject("Layer" + i).transform.SetParent(uiRoot, false);
             EventSystem eventSystem = new GameObject("EventSystem").AddComponent<EventSystem>();
@@ -162,7 +164,8 @@ namespace Host
 
         /// <summary>
         /// The button's listeners, a toggle's flip, or the named public method of a component on the object, with the
-        /// one argument that the prefab would pass.
+        /// one argument that the prefab would pass; a method taking a pointer event gets a finger at the object (or at
+        /// the screen position X,Y given as the argument), as an event trigger passes it.
         /// </summary>
         public static void Click(Transform target, string method, string argument, TextWriter output)
         {
@@ -180,12 +183,25 @@ namespace Host
                 foreach (MethodInfo info in component.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance))
                 {
                     ParameterInfo[] parameters = info.GetParameters();
-                    if (info.Name != method || parameters.Length != (argument == null ? 0 : 1)) continue;
-                    info.Invoke(component, argument == null ? null : new[] { Convert.ChangeType(argument, parameters[0].ParameterType, System.Globalization.CultureInfo.InvariantCulture) });
+                    bool pointer = parameters.Length == 1 && parameters[0].ParameterType.IsAssignableFrom(typeof(PointerEventData));
+                    if (info.Name != method || parameters.Length != (argument == null && !pointer ? 0 : 1)) continue;
+                    info.Invoke(component, pointer ? new object[] { Finger(target, argument) }
+                        : argument == null ? null : new[] { Convert.ChangeType(argument, parameters[0].ParameterType, System.Globalization.CultureInfo.InvariantCulture) });
                     return;
                 }
             }
             output.WriteLine("no public method " + method + " on " + target.name);
+        }
+
+        static PointerEventData Finger(Transform target, string position)
+        {
+            string[] xy = position?.Split(',');
+            return new PointerEventData(EventSystem.current)
+            {
+                position = xy != null ? new Vector2(float.Parse(xy[0], System.Globalization.CultureInfo.InvariantCulture), float.Parse(xy[1], System.Globalization.CultureInfo.InvariantCulture))
+                    : (Vector2)GameRoot.instance.uiCamera.WorldToScreenPoint(target.position),
+                pointerCurrentRaycast = new RaycastResult { gameObject = target.gameObject },
+            };
         }
     }
 }

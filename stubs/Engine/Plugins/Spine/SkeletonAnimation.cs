@@ -1,5 +1,6 @@
 // Stand-in for Spine's Unity components (namespace Spine.Unity): SkeletonAnimation (world) and SkeletonGraphic (UI).
-// Each owns a blank skeleton (see SpineRuntime.cs) and runs its animation state in its Update (SkeletonAnimation's scaled by timeScale).
+// Each owns a blank skeleton (see SpineRuntime.cs) and runs its animation state in its Update (SkeletonAnimation's scaled by timeScale);
+// a skeleton whose object has spine:*=... in Prefabs.txt plays its starting animation (named *) from the first.
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
@@ -28,7 +29,7 @@ namespace Spine.Unity
             {
                 m_MadeBy = GetInstanceID();
                 m_Skeleton = new Skeleton();
-                m_State = new AnimationState(new AnimationStateData(new SkeletonData()));
+                m_State = NewState(gameObject);
             }
             return this;
         }
@@ -49,6 +50,13 @@ namespace Spine.Unity
         {
             if (m_MadeBy == GetInstanceID()) m_State.Update(Time.deltaTime * timeScale);
         }
+
+        internal static AnimationState NewState(GameObject owner)
+        {
+            var state = new AnimationState(new AnimationStateData(new SkeletonData { m_Owner = owner }));
+            if (Placeholders.SpineEvents(owner, "*") != null) state.SetAnimation(0, "*", false);
+            return state;
+        }
     }
 
     public class SkeletonGraphic : MaskableGraphic
@@ -64,7 +72,7 @@ namespace Spine.Unity
                 if (m_MadeBy != GetInstanceID())
                 {
                     m_MadeBy = GetInstanceID();
-                    m_State = new AnimationState(new AnimationStateData(new SkeletonData()));
+                    m_State = SkeletonAnimation.NewState(gameObject);
                 }
                 return m_State;
             }

@@ -1,6 +1,6 @@
 // Stand-in for the Spine runtime (namespace Spine): skeleton data, animations and the animation state with its tracks.
 // The skeleton art is a blank placeholder: every animation a skeleton is asked for is a blank one, zero seconds long
-// (no timelines, so no keyed events), kept in its data from then on. Track entries still run their time in the frame loop:
+// (no timelines: its keyed events are those Prefabs.txt gives the skeleton's object, spine:ANIM=E1,E2), kept in its data from then on. Track entries still run their time in the frame loop:
 // Start fires when an entry becomes current, Complete each time it reaches the end of its animation.
 using System;
 using System.Collections.Generic;
@@ -29,6 +29,8 @@ namespace Spine
 
         public string Name { get; }
         public float Duration { get; }
+        // the names of the events keyed on it, fired as it first completes
+        internal string[] m_Events;
     }
 
     public class EventData
@@ -46,6 +48,8 @@ namespace Spine
     public class SkeletonData
     {
         public ExposedList<Animation> Animations { get; } = new ExposedList<Animation>();
+        // the object whose skeleton this is
+        internal UnityEngine.GameObject m_Owner;
 
         public Animation FindAnimation(string animationName)
         {
@@ -53,7 +57,7 @@ namespace Spine
             for (int i = 0; i < Animations.Count; i++)
                 if (Animations.Items[i].Name == animationName) return Animations.Items[i];
             // blank placeholder art: the asked-for animation is a blank one
-            var animation = new Animation(animationName, 0f);
+            var animation = new Animation(animationName, 0f) { m_Events = UnityEngine.Placeholders.SpineEvents(m_Owner, animationName) };
             Animations.Add(animation);
             return animation;
         }
@@ -160,6 +164,8 @@ namespace Spine
                     complete = !entry.completed && entry.trackTime >= duration;
                 if (complete)
                 {
+                    if (!entry.completed && entry.Animation.m_Events != null)
+                        foreach (var name in entry.Animation.m_Events) Event?.Invoke(entry, new Event(new EventData(name)));
                     entry.completed = true;
                     Complete?.Invoke(entry);
                 }

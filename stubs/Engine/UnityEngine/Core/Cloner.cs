@@ -26,6 +26,7 @@ namespace UnityEngine
             dst.m_ActiveSelf = src.m_ActiveSelf;
             dst.m_Placeholder = src.m_Placeholder;
             dst.m_PlaceholderDepth = src.m_PlaceholderDepth;
+            dst.m_Events = src.m_Events;
             map[src] = dst;
             map[src.m_Transform] = dst.m_Transform;
             pairs.Add(new KeyValuePair<Component, Component>(src.m_Transform, dst.m_Transform));
@@ -120,7 +121,7 @@ namespace UnityEngine
                 case null: return null;
                 case Object o: return map.TryGetValue(o, out var m) ? m : o;
                 case string _: return value;
-                case Events.UnityEventBase ev: return ev.CloneEvent();
+                case Events.UnityEventBase ev: return ev.CloneEvent(map);
             }
             var t = value.GetType();
             if (t.IsPrimitive || t.IsEnum || t.IsValueType) return value;

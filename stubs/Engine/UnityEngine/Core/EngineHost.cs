@@ -198,6 +198,8 @@ namespace UnityEngine
                 }
             }
             if (go.activeInHierarchy != active) return;
+            // an active Animator enters its default state
+            if (active && go.Find(typeof(Animator)) is Animator animator && animator.enabled) Placeholders.Played(go, null);
             foreach (var child in go.m_Transform.m_Children.ToArray())
                 if (child.m_GameObject.m_ActiveSelf) OnHierarchyActiveChanged(child.m_GameObject, active);
         }

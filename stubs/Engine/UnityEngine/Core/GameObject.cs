@@ -14,6 +14,8 @@ namespace UnityEngine
         internal bool m_DontDestroy;
         // how deep this blank placeholder child sits under the placeholder that made it
         internal int m_PlaceholderDepth;
+        // the animation events of a placeholder, from Prefabs.txt (anim:STATE=Method, spine:ANIM=E1,E2)
+        internal List<string> m_Events;
 
         public GameObject() : this("New Game Object") { }
         public GameObject(string name) : this(name, true) { }

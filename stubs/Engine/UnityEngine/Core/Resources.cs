@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine: Resources. Text and table data come from real files under the project's data folder
 // (env UNITY_RESOURCES, else 001_War/Resources found by walking up from the working directory); a prefab or art
-// with no file gives a blank placeholder (see Placeholders).
+// with no file gives a blank placeholder, holding what Prefabs.txt gives it (see Placeholders).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -74,7 +74,7 @@ namespace UnityEngine
         {
             var key = path + "|" + typeof(GameObject).FullName;
             if (s_Cache.TryGetValue(key, out var cached) && Object.IsAlive(cached)) return (GameObject)cached;
-            var go = Placeholders.NewPrefab(name);
+            var go = Placeholders.NewPrefab(path, name);
             s_Cache[key] = go;
             return go;
         }

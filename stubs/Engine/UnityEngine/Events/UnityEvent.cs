@@ -1,4 +1,5 @@
-// Stand-in for the Unity engine: UnityEngine.Events — UnityAction delegates and UnityEvent (runtime listeners called in order).
+// Stand-in for the Unity engine: UnityEngine.Events — UnityAction delegates and UnityEvent (the prefab's persistent calls, then
+// runtime listeners, called in order).
 using System;
 using System.Collections.Generic;
 
@@ -11,13 +12,27 @@ namespace UnityEngine.Events
     public abstract class UnityEventBase
     {
         internal readonly List<Delegate> m_Calls = new List<Delegate>();
+        // calls set in the prefab: the target's method, by name
+        readonly List<KeyValuePair<Object, string>> m_Persistent = new List<KeyValuePair<Object, string>>();
+        internal void AddPersistent(Object target, string method) => m_Persistent.Add(new KeyValuePair<Object, string>(target, method));
         protected void AddCall(Delegate d) { if (d != null) m_Calls.Add(d); }
         protected void RemoveCall(Delegate d) { int i = m_Calls.LastIndexOf(d); if (i >= 0) m_Calls.RemoveAt(i); }
         public void RemoveAllListeners() => m_Calls.Clear();
-        // Instantiate gives the copy no runtime listeners
-        internal UnityEventBase CloneEvent() => (UnityEventBase)Activator.CreateInstance(GetType(), true);
-        protected void InvokeAll(Action<Delegate> call)
+        // Instantiate gives the copy no runtime listeners; its persistent calls go to the copies of their targets
+        internal UnityEventBase CloneEvent(Dictionary<Object, Object> map)
         {
+            var copy = (UnityEventBase)Activator.CreateInstance(GetType(), true);
+            foreach (var p in m_Persistent) copy.AddPersistent(map.TryGetValue(p.Key, out var t) ? t : p.Key, p.Value);
+            return copy;
+        }
+        protected void InvokeAll(Action<Delegate> call, params object[] args)
+        {
+            foreach (var p in m_Persistent.ToArray())
+            {
+                var m = Object.IsAlive(p.Key) ? EngineHost.FindMethod(p.Key.GetType(), p.Value, args.Length) : null;
+                try { m?.Invoke(p.Key, args); }
+                catch (System.Reflection.TargetInvocationException e) { Debug.LogException(e.InnerException ?? e); }
+            }
             foreach (var d in m_Calls.ToArray())
             {
                 try { call(d); }
@@ -38,6 +53,6 @@ namespace UnityEngine.Events
     {
         public void AddListener(UnityAction<T0> call) => AddCall(call);
         public void RemoveListener(UnityAction<T0> call) => RemoveCall(call);
-        public void Invoke(T0 arg0) => InvokeAll(d => ((UnityAction<T0>)d)(arg0));
+        public void Invoke(T0 arg0) => InvokeAll(d => ((UnityAction<T0>)d)(arg0), arg0);
     }
 }
