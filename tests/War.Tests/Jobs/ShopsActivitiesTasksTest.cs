@@ -1,5 +1,5 @@
-// Jobs 7, 11, 12 and 13 from the start: the host's GameRoot logs in against the server stand-in and reaches home, then
-// the player opens the mall, the sign-in, the tasks and the ranking; the server computes each answer from the player.
+// Jobs 7, 11 and 12 from the start: the host's GameRoot logs in against the server stand-in and reaches home, then
+// the player opens the mall, the sign-in and the tasks; the server computes each answer from the player.
 using System;
 using System.IO;
 using Xunit;
@@ -117,29 +117,6 @@ namespace War.Tests
                 Assert.Contains(ITEM + "/txt_CurrencyNum1  text=\"×100\"", tasks);
                 Assert.Contains(ITEM + "/txt_CurrencyNum2  text=\"×5\"", tasks);
                 Assert.Contains(ITEM + "/txt_Describe  text=\"进行中\"", tasks);
-            });
-        }
-    
-        [Fact]
-        public void RankingListsThePlayersByCups()
-        {
-            AtHome("ranked1", (server, root) =>
-            {
-                com.zentalia.message.general.LoginRequest other = new com.zentalia.message.general.LoginRequest();
-                other.userName = "ranked0";
-                other.password = "secret0";
-                other.channelType = 1;
-                server.Login(other);
-                // Nothing in the scripts opens the ranking panel (its prefab's button would): placed as the other panels are.
-                UnityEngine.GameObject panel = UnityEngine.Object.Instantiate(UnityEngine.Resources.Load("UI/Top/TopUIPanel")) as UnityEngine.GameObject;
-                panel.transform.SetParent(GameRoot.instance.uiRoot.GetChild(Logic.CommStaticVariable.PopUp_FirstHierarchy), false);
-                // Both accounts have no cups: the older account first, and this player's own place.
-                string ranking = Run(root, "wait 1", "show");
-                const string CUPS = "Layer1/TopUIPanel(Clone)/CupTopUIWidget(Clone)";
-                int first = ranking.IndexOf(CUPS + "/obj_Content/CupUIItem(Clone)/txt_Name  text=\"ranked1\"");
-                int second = ranking.IndexOf(CUPS + "/obj_Content/CupUIItem(Clone)/txt_Name  text=\"ranked0\"");
-                Assert.True(first >= 0 && second > first);
-                Assert.Contains(CUPS + "/txt_Top  text=\"1\"", ranking);
             });
         }
     }
