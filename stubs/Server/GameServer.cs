@@ -286,7 +286,8 @@ namespace Server
                     answers.Add(InitGameData(player));
                     answers.Add(new SevenDayListResponse());
                     answers.Add(SignInList(player));
-                    answers.Add(new MonthQuestListResponse());
+                    answers.Add(MonthQuests(player));
+                    answers.Add(FirstChargeInfo(player));
                     answers.Add(new ActivityPosterListResponse());
                     answers.Add(new PackInfoResponse());
                     answers.Add(OnlineRewards(player));
@@ -430,6 +431,7 @@ namespace Server
                 medalAd.adCount = player.medalAdCount[i];
                 response.medalAdDatas.Add(medalAd);
             }
+            SkinsAtLogin(player, response);
             response.headList.AddRange(player.headList);
             response.headBoxList.AddRange(player.headBoxList);
             // The player starts alone in a room of its own, on its chosen war mode.

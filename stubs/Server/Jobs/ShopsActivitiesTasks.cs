@@ -79,16 +79,48 @@ namespace Server
             return balance;
         }
 
-        /// <summary>Gives a reward written as "currency#gold#50,currency#diamond#10" (other kinds are not kept here).</summary>
+        /// <summary>
+        /// Gives a reward written as "currency#gold#50,item#5001#1,hero#2#1,skin#6#1": currencies to the player's purse,
+        /// items to the backpack, a hero or a skin not owned yet to the player.
+        /// </summary>
         private static void Give(Player player, string reward)
         {
             foreach (string part in reward.Split(','))
             {
                 string[] fields = part.Split('#');
-                if (fields.Length < 3 || fields[0] != "currency") continue;
-                if (fields[1] == "gold") player.gold += int.Parse(fields[2]);
-                else if (fields[1] == "diamond") player.diamond += int.Parse(fields[2]);
+                if (fields.Length < 3) continue;
+                if (fields[0] == "currency" && fields[1] == "gold") player.gold += int.Parse(fields[2]);
+                else if (fields[0] == "currency" && fields[1] == "diamond") player.diamond += int.Parse(fields[2]);
+                else if (fields[0] == "item")
+                {
+                    player.items.TryGetValue(fields[1], out int count);
+                    player.items[fields[1]] = count + int.Parse(fields[2]);
+                }
+                else if (fields[0] == "hero" && !player.heroes.ContainsKey(fields[1]))
+                    player.heroes[fields[1]] = new Player.Hero { id = fields[1], skin = DefaultSkin(fields[1]) };
+                else if (fields[0] == "skin" && !player.skins.Contains(fields[1]))
+                    player.skins.Add(fields[1]);
             }
+        }
+
+        /// <summary>The currencies, and the items, heroes and skins of a reward given, as they stand now.</summary>
+        private static ChangeBalanceResponse Balance(Player player, string reward)
+        {
+            ChangeBalanceResponse balance = Currencies(player);
+            foreach (string part in (reward ?? "").Split(','))
+            {
+                string[] fields = part.Split('#');
+                if (fields[0] == "item")
+                    balance.balanceMsgs.items.Add(new ItemMsgData { type = BalanceMsgType.ITEM, itemId = fields[1], count = player.items[fields[1]] });
+                else if (fields[0] == "hero")
+                {
+                    Player.Hero hero = player.heroes[fields[1]];
+                    balance.balanceMsgs.heroInfos.Add(new HeroMsgData { type = BalanceMsgType.HERO, heroId = hero.id, level = hero.level, exp = hero.exp });
+                }
+                else if (fields[0] == "skin")
+                    balance.balanceMsgs.datas.Add(new DataMsgData { type = BalanceMsgType.SKIN, dataId = fields[1] });
+            }
+            return balance;
         }
         #endregion
 
@@ -127,15 +159,15 @@ namespace Server
             return state;
         }
 
-        /// <summary>The answer, then (on success) the new balance, which the client's answer handler waits for.</summary>
-        private static void Reply(Player player, ErrorCode state, object response, List<object> answers)
+        /// <summary>The answer, then (on success) the new balance with what was given, which the client's answer handler waits for.</summary>
+        private static void Reply(Player player, ErrorCode state, object response, List<object> answers, string given = null)
         {
             answers.Add(response);
-            if (state == ErrorCode.SUCCESS) answers.Add(Currencies(player));
+            if (state == ErrorCode.SUCCESS) answers.Add(Balance(player, given));
         }
 
-        /// <summary>The mall: the activity goods with what the player bought, the resource goods, and the refresh shop
-        /// (no goods) with the seconds until the next day's refresh.</summary>
+        /// <summary>The mall: the activity goods with the purchases left, the resource goods, and the refresh shop's goods
+        /// with the seconds until the next day's refresh.</summary>
         static readonly bool mallInfoRegistered = On<MallInfoRequest>(ProtobufMessageCommand.MallInfoRequest, (player, request, answers) =>
         {
             MallInfoResponse response = new MallInfoResponse();
@@ -144,10 +176,11 @@ namespace Server
             {
                 int bought;
                 player.activityBought.TryGetValue(row["id"], out bought);
-                response.shopActivity.goodsInfos.Add(new ShopActivityMsgInfo { goodsId = row["id"], buyCount = bought });
+                response.shopActivity.goodsInfos.Add(new ShopActivityMsgInfo { goodsId = row["id"], buyCount = int.Parse(row["buyTimes"]) - bought, endTime = -1 });
             }
             response.shopRefresh = new ShopRefreshMessage();
             response.shopRefresh.refreshTime = (int)(DateTime.Today.AddDays(1) - DateTime.Now).TotalSeconds;
+            response.shopRefresh.goodsInfos.AddRange(RefreshGoods(player));
             response.shopResource = new ShopResourceMessage();
             foreach (Dictionary<string, string> row in Table("ShopResource"))
                 response.shopResource.goodsInfos.Add(new ShopResourceMsgInfo { goodsId = row["id"] });
@@ -158,8 +191,9 @@ namespace Server
             (player, request, answers) =>
         {
             ShopResourceBuyGoodsResponse response = new ShopResourceBuyGoodsResponse();
-            response.state = Buy(player, Row("ShopResource", request.goodsId));
-            Reply(player, response.state, response, answers);
+            Dictionary<string, string> row = Row("ShopResource", request.goodsId);
+            response.state = Buy(player, row);
+            Reply(player, response.state, response, answers, row?["item"]);
         });
 
         /// <summary>An activity good can be bought buyTimes times.</summary>
@@ -176,8 +210,8 @@ namespace Server
                 response.state = Buy(player, row);
             if (response.state == ErrorCode.SUCCESS)
                 player.activityBought[request.goodsId] = ++bought;
-            response.buyCount = bought;
-            Reply(player, response.state, response, answers);
+            if (row != null) response.buyCount = int.Parse(row["buyTimes"]) - bought;
+            Reply(player, response.state, response, answers, row?["item"]);
         });
 
         static readonly bool shopInfoRegistered = On<ShopInfoRequest>(ProtobufMessageCommand.ShopInfoRequest, (player, request, answers) =>
