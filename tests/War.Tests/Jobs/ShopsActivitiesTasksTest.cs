@@ -2,6 +2,7 @@
 // the player opens the mall, the sign-in, the tasks and the ranking; the server computes each answer from the player.
 using System;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace War.Tests
@@ -50,34 +51,45 @@ namespace War.Tests
             }
         }
 
+        const string MALL = "Layer1/Panel_MallNew(Clone)";
+
         [Fact]
-        public void MallBuysGoldWithGems()
+        public void MallSellsGoldBoxAndHeroAndLeavesRealMoneyUnpaid()
         {
             AtHome("shopper1", (server, root) =>
             {
-                const string MALL = "Layer1/Panel_MallNew(Clone)";
                 string mall = Run(root, "click Layer4/PanelHeadUI(Clone) OnButtonGoldClick", "wait 1", "show");
                 Assert.Contains(MALL + "/obj_ResourceProp1/MallCurrencyUIItem(Clone)/txt_Num  text=\"1000\"", mall);
                 Assert.Contains(MALL + "/obj_ResourceProp1/MallCurrencyUIItem(Clone)/txt_CurrencyNum  text=\"10\"", mall);
+                // ShopResource 1: 1000 gold for 10 gems; ShopActivity 1: the box for 20 gems; ShopActivity 3: hero 2 for 50 gems.
                 string bought = Run(root, "click " + MALL + "/obj_ResourceProp1/MallCurrencyUIItem(Clone) OnClick", "wait 1",
-                    "click Layer4/MallReconfirmUIWindow(Clone) OnClickBuy", "wait 1", "show");
-                // The ShopResource table's price: 1000 gold for 10 gems; the reconfirm window closes on success.
-                Assert.DoesNotContain("MallReconfirmUIWindow", bought);
+                    "click Layer4/MallReconfirmUIWindow(Clone) OnClickBuy", "wait 1",
+                    "click " + MALL + "/obj_ResourceBox/MallBoxUIItem(Clone) OnClick", "wait 0.5", "click Layer4/MallReconfirmUIWindow(Clone) OnClickBuy", "wait 1",
+                    "click " + MALL + "/obj_Tehui/MallActivityUIItem(Clone) OnClick", "wait 0.5", "click Layer4/MallReconfirmHeroUIWindow(Clone) OnClickBuy", "wait 1", "show");
+                Assert.DoesNotContain("MallReconfirm", bought);
                 Assert.Equal(2000, GameRoot.instance.gamePlayer.gold);
-                Assert.Equal(90, GameRoot.instance.gamePlayer.diamond);
+                Assert.Equal(20, GameRoot.instance.gamePlayer.diamond);
+                Assert.Equal(1, Logic.PackManager.SinglePack.packItemMap["5001"].count);
+                Assert.True(GameRoot.instance.gamePlayer.heroManager.HeroMap.ContainsKey("2"));
+                // ShopResource 2, 60 gems for real money: the billing leaves it unpaid.
+                string unpaid = Run(root, "click " + MALL + "/obj_ResourceProp/MallCurrencyUIItem(Clone) OnClick", "wait 1", "show");
+                Assert.Contains("支付未完成", unpaid);
+                Assert.Equal(20, GameRoot.instance.gamePlayer.diamond);
             });
         }
 
         [Fact]
-        public void GemsBoughtWithMoneyStayUnpaid()
+        public void LimitedGoodBoughtTwiceIsRefused()
         {
-            AtHome("payer1", (server, root) =>
+            AtHome("shopper2", (server, root) =>
             {
-                // A gem pack's order goes to the billing, which answers unpaid: the order is cancelled, no gems come.
-                IAPPurchase.instance.OnRequsetOrderMsg("1");
-                string after = Run(root, "wait 1", "show");
-                Assert.Contains("支付未完成", after);
-                Assert.Equal(100, GameRoot.instance.gamePlayer.diamond);
+                // The box can be bought once: its card goes, and from the mall opened again the second purchase is refused.
+                string[] buyBox = { "click " + MALL + "/obj_ResourceBox/MallBoxUIItem(Clone) OnClick", "wait 0.5", "click Layer4/MallReconfirmUIWindow(Clone) OnClickBuy", "wait 1" };
+                Run(root, "click Layer4/PanelHeadUI(Clone) OnButtonGoldClick", "wait 1");
+                Assert.DoesNotContain(MALL + "/obj_ResourceBox/MallBoxUIItem", Run(root, buyBox.Concat(new[] { "show" }).ToArray()));
+                Run(root, "click " + MALL + " OnBackClick", "wait 1", "click Layer4/PanelHeadUI(Clone) OnButtonGoldClick", "wait 1");
+                Assert.Contains("已达购买上限", Run(root, buyBox.Concat(new[] { "show" }).ToArray()));
+                Assert.Equal(80, GameRoot.instance.gamePlayer.diamond);
             });
         }
 
