@@ -225,7 +225,7 @@ namespace Server
             foreach (Dictionary<string, string> row in Table("DiamondShop"))
                 response.diamondInfos.Add(new DiamondShopMsgInfo
                 {
-                    id = row["id"], diamond = int.Parse(row["diamond"]), give = int.Parse(row["give"])
+                    id = row["id"], diamond = int.Parse(row["diamond"]), give = int.Parse(row["give"]), money = int.Parse(row["money"])
                 });
             answers.Add(response);
         });
