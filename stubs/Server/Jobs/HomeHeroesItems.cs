@@ -132,6 +132,8 @@ namespace Server
                 {
                     string[] fields = part.Split('#');
                     if (fields[0] != "item") continue;
+                    player.items.TryGetValue(fields[1], out count);
+                    player.items[fields[1]] = count + int.Parse(fields[2]);
                     changed.Add(fields[1]);
                 }
             }

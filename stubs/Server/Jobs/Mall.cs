@@ -1,5 +1,5 @@
 // Stand-in for the game server, job 7 (mall and shops) past the purchases in ShopsActivitiesTasks.cs: the refresh shop,
-// the skin try, the mystery shop, the month card, first charge, VIP and recharge gifts, computed from the player and the
+// the skin try, the month card, first charge, VIP gifts and recharge gifts, computed from the player and the
 // client's own tables (001_War/Resources/Temp: Mall, ShopActivity, SkinShop, Option, MonthCard, MonthCardLevel, FirstCharge,
 // VipData, RechargeData). What is bought for real money stays unpaid, so what it would unlock stays locked.
 using System;
@@ -42,6 +42,48 @@ namespace Server
             return goods;
         }
 
+        /// <summary>
+        /// Gives goods written as "currency#gold#50,item#5001#1,hero#2#1,skin#6#1": currencies as Give does, items to the
+        /// backpack, a hero or a skin not owned yet to the player.
+        /// </summary>
+        private static void GiveGoods(Player player, string goods)
+        {
+            Give(player, goods);
+            foreach (string part in goods.Split(','))
+            {
+                string[] fields = part.Split('#');
+                if (fields[0] == "item")
+                {
+                    player.items.TryGetValue(fields[1], out int count);
+                    player.items[fields[1]] = count + int.Parse(fields[2]);
+                }
+                else if (fields[0] == "hero" && !player.heroes.ContainsKey(fields[1]))
+                    player.heroes[fields[1]] = new Player.Hero { id = fields[1], skin = DefaultSkin(fields[1]) };
+                else if (fields[0] == "skin" && !player.skins.Contains(fields[1]))
+                    player.skins.Add(fields[1]);
+            }
+        }
+
+        /// <summary>The currencies, and the items, heroes and skins of the goods given, as they stand now.</summary>
+        private static ChangeBalanceResponse GoodsBalance(Player player, string goods)
+        {
+            ChangeBalanceResponse balance = Currencies(player);
+            foreach (string part in (goods ?? "").Split(','))
+            {
+                string[] fields = part.Split('#');
+                if (fields[0] == "item")
+                    balance.balanceMsgs.items.Add(new ItemMsgData { type = BalanceMsgType.ITEM, itemId = fields[1], count = player.items[fields[1]] });
+                else if (fields[0] == "hero")
+                {
+                    Player.Hero hero = player.heroes[fields[1]];
+                    balance.balanceMsgs.heroInfos.Add(new HeroMsgData { type = BalanceMsgType.HERO, heroId = hero.id, level = hero.level, exp = hero.exp });
+                }
+                else if (fields[0] == "skin")
+                    balance.balanceMsgs.datas.Add(new DataMsgData { type = BalanceMsgType.SKIN, dataId = fields[1] });
+            }
+            return balance;
+        }
+
         /// <summary>At login: the skins bought, the skin tries left and the mall's skin goods that can be tried.</summary>
         internal static void SkinsAtLogin(Player player, InitGameDataResponse response)
         {
@@ -70,7 +112,7 @@ namespace Server
             else if ((response.state = Pay(player, good.price)) == ErrorCode.SUCCESS)
             {
                 player.refreshBought.Add(DateTime.Today.ToString("d") + "#" + good.goodsId);
-                Give(player, good.item);
+                GiveGoods(player, good.item);
             }
             Reply(player, response.state, response, answers, good?.item);
         });
@@ -174,7 +216,7 @@ namespace Server
             else
             {
                 player.medalClaimed.Add("free#" + level.index);
-                Give(player, level.reward);
+                GiveGoods(player, level.reward);
             }
             Reply(player, response.state, response, answers, level?.reward);
         });
@@ -197,37 +239,21 @@ namespace Server
                 state = FirstChargeInfo(player).state == 1 ? ErrorCode.SUCCESS : ErrorCode.PAY_UNFINISHED
             }));
 
-        /// <summary>Each VipData level up to the player's: its level gift once (1 claimable, 2 claimed) and its week gift.</summary>
-        private static VIPInfoResponse VipInfo(Player player)
-        {
-            VIPInfoResponse response = new VIPInfoResponse { vipLevel = player.vipLevel };
-            foreach (Dictionary<string, string> row in Table("VipData"))
-            {
-                int level = int.Parse(row["id"]);
-                Func<VIPRewardType, int> state = type => level > player.vipLevel ? 0 : player.vipClaimed.Contains((int)type + "#" + level) ? 2 : 1;
-                response.infos.Add(new VIPMsgInfo { level = level, levelRewardState = state(VIPRewardType.LEVEL_REWARD), weekRewardState = state(VIPRewardType.WEEK_REWARD) });
-            }
-            return response;
-        }
-
-        static readonly bool vipInfoRegistered = On<VIPInfoRequest>(ProtobufMessageCommand.VIPInfoRequest,
-            (player, request, answers) => answers.Add(VipInfo(player)));
-
+        /// <summary>A VipData level's gift (giftRewardShow) or week gift (weekRewardShow), once, when the player has the level.</summary>
         static readonly bool receiveVipRewardRegistered = On<ReceiveVIPRewardRequest>(ProtobufMessageCommand.ReceiveVIPRewardRequest,
             (player, request, answers) =>
         {
             ReceiveVIPRewardResponse response = new ReceiveVIPRewardResponse();
-            VIPMsgInfo info = VipInfo(player).infos.Find(one => one.level == request.vipLevel);
             Dictionary<string, string> row = Row("VipData", request.vipLevel.ToString());
             string reward = row == null ? null : row[request.type == VIPRewardType.WEEK_REWARD ? "weekRewardShow" : "giftRewardShow"];
-            if (info == null)
+            if (row == null)
                 response.state = ErrorCode.DATA_NOT_EXIST;
-            else if ((request.type == VIPRewardType.WEEK_REWARD ? info.weekRewardState : info.levelRewardState) != 1)
+            else if (request.vipLevel > player.vipLevel || player.vipClaimed.Contains((int)request.type + "#" + request.vipLevel))
                 response.state = ErrorCode.DATA_NOT_MACTH;
             else
             {
                 player.vipClaimed.Add((int)request.type + "#" + request.vipLevel);
-                Give(player, reward);
+                GiveGoods(player, reward);
             }
             Reply(player, response.state, response, answers, reward);
         });

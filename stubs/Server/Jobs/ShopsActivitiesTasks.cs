@@ -79,48 +79,16 @@ namespace Server
             return balance;
         }
 
-        /// <summary>
-        /// Gives a reward written as "currency#gold#50,item#5001#1,hero#2#1,skin#6#1": currencies to the player's purse,
-        /// items to the backpack, a hero or a skin not owned yet to the player.
-        /// </summary>
+        /// <summary>Gives a reward written as "currency#gold#50,currency#diamond#10" (other kinds are not kept here).</summary>
         private static void Give(Player player, string reward)
         {
             foreach (string part in reward.Split(','))
             {
                 string[] fields = part.Split('#');
-                if (fields.Length < 3) continue;
-                if (fields[0] == "currency" && fields[1] == "gold") player.gold += int.Parse(fields[2]);
-                else if (fields[0] == "currency" && fields[1] == "diamond") player.diamond += int.Parse(fields[2]);
-                else if (fields[0] == "item")
-                {
-                    player.items.TryGetValue(fields[1], out int count);
-                    player.items[fields[1]] = count + int.Parse(fields[2]);
-                }
-                else if (fields[0] == "hero" && !player.heroes.ContainsKey(fields[1]))
-                    player.heroes[fields[1]] = new Player.Hero { id = fields[1], skin = DefaultSkin(fields[1]) };
-                else if (fields[0] == "skin" && !player.skins.Contains(fields[1]))
-                    player.skins.Add(fields[1]);
+                if (fields.Length < 3 || fields[0] != "currency") continue;
+                if (fields[1] == "gold") player.gold += int.Parse(fields[2]);
+                else if (fields[1] == "diamond") player.diamond += int.Parse(fields[2]);
             }
-        }
-
-        /// <summary>The currencies, and the items, heroes and skins of a reward given, as they stand now.</summary>
-        private static ChangeBalanceResponse Balance(Player player, string reward)
-        {
-            ChangeBalanceResponse balance = Currencies(player);
-            foreach (string part in (reward ?? "").Split(','))
-            {
-                string[] fields = part.Split('#');
-                if (fields[0] == "item")
-                    balance.balanceMsgs.items.Add(new ItemMsgData { type = BalanceMsgType.ITEM, itemId = fields[1], count = player.items[fields[1]] });
-                else if (fields[0] == "hero")
-                {
-                    Player.Hero hero = player.heroes[fields[1]];
-                    balance.balanceMsgs.heroInfos.Add(new HeroMsgData { type = BalanceMsgType.HERO, heroId = hero.id, level = hero.level, exp = hero.exp });
-                }
-                else if (fields[0] == "skin")
-                    balance.balanceMsgs.datas.Add(new DataMsgData { type = BalanceMsgType.SKIN, dataId = fields[1] });
-            }
-            return balance;
         }
         #endregion
 
@@ -155,7 +123,7 @@ namespace Server
             if (row == null) return ErrorCode.DATA_NOT_EXIST;
             if (row["getWay"] != "1") return ErrorCode.PAY_UNFINISHED;
             ErrorCode state = Pay(player, row["consume"]);
-            if (state == ErrorCode.SUCCESS) Give(player, row["item"]);
+            if (state == ErrorCode.SUCCESS) GiveGoods(player, row["item"]);
             return state;
         }
 
@@ -163,7 +131,7 @@ namespace Server
         private static void Reply(Player player, ErrorCode state, object response, List<object> answers, string given = null)
         {
             answers.Add(response);
-            if (state == ErrorCode.SUCCESS) answers.Add(Balance(player, given));
+            if (state == ErrorCode.SUCCESS) answers.Add(GoodsBalance(player, given));
         }
 
         /// <summary>The mall: the activity goods with the purchases left, the resource goods, and the refresh shop's goods
