@@ -20,7 +20,7 @@ namespace Server
         /// <summary>Skin tries left (Option.skinAdverTimes, set at login) and when the next may start (ms), by ShopActivity id.</summary>
         public int adSkinCount = -1;
         public Dictionary<string, long> skinTryCD = new Dictionary<string, long>();
-        /// <summary>Month card medals, and the ladder rewards claimed as "free#N" / "gold#N".</summary>
+        /// <summary>Month card medals, and the free ladder rewards claimed, as "free#N".</summary>
         public int medal;
         public List<string> medalClaimed = new List<string>();
         /// <summary>VIP rewards claimed, as "type#level".</summary>
@@ -227,17 +227,14 @@ namespace Server
         #endregion
 
         #region First charge, VIP, recharge gifts
-        /// <summary>FirstCharge row 1: 0 until a first payment is made (none is, here), then 1 claimable, 2 claimed.</summary>
+        /// <summary>FirstCharge row 1: 0 until a first payment is made, which the billing leaves unpaid; so its gift can't be claimed.</summary>
         internal static FirstChargeInfoResponse FirstChargeInfo(Player player)
         {
             return new FirstChargeInfoResponse { id = Row("FirstCharge", "1")["id"], state = 0 };
         }
 
         static readonly bool receiveFirstChargeRegistered = On<ReceiveFirstChargeRequest>(ProtobufMessageCommand.ReceiveFirstChargeRequest,
-            (player, request, answers) => answers.Add(new ReceiveFirstChargeResponse
-            {
-                state = FirstChargeInfo(player).state == 1 ? ErrorCode.SUCCESS : ErrorCode.PAY_UNFINISHED
-            }));
+            (player, request, answers) => answers.Add(new ReceiveFirstChargeResponse { state = ErrorCode.PAY_UNFINISHED }));
 
         /// <summary>A VipData level's gift (giftRewardShow) or week gift (weekRewardShow), once, when the player has the level.</summary>
         static readonly bool receiveVipRewardRegistered = On<ReceiveVIPRewardRequest>(ProtobufMessageCommand.ReceiveVIPRewardRequest,
