@@ -123,19 +123,19 @@ namespace Server
             if (row == null) return ErrorCode.DATA_NOT_EXIST;
             if (row["getWay"] != "1") return ErrorCode.PAY_UNFINISHED;
             ErrorCode state = Pay(player, row["consume"]);
-            if (state == ErrorCode.SUCCESS) Give(player, row["item"]);
+            if (state == ErrorCode.SUCCESS) GiveGoods(player, row["item"]);
             return state;
         }
 
-        /// <summary>The answer, then (on success) the new balance, which the client's answer handler waits for.</summary>
-        private static void Reply(Player player, ErrorCode state, object response, List<object> answers)
+        /// <summary>The answer, then (on success) the new balance with what was given, which the client's answer handler waits for.</summary>
+        private static void Reply(Player player, ErrorCode state, object response, List<object> answers, string given = null)
         {
             answers.Add(response);
-            if (state == ErrorCode.SUCCESS) answers.Add(Currencies(player));
+            if (state == ErrorCode.SUCCESS) answers.Add(GoodsBalance(player, given));
         }
 
-        /// <summary>The mall: the activity goods with what the player bought, the resource goods, and the refresh shop
-        /// (no goods) with the seconds until the next day's refresh.</summary>
+        /// <summary>The mall: the activity goods with the purchases left, the resource goods, and the refresh shop's goods
+        /// with the seconds until the next day's refresh.</summary>
         static readonly bool mallInfoRegistered = On<MallInfoRequest>(ProtobufMessageCommand.MallInfoRequest, (player, request, answers) =>
         {
             MallInfoResponse response = new MallInfoResponse();
@@ -144,10 +144,11 @@ namespace Server
             {
                 int bought;
                 player.activityBought.TryGetValue(row["id"], out bought);
-                response.shopActivity.goodsInfos.Add(new ShopActivityMsgInfo { goodsId = row["id"], buyCount = bought });
+                response.shopActivity.goodsInfos.Add(new ShopActivityMsgInfo { goodsId = row["id"], buyCount = int.Parse(row["buyTimes"]) - bought, endTime = -1 });
             }
             response.shopRefresh = new ShopRefreshMessage();
             response.shopRefresh.refreshTime = (int)(DateTime.Today.AddDays(1) - DateTime.Now).TotalSeconds;
+            response.shopRefresh.goodsInfos.AddRange(RefreshGoods(player));
             response.shopResource = new ShopResourceMessage();
             foreach (Dictionary<string, string> row in Table("ShopResource"))
                 response.shopResource.goodsInfos.Add(new ShopResourceMsgInfo { goodsId = row["id"] });
@@ -158,8 +159,9 @@ namespace Server
             (player, request, answers) =>
         {
             ShopResourceBuyGoodsResponse response = new ShopResourceBuyGoodsResponse();
-            response.state = Buy(player, Row("ShopResource", request.goodsId));
-            Reply(player, response.state, response, answers);
+            Dictionary<string, string> row = Row("ShopResource", request.goodsId);
+            response.state = Buy(player, row);
+            Reply(player, response.state, response, answers, row?["item"]);
         });
 
         /// <summary>An activity good can be bought buyTimes times.</summary>
@@ -176,8 +178,8 @@ namespace Server
                 response.state = Buy(player, row);
             if (response.state == ErrorCode.SUCCESS)
                 player.activityBought[request.goodsId] = ++bought;
-            response.buyCount = bought;
-            Reply(player, response.state, response, answers);
+            if (row != null) response.buyCount = int.Parse(row["buyTimes"]) - bought;
+            Reply(player, response.state, response, answers, row?["item"]);
         });
 
         static readonly bool shopInfoRegistered = On<ShopInfoRequest>(ProtobufMessageCommand.ShopInfoRequest, (player, request, answers) =>
@@ -191,7 +193,7 @@ namespace Server
             foreach (Dictionary<string, string> row in Table("DiamondShop"))
                 response.diamondInfos.Add(new DiamondShopMsgInfo
                 {
-                    id = row["id"], diamond = int.Parse(row["diamond"]), give = int.Parse(row["give"])
+                    id = row["id"], diamond = int.Parse(row["diamond"]), give = int.Parse(row["give"]), money = int.Parse(row["money"])
                 });
             answers.Add(response);
         });
