@@ -288,7 +288,7 @@ namespace Server
                     answers.Add(SignInList(player));
                     answers.Add(new MonthQuestListResponse());
                     answers.Add(new ActivityPosterListResponse());
-                    answers.Add(new PackInfoResponse());
+                    answers.Add(PackInfo(player));
                     answers.Add(OnlineRewards(player));
                     answers.Add(new EnterHomePanelResponse());
                     break;
@@ -413,13 +413,15 @@ namespace Server
             response.skillGroupId = player.skillGroupId;
             response.skillGroupId2 = player.skillGroupId2;
             response.heroInfos.AddRange(player.HeroInfos());
-            foreach (string groupId in new[] { player.skillGroupId, player.skillGroupId2 })
+            foreach (KeyValuePair<string, int[]> owned in player.skills)
             {
                 SkillMsgData skill = new SkillMsgData();
-                skill.groupId = groupId;
-                skill.level = 1;
+                skill.groupId = owned.Key;
+                skill.level = owned.Value[0];
+                skill.exp = owned.Value[1];
                 response.skillInfos.Add(skill);
             }
+            response.bugExp = player.bugExp;
             response.vipLevel = player.vipLevel;
             response.vipExp = player.vipExp;
             response.inviteCode = player.inviteCode;

@@ -31,8 +31,8 @@ namespace Server
         public string picture = "1";
         public string photoFrame = "1";
         public string heroId = "1";
-        public string skillGroupId = "10001";
-        public string skillGroupId2 = "10002";
+        public string skillGroupId = "101";
+        public string skillGroupId2 = "201";
         public int vipLevel;
         public int vipExp;
         public string inviteCode;

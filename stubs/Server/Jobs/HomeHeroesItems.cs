@@ -1,6 +1,8 @@
 // Stand-in for the game server, jobs 4-6 (home, heroes, items): the player's heroes and backpack as the server keeps them,
-// and the answers to a hero's level-up and to the backpack's list, use and sale, computed from the game's own tables
-// (001_War/Resources/Temp: Role, HeroExp, ItemProperty, Box).
+// and the answers to a hero's level-up, pick and talents, to the backpack's list, use and sale, and to the item skills'
+// level-up and plan, computed from the game's own tables (001_War/Resources/Temp: Role, HeroExp, ItemProperty, Box, Skill,
+// WarMode, Option).
+using System;
 using System.Collections.Generic;
 using com.zentalia.message;
 using com.zentalia.message.pack;
@@ -18,12 +20,20 @@ namespace Server
             public int level = 1;
             public int exp;
             public int honor = 1;
+            /// <summary>The option picked at each talent level, from the Role row's initTalent.</summary>
+            public List<string> talentList = new List<string>();
         }
+
+        /// <summary>The exp that covers what a hero misses for its next level (BUG_EXP).</summary>
+        public int bugExp = 150;
+
+        /// <summary>The item skills owned, by Skill group id (the id of its level-1 row): level and exp toward the next.</summary>
+        public Dictionary<string, int[]> skills = new Dictionary<string, int[]> { { "101", new[] { 1, 0 } }, { "201", new[] { 1, 0 } } };
 
         private Dictionary<string, Hero> __heroes;
 
-        /// <summary>The backpack: count by ItemProperty id.</summary>
-        public Dictionary<string, int> items = new Dictionary<string, int>();
+        /// <summary>The backpack: count by ItemProperty id; a new account holds some exp potions and boxes.</summary>
+        public Dictionary<string, int> items = new Dictionary<string, int> { { "4001", 3 }, { "5001", 2 } };
 
         /// <summary>The heroes owned; a new account owns its first hero, in the role's default skin.</summary>
         public Dictionary<string, Hero> heroes
@@ -31,7 +41,7 @@ namespace Server
             get
             {
                 if (__heroes == null)
-                    __heroes = new Dictionary<string, Hero> { { heroId, new Hero { id = heroId, skin = GameServer.DefaultSkin(heroId) } } };
+                    __heroes = new Dictionary<string, Hero> { { heroId, GameServer.NewHero(heroId) } };
                 return __heroes;
             }
         }
@@ -49,6 +59,7 @@ namespace Server
                 info.level = hero.level;
                 info.exp = hero.exp;
                 info.honor = hero.honor;
+                info.talentList.AddRange(hero.talentList);
                 infos.Add(info);
             }
             return infos;
@@ -58,8 +69,8 @@ namespace Server
     public partial class GameServer
     {
         /// <summary>
-        /// A hero levels up by spending the exp and gold that HeroExp gives for its level and its quality (Role.Quality 1-4);
-        /// the client then gets the new totals as a balance change.
+        /// A hero levels up by spending the exp and gold that HeroExp gives for its level and its quality (Role.Quality 1-4),
+        /// the exp it misses taken from the player's bugExp; the client then gets the new totals as a balance change.
         /// </summary>
         static readonly bool heroUpLevelRegistered = On<HeroUpLevelRequest>(ProtobufMessageCommand.HeroUpLevelRequest, (player, request, answers) =>
         {
@@ -71,21 +82,71 @@ namespace Server
                 response.state = ErrorCode.HERO_NOT_EXIST;
             else if ((cost = HeroExp(hero.level)) == null)
                 response.state = ErrorCode.HERO_MAX_LEVEL;
-            else if (hero.exp < int.Parse(cost["exp" + role["Quality"]]))
+            else if (int.Parse(cost["exp" + role["Quality"]]) - hero.exp > player.bugExp)
                 response.state = ErrorCode.HERO_EXP_NOT_ENOUGH;
             else if (player.gold < int.Parse(cost["gold" + role["Quality"]]))
                 response.state = ErrorCode.GOLD_NOT_ENOUGH;
             else
             {
                 player.gold -= int.Parse(cost["gold" + role["Quality"]]);
-                hero.exp -= int.Parse(cost["exp" + role["Quality"]]);
+                int missing = Math.Max(0, int.Parse(cost["exp" + role["Quality"]]) - hero.exp);
+                player.bugExp -= missing;
+                hero.exp += missing - int.Parse(cost["exp" + role["Quality"]]);
                 hero.level++;
             }
             answers.Add(response);
             if (response.state != ErrorCode.SUCCESS) return;
             ChangeBalanceResponse balance = Currencies(player);
+            balance.balanceMsgs.currencys.Add(new CurrencyMsgData { type = BalanceMsgType.BUG_EXP, value = player.bugExp });
             balance.balanceMsgs.heroInfos.Add(new HeroMsgData { type = BalanceMsgType.HERO, heroId = hero.id, level = hero.level, exp = hero.exp });
             answers.Add(balance);
+        });
+
+        /// <summary>A new hero: in its own skin (its Role row's uiRes), with the talents its Role row starts it with.</summary>
+        internal static Player.Hero NewHero(string heroId)
+        {
+            Player.Hero hero = new Player.Hero { id = heroId, skin = DefaultSkin(heroId) };
+            string initTalent = Row("Role", heroId)["initTalent"];
+            if (initTalent != "-1") hero.talentList.AddRange(initTalent.Split(','));
+            return hero;
+        }
+
+        /// <summary>The player goes with an owned hero, in its own skin or the one it wears.</summary>
+        static readonly bool selectHeroRegistered = On<SelectHeroRequest>(ProtobufMessageCommand.SelectHeroRequest, (player, request, answers) =>
+        {
+            SelectHeroResponse response = new SelectHeroResponse();
+            Player.Hero hero;
+            if (!player.heroes.TryGetValue(request.heroId, out hero))
+                response.state = ErrorCode.HERO_NOT_EXIST;
+            else if (request.skinId != hero.skin && request.skinId != DefaultSkin(hero.id))
+                response.state = ErrorCode.SKIN_NOT_EXIST;
+            else
+            {
+                player.heroId = hero.id;
+                hero.skin = request.skinId;
+            }
+            answers.Add(response);
+        });
+
+        /// <summary>An owned hero's talents: one option, by its index, for each talent level of the player's war mode.</summary>
+        static readonly bool modifyHeroTalentRegistered = On<ModifyHeroTalentRequest>(ProtobufMessageCommand.ModifyHeroTalentRequest, (player, request, answers) =>
+        {
+            ModifyHeroTalentResponse response = new ModifyHeroTalentResponse();
+            Player.Hero hero;
+            string[] levels = Row("WarMode", player.warModeId)["talentIds"].Split('|');
+            bool valid = request.talentList.Count == levels.Length;
+            for (int i = 0; valid && i < levels.Length; i++)
+            {
+                int option;
+                valid = int.TryParse(request.talentList[i], out option) && option >= 0 && option < levels[i].Split(',').Length;
+            }
+            if (!player.heroes.TryGetValue(request.heroId, out hero))
+                response.state = ErrorCode.HERO_NOT_EXIST;
+            else if (!valid)
+                response.state = ErrorCode.DATA_NOT_MACTH;
+            else
+                hero.talentList = new List<string>(request.talentList);
+            answers.Add(response);
         });
 
         /// <summary>A hero's own skin, the one it comes in: its Role row's uiRes.</summary>
@@ -124,20 +185,111 @@ namespace Server
             if (response.state != ErrorCode.SUCCESS) return;
             List<string> changed = new List<string> { request.itemId };
             player.items[request.itemId] = count - request.num;
+            ChangeBalanceResponse balance = Currencies(player);
             for (int i = 0; i < request.num * int.Parse(act[2]); i++)
+                Open(player, act[1], changed, balance);
+            answers.Add(ItemBalance(player, changed, balance));
+        });
+
+        /// <summary>
+        /// Gives a Box row's reward ("currency#gold#N", "item#ID#N", "skillItem#GROUP#EXP", "hero#ID#1") and writes what
+        /// it changed: the items into changed, the item skills and heroes into the balance the client reads.
+        /// </summary>
+        private static void Open(Player player, string boxId, List<string> changed, ChangeBalanceResponse balance)
+        {
+            string reward = Row("Box", boxId)["reward"];
+            Give(player, reward);
+            foreach (string part in reward.Split(','))
             {
-                string reward = Row("Box", act[1])["act"];
-                Give(player, reward);
-                foreach (string part in reward.Split(','))
+                string[] fields = part.Split('#');
+                int count;
+                if (fields[0] == "item")
                 {
-                    string[] fields = part.Split('#');
-                    if (fields[0] != "item") continue;
                     player.items.TryGetValue(fields[1], out count);
                     player.items[fields[1]] = count + int.Parse(fields[2]);
                     changed.Add(fields[1]);
                 }
+                else if (fields[0] == "skillItem")
+                {
+                    int[] skill;
+                    if (!player.skills.TryGetValue(fields[1], out skill))
+                        player.skills[fields[1]] = skill = new[] { 1, 0 };
+                    skill[1] += int.Parse(fields[2]);
+                    balance.balanceMsgs.skillItems.RemoveAll(one => one.groupId == fields[1]);
+                    balance.balanceMsgs.skillItems.Add(new SkillItemMsgData { type = BalanceMsgType.SKILL_ITEM, groupId = fields[1], level = skill[0], exp = skill[1] });
+                }
+                else if (fields[0] == "hero" && !player.heroes.ContainsKey(fields[1]))
+                {
+                    player.heroes[fields[1]] = NewHero(fields[1]);
+                    balance.balanceMsgs.heroInfos.Add(new HeroMsgData { type = BalanceMsgType.HERO, heroId = fields[1], level = 1 });
+                }
             }
-            answers.Add(ItemBalance(player, changed));
+        }
+
+        /// <summary>The home's medal boxes: 100002 takes epic keys, 100003 rare keys, as many as Option.mainUiFruits names.</summary>
+        static readonly bool openMainUIBoxRegistered = On<OpenMainUIBoxRequest>(ProtobufMessageCommand.OpenMainUIBoxRequest, (player, request, answers) =>
+        {
+            OpenMainUIBoxResponse response = new OpenMainUIBoxResponse();
+            string key = request.boxId == "100002" ? "epicKey" : "rareKey";
+            int price = 0;
+            foreach (string fruit in Table("Option")[0]["mainUiFruits"].Split(','))
+                if (fruit.Split('#')[1] == key) price = int.Parse(fruit.Split('#')[2]);
+            if (Row("Box", request.boxId) == null || (request.boxId != "100002" && request.boxId != "100003"))
+                response.state = ErrorCode.DATA_NOT_EXIST;
+            else if ((key == "epicKey" ? player.epicKey : player.rareKey) < price)
+                response.state = key == "epicKey" ? ErrorCode.EPIC_KEY_NOT_ENOUGH : ErrorCode.RARE_KEY_NOT_ENOUGH;
+            answers.Add(response);
+            if (response.state != ErrorCode.SUCCESS) return;
+            if (key == "epicKey") player.epicKey -= price;
+            else player.rareKey -= price;
+            List<string> changed = new List<string>();
+            ChangeBalanceResponse balance = Currencies(player);
+            Open(player, request.boxId, changed, balance);
+            balance = ItemBalance(player, changed, balance);
+            balance.balanceMsgs.currencys.Add(new CurrencyMsgData { type = BalanceMsgType.EPIC_KEY, value = player.epicKey });
+            balance.balanceMsgs.currencys.Add(new CurrencyMsgData { type = BalanceMsgType.RARE_KEY, value = player.rareKey });
+            answers.Add(balance);
+        });
+
+        /// <summary>An item skill levels up by spending the exp and gold its Skill row names for its level (-1: the last level).</summary>
+        static readonly bool skillUpLevelRegistered = On<SkillUpLevelRequest>(ProtobufMessageCommand.SkillUpLevelRequest, (player, request, answers) =>
+        {
+            SkillUpLevelResponse response = new SkillUpLevelResponse();
+            int[] skill;
+            Dictionary<string, string> row = null;
+            if (player.skills.TryGetValue(request.groupId.ToString(), out skill))
+                foreach (Dictionary<string, string> one in Table("Skill"))
+                    if (one["groupId"] == request.groupId.ToString() && one["level"] == skill[0].ToString()) row = one;
+            if (row == null)
+                response.state = ErrorCode.SKILL_NOT_EXIST;
+            else if (row["levelUpExp"] == "-1")
+                response.state = ErrorCode.SKILL_MAX_LEVEL;
+            else if (skill[1] < int.Parse(row["levelUpExp"]))
+                response.state = ErrorCode.SKILL_ITEM_NOT_ENOUGH;
+            else if (player.gold < int.Parse(row["levelUpCoin"]))
+                response.state = ErrorCode.GOLD_NOT_ENOUGH;
+            answers.Add(response);
+            if (response.state != ErrorCode.SUCCESS) return;
+            player.gold -= int.Parse(row["levelUpCoin"]);
+            skill[1] -= int.Parse(row["levelUpExp"]);
+            skill[0]++;
+            ChangeBalanceResponse balance = Currencies(player);
+            balance.balanceMsgs.skillItems.Add(new SkillItemMsgData { type = BalanceMsgType.SKILL_ITEM, groupId = request.groupId.ToString(), level = skill[0], exp = skill[1] });
+            answers.Add(balance);
+        });
+
+        /// <summary>The skill plan: two different item skills the player owns.</summary>
+        static readonly bool selectSkillRegistered = On<SelectSkillRequest>(ProtobufMessageCommand.SelectSkillRequest, (player, request, answers) =>
+        {
+            SelectSkillResponse response = new SelectSkillResponse();
+            if (request.skillGroupId == request.skillGroupId2 || !player.skills.ContainsKey(request.skillGroupId ?? "") || !player.skills.ContainsKey(request.skillGroupId2 ?? ""))
+                response.state = ErrorCode.SKILL_NOT_EXIST;
+            else
+            {
+                player.skillGroupId = request.skillGroupId;
+                player.skillGroupId2 = request.skillGroupId2;
+            }
+            answers.Add(response);
         });
 
         /// <summary>Selling takes the items and pays ItemProperty.sellGold for each.</summary>
@@ -168,10 +320,16 @@ namespace Server
             return pack;
         }
 
-        /// <summary>The currencies and the new counts of the items changed, as the client's balance update reads them.</summary>
-        private static ChangeBalanceResponse ItemBalance(Player player, List<string> changed)
+        /// <summary>The currencies and the new counts of the items changed, as the client's balance update reads them,
+        /// with the item skills and heroes of a box's balance.</summary>
+        private static ChangeBalanceResponse ItemBalance(Player player, List<string> changed, ChangeBalanceResponse box = null)
         {
             ChangeBalanceResponse balance = Currencies(player);
+            if (box != null)
+            {
+                balance.balanceMsgs.skillItems.AddRange(box.balanceMsgs.skillItems);
+                balance.balanceMsgs.heroInfos.AddRange(box.balanceMsgs.heroInfos);
+            }
             foreach (string itemId in new HashSet<string>(changed))
                 balance.balanceMsgs.items.Add(new ItemMsgData { type = BalanceMsgType.ITEM, itemId = itemId, count = player.items[itemId] });
             return balance;
