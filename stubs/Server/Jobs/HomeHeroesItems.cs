@@ -197,13 +197,13 @@ namespace Server
         /// </summary>
         private static void Open(Player player, string boxId, List<string> changed, ChangeBalanceResponse balance)
         {
-            string reward = Row("Box", boxId)["reward"];
-            Give(player, reward);
-            foreach (string part in reward.Split(','))
+            foreach (string part in Row("Box", boxId)["reward"].Split(','))
             {
                 string[] fields = part.Split('#');
                 int count;
-                if (fields[0] == "item")
+                if (fields[0] == "currency")
+                    Give(player, part);
+                else if (fields[0] == "item")
                 {
                     player.items.TryGetValue(fields[1], out count);
                     player.items[fields[1]] = count + int.Parse(fields[2]);
