@@ -1,6 +1,6 @@
 // Jobs 4, 5 and 6 from the start: the host's GameRoot logs in against the server stand-in and reaches home, whose top bar,
-// role card and room button show the player that the server keeps; a hero's level-up and the backpack's
-// items are answered from the game's tables.
+// role card and room button show the player that the server keeps; the footer opens the heroes and the backpack, whose
+// level-up, talents, sales and boxes are answered from the game's tables.
 using System;
 using System.IO;
 using Xunit;
@@ -73,33 +73,89 @@ namespace War.Tests
         }
 
         [Fact]
-        public void AHeroWithoutTheExpOfItsLevelIsNotLevelledUp()
+        public void HeroesListInfoLevelUpAndTalents()
+        {
+            GameRoot root = home.root;
+            const string TILE = "Layer1/PanelHeroUINew(Clone)/scrollRoleItem/PanelRoleItemNew(Clone)";
+            const string INFO = "Layer1/PanelOneHeroUINew(Clone)";
+            string list = Run(root, "click " + HOME + "/PanelFooterUI(Clone) OnValueCheanged_Hero true", "wait 1", "show");
+            Assert.Contains(TILE + "/textName  text=\"蚂蚁\"", list);
+            Assert.Contains("Layer1/PanelHeroUINew(Clone)/txt_HeroNum  text=\"英雄  <color=#00FCFFFF>1 / 5</color>\"", list);
+            string info = Run(root, "click " + TILE + " OnClick", "wait 1", "show");
+            Assert.Contains(INFO + "/txt_SkillName  text=\"搬运\"", info);
+            // Level 2 takes 100 exp and 200 gold (HeroExp, quality 1): the player's 150 hero exp (bugExp) covers the 100.
+            Assert.Contains(INFO + "/txt_Describe  text=\"可用英雄经验补足\"", info);
+            string up = Run(root, "click " + INFO + " OnClickBlue", "click " + INFO + " OnClickGreen", "wait 0.5",
+                "click " + INFO + " OnClickGreen", "wait 1", "show");
+            Assert.Contains(INFO + "/textLv  text=\"LV2\"", up);
+            Assert.Equal(800, root.gamePlayer.gold);
+            Assert.Contains("Layer4/PanelHeadUI(Clone)/hero  text=\"50\"", up);
+            // Level 3 takes 200: the 50 left do not cover it, and the client says so.
+            Assert.Contains("Layer4/Img_Msg(Clone)/Text_Msg  text=\"英雄经验不足\"", Run(root, "click " + INFO + " OnClickBlue", "wait 1", "show"));
+            // A talent picked and saved: the panel closes on the server's answer.
+            string talents = Run(root, "click " + TILE + " OnTalentClick", "wait 1",
+                "click Layer4/TalentInfoUIPanel(Clone)/obj_Parent/TalentInfoUIItem(Clone) OnToggleSelect",
+                "click Layer4/TalentInfoUIPanel(Clone) OnSaveClick", "wait 1", "show");
+            Assert.DoesNotContain("TalentInfoUIPanel", talents);
+        }
+
+        [Fact]
+        public void BackpackSellsThePotionsAndOpensABox()
+        {
+            GameRoot root = home.root;
+            const string ITEM = "Layer1/PanelBackPack(Clone)/scrollBoxItem/PanelBoxItem(Clone)";
+            const string INFO = "Layer1/PanelBackPack(Clone)/panelBackPackInformation";
+            const string RECEIVE = "Layer3/Panel_CommReceiveUI(Clone)";
+            string pack = Run(root, "click " + HOME + "/PanelFooterUI(Clone) OnValueCheanged_BackPack true", "wait 1", "show");
+            // A new account's backpack: 3 exp potions (the first, selected) and 2 boxes.
+            Assert.Contains(INFO + "/textHaveCount  text=\"拥有：3\"", pack);
+            Assert.Contains(ITEM + "/textName  text=\"宝箱\"", pack);
+            // All the potions sold, at ItemProperty.sellGold 10 each.
+            string sold = Run(root, "click " + INFO + " OnMaxClick", "click " + INFO + " OnSellClick", "wait 2", "show");
+            Assert.Contains(RECEIVE + "/Panel_ReceiveList/Panel_ReceiveItem(Clone)/TMP_Num  text=\"x30\"", sold);
+            Assert.DoesNotContain(ITEM + "/textName  text=\"经验药水\"", sold);
+            // A box opened: Box.txt's reward, a page a part, to the popup's end.
+            string opened = Run(root, "click " + RECEIVE + " onNextClick", "wait 1", "click " + ITEM + " OnBoxClick",
+                "click " + INFO + " OnUseClick", "wait 2", "show");
+            Assert.Contains(RECEIVE + "/Panel_ReceiveList/Panel_ReceiveItem(Clone)/TMP_Num  text=\"x100\"", opened);
+            string end = Run(root, "click " + RECEIVE + " onNextClick", "wait 1", "click " + RECEIVE + " onNextClick", "wait 1",
+                "click " + RECEIVE + " onNextClick", "wait 1", "click " + RECEIVE + " onNextClick", "wait 1", "show");
+            Assert.DoesNotContain(RECEIVE, end);
+            Assert.Contains(ITEM + "/textName  text=\"经验药水\"", end);
+            Assert.Equal(20, root.gamePlayer.itemManager.ItemSkillMap["301"].Exp);
+            Assert.True(root.gamePlayer.heroManager.HeroMap.ContainsKey("2"));
+        }
+
+        [Fact]
+        public void TheHeroExpCoversOneLevelNotTheNext()
         {
             GameRoot root = home.root;
             int state = -1;
             Logic.HeroManager heroes = root.gamePlayer.heroManager;
             heroes.HeroUpLevel_Event += answer => state = answer;
-            // As the hero panel's level-up button sends it, for the first hero (quality 1: 100 exp and 200 gold to level 2).
+            // As the hero panel's level-up button sends it: the 150 hero exp cover level 2's 100, not level 3's 200.
             heroes.Request_HeroUpLevel("1");
-            string after = Run(root, "wait 1", "show");
+            Run(root, "wait 1");
+            Assert.Equal(0, state);
+            heroes.Request_HeroUpLevel("1");
+            Run(root, "wait 1");
             Assert.Equal((int)com.zentalia.message.ErrorCode.HERO_EXP_NOT_ENOUGH, state);
-            Assert.Equal(1, heroes.HeroMap["1"].level);
-            Assert.Contains("Layer4/PanelHeadUI(Clone)/gold  text=\"1000\"", after);
+            Assert.Equal(2, heroes.HeroMap["1"].level);
+            Assert.Equal(50, root.gamePlayer.heroPower);
         }
 
         [Fact]
-        public void AnItemTheBackpackDoesNotHoldIsNotSold()
+        public void MoreItemsThanTheBackpackHoldsAreNotSold()
         {
             GameRoot root = home.root;
             int state = -1;
             Logic.PackManager pack = Logic.PackManager.SinglePack;
             pack.SellItem_Event += answer => state = answer;
-            // As the backpack's item panel sells it: the exp potion (sells for 10 gold), which a new player has none of.
-            pack.Request_PackInList();
-            pack.SellItemRequest("4001", 1);
+            // As the backpack's item panel sells it: 4 of the 3 exp potions a new player holds.
+            pack.SellItemRequest("4001", 4);
             string after = Run(root, "wait 1", "show");
             Assert.Equal((int)com.zentalia.message.ErrorCode.ITEM_NOT_ENOUGH, state);
-            Assert.Empty(pack.packItemMap);
+            Assert.Equal(3, pack.packItemMap["4001"].count);
             Assert.Contains("Layer4/PanelHeadUI(Clone)/gold  text=\"1000\"", after);
         }
     }
