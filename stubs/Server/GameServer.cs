@@ -282,12 +282,13 @@ namespace Server
                     break;
                 case ProtobufMessageCommand.InitGameDataRequest:
                     if (player == null) break;
-                    // The player's data, then the lists, and last the order to enter home.
+                    // Entering the game counts a login; the player's data, then the lists, and last the order to enter home.
+                    player.AddProgress(Player.LOGIN, 1);
                     answers.Add(InitGameData(player));
-                    answers.Add(new SevenDayListResponse());
+                    answers.Add(SevenDays(player));
                     answers.Add(SignInList(player));
                     answers.Add(new MonthQuestListResponse());
-                    answers.Add(new ActivityPosterListResponse());
+                    answers.Add(Posters(player));
                     answers.Add(new PackInfoResponse());
                     answers.Add(OnlineRewards(player));
                     answers.Add(new EnterHomePanelResponse());

@@ -20,9 +20,9 @@ namespace Server
         /// <summary>When the player came online (ms), and the online rewards claimed, by the RewardOnline table's id.</summary>
         public long onlineSince = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
         public List<string> onlineClaimed = new List<string>();
-        /// <summary>The challenge quests in their slots (ChallengeTask ids) and their progress; a finished one is claimable.</summary>
+        /// <summary>The challenge quests in their slots (ChallengeTask ids) and their progress by slot; a finished one is claimable.</summary>
         public List<string> challenges;
-        public Dictionary<string, int> challengeProgress = new Dictionary<string, int>();
+        public Dictionary<int, int> challengeProgress = new Dictionary<int, int>();
         /// <summary>Sign-in days already claimed, by the SignReward table's id.</summary>
         public List<string> signedIn = new List<string>();
     }
@@ -237,7 +237,7 @@ namespace Server
 
         #region Job 11: sign-in
         /// <summary>
-        /// The SignReward days: claimed ones are 2, the first unclaimed one is 1 (claimable), the rest 0.
+        /// The SignReward days: claimed ones are 2, the first unclaimed one is 1 (claimable, one a day), the rest 0.
         /// </summary>
         private static SignInListResponse SignInList(Player player)
         {
@@ -248,7 +248,7 @@ namespace Server
                 SignInMsgInfo info = new SignInMsgInfo { id = row["id"], reward = row["reward"] };
                 if (player.signedIn.Contains(info.id))
                     info.state = 2;
-                else if (due)
+                else if (due && player.signedOn != DateTime.UtcNow.Date)
                 {
                     info.state = 1;
                     due = false;
@@ -273,6 +273,7 @@ namespace Server
             else
             {
                 player.signedIn.Add(day.id);
+                player.signedOn = DateTime.UtcNow.Date;
                 Give(player, day.reward);
             }
             Reply(player, response.state, response, answers);
@@ -324,7 +325,7 @@ namespace Server
         /// The first time, the ChallengeTask rows fill the slots. A quest is finished (state 1) once its progress reaches
         /// the ComplicatedCondition value that its finishCondition names; progress comes from battles.
         /// </summary>
-        private static ChallengeQuestListResponse ChallengeQuests(Player player)
+        internal static ChallengeQuestListResponse ChallengeQuests(Player player)
         {
             if (player.challenges == null)
             {
@@ -338,8 +339,8 @@ namespace Server
             {
                 string id = player.challenges[i];
                 if (id == null) continue;
-                ChallengeQuestMsgInfo quest = new ChallengeQuestMsgInfo { id = id, position = i };
-                player.challengeProgress.TryGetValue(id, out int num);
+                ChallengeQuestMsgInfo quest = new ChallengeQuestMsgInfo { id = id, position = i, isNew = player.challengeNew.Contains(i) };
+                player.challengeProgress.TryGetValue(i, out int num);
                 quest.num = num;
                 Dictionary<string, string> condition = Row("ComplicatedCondition", Row("ChallengeTask", id)["finishCondition"]);
                 quest.state = condition != null && num >= int.Parse(condition["value"]) ? 1 : 0;
@@ -351,7 +352,7 @@ namespace Server
         static readonly bool challengeQuestListRegistered = On<ChallengeQuestListRequest>(ProtobufMessageCommand.ChallengeQuestListRequest,
             (player, request, answers) => answers.Add(ChallengeQuests(player)));
 
-        /// <summary>A finished quest's rewards are given and its slot is emptied.</summary>
+        /// <summary>A finished quest's rewards are given and its slot holds the next quest, new.</summary>
         static readonly bool receiveChallengeQuestRegistered = On<ReceiveChallengeQuestRequest>(ProtobufMessageCommand.ReceiveChallengeQuestRequest,
             (player, request, answers) =>
         {
@@ -363,7 +364,9 @@ namespace Server
                 response.state = ErrorCode.DATA_NOT_MACTH;
             else
             {
-                player.challenges[quest.position] = null;
+                player.challenges[quest.position] = NextChallenge(quest.id);
+                player.challengeProgress[quest.position] = 0;
+                player.challengeNew.Add(quest.position);
                 Give(player, Row("ChallengeTask", quest.id)["rewardDatas"]);
             }
             Reply(player, response.state, response, answers);
