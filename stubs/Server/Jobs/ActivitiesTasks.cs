@@ -60,14 +60,14 @@ namespace Server
             return player.claimed.Contains(key) ? 2 : num >= int.Parse(condition["value"]) ? 1 : 0;
         }
 
-        /// <summary>A done task's rewards, once: currencies and liveness ("liveness#0#20").</summary>
+        /// <summary>A done task's rewards, once: currencies, liveness among them ("currency#liveness#20").</summary>
         private static ErrorCode Claim(Player player, string key, int state, string reward, ErrorCode received, ErrorCode notDone)
         {
             if (state == 2) return received;
             if (state != 1) return notDone;
             player.claimed.Add(key);
             foreach (string part in reward.Split(','))
-                if (part.StartsWith("liveness#")) player.liveness += int.Parse(part.Split('#')[2]);
+                if (part.StartsWith("currency#liveness#")) player.liveness += int.Parse(part.Split('#')[2]);
             Give(player, reward);
             return ErrorCode.SUCCESS;
         }
