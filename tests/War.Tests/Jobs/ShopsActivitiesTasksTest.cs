@@ -1,5 +1,5 @@
 // Jobs 7, 11, 12 and 13 from the start: the host's GameRoot logs in against the server stand-in and reaches home, then
-// the player opens the mall, the sign-in, the tasks and the ranking; the server computes each answer from the player.
+// the player opens the mall, the activities, the tasks and the ranking; the server computes each answer from the player.
 using System;
 using System.IO;
 using Xunit;
@@ -82,7 +82,7 @@ namespace War.Tests
         }
 
         [Fact]
-        public void OnlineRewardsListAndSignInClaimsTheDay()
+        public void OnlineRewardsPostersAndLimitActivities()
         {
             AtHome("activist1", (server, root) =>
             {
@@ -92,31 +92,38 @@ namespace War.Tests
                 Assert.Contains("/OnlineUIItem(Clone)/__txtOnlineDes  text=\"4m5", online);
                 Assert.Contains("/OnlineUIItem(Clone)/__txtOnlineDes  text=\"未到时间\"", online);
 
-                // The sign-in panel's claim (its prefab holds SignInScript): day 1 gives the SignReward table's 50 gold, once.
-                int state = -1;
-                Logic.ActivityManager.Single.ReceiveSignIn_Complete_Event += claimed => state = claimed;
-                Logic.ActivityManager.Single.Request_ReceiveSignIn("1");
-                Run(root, "wait 1");
-                Assert.Equal(0, state);
-                Assert.Equal(1050, GameRoot.instance.gamePlayer.gold);
-                Logic.ActivityManager.Single.Request_ReceiveSignIn("1");
-                Run(root, "wait 1");
-                Assert.NotEqual(0, state);
-                Assert.Equal(1050, GameRoot.instance.gamePlayer.gold);
+                // The login posters hold the sign-in and the seven days: their first days give 50 and 100 gold, the sign-in once.
+                const string POSTERS = "Layer4/Panel_LoginAd(Clone)/coutent/";
+                Run(root, "click " + POSTERS + "Week(Clone) OnRewardClick1", "wait 1", "click " + POSTERS + "Week(Clone) OnRewardClick1", "wait 1",
+                    "click " + POSTERS + "7_Day(Clone) OnRewardClick1", "wait 1");
+                Assert.Equal(1150, GameRoot.instance.gamePlayer.gold);
+
+                // The Activity table's limit activity: its login task, done, gives 100 gold.
+                string activity = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelActivity(Clone) OnActivityClick", "wait 1", "show");
+                Assert.Contains("Layer1/ActivityUI(Clone)/uiCenterContent/subItemFactory(Clone)/uiProgress  text=\"1/1\"", activity);
+                Run(root, "click Layer1/ActivityUI(Clone)/uiCenterContent/subItemFactory(Clone) OnBtnClick", "wait 1");
+                Assert.Equal(1250, GameRoot.instance.gamePlayer.gold);
             });
         }
     
         [Fact]
-        public void TaskPanelShowsTheChallengeQuests()
+        public void TaskSlotsAndLivenessTasks()
         {
             AtHome("tasker1", (server, root) =>
             {
-                // The ChallengeTask table's first quest in the first slot: its two rewards, not yet finished.
+                // Six slots: the ChallengeTask table's two quests (the first: its two rewards, not yet finished), four empty.
                 string tasks = Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Chanage", "wait 1", "show");
                 const string ITEM = "Layer1/TaskUIPanel(Clone)/taskItemParent/TaskUIItem(Clone)";
                 Assert.Contains(ITEM + "/txt_CurrencyNum1  text=\"×100\"", tasks);
                 Assert.Contains(ITEM + "/txt_CurrencyNum2  text=\"×5\"", tasks);
                 Assert.Contains(ITEM + "/txt_Describe  text=\"进行中\"", tasks);
+                Assert.Equal(4, tasks.Split(ITEM + "/txt_ResidueTime  text=\"未到时间\"").Length - 1);
+
+                // The liveness tasks: the login one is done; it gives 20 liveness and 50 gold.
+                Run(root, "click Layer1/TaskUIPanel(Clone) onBackClick", "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Task True", "wait 1",
+                    "click Layer1/Panel_MainTaskUI(Clone)/Panel_ShowTaskUI/Panel_LivenessTask(Clone)/ScrollContent/Panel_LivenessTaskItem(Clone) OnClike_Receive", "wait 1");
+                Assert.Equal(20, Logic.TaskManager.Single.CurLiveness);
+                Assert.Equal(1050, GameRoot.instance.gamePlayer.gold);
             });
         }
     
