@@ -30,8 +30,8 @@ namespace Server
         public HashSet<int> challengeNew = new HashSet<int>();
 
         /// <summary>
-        /// Adds progress on a condition type: to the tasks that read it and to the challenge quests in the slots waiting
-        /// on it. A battle's result calls it once per kind, e.g. AddProgress(1, 1) a battle, AddProgress(2, 1) a win.
+        /// Adds progress on a condition type: to the tasks that read it and to the challenge quests in the open slots
+        /// waiting on it. A battle's result calls it once per kind, e.g. AddProgress(1, 1) a battle, AddProgress(2, 1) a win.
         /// </summary>
         public void AddProgress(int conditionType, int count)
         {
@@ -41,7 +41,7 @@ namespace Server
             for (int i = 0; i < challenges.Count; i++)
             {
                 Dictionary<string, string> condition = GameServer.Row("ComplicatedCondition", GameServer.Row("ChallengeTask", challenges[i])["finishCondition"]);
-                if (condition == null || int.Parse(condition["type"]) != conditionType) continue;
+                if (condition == null || int.Parse(condition["type"]) != conditionType || challengeNew.Contains(i)) continue;
                 challengeProgress.TryGetValue(i, out num);
                 challengeProgress[i] = num + count;
             }
