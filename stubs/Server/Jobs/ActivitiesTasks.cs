@@ -21,11 +21,11 @@ namespace Server
         public DateTime signedOn;
         public int liveness;
         /// <summary>Progress by condition type (the ComplicatedCondition table's type).</summary>
-        public Dictionary<int, int> progress = new Dictionary<int, int>();
+        public Dictionary<int, int> conditionProgress = new Dictionary<int, int>();
         /// <summary>Rewards claimed, as "Table#id".</summary>
-        public HashSet<string> claimed = new HashSet<string>();
+        public HashSet<string> tasksClaimed = new HashSet<string>();
         /// <summary>Times each exchange of the Activity table was made, by its id.</summary>
-        public Dictionary<string, int> exchanged = new Dictionary<string, int>();
+        public Dictionary<string, int> activityExchanged = new Dictionary<string, int>();
         /// <summary>Challenge slots holding a new quest, shown with its opening price until opened.</summary>
         public HashSet<int> challengeNew = new HashSet<int>();
 
@@ -35,8 +35,8 @@ namespace Server
         /// </summary>
         public void AddProgress(int conditionType, int count)
         {
-            progress.TryGetValue(conditionType, out int num);
-            progress[conditionType] = num + count;
+            conditionProgress.TryGetValue(conditionType, out int num);
+            conditionProgress[conditionType] = num + count;
             GameServer.ChallengeQuests(this);
             for (int i = 0; i < challenges.Count; i++)
             {
@@ -55,9 +55,9 @@ namespace Server
         private static int TaskState(Player player, string key, string conditionId, out int num)
         {
             Dictionary<string, string> condition = Row("ComplicatedCondition", conditionId);
-            player.progress.TryGetValue(int.Parse(condition["type"]), out num);
+            player.conditionProgress.TryGetValue(int.Parse(condition["type"]), out num);
             num = Math.Min(num, int.Parse(condition["value"]));
-            return player.claimed.Contains(key) ? 2 : num >= int.Parse(condition["value"]) ? 1 : 0;
+            return player.tasksClaimed.Contains(key) ? 2 : num >= int.Parse(condition["value"]) ? 1 : 0;
         }
 
         /// <summary>A done task's rewards, once: currencies, liveness among them ("currency#liveness#20").</summary>
@@ -65,7 +65,7 @@ namespace Server
         {
             if (state == 2) return received;
             if (state != 1) return notDone;
-            player.claimed.Add(key);
+            player.tasksClaimed.Add(key);
             foreach (string part in reward.Split(','))
                 if (part.StartsWith("currency#liveness#")) player.liveness += int.Parse(part.Split('#')[2]);
             Give(player, reward);
@@ -73,7 +73,7 @@ namespace Server
         }
 
         /// <summary>The answer, then (on success) the balance with the keys and liveness as well.</summary>
-        private static void Balance(Player player, ErrorCode state, object response, List<object> answers)
+        private static void ReplyWithKeys(Player player, ErrorCode state, object response, List<object> answers)
         {
             answers.Add(response);
             if (state != ErrorCode.SUCCESS) return;
@@ -96,7 +96,7 @@ namespace Server
                 {
                     id = row["id"], name = row["name"], desc = row["describe"], banner = row["banner"], picture = row["picture"], reward = row["reward"]
                 };
-                day.state = player.claimed.Contains("SevenDaysReward#" + day.id) ? 2 : int.Parse(day.id) <= days ? 1 : 0;
+                day.state = player.tasksClaimed.Contains("SevenDaysReward#" + day.id) ? 2 : int.Parse(day.id) <= days ? 1 : 0;
                 response.msgList.Add(day);
             }
             return response;
@@ -108,7 +108,7 @@ namespace Server
             SevenDayMsgInfo day = SevenDays(player).msgList.Find(one => one.id == request.id);
             response.state = day == null ? ErrorCode.DATA_NOT_EXIST
                 : Claim(player, "SevenDaysReward#" + day.id, day.state, day.reward, ErrorCode.SEVEN_DAY_RECEIVED, ErrorCode.SEVEN_DAY_NOT_FINISH);
-            Balance(player, response.state, response, answers);
+            ReplyWithKeys(player, response.state, response, answers);
         });
 
         /// <summary>At login, a poster for each login activity with a day still to claim: the sign-in and the seven days.</summary>
@@ -152,7 +152,7 @@ namespace Server
                 }
                 else
                 {
-                    player.exchanged.TryGetValue(row["id"], out int num);
+                    player.activityExchanged.TryGetValue(row["id"], out int num);
                     activity.exchangeList.Add(new ActivityExchangeMsgInfo
                     {
                         id = row["id"], desc = row["itemDesc"], order = int.Parse(row["id"]), consumeDatas = row["consumeDatas"], num = num, total = int.Parse(row["total"]), rewardDatas = row["rewardDatas"]
@@ -171,7 +171,7 @@ namespace Server
             else
                 response.state = Claim(player, "Activity#" + row["id"], TaskState(player, "Activity#" + row["id"], row["conditionId"], out int num), row["rewardDatas"],
                     ErrorCode.QUEST_RECEIVED, ErrorCode.QUEST_NOT_FINISH);
-            Balance(player, response.state, response, answers);
+            ReplyWithKeys(player, response.state, response, answers);
         });
 
         /// <summary>An exchange pays its consume (gold or gems) for its reward, up to its total times.</summary>
@@ -179,7 +179,7 @@ namespace Server
         {
             ExchangeActivityResponse response = new ExchangeActivityResponse();
             Dictionary<string, string> row = Row("Activity", request.itemId);
-            player.exchanged.TryGetValue(request.itemId, out int num);
+            player.activityExchanged.TryGetValue(request.itemId, out int num);
             if (row == null || row["kind"] != "2")
                 response.state = ErrorCode.DATA_NOT_EXIST;
             else if (num >= int.Parse(row["total"]))
@@ -187,10 +187,10 @@ namespace Server
             else if ((response.state = Pay(player, row["consumeDatas"])) == ErrorCode.SUCCESS)
             {
                 Give(player, row["rewardDatas"]);
-                player.exchanged[request.itemId] = ++num;
+                player.activityExchanged[request.itemId] = ++num;
             }
             response.num = num;
-            Balance(player, response.state, response, answers);
+            ReplyWithKeys(player, response.state, response, answers);
         });
         #endregion
 
@@ -221,7 +221,7 @@ namespace Server
                 player.challengeProgress[request.position] = 0;
                 response.questInfo = ChallengeQuests(player).questList.Find(one => one.position == request.position);
             }
-            Balance(player, response.state, response, answers);
+            ReplyWithKeys(player, response.state, response, answers);
         });
 
         /// <summary>A new quest's slot opens for the Option table's rareKeyChallenge ("currency#rareKey#1").</summary>
@@ -238,7 +238,7 @@ namespace Server
                 player.rareKey -= price;
                 player.challengeNew.Remove(request.position);
             }
-            Balance(player, response.state, response, answers);
+            ReplyWithKeys(player, response.state, response, answers);
         });
         #endregion
 
@@ -261,7 +261,7 @@ namespace Server
 
         private static int LivenessBoxState(Player player, Dictionary<string, string> row)
         {
-            return player.claimed.Contains("LivenessBox#" + row["id"]) ? 2 : player.liveness >= int.Parse(row["liveness"]) ? 1 : 0;
+            return player.tasksClaimed.Contains("LivenessBox#" + row["id"]) ? 2 : player.liveness >= int.Parse(row["liveness"]) ? 1 : 0;
         }
 
         static readonly bool receiveLivenessRegistered = On<ReceiveLivenessQuestRequest>(ProtobufMessageCommand.ReceiveLivenessQuestRequest, (player, request, answers) =>
@@ -270,7 +270,7 @@ namespace Server
             Dictionary<string, string> row = Row("LivenessQuest", request.id);
             response.state = row == null ? ErrorCode.DATA_NOT_EXIST : Claim(player, "LivenessQuest#" + request.id,
                 TaskState(player, "LivenessQuest#" + request.id, row["finishCondition"], out int num), row["rewardDatas"], ErrorCode.LIENESS_QUEST_RECEIVED, ErrorCode.LIENESS_QUEST_NOT_FINISH);
-            Balance(player, response.state, response, answers);
+            ReplyWithKeys(player, response.state, response, answers);
         });
 
         static readonly bool receiveLivenessBoxRegistered = On<ReceiveLivenessBoxRequest>(ProtobufMessageCommand.ReceiveLivenessBoxRequest, (player, request, answers) =>
@@ -279,7 +279,7 @@ namespace Server
             Dictionary<string, string> row = Row("LivenessBox", request.id);
             response.state = row == null ? ErrorCode.DATA_NOT_EXIST : Claim(player, "LivenessBox#" + request.id, LivenessBoxState(player, row), row["rewardDatas"],
                 ErrorCode.LIENESS_BOX_RECEIVED, ErrorCode.LIENESS_BOX_NOT_FINISH);
-            Balance(player, response.state, response, answers);
+            ReplyWithKeys(player, response.state, response, answers);
         });
 
         static readonly bool growQuestListRegistered = On<GrowQuestListRequest>(ProtobufMessageCommand.GrowQuestListRequest, (player, request, answers) =>
@@ -296,7 +296,7 @@ namespace Server
             Dictionary<string, string> row = Row("GrowQuest", request.id);
             response.state = row == null ? ErrorCode.DATA_NOT_EXIST : Claim(player, "GrowQuest#" + request.id,
                 TaskState(player, "GrowQuest#" + request.id, row["finishCondition"], out int num), row["rewardDatas"], ErrorCode.GORW_QUEST_RECEIVED, ErrorCode.GROW_QUEST_NOT_FINISH);
-            Balance(player, response.state, response, answers);
+            ReplyWithKeys(player, response.state, response, answers);
         });
 
         static readonly bool achievementListRegistered = On<AchievementListRequest>(ProtobufMessageCommand.AchievementListRequest, (player, request, answers) =>
@@ -318,7 +318,7 @@ namespace Server
             Dictionary<string, string> row = Row("Achievement", request.id);
             response.state = row == null ? ErrorCode.DATA_NOT_EXIST : Claim(player, "Achievement#" + request.id,
                 TaskState(player, "Achievement#" + request.id, row["finishCondition"], out int num), row["rewardData"], ErrorCode.ACHIEVEMENT_RECEIVED, ErrorCode.ACHIEVEMENT_NOT_FINISH);
-            Balance(player, response.state, response, answers);
+            ReplyWithKeys(player, response.state, response, answers);
         });
         #endregion
     }
