@@ -432,6 +432,7 @@ namespace Server
             }
             response.headList.AddRange(player.headList);
             response.headBoxList.AddRange(player.headBoxList);
+            UnionLogin(player, response);
             // The player starts alone in a room of its own, on its chosen war mode.
             response.roomInfo = new RoomMsgInfo();
             response.roomInfo.leaderId = player.playerId;

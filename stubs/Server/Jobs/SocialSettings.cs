@@ -347,6 +347,8 @@ namespace Server
         static readonly bool chatRegistered = On<ChatRequest>(ProtobufMessageCommand.ChatRequest, (player, request, answers) =>
         {
             answers.Add(new ChatResponse());
+            if (request.type == ChatType.UNION)
+                UnionChat(player, request.content);
             if (request.type != ChatType.WORLD)
                 return;
             BroadcastChatResponse broadcast = new BroadcastChatResponse();
