@@ -356,7 +356,7 @@ namespace Server
                 else
                 {
                     foreach (Player one in player.union.members)
-                        SendMail(one, player, MailMsgType.SYSTEM, player.union.name, request.content);
+                        SendMail(one, player, MailMsgType.UNION, player.union.name, request.content);
                 }
             }
             answers.Add(response);

@@ -1,0 +1,98 @@
+// Job 14 from the start: the host's GameRoot logs in and reaches home, opens the friend panel's team tab, finds another
+// player's team and joins it, and is put out of it by the leader's notice; a team name already taken is refused.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using com.zentalia.message.friend;
+using com.zentalia.message.general;
+using Xunit;
+
+namespace War.Tests
+{
+    [Collection("GameRoot"), FreshWorld]
+    public class TeamsTest
+    {
+        const string LOGIN = "Layer0/Panel_Login(Clone)";
+        const string TEAM = "Layer1/FriendUIPanel(Clone)/TeamUIWidget(Clone)";
+
+        static string Run(GameRoot root, params string[] commands)
+        {
+            StringWriter output = new StringWriter();
+            foreach (string command in commands)
+                Host.Program.Command(root, command, output);
+            return output.ToString();
+        }
+
+        /// <summary>Another player's request, sent on a session of its own; the answers the server gives it.</summary>
+        static List<object> Act(Server.GameServer server, string userName, object request)
+        {
+            LoginResponse account = server.Login(new LoginRequest { userName = userName, password = "secret1", channelType = 1 });
+            Server.GameServer.Session session = new Server.GameServer.Session();
+            LoginGameRequest login = new LoginGameRequest { userId = account.userId, token = account.token };
+            server.Answer(session, (int)login.cmd, Server.GameServer.Write((int)login.cmd, login));
+            int cmd = (int)(com.zentalia.message.ProtobufMessageCommand)request.GetType().GetProperty("cmd").GetValue(request);
+            return server.Answer(session, cmd, Server.GameServer.Write(cmd, request));
+        }
+
+        /// <summary>alice1 leads a team named Tigers; the test's player logs in and opens the team tab.</summary>
+        static void AtTeamTab(Action<Server.GameServer, GameRoot> test)
+        {
+            string playerDir = Path.Combine(Path.GetTempPath(), "war-teams-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(playerDir);
+            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
+            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
+            Server.GameServer server = new Server.GameServer(0, 0, null);
+            server.Start();
+            try
+            {
+                Act(server, "alice1", new CreateUnionRequest { name = "Tigers", headId = "1", addType = UnionAddType.FREEDOM });
+                GameRoot root = Host.Program.Boot(server.host);
+                string home = Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername bobby1", "set " + LOGIN + "/inputFieldPassWord secret1",
+                    "click " + LOGIN + " OnDetermineLogin", "wait 2", "click " + LOGIN + " OnEnterGame", "wait 2", "show");
+                Assert.Contains("HomeRootPanelNew", home);
+                Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Friend True", "wait 1",
+                    "click Layer1/FriendUIPanel(Clone) OnClickTeam", "wait 1");
+                test(server, root);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void APlayerFindsATeamJoinsItAndIsPutOut()
+        {
+            AtTeamTab((server, root) =>
+            {
+                const string SEARCH = TEAM + "/SearchTeamUIWindow(Clone)";
+                Run(root, "click " + TEAM + " OnClickSearch", "wait 1", "set " + SEARCH + "/inp_Name Tig", "click " + SEARCH + " OnClickSearch", "wait 1",
+                    "click " + SEARCH + "/obj_Content/TeamUIItem(Clone) OmClick", "wait 1");
+                string joined = Run(root, "click Layer2/TeamInfoUIWindow(Clone) OnClickAdd", "wait 1", "show");
+                Assert.Contains(Logic.CommMethod.GetStrLanguage(132033), joined);
+                Assert.Contains(TEAM + "/txt_TeamName  text=\"Tigers\"", joined);
+                Assert.Contains("/HeroTopUIItem(Clone)/txt_Name  text=\"alice1\"", joined);
+                Assert.Contains("/HeroTopUIItem(Clone)/txt_Name  text=\"bobby1\"", joined);
+
+                // The leader puts the player out: its notice takes the player out of the team and closes the friend panel.
+                Act(server, "alice1", new UnionKickRequest { playerId = root.gamePlayer.playerId });
+                Assert.DoesNotContain("FriendUIPanel", Run(root, "wait 1", "show"));
+                Assert.Null(root.gamePlayer.unionId);
+            });
+        }
+
+        [Fact]
+        public void ATeamNameAlreadyTakenIsRefused()
+        {
+            AtTeamTab((server, root) =>
+            {
+                const string CREATE = TEAM + "/CreateTeamUIWindow(Clone)";
+                string refused = Run(root, "click " + TEAM + " OnClickCreat", "wait 1", "set " + CREATE + "/inp_Name Tigers",
+                    "click " + CREATE + " OnClickCreat", "wait 1", "show");
+                Assert.Contains(Logic.CommMethod.GetStrLanguage((int)com.zentalia.message.ErrorCode.NAME_EXIST), refused);
+                Assert.Contains(CREATE, refused);
+                Assert.Equal("", root.gamePlayer.unionId);
+            });
+        }
+    }
+}
