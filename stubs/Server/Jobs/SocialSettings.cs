@@ -346,9 +346,9 @@ namespace Server
         /// <summary>A world message goes to every player online, the sender with its answer, the others on their sessions.</summary>
         static readonly bool chatRegistered = On<ChatRequest>(ProtobufMessageCommand.ChatRequest, (player, request, answers) =>
         {
-            answers.Add(new ChatResponse());
             if (request.type == ChatType.UNION)
                 UnionChat(player, request.content);
+            answers.Add(new ChatResponse());
             if (request.type != ChatType.WORLD)
                 return;
             BroadcastChatResponse broadcast = new BroadcastChatResponse();
