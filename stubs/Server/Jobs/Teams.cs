@@ -344,7 +344,10 @@ namespace Server
             answers.Add(response);
         });
 
-        /// <summary>A manager's mail goes into each member's mailbox.</summary>
+        /// <summary>
+        /// A manager's mail goes into each member's mailbox, as a system mail: the client lists a UNION mail only in the friend
+        /// tab, and only from a friend (MailModeUILogic.LoadMailFriendByType).
+        /// </summary>
         static readonly bool unionPublishMailRegistered = On<UnionPublishMailRequest>(ProtobufMessageCommand.UnionPublishMailRequest,
             (player, request, answers) =>
         {
@@ -356,7 +359,7 @@ namespace Server
                 else
                 {
                     foreach (Player one in player.union.members)
-                        SendMail(one, player, MailMsgType.UNION, player.union.name, request.content);
+                        SendMail(one, player, MailMsgType.SYSTEM, player.union.name, request.content);
                 }
             }
             answers.Add(response);
