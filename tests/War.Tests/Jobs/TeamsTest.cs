@@ -50,7 +50,7 @@ namespace War.Tests
                 string home = Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername bobby1", "set " + LOGIN + "/inputFieldPassWord secret1",
                     "click " + LOGIN + " OnDetermineLogin", "wait 2", "click " + LOGIN + " OnEnterGame", "wait 2", "show");
                 Assert.Contains("HomeRootPanelNew", home);
-                Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Friend True", "wait 1",
+                Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList5", "wait 1",
                     "click Layer1/FriendUIPanel(Clone) OnClickTeam", "wait 1");
                 test(server, root);
             }
