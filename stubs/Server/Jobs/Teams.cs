@@ -2,7 +2,6 @@
 // type, cup limit, members with their titles, applies waiting for an answer) and the answers computed from them. What
 // happens in a team reaches its members as team notices (NotifyUnionSystemMsgResponse: JSON entries that the client's
 // ChatManager reads by their type, Logic.SystemMsgType), through player.push (null while offline).
-using System;
 using System.Collections.Generic;
 using System.Text.Json;
 using com.zentalia.message;
@@ -250,7 +249,10 @@ namespace Server
             answers.Add(response);
         });
 
-        /// <summary>A manager agrees to or refuses an apply: the notice changes for the members, and one taken in is told.</summary>
+        /// <summary>
+        /// A manager agrees to or refuses an apply: the notice changes for the members, and one taken in is told by the notice
+        /// on which the client takes the team's id and title 0 (SYS_UNION_SET2VICE).
+        /// </summary>
         static readonly bool unionFeedbackAddRegistered = On<UnionFeedbackAddRequest>(ProtobufMessageCommand.UnionFeedbackAddRequest,
             (player, request, answers) =>
         {
@@ -302,7 +304,10 @@ namespace Server
             answers.Add(response);
         });
 
-        /// <summary>A manager puts out a member of a lower title; the members hear of it, and the one put out leaves the team.</summary>
+        /// <summary>
+        /// A manager puts out a member of a lower title; the members hear of it, and the one put out gets the notice on which
+        /// the client leaves the team (SYS_UNION_DISSOLVED, aimed at it).
+        /// </summary>
         static readonly bool unionKickRegistered = On<UnionKickRequest>(ProtobufMessageCommand.UnionKickRequest, (player, request, answers) =>
         {
             UnionKickResponse response = new UnionKickResponse();
