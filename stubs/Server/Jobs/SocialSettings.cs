@@ -346,6 +346,8 @@ namespace Server
         /// <summary>A world message goes to every player online, the sender with its answer, the others on their sessions.</summary>
         static readonly bool chatRegistered = On<ChatRequest>(ProtobufMessageCommand.ChatRequest, (player, request, answers) =>
         {
+            if (request.type == ChatType.UNION)
+                UnionChat(player, request.content);
             answers.Add(new ChatResponse());
             if (request.type != ChatType.WORLD)
                 return;
