@@ -69,7 +69,8 @@ namespace War.Tests
                 Assert.DoesNotContain("MallReconfirm", bought);
                 Assert.Equal(2000, GameRoot.instance.gamePlayer.gold);
                 Assert.Equal(20, GameRoot.instance.gamePlayer.diamond);
-                Assert.Equal(1, Logic.PackManager.SinglePack.packItemMap["5001"].count);
+                // A new account holds two boxes: the one bought is the third.
+                Assert.Equal(3, Logic.PackManager.SinglePack.packItemMap["5001"].count);
                 Assert.True(GameRoot.instance.gamePlayer.heroManager.HeroMap.ContainsKey("2"));
                 // ShopResource 2, 60 gems for real money: the billing leaves it unpaid.
                 string unpaid = Run(root, "click " + MALL + "/obj_ResourceProp/MallCurrencyUIItem(Clone) OnClick", "wait 1", "show");
