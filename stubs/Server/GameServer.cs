@@ -407,6 +407,7 @@ namespace Server
             response.rareMedalTime = player.rareMedalTime;
             response.curCup = player.curCup;
             response.maxCup = player.maxCup;
+            response.isDoNotDisturb = player.doNotDisturb;
             response.picture = player.picture;
             response.photoFrame = player.photoFrame;
             response.heroId = player.heroId;

@@ -97,6 +97,7 @@ namespace Home
             StoreSurplusDisplay StorePanel = Instantiate(Resources.Load<StoreSurplusDisplay>("UI/Common/ReceiveUI/Panel_CommReceiveUI"));
             StorePanel.transform.SetParent(GameRoot.instance.uiRoot.GetChild(CommStaticVariable.PopUp_ThirdHierarchy), false);
             StorePanel.GetUpdateData(UpdatePlayerDataModel.Single, StoreSurplusDisplay.BoxType.NO);
+            (GameRoot.instance.currentGameState as HomeSystem).mainPannel.UpdateGold();
             LogicSystem.Single.UpdateGamePlayer_Event -= Single_UpdateGamePlayer_Event;
         }
 

@@ -96,6 +96,7 @@ namespace Home
             StoreSurplusDisplay store = Object.Instantiate(Resources.Load<StoreSurplusDisplay>("UI/Common/ReceiveUI/Panel_CommReceiveUI"));
             store.transform.SetParent(GameRoot.instance.uiRoot.GetChild(CommStaticVariable.PopUp_ThirdHierarchy), false);
             store.GetUpdateData(UpdatePlayerDataModel.Single, StoreSurplusDisplay.BoxType.NO);
+            (GameRoot.instance.currentGameState as HomeSystem).mainPannel.UpdateGold();
             LogicSystem.Single.UpdateGamePlayer_Event -= Single_UpdateGamePlayer_Event;
         }
 

@@ -573,6 +573,7 @@ namespace Home
             StoreSurplusDisplay storeUi = Instantiate(Resources.Load<StoreSurplusDisplay>("UI/Common/ReceiveUI/Panel_CommReceiveUI"));
             storeUi.transform.SetParent(GameRoot.instance.uiRoot.GetChild(CommStaticVariable.PopUp_ThirdHierarchy), false);
             storeUi.GetUpdateData(UpdatePlayerDataModel.Single, StoreSurplusDisplay.BoxType.NO);
+            system.mainPannel.UpdateGold();
             MailInfoMation();
         }
 
@@ -622,6 +623,7 @@ namespace Home
             StoreSurplusDisplay storeUi = Instantiate(Resources.Load<StoreSurplusDisplay>("UI/Common/ReceiveUI/Panel_CommReceiveUI"));
             storeUi.transform.SetParent(GameRoot.instance.uiRoot.GetChild(CommStaticVariable.PopUp_ThirdHierarchy), false);
             storeUi.GetUpdateData(UpdatePlayerDataModel.Single, StoreSurplusDisplay.BoxType.NO);
+            system.mainPannel.UpdateGold();
         }
 
         //删除一键删除

@@ -12,8 +12,7 @@ namespace Home
         // Use this for initialization
         void Start()
         {
-            // The shield-list reply handler below is never subscribed here, so the list is filled
-            // only if something else connects it.
+            GameRoot.instance.gamePlayer.friendsManager.ShieldApplyList_Event += FriendsManager_ShieldApplyList_Event;
             GameRoot.instance.gamePlayer.friendsManager.Request_ShieldAddList();
         }
 

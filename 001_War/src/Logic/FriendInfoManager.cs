@@ -400,7 +400,7 @@ namespace Logic
         }
 
 
-        public event List_EventHandler ShieldApplyList_Event;//屏蔽好友申请列表通知
+        public event Action<List<FriendInfo>> ShieldApplyList_Event;//屏蔽好友申请列表通知
         public void Request_ShieldAddList()
         {
             ShieldAddListRequest request = new ShieldAddListRequest();
@@ -413,15 +413,13 @@ namespace Logic
             GameRoot.instance.DestroyLoading(false);
             List<FriendInfo> Friendinfolist = new List<FriendInfo>();
             ShieldAddListResponse msg = ProtoMsgHeader.GetMsg<ShieldAddListResponse>(memStream, length);
-            // The parsed entries are discarded, and Friendinfolist stays empty.
             foreach (var item in msg.friendInfos)
             {
-
+                Friendinfolist.Add(CreateFriendInfo(item));
             }
-            // Handler 31014 is unregistered only when a listener exists; with no subscribers it
-            // stays registered.
             if (ShieldApplyList_Event != null)
-                LogicSystem.Single.netMsgMap.UnRegisterEvent(31014);
+                ShieldApplyList_Event(Friendinfolist);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent(31014);
         }
 
         public event LogicSystem.Int_EventHandler UnShield_Event;//解除屏蔽

@@ -223,8 +223,8 @@ namespace Logic
         #endregion
 
         /// <summary>
-        /// Builds Mail objects from server info; only SYSTEM-type mail goes into mailSystemList,
-        /// while every type goes into mailMap. A duplicate id throws on Add.
+        /// Builds Mail objects from server info; SYSTEM-type mail goes into mailSystemList, UNION-type
+        /// into mailFriendList, while every type goes into mailMap. A duplicate id throws on Add.
         /// </summary>
         public void ParseMainInfoList(List<MailMsgInfo> MailInfolList)
         {
@@ -249,6 +249,9 @@ namespace Logic
                 {
                     case MailMsgType.SYSTEM:
                         mailSystemList.Add(mail);
+                        break;
+                    case MailMsgType.UNION:
+                        mailFriendList.Add(mail);
                         break;
                     default:
                         break;

@@ -24,6 +24,7 @@ namespace Server
         public List<string> shields = new List<string>();
         /// <summary>Friends given gold today.</summary>
         public List<string> goldGiven = new List<string>();
+        public bool doNotDisturb;
     }
 
     public partial class GameServer
@@ -90,6 +91,21 @@ namespace Server
                 to.mails.Add(mail);
                 to.unreadMail++;
             }
+        }
+
+        /// <summary>One player as a friend list shows it: online state, its room (a room of its own: 1 player) and do-not-disturb.</summary>
+        private static PlayerFriendMsgInfo FriendMsg(Player one)
+        {
+            PlayerFriendMsgInfo info = new PlayerFriendMsgInfo();
+            info.playerId = one.playerId;
+            info.name = one.name;
+            info.state = one.push == null ? FriendState.OFFLINE : FriendState.ONLINE;
+            info.head = one.picture;
+            info.curCup = one.curCup;
+            info.roomId = one.room == null ? "" : one.room.id;
+            info.roomNum = one.room == null ? 1 : one.room.players.Count;
+            info.doNotDisturb = one.doNotDisturb;
+            return info;
         }
 
         private static MailMsgInfo Mail(Player player, string mailId)
@@ -238,15 +254,8 @@ namespace Server
             PlayerFriendListResponse response = new PlayerFriendListResponse();
             foreach (Player one in Others(player))
             {
-                if (!player.friends.Contains(one.playerId))
-                    continue;
-                PlayerFriendMsgInfo info = new PlayerFriendMsgInfo();
-                info.playerId = one.playerId;
-                info.name = one.name;
-                info.state = one.push == null ? FriendState.OFFLINE : FriendState.ONLINE;
-                info.head = one.picture;
-                info.curCup = one.curCup;
-                response.friendInfos.Add(info);
+                if (player.friends.Contains(one.playerId))
+                    response.friendInfos.Add(FriendMsg(one));
             }
             return response;
         }
@@ -336,18 +345,85 @@ namespace Server
             else
             {
                 player.goldGiven.Add(request.playerId);
-                SendMail(other, player, MailMsgType.SYSTEM, player.name, player.name, "currency#gold#" + FRIEND_GIFT_GOLD);
+                SendMail(other, player, MailMsgType.UNION, player.name, player.name, "currency#gold#" + FRIEND_GIFT_GOLD);
             }
             answers.Add(response);
+        });
+
+        static readonly bool shieldAddListRegistered = On<ShieldAddListRequest>(ProtobufMessageCommand.ShieldAddListRequest, (player, request, answers) =>
+        {
+            ShieldAddListResponse response = new ShieldAddListResponse();
+            foreach (Player one in Others(player))
+            {
+                if (player.shields.Contains(one.playerId))
+                    response.friendInfos.Add(FriendMsg(one));
+            }
+            answers.Add(response);
+        });
+
+        static readonly bool unshieldRegistered = On<RemoveFeedbackFriendRequest>(ProtobufMessageCommand.RemoveFeedbackFriendRequest, (player, request, answers) =>
+        {
+            RemoveFeedbackFriendResponse response = new RemoveFeedbackFriendResponse();
+            if (!player.shields.Remove(request.playerId))
+                response.state = ErrorCode.DATA_NOT_EXIST;
+            answers.Add(response);
+        });
+
+        /// <summary>Another player's details: level, cups, heroes.</summary>
+        static readonly bool playerDetailsRegistered = On<PlayerDetailsRequest>(ProtobufMessageCommand.PlayerDetailsRequest, (player, request, answers) =>
+        {
+            PlayerDetailsResponse response = new PlayerDetailsResponse();
+            Player one = request.playerId == player.playerId ? player : Find(player, request.playerId);
+            if (one == null)
+                response.state = ErrorCode.DATA_NOT_EXIST;
+            else
+            {
+                PlayerDetailsMsgInfo info = new PlayerDetailsMsgInfo();
+                info.playerId = one.playerId;
+                info.name = one.name;
+                info.level = one.level;
+                info.head = one.picture;
+                info.exp = one.exp;
+                info.curCup = one.curCup;
+                info.maxCup = one.maxCup;
+                foreach (Player.Hero hero in one.heroes.Values)
+                    info.heroInfos.Add(new MemberHeroMsgInfo { heroId = hero.id, skin = hero.skin, level = hero.level, honor = hero.honor });
+                response.friendInfos = info;
+            }
+            answers.Add(response);
+        });
+
+        static readonly bool updatePlayerStateRegistered = On<UpdatePlayerStateRequest>(ProtobufMessageCommand.UpdatePlayerStateRequest, (player, request, answers) =>
+        {
+            UpdatePlayerStateResponse response = new UpdatePlayerStateResponse();
+            foreach (string playerId in request.playerIds)
+            {
+                Player one = Find(player, playerId);
+                if (one == null)
+                    continue;
+                PlayerFriendMsgInfo friend = FriendMsg(one);
+                response.playerStateInfos.Add(new PlayerStateMsgInfo { playerId = playerId, state = friend.state, isDoNotDisturb = one.doNotDisturb,
+                    roomId = friend.roomId, roomNum = friend.roomNum });
+            }
+            answers.Add(response);
+        });
+
+        static readonly bool doNotDisturbRegistered = On<SettingDoNotDisturbRequest>(ProtobufMessageCommand.SettingDoNotDisturbRequest, (player, request, answers) =>
+        {
+            player.doNotDisturb = request.isDoNotDisturb;
+            answers.Add(new SettingDoNotDisturbResponse());
         });
         #endregion
 
         #region Chat
-        /// <summary>A world message goes to every player online, the sender with its answer, the others on their sessions.</summary>
+        /// <summary>
+        /// A world message goes to every player online, a team message to the players of the room; the sender has it with its
+        /// answer, the others on their sessions.
+        /// </summary>
         static readonly bool chatRegistered = On<ChatRequest>(ProtobufMessageCommand.ChatRequest, (player, request, answers) =>
         {
             answers.Add(new ChatResponse());
-            if (request.type != ChatType.WORLD)
+            if (request.type != ChatType.WORLD && request.type != ChatType.TEAM)
                 return;
             BroadcastChatResponse broadcast = new BroadcastChatResponse();
             broadcast.type = request.type;
@@ -356,8 +432,27 @@ namespace Server
             broadcast.content = request.content;
             broadcast.head = player.picture;
             answers.Add(broadcast);
-            foreach (Player one in Others(player))
-                one.push?.Invoke(broadcast);
+            if (request.type == ChatType.TEAM)
+                Tell(RoomOf(player), player, broadcast);
+            else
+            {
+                foreach (Player one in Others(player))
+                    one.push?.Invoke(broadcast);
+            }
+        });
+
+        /// <summary>A private line goes to the other player's session; the sender has it back with the answer.</summary>
+        static readonly bool secretChatRegistered = On<SecretChatRequest>(ProtobufMessageCommand.SecretChatRequest, (player, request, answers) =>
+        {
+            SecretChatResponse response = new SecretChatResponse { content = request.content, targetId = request.playerId };
+            Player other = Find(player, request.playerId);
+            if (other == null)
+                response.state = ErrorCode.DATA_NOT_EXIST;
+            else if (other.push == null)
+                response.state = ErrorCode.PLAYER_OFFLINE;
+            else
+                other.push(new NotifySecretChatResponse { playerId = player.playerId, content = request.content });
+            answers.Add(response);
         });
         #endregion
     }

@@ -105,7 +105,7 @@ namespace War.Tests
                 // through the panel's manager, as the panel does on start.
                 Logic.MailManager.SingleMail.RequestMailList();
                 Run(root, "wait 1");
-                Logic.Mail mail = Assert.Single(Logic.MailManager.SingleMail.mailSystemList);
+                Logic.Mail mail = Assert.Single(Logic.MailManager.SingleMail.mailFriendList);
                 Assert.Equal("giver1", mail.SenderName);
                 Assert.False(mail.IsExtract);
                 Logic.MailManager.SingleMail.RequestExtractMail(mail.MailId);
@@ -137,6 +137,15 @@ namespace War.Tests
                 string seekerId = Assert.Single(applies.addFriendInfos).playerId;
                 Act(server, "pal1", new com.zentalia.message.friend.FeedbackAddFriendRequest { playerId = seekerId, agree = true });
 
+                // The friend's online state (alone in a room of its own) and details.
+                var stateInfos = new System.Collections.Generic.List<Logic.Friend_StateInfo>();
+                friends.UpdatePlayerState_Event += infos => stateInfos.AddRange(infos);
+                friends.Request_UpdatePlayerState(new System.Collections.Generic.List<string> { palId });
+                friends.Request_PlayerDetails(palId);
+                Run(root, "wait 1");
+                Assert.Equal(1, Assert.Single(stateInfos).RoomNum);
+                Assert.Equal("pal1", Assert.Single(friends.PlayerInfosList).name);
+
                 friends.Request_DeleteFriend(palId);
                 Run(root, "wait 1");
                 friends.Request_DeleteFriend(palId);
@@ -155,6 +164,13 @@ namespace War.Tests
                 Logic.ChatInfo heard = Assert.Single(Logic.ChatManager.Single.WorldChatList);
                 Assert.Equal("talker1", heard.Name);
                 Assert.Equal("hello all", heard.Content);
+
+                // A private line to the player.
+                string listenerId = IdOf(server, "talker1", "listener1");
+                Act(server, "talker1", new com.zentalia.message.chat.SecretChatRequest { playerId = listenerId, content = "psst" });
+                Run(root, "wait 1");
+                Logic.SecretChatInfo secret = Assert.Single(Assert.Single(Logic.ChatManager.Single.PrivateChatMap).Value);
+                Assert.Equal("psst", secret.Content);
             });
         }
     }
