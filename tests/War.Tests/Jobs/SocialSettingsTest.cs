@@ -116,41 +116,31 @@ namespace War.Tests
         }
 
         [Fact]
-        public void ASearchedPlayerAcceptsTheApplyAndIsAFriendUntilRemoved()
+        public void AnAppliedPlayerIsFoundAcceptedShownInDetailAndRemoved()
         {
+            // pal1 has asked to be friends; the player finds pal1, accepts in the requests tab, opens pal1's details
+            // from the list and removes pal1.
             AtHome("seeker1", new[] { "pal1" }, (server, root) =>
             {
-                Logic.FriendInfoManager friends = root.gamePlayer.friendsManager;
-                var found = new System.Collections.Generic.List<com.zentalia.message.friend.AddFriendMsgInfo>();
-                var states = new System.Collections.Generic.List<int>();
-                friends.FindPlayer_Event += infos => found.AddRange(infos);
-                friends.AddFriend_Event += state => states.Add(state);
-                friends.DeleteFriend_Event += state => states.Add(state);
+                const string WIDGET = "Layer1/FriendUIPanel(Clone)/FriendUIWidget(Clone)";
+                const string ROW = WIDGET + "/obj_Content/FriendListUIItem(Clone)";
+                Act(server, "pal1", new com.zentalia.message.friend.AddFriendRequest { playerId = IdOf(server, "pal1", "seeker1") });
+                string found = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Friend True", "wait 1",
+                    "set " + WIDGET + "/input_Name pal", "click " + WIDGET + " EndInputFiele", "wait 1", "show");
+                Assert.Contains(WIDGET + "/obj_Content/FriendAddUIItem(Clone)/txt_Name  text=\"pal1\"", found);
 
-                friends.Request_FindFriend("pal");
-                Run(root, "wait 1");
-                string palId = Assert.Single(found).playerId;
-                friends.Request_AddFriend(palId, com.zentalia.message.friend.AddFriedType.FIND);
-                Run(root, "wait 1");
-                // pal1 sees the apply and agrees.
-                var applies = (com.zentalia.message.friend.AddFriendListResponse)Act(server, "pal1", new com.zentalia.message.friend.AddFriendListRequest())[0];
-                string seekerId = Assert.Single(applies.addFriendInfos).playerId;
-                Act(server, "pal1", new com.zentalia.message.friend.FeedbackAddFriendRequest { playerId = seekerId, agree = true });
+                string details = Run(root, "click " + WIDGET + "/tog_Request", "click " + WIDGET + " OnClickRequest", "wait 1",
+                    "click " + WIDGET + "/obj_Content/FriendAddUIItem(Clone) OnClickConsent", "wait 1",
+                    "click " + WIDGET + "/tog_List", "click " + WIDGET + " OnClickList", "click " + ROW + " OnClick", "wait 1",
+                    "click Layer3/FriendClickUIWindow(Clone) OnClickInfo", "wait 1", "show");
+                Assert.Contains(ROW + "/txt_Name  text=\"pal1\"", details);
+                Assert.Contains("Layer2/FriendInfoUIWindow(Clone)/txt_Name  text=\"pal1\"", details);
 
-                // The friend's online state (alone in a room of its own) and details.
-                var stateInfos = new System.Collections.Generic.List<Logic.Friend_StateInfo>();
-                friends.UpdatePlayerState_Event += infos => stateInfos.AddRange(infos);
-                friends.Request_UpdatePlayerState(new System.Collections.Generic.List<string> { palId });
-                friends.Request_PlayerDetails(palId);
-                Run(root, "wait 1");
-                Assert.Equal(1, Assert.Single(stateInfos).RoomNum);
-                Assert.Equal("pal1", Assert.Single(friends.PlayerInfosList).name);
-
-                friends.Request_DeleteFriend(palId);
-                Run(root, "wait 1");
-                friends.Request_DeleteFriend(palId);
-                Run(root, "wait 1");
-                Assert.Equal(new[] { 0, 0, (int)com.zentalia.message.ErrorCode.FRIEND_NOT_EXIST }, states);
+                Run(root, "click " + ROW + " OnClick", "wait 1", "click Layer3/FriendClickUIWindow(Clone) OnClickRemove", "wait 1",
+                    "click Layer2/FriendRemoveUIWindow(Clone) OnClickRemove", "wait 1");
+                var palFriends = (com.zentalia.message.friend.PlayerFriendListResponse)Act(server, "pal1",
+                    new com.zentalia.message.friend.PlayerFriendListRequest())[0];
+                Assert.Empty(palFriends.friendInfos);
             });
         }
 
