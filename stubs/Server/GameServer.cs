@@ -408,6 +408,8 @@ namespace Server
             response.curCup = player.curCup;
             response.maxCup = player.maxCup;
             response.isDoNotDisturb = player.doNotDisturb;
+            response.dayReceiveGvieGoldMax = FRIEND_GIFTS_A_DAY;
+            response.receiveGvieGoldNum = player.giftsReceived;
             response.picture = player.picture;
             response.photoFrame = player.photoFrame;
             response.heroId = player.heroId;

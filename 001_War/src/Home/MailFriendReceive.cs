@@ -94,10 +94,10 @@ namespace Home
         /// </summary>
         private void Single_UpdateGamePlayer_Event()
         {
+            (GameRoot.instance.currentGameState as HomeSystem).mainPannel.UpdateGold();
             StoreSurplusDisplay StorePanel = Instantiate(Resources.Load<StoreSurplusDisplay>("UI/Common/ReceiveUI/Panel_CommReceiveUI"));
             StorePanel.transform.SetParent(GameRoot.instance.uiRoot.GetChild(CommStaticVariable.PopUp_ThirdHierarchy), false);
             StorePanel.GetUpdateData(UpdatePlayerDataModel.Single, StoreSurplusDisplay.BoxType.NO);
-            (GameRoot.instance.currentGameState as HomeSystem).mainPannel.UpdateGold();
             LogicSystem.Single.UpdateGamePlayer_Event -= Single_UpdateGamePlayer_Event;
         }
 

@@ -93,10 +93,10 @@ namespace Home
         //领取之后弹出提示，告诉用户邮件已经领取成功
         private void Single_UpdateGamePlayer_Event()
         {
+            (GameRoot.instance.currentGameState as HomeSystem).mainPannel.UpdateGold();
             StoreSurplusDisplay store = Object.Instantiate(Resources.Load<StoreSurplusDisplay>("UI/Common/ReceiveUI/Panel_CommReceiveUI"));
             store.transform.SetParent(GameRoot.instance.uiRoot.GetChild(CommStaticVariable.PopUp_ThirdHierarchy), false);
             store.GetUpdateData(UpdatePlayerDataModel.Single, StoreSurplusDisplay.BoxType.NO);
-            (GameRoot.instance.currentGameState as HomeSystem).mainPannel.UpdateGold();
             LogicSystem.Single.UpdateGamePlayer_Event -= Single_UpdateGamePlayer_Event;
         }
 

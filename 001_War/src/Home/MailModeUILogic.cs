@@ -569,11 +569,11 @@ namespace Home
         private void Single_UpdateGamePlayer_Event()
         {
             LogicSystem.Single.UpdateGamePlayer_Event -= Single_UpdateGamePlayer_Event;
+            system.mainPannel.UpdateGold();
 
             StoreSurplusDisplay storeUi = Instantiate(Resources.Load<StoreSurplusDisplay>("UI/Common/ReceiveUI/Panel_CommReceiveUI"));
             storeUi.transform.SetParent(GameRoot.instance.uiRoot.GetChild(CommStaticVariable.PopUp_ThirdHierarchy), false);
             storeUi.GetUpdateData(UpdatePlayerDataModel.Single, StoreSurplusDisplay.BoxType.NO);
-            system.mainPannel.UpdateGold();
             MailInfoMation();
         }
 
@@ -619,11 +619,11 @@ namespace Home
         private void Single_UpdateGamePlayer_Event1()
         {
             LogicSystem.Single.UpdateGamePlayer_Event -= Single_UpdateGamePlayer_Event1;
+            system.mainPannel.UpdateGold();
             MailFirendInfoMation();
             StoreSurplusDisplay storeUi = Instantiate(Resources.Load<StoreSurplusDisplay>("UI/Common/ReceiveUI/Panel_CommReceiveUI"));
             storeUi.transform.SetParent(GameRoot.instance.uiRoot.GetChild(CommStaticVariable.PopUp_ThirdHierarchy), false);
             storeUi.GetUpdateData(UpdatePlayerDataModel.Single, StoreSurplusDisplay.BoxType.NO);
-            system.mainPannel.UpdateGold();
         }
 
         //删除一键删除

@@ -24,6 +24,8 @@ namespace Server
         public List<string> shields = new List<string>();
         /// <summary>Friends given gold today.</summary>
         public List<string> goldGiven = new List<string>();
+        /// <summary>Friends' gifts extracted today.</summary>
+        public int giftsReceived;
         public bool doNotDisturb;
     }
 
@@ -31,6 +33,8 @@ namespace Server
     {
         /// <summary>Gold that one friend's gift brings, by a mail whose attachment the friend extracts.</summary>
         public const int FRIEND_GIFT_GOLD = 100;
+        /// <summary>Friends' gifts whose gold one player may extract a day.</summary>
+        public const int FRIEND_GIFTS_A_DAY = 10;
         public const long MAIL_DAYS = 30;
 
         /// <summary>The other accounts that this player's server keeps.</summary>
@@ -203,6 +207,10 @@ namespace Server
                     MailMsgInfo mail = Mail(player, mailId);
                     if (mail == null || mail.isExtract)
                         continue;
+                    if (player.friends.Contains(mail.senderId) && player.giftsReceived >= FRIEND_GIFTS_A_DAY)
+                        continue;
+                    if (player.friends.Contains(mail.senderId))
+                        player.giftsReceived++;
                     foreach (string attach in mail.attachs)
                     {
                         string[] parts = attach.Split('#');

@@ -101,17 +101,17 @@ namespace War.Tests
                 Act(server, "mailer1", new com.zentalia.message.friend.FeedbackAddFriendRequest { playerId = IdOf(server, "mailer1", "giver1"), agree = true });
                 Act(server, "giver1", new com.zentalia.message.friend.GiveFriendGoldRequest { playerId = IdOf(server, "giver1", "mailer1") });
 
-                // The mail panel's placeholder rows would each hold a placeholder panel of their own, so the list is asked for
-                // through the panel's manager, as the panel does on start.
-                Logic.MailManager.SingleMail.RequestMailList();
-                Run(root, "wait 1");
-                Logic.Mail mail = Assert.Single(Logic.MailManager.SingleMail.mailFriendList);
-                Assert.Equal("giver1", mail.SenderName);
-                Assert.False(mail.IsExtract);
-                Logic.MailManager.SingleMail.RequestExtractMail(mail.MailId);
-                Run(root, "wait 1");
-                Assert.True(mail.IsExtract);
-                Assert.Equal(1100, root.gamePlayer.gold);
+                // The friend list (opened first, as it loads the friends) and the mailbox's friend tab.
+                const string MAILS = "Layer3/Panel_Mails(Clone)";
+                const string ROW = MAILS + "/scroll_FriendCntent/Panel_MailFriendItem(Clone)";
+                string box = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Friend True", "wait 1",
+                    "click " + HEAD + " onButtonMailClick", "wait 1", "click " + MAILS + " onTouchClickFriend True", "wait 1", "show");
+                Assert.Contains(ROW + "/textPlayerName  text=\"giver1\"", box);
+
+                string extracted = Run(root, "click " + ROW + " OnMailFriendClick", "wait 1",
+                    "click " + MAILS + "/objReceiveFriendContent receiveRewards", "wait 5", "show");
+                Assert.Contains(HEAD + "/gold  text=\"1100\"", extracted);
+                Assert.Contains("Panel_CommReceiveUI", extracted);
             });
         }
 
