@@ -145,19 +145,18 @@ namespace War.Tests
         }
 
         [Fact]
-        public void AnotherPlayersWorldChatReachesThePlayerAtHome()
+        public void AnotherPlayersWorldAndPrivateChatReachThePlayerAtHome()
         {
             AtHome("listener1", new[] { "talker1" }, (server, root) =>
             {
+                const string CHAT = "Layer4/ChatUIPanel(Clone)/obj_ChatParent/ChatElsePlayerUIItem(Clone)";
                 Act(server, "talker1", new com.zentalia.message.chat.ChatRequest { type = com.zentalia.message.chat.ChatType.WORLD, content = "hello all" });
-                Run(root, "wait 1");
-                Logic.ChatInfo heard = Assert.Single(Logic.ChatManager.Single.WorldChatList);
-                Assert.Equal("talker1", heard.Name);
-                Assert.Equal("hello all", heard.Content);
+                string world = Run(root, "wait 1", "click " + HEAD + " OnClickTalk", "wait 1", "click Layer4/ChatUIPanel(Clone) OnClickWord", "wait 1", "show");
+                Assert.Contains(CHAT + "/txt_Name  text=\"talker1\"", world);
+                Assert.Contains(CHAT + "/txt_Desc  text=\"hello all\"", world);
 
                 // A private line to the player.
-                string listenerId = IdOf(server, "talker1", "listener1");
-                Act(server, "talker1", new com.zentalia.message.chat.SecretChatRequest { playerId = listenerId, content = "psst" });
+                Act(server, "talker1", new com.zentalia.message.chat.SecretChatRequest { playerId = IdOf(server, "talker1", "listener1"), content = "psst" });
                 Run(root, "wait 1");
                 Logic.SecretChatInfo secret = Assert.Single(Assert.Single(Logic.ChatManager.Single.PrivateChatMap).Value);
                 Assert.Equal("psst", secret.Content);
