@@ -112,6 +112,9 @@ namespace War.Tests
                     "click " + MAILS + "/objReceiveFriendContent receiveRewards", "wait 5", "show");
                 Assert.Contains(HEAD + "/gold  text=\"1100\"", extracted);
                 Assert.Contains("Panel_CommReceiveUI", extracted);
+                // Claiming gives gold back: giver1's mailbox has mailer1's gift.
+                var back = (com.zentalia.message.mail.MailListResponse)Act(server, "giver1", new com.zentalia.message.mail.MailListRequest())[0];
+                Assert.Equal("mailer1", Assert.Single(back.mailInfos).senderName);
             });
         }
 
