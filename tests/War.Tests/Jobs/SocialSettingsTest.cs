@@ -1,5 +1,5 @@
 // Jobs 8, 9, 10 and 16 from the start: the host's GameRoot logs in against the server stand-in and reaches home, then the
-// player changes the settings, reads the mail, deals with friends and hears the world chat; the server computes each answer from its players.
+// player changes the settings, reads the mail, deals with friends and hears the world and private chat; the server computes each answer from its players.
 using System;
 using System.IO;
 using Xunit;
