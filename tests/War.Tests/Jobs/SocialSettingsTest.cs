@@ -1,5 +1,5 @@
 // Jobs 8, 9, 10 and 16 from the start: the host's GameRoot logs in against the server stand-in and reaches home, then the
-// player changes the settings, reads the mail, deals with friends and hears the world chat; the server computes each answer from its players.
+// player changes the settings, reads the mail, deals with friends and hears the world and private chat; the server computes each answer from its players.
 using System;
 using System.IO;
 using Xunit;
@@ -101,60 +101,68 @@ namespace War.Tests
                 Act(server, "mailer1", new com.zentalia.message.friend.FeedbackAddFriendRequest { playerId = IdOf(server, "mailer1", "giver1"), agree = true });
                 Act(server, "giver1", new com.zentalia.message.friend.GiveFriendGoldRequest { playerId = IdOf(server, "giver1", "mailer1") });
 
-                // The mail panel's placeholder rows would each hold a placeholder panel of their own, so the list is asked for
-                // through the panel's manager, as the panel does on start.
-                Logic.MailManager.SingleMail.RequestMailList();
-                Run(root, "wait 1");
-                Logic.Mail mail = Assert.Single(Logic.MailManager.SingleMail.mailSystemList);
-                Assert.Equal("giver1", mail.SenderName);
-                Assert.False(mail.IsExtract);
-                Logic.MailManager.SingleMail.RequestExtractMail(mail.MailId);
-                Run(root, "wait 1");
-                Assert.True(mail.IsExtract);
-                Assert.Equal(1100, root.gamePlayer.gold);
+                // The friend list (opened first, as it loads the friends) and the mailbox's friend tab.
+                const string MAILS = "Layer3/Panel_Mails(Clone)";
+                const string ROW = MAILS + "/scroll_FriendCntent/Panel_MailFriendItem(Clone)";
+                string box = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Friend True", "wait 1",
+                    "click " + HEAD + " onButtonMailClick", "wait 1", "click " + MAILS + " onTouchClickFriend True", "wait 1", "show");
+                Assert.Contains(ROW + "/textPlayerName  text=\"giver1\"", box);
+
+                string extracted = Run(root, "click " + ROW + " OnMailFriendClick", "wait 1",
+                    "click " + MAILS + "/objReceiveFriendContent receiveRewards", "wait 5", "show");
+                Assert.Contains(HEAD + "/gold  text=\"1100\"", extracted);
+                Assert.Contains("Panel_CommReceiveUI", extracted);
+                // Claiming gives gold back: giver1's mailbox has mailer1's gift.
+                var back = (com.zentalia.message.mail.MailListResponse)Act(server, "giver1", new com.zentalia.message.mail.MailListRequest())[0];
+                Assert.Equal("mailer1", Assert.Single(back.mailInfos).senderName);
             });
         }
 
         [Fact]
-        public void ASearchedPlayerAcceptsTheApplyAndIsAFriendUntilRemoved()
+        public void AnAppliedPlayerIsFoundAcceptedShownInDetailAndRemoved()
         {
+            // pal1 has asked to be friends; the player finds pal1, accepts in the requests tab, opens pal1's details
+            // from the list and removes pal1.
             AtHome("seeker1", new[] { "pal1" }, (server, root) =>
             {
-                Logic.FriendInfoManager friends = root.gamePlayer.friendsManager;
-                var found = new System.Collections.Generic.List<com.zentalia.message.friend.AddFriendMsgInfo>();
-                var states = new System.Collections.Generic.List<int>();
-                friends.FindPlayer_Event += infos => found.AddRange(infos);
-                friends.AddFriend_Event += state => states.Add(state);
-                friends.DeleteFriend_Event += state => states.Add(state);
+                const string WIDGET = "Layer1/FriendUIPanel(Clone)/FriendUIWidget(Clone)";
+                const string ROW = WIDGET + "/obj_Content/FriendListUIItem(Clone)";
+                Act(server, "pal1", new com.zentalia.message.friend.AddFriendRequest { playerId = IdOf(server, "pal1", "seeker1") });
+                string found = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Friend True", "wait 1",
+                    "set " + WIDGET + "/input_Name pal", "click " + WIDGET + " EndInputFiele", "wait 1", "show");
+                Assert.Contains(WIDGET + "/obj_Content/FriendAddUIItem(Clone)/txt_Name  text=\"pal1\"", found);
 
-                friends.Request_FindFriend("pal");
-                Run(root, "wait 1");
-                string palId = Assert.Single(found).playerId;
-                friends.Request_AddFriend(palId, com.zentalia.message.friend.AddFriedType.FIND);
-                Run(root, "wait 1");
-                // pal1 sees the apply and agrees.
-                var applies = (com.zentalia.message.friend.AddFriendListResponse)Act(server, "pal1", new com.zentalia.message.friend.AddFriendListRequest())[0];
-                string seekerId = Assert.Single(applies.addFriendInfos).playerId;
-                Act(server, "pal1", new com.zentalia.message.friend.FeedbackAddFriendRequest { playerId = seekerId, agree = true });
+                string details = Run(root, "click " + WIDGET + "/tog_Request", "click " + WIDGET + " OnClickRequest", "wait 1",
+                    "click " + WIDGET + "/obj_Content/FriendAddUIItem(Clone) OnClickConsent", "wait 1",
+                    "click " + WIDGET + "/tog_List", "click " + WIDGET + " OnClickList", "click " + ROW + " OnClick", "wait 1",
+                    "click Layer3/FriendClickUIWindow(Clone) OnClickInfo", "wait 1", "show");
+                Assert.Contains(ROW + "/txt_Name  text=\"pal1\"", details);
+                Assert.Contains("Layer2/FriendInfoUIWindow(Clone)/txt_Name  text=\"pal1\"", details);
 
-                friends.Request_DeleteFriend(palId);
-                Run(root, "wait 1");
-                friends.Request_DeleteFriend(palId);
-                Run(root, "wait 1");
-                Assert.Equal(new[] { 0, 0, (int)com.zentalia.message.ErrorCode.FRIEND_NOT_EXIST }, states);
+                Run(root, "click " + ROW + " OnClick", "wait 1", "click Layer3/FriendClickUIWindow(Clone) OnClickRemove", "wait 1",
+                    "click Layer2/FriendRemoveUIWindow(Clone) OnClickRemove", "wait 1");
+                var palFriends = (com.zentalia.message.friend.PlayerFriendListResponse)Act(server, "pal1",
+                    new com.zentalia.message.friend.PlayerFriendListRequest())[0];
+                Assert.Empty(palFriends.friendInfos);
             });
         }
 
         [Fact]
-        public void AnotherPlayersWorldChatReachesThePlayerAtHome()
+        public void AnotherPlayersWorldAndPrivateChatReachThePlayerAtHome()
         {
             AtHome("listener1", new[] { "talker1" }, (server, root) =>
             {
+                const string CHAT = "Layer4/ChatUIPanel(Clone)/obj_ChatParent/ChatElsePlayerUIItem(Clone)";
                 Act(server, "talker1", new com.zentalia.message.chat.ChatRequest { type = com.zentalia.message.chat.ChatType.WORLD, content = "hello all" });
+                string world = Run(root, "wait 1", "click " + HEAD + " OnClickTalk", "wait 1", "click Layer4/ChatUIPanel(Clone) OnClickWord", "wait 1", "show");
+                Assert.Contains(CHAT + "/txt_Name  text=\"talker1\"", world);
+                Assert.Contains(CHAT + "/txt_Desc  text=\"hello all\"", world);
+
+                // A private line to the player.
+                Act(server, "talker1", new com.zentalia.message.chat.SecretChatRequest { playerId = IdOf(server, "talker1", "listener1"), content = "psst" });
                 Run(root, "wait 1");
-                Logic.ChatInfo heard = Assert.Single(Logic.ChatManager.Single.WorldChatList);
-                Assert.Equal("talker1", heard.Name);
-                Assert.Equal("hello all", heard.Content);
+                Logic.SecretChatInfo secret = Assert.Single(Assert.Single(Logic.ChatManager.Single.PrivateChatMap).Value);
+                Assert.Equal("psst", secret.Content);
             });
         }
     }
