@@ -394,6 +394,10 @@ namespace Server
                 info.exp = one.exp;
                 info.curCup = one.curCup;
                 info.maxCup = one.maxCup;
+                info.unionId = one.union?.unionId;
+                info.unionName = one.union?.name;
+                info.unionHead = one.union?.headId;
+                info.untionTitle = one.unionTitle;
                 foreach (Player.Hero hero in one.heroes.Values)
                     info.heroInfos.Add(new MemberHeroMsgInfo { heroId = hero.id, skin = hero.skin, level = hero.level, honor = hero.honor });
                 response.friendInfos = info;
