@@ -22,7 +22,8 @@ namespace Server
         public const int LOGIC_ELAPSE_MS = 66;
         /// <summary>Bytes of frames in one INIT_FRAME message: the client reads datagrams of 4096 bytes at most.</summary>
         public const int INIT_FRAME_BYTES = 4000;
-        /// <summary>The battle ends when no player has sent anything for this long.</summary>
+        /// <summary>Before its start and after a result, the battle ends when no player has sent anything for this long; a
+        /// started battle runs to its result, however quiet its players are.</summary>
         public const int IDLE_MS = 60000;
 
         public int port { get; private set; }
@@ -38,6 +39,7 @@ namespace Server
         private readonly uint __randomSeed;
         private bool __started;
         private bool __stopped;
+        private bool __ended;
         private DateTime __lastReceive = DateTime.UtcNow;
 
         public BattleRelay(int playerCount, uint randomSeed)
@@ -136,6 +138,7 @@ namespace Server
                     break;
                 case WAR_RESULT:
                     // SC2SWarResult: [id][sid][int hash][byte winCamp][ushort length][length bytes]
+                    __ended = true;
                     if (message.Length < 11 || onResult == null) break;
                     int resultLength = Math.Min(BinaryPrimitives.ReadUInt16LittleEndian(message.AsSpan(9)), message.Length - 11);
                     onResult(index + 1, message.AsSpan(11, resultLength).ToArray());
@@ -181,7 +184,7 @@ namespace Server
                 Thread.Sleep(LOGIC_ELAPSE_MS);
                 lock (this)
                 {
-                    if ((DateTime.UtcNow - __lastReceive).TotalMilliseconds > IDLE_MS)
+                    if ((!__started || __ended) && (DateTime.UtcNow - __lastReceive).TotalMilliseconds > IDLE_MS)
                     {
                         Stop();
                         return;

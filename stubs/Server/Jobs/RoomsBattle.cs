@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using com.zentalia.message;
+using com.zentalia.message.player;
 using com.zentalia.message.pvp;
 
 namespace Server
@@ -25,6 +26,8 @@ namespace Server
         public bool ready;
         /// <summary>The room of the last invite this player got.</summary>
         public Room invitedTo;
+        /// <summary>Asked for a rematch on the result screen.</summary>
+        public bool again;
     }
 
     public partial class GameServer
@@ -160,17 +163,27 @@ namespace Server
 
         static readonly bool feedbackInviteRegistered = On<FeedbackInviteRequest>(ProtobufMessageCommand.FeedbackInviteRequest, (player, request, answers) =>
         {
-            // Taking an invite is entering the room (EnterRoomRequest); an answer here turns it down.
-            if (player.invitedTo != null && player.invitedTo.players.Exists(one => one.playerId == request.inviterId))
+            // Taking the invite enters the inviter's room as EnterRoomRequest does; turning it down forgets the invite.
+            Room room = player.invitedTo;
+            if (room != null && room.players.Exists(one => one.playerId == request.inviterId))
                 player.invitedTo = null;
+            else
+                room = null;
             answers.Add(new FeedbackInviteResponse());
+            if (request.isAgree)
+                answers.Add(EnterRoom(player, room));
         });
 
         static readonly bool enterRoomRegistered = On<EnterRoomRequest>(ProtobufMessageCommand.EnterRoomRequest, (player, request, answers) =>
         {
-            EnterRoomResponse response = new EnterRoomResponse();
             Player owner = string.IsNullOrEmpty(request.playerId) ? null : Find(player, request.playerId);
-            Room room = owner != null ? owner.room : player.invitedTo;
+            answers.Add(EnterRoom(player, owner != null ? owner.room : player.invitedTo));
+        });
+
+        /// <summary>The player enters the room; its members are told.</summary>
+        private static EnterRoomResponse EnterRoom(Player player, Room room)
+        {
+            EnterRoomResponse response = new EnterRoomResponse();
             if (room == null || room.players.Count == 0)
                 response.state = ErrorCode.ROOM_NOT_EXIST;
             else if (room.players.Count >= ROOM_SIZE)
@@ -192,8 +205,8 @@ namespace Server
                 notify.playerInfo = MemberInfo(player);
                 Tell(room, player, notify);
             }
-            answers.Add(response);
-        });
+            return response;
+        }
 
         static readonly bool exitRoomRegistered = On<ExitRoomRequest>(ProtobufMessageCommand.ExitRoomRequest, (player, request, answers) =>
         {
@@ -233,7 +246,9 @@ namespace Server
         /// A room matches once its members other than the leader are ready; the rooms waiting on the same war mode are told
         /// how many players wait, and the first MATCH_ROOMS of them start a battle, one room per camp.
         /// </summary>
-        static readonly bool battleMatchRegistered = On<BattleMatchRequest>(ProtobufMessageCommand.BattleMatchRequest, (player, request, answers) =>
+        static readonly bool battleMatchRegistered = On<BattleMatchRequest>(ProtobufMessageCommand.BattleMatchRequest, (player, request, answers) => Match(player, answers));
+
+        private static void Match(Player player, List<object> answers)
         {
             BattleMatchResponse response = new BattleMatchResponse();
             Room room = RoomOf(player);
@@ -288,7 +303,7 @@ namespace Server
                     }
                 }
             }
-        });
+        }
 
         static readonly bool battleQuitMatchRegistered = On<BattleQuitMatchRequest>(ProtobufMessageCommand.BattleQuitMatchRequest, (player, request, answers) =>
         {
@@ -352,13 +367,78 @@ namespace Server
                 // [int cmd][int -1][WCBattleFinishRequest], as ProtoMsgHeader.WriteMsg writes it.
                 WCBattleFinishRequest finish = (WCBattleFinishRequest)serializer.Deserialize(new MemoryStream(bytes, 8, bytes.Length - 8), new WCBattleFinishRequest(), typeof(WCBattleFinishRequest));
                 BattleFinishResponse response = new BattleFinishResponse();
-                response.winState = (sid <= camps[0].players.Count ? finish.groupInfo1 : finish.groupInfo2).winState;
+                WCBattleFinishGroupInfo group = sid <= camps[0].players.Count ? finish.groupInfo1 : finish.groupInfo2;
+                response.winState = group.winState;
                 response.finishReq = finish;
-                players[sid - 1].push?.Invoke(response);
+                Player player = players[sid - 1];
+                response.balanceMsgInfo = Balance(player, group.winState, group.playerInfos.Find(one => one.playerId == player.playerId));
+                player.push?.Invoke(response);
             };
             relay.Start();
             warInfo.port = relay.port;
             return warInfo;
         }
+    
+        /// <summary>Cups and gold (medal1) a battle gives by its result (0 won, 1 lost, 2 drawn); exp by the kills as well.</summary>
+        public static readonly int[] RESULT_CUPS = { 10, -5, 0 }, RESULT_GOLD = { 100, 30, 60 }, RESULT_EXP = { 30, 10, 20 };
+        public const int KILL_EXP = 5;
+
+        /// <summary>Applies the battle's result to the player: cups (not below 0), gold and exp (levels by PlayerExp).</summary>
+        private static BattleBalanceMsgInfo Balance(Player player, int winState, WCBattleFinishPlayerInfo mine)
+        {
+            BattleBalanceMsgInfo balance = new BattleBalanceMsgInfo();
+            int result = Math.Clamp(winState, 0, 2);
+            balance.addCup = Math.Max(RESULT_CUPS[result], -player.curCup);
+            balance.medal1 = RESULT_GOLD[result];
+            balance.addExp = RESULT_EXP[result] + KILL_EXP * (mine != null ? mine.killNum : 0);
+            player.curCup += balance.addCup;
+            player.maxCup = Math.Max(player.maxCup, player.curCup);
+            player.gold += balance.medal1;
+            player.exp += balance.addExp;
+            for (Dictionary<string, string> row = LevelRow(player.level); row != null && LevelRow(player.level + 1) != null && player.exp >= int.Parse(row["exp"]); row = LevelRow(++player.level))
+                player.exp -= int.Parse(row["exp"]);
+            balance.curLevel = player.level;
+            balance.curExp = player.exp;
+            balance.curCup = player.curCup;
+            balance.heroCup = player.curCup;
+            balance.heroHonor = player.heroes[player.heroId].honor;
+            return balance;
+        }
+
+        /// <summary>The PlayerExp row of a level.</summary>
+        private static Dictionary<string, string> LevelRow(int level)
+        {
+            return Table("PlayerExp").Find(row => row["lv"] == level.ToString());
+        }
+
+        /// <summary>Back home from the result: the room's other members see the player leave the result screen.</summary>
+        static readonly bool battleExitFinishRegistered = On<BattleExitFinishRequest>(ProtobufMessageCommand.BattleExitFinishRequest, (player, request, answers) =>
+        {
+            player.again = false;
+            answers.Add(new BattleExitFinishResponse());
+            Tell(RoomOf(player), player, new NotifyBattleExitFinishResponse { playerId = player.playerId });
+        });
+
+        /// <summary>A rematch: the room's members are told; once all of them asked for one, the room matches again.</summary>
+        static readonly bool battleAgainRegistered = On<BattleAgainRequest>(ProtobufMessageCommand.BattleAgainRequest, (player, request, answers) =>
+        {
+            Room room = RoomOf(player);
+            player.again = true;
+            player.ready = true;
+            answers.Add(new BattleAgainResponse());
+            Tell(room, player, new NotifyBattleAgainResponse { playerId = player.playerId });
+            if (room.players.TrueForAll(one => one.again))
+            {
+                foreach (Player one in room.players)
+                    one.again = false;
+                Match(player, answers);
+            }
+        });
+
+        /// <summary>The battle quests' counts, sent after the result.</summary>
+        static readonly bool complicatedConditionRegistered = On<ComplicatedConditionInfoRequest>(ProtobufMessageCommand.ComplicatedConditionInfoRequest, (player, request, answers) =>
+        {
+            answers.Add(new ComplicatedConditionInfoResponse());
+        });
     }
 }
