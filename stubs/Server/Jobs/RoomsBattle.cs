@@ -79,6 +79,9 @@ namespace Server
             info.heroInfo.skin = one.heroes[one.heroId].skin;
             info.heroInfo.level = one.heroes[one.heroId].level;
             info.heroInfo.cup = one.curCup;
+            info.heroInfo.honor = one.heroes[one.heroId].honor;
+            foreach (string groupId in new[] { one.skillGroupId, one.skillGroupId2 })
+                info.skillInfos.Add(new MemberSkillMsgInfo { groupId = groupId, level = 1 });
             return info;
         }
 
@@ -348,14 +351,9 @@ namespace Server
                     member.level = one.level;
                     member.uid = players.Count;
                     member.photoFrame = one.photoFrame;
-                    foreach (string groupId in new[] { one.skillGroupId, one.skillGroupId2 })
-                    {
-                        MemberSkillMsgInfo skill = new MemberSkillMsgInfo();
-                        skill.groupId = groupId;
-                        skill.level = 1;
-                        member.skillInfos.Add(skill);
-                    }
-                    member.heroInfo = MemberInfo(one).heroInfo;
+                    MemberMsgInfo info = MemberInfo(one);
+                    member.skillInfos.AddRange(info.skillInfos);
+                    member.heroInfo = info.heroInfo;
                     group.memberInfos.Add(member);
                 }
                 if (camp == 0) warInfo.groupInfos1 = group;

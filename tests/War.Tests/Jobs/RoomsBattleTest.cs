@@ -1,4 +1,4 @@
-// Jobs 15, 18 and 22 from the start: the host's GameRoot logs in and matches from home; two accounts' match starts a
+// Jobs 15, 18 and 22 from the start: the host's GameRoot logs in, takes an invite, gets ready and matches from home; two accounts' match starts a
 // battle whose relay frames each player's inputs to all players, in order, and sends a reconnecting player the frames it missed.
 using System;
 using System.Collections.Generic;
@@ -87,6 +87,59 @@ namespace War.Tests
             {
                 server.Stop();
             }
+        }
+
+        /// <summary>Job 15 from the start: the host's player takes a waiting player's invite, gets ready, the room matches as a
+        /// team, then the player leaves the room.</summary>
+        [Fact]
+        public void HomeAcceptsInviteReadiesMatchesAndLeaves()
+        {
+            string playerDir = Path.Combine(Path.GetTempPath(), "war-jobs-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(playerDir);
+            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
+            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
+            Server.GameServer server = new Server.GameServer(0, 0, null);
+            server.Start();
+            try
+            {
+                List<object> pushedA = new List<object>();
+                Server.GameServer.Session a = LogIn(server, "leaderA", pushedA);
+                // The leader plays another hero: a teammate on the same hero can't get ready.
+                a.player.heroes["2"] = new Server.Player.Hero { id = "2", skin = "2" };
+                a.player.heroId = "2";
+                GameRoot root = Host.Program.Boot(server.host);
+                Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername memberB", "set " + LOGIN + "/inputFieldPassWord secret1",
+                    "click " + LOGIN + " OnDetermineLogin", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2");
+                Answer(server, a, new BattleInviteRequest { inviteeId = GameRoot.instance.gamePlayer.playerId });
+                string invited = Run(root, "wait 1", "show");
+                Assert.Contains("TeamInvideUIWindow(Clone)", invited);
+                Run(root, "click " + ShownPath(invited, "TeamInvideUIWindow(Clone)") + " OnClickConsent", "wait 1");
+                // In the leader's room: the leader is told, and the member's own room shows the leader.
+                Assert.Contains(pushedA, one => one is NotifyEnterRoomResponse);
+                Assert.Equal(a.player.playerId, GameRoot.instance.gamePlayer.roomMsgInfo.leaderId);
+                Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1");
+                Assert.Contains(pushedA, one => one is NotifyChangeRoomReadyResponse notify && notify.ready);
+                // The leader's match takes the whole room: both are told how many wait.
+                Answer(server, a, new BattleMatchRequest());
+                Run(root, "wait 1");
+                Assert.Contains("MatchPanelNew", Run(root, "show"));
+                Answer(server, a, new BattleQuitMatchRequest());
+                Run(root, "wait 1", "click Layer0/HomeRootPanelNew(Clone)/Btn_Exit", "wait 1");
+                Assert.Contains(pushedA, one => one is NotifyExitRoomResponse);
+                Assert.Single(a.player.room.players);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        /// <summary>The path of the first shown object whose name is the given one.</summary>
+        static string ShownPath(string shown, string name)
+        {
+            int end = shown.IndexOf(name) + name.Length;
+            int start = shown.LastIndexOf('\n', end - 1) + 1;
+            return shown.Substring(start, end - start).Trim();
         }
 
         /// <summary>A session logged in as a new account; what the server pushes to it goes to the list.</summary>
