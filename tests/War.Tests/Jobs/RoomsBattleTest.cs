@@ -238,6 +238,25 @@ namespace War.Tests
                 udpA.Send(Segment(new SC2SReconnectMsg(1, 0), Marshal.SizeOf<SC2SReconnectMsg>()));
                 byte[] missed = Receive(udpA, 1101);
                 Assert.True(BitConverter.ToUInt16(missed, 2) >= 1);
+
+                // The result: [id][sid][int hash][byte winCamp][ushort length][int cmd][int -1][WCBattleFinishRequest]. Camp 0
+                // won: its player's balance is a win's cups, gold and exp, applied to the player.
+                WCBattleFinishRequest finish = new WCBattleFinishRequest { groupInfo1 = new WCBattleFinishGroupInfo { winState = 0 }, groupInfo2 = new WCBattleFinishGroupInfo { winState = 1 } };
+                byte[] body = Server.GameServer.Write((int)finish.cmd, finish);
+                byte[] result = new byte[8 + 11 + 4 + body.Length];
+                BitConverter.GetBytes(1u).CopyTo(result, 0);
+                BitConverter.GetBytes((uint)(result.Length - 8)).CopyTo(result, 4);
+                BitConverter.GetBytes((ushort)1105).CopyTo(result, 8);
+                BitConverter.GetBytes((ushort)1).CopyTo(result, 10);
+                BitConverter.GetBytes((ushort)(4 + body.Length)).CopyTo(result, 17);
+                body.AsSpan(0, 4).CopyTo(result.AsSpan(19));
+                BitConverter.GetBytes(-1).CopyTo(result, 23);
+                body.AsSpan(4).CopyTo(result.AsSpan(27));
+                udpA.Send(result);
+                for (int i = 0; i < 50 && !pushedA.Exists(one => one is BattleFinishResponse); i++)
+                    System.Threading.Thread.Sleep(100);
+                BattleBalanceMsgInfo balance = ((BattleFinishResponse)pushedA.Find(one => one is BattleFinishResponse)).balanceMsgInfo;
+                Assert.Equal((10, 100, 10, 1100), (balance.addCup, balance.medal1, a.player.curCup, a.player.gold));
             }
             finally
             {
