@@ -33,6 +33,7 @@ namespace Server
         private readonly UdpClient __udp;
         private readonly IPEndPoint[] __players;
         private readonly bool[] __loaded;
+        private readonly bool[] __robots;
         private readonly List<byte[]> __frames = new List<byte[]>();
         private readonly MemoryStream __inputs = new MemoryStream();
         private int __inputCount;
@@ -42,10 +43,13 @@ namespace Server
         private bool __ended;
         private DateTime __lastReceive = DateTime.UtcNow;
 
-        public BattleRelay(int playerCount, uint randomSeed)
+        /// <summary>The robots among the players (the clients run them) count as entered and loaded.</summary>
+        public BattleRelay(int playerCount, uint randomSeed, bool[] robots = null)
         {
             __players = new IPEndPoint[playerCount];
             __loaded = new bool[playerCount];
+            __robots = robots ?? new bool[playerCount];
+            Array.Copy(__robots, __loaded, playerCount);
             __randomSeed = randomSeed;
             __udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
             port = ((IPEndPoint)__udp.Client.LocalEndPoint).Port;
@@ -103,7 +107,7 @@ namespace Server
                     // A player entering a running battle loads and rejoins alone.
                     if (__started)
                         SendTo(index, BitConverter.GetBytes(START_LOADING));
-                    else if (Array.TrueForAll(__players, one => one != null))
+                    else if (Array.FindAll(__players, one => one != null).Length == Array.FindAll(__robots, one => !one).Length)
                         SendAll(BitConverter.GetBytes(START_LOADING));
                     break;
                 case LOAD_COMPLETE:

@@ -328,8 +328,9 @@ namespace Server
         });
 
         /// <summary>
-        /// The battle of the given rooms (camp 0, camp 1) on a relay of its own: each player's sid is its index in the client's
-        /// player order (camp 0's players, then camp 1's) plus one. Each player's result comes back as its BattleFinishResponse.
+        /// The battle of the given rooms (camp 0, camp 1) on a relay of its own: each camp is filled to ROOM_SIZE with robots
+        /// (the clients run them); each member's sid is its index in the client's player order (camp 0's players, camp 1's,
+        /// then the robots) plus one. Each player's result comes back as its BattleFinishResponse.
         /// </summary>
         private static NotifyWarInfoResponse StartBattle(List<Room> camps)
         {
@@ -359,18 +360,32 @@ namespace Server
                 if (camp == 0) warInfo.groupInfos1 = group;
                 else warInfo.groupInfos2 = group;
             }
-            BattleRelay relay = new BattleRelay(players.Count, (uint)new Random().Next());
+            foreach (BattleGroupMessage group in new[] { warInfo.groupInfos1, warInfo.groupInfos2 })
+            {
+                while (group.memberInfos.Count < ROOM_SIZE)
+                {
+                    players.Add(null);
+                    string heroId = (players.Count % 5 + 1).ToString();
+                    BattleMemberMessage robot = new BattleMemberMessage { playerId = "AI" + players.Count, name = "AI" + players.Count, head = "1", level = 1, uid = players.Count, photoFrame = "1", robot = true };
+                    robot.heroInfo = new MemberHeroMsgInfo { heroId = heroId, skin = DefaultSkin(heroId), level = 1 };
+                    foreach (string groupId in new[] { "10001", "10002" })
+                        robot.skillInfos.Add(new MemberSkillMsgInfo { groupId = groupId, level = 1 });
+                    group.memberInfos.Add(robot);
+                }
+            }
+            BattleRelay relay = new BattleRelay(players.Count, (uint)new Random().Next(), players.ConvertAll(one => one == null).ToArray());
             relay.onResult = (sid, bytes) =>
             {
                 // [int cmd][int -1][WCBattleFinishRequest], as ProtoMsgHeader.WriteMsg writes it.
                 WCBattleFinishRequest finish = (WCBattleFinishRequest)serializer.Deserialize(new MemoryStream(bytes, 8, bytes.Length - 8), new WCBattleFinishRequest(), typeof(WCBattleFinishRequest));
                 BattleFinishResponse response = new BattleFinishResponse();
-                WCBattleFinishGroupInfo group = sid <= camps[0].players.Count ? finish.groupInfo1 : finish.groupInfo2;
+                WCBattleFinishGroupInfo group = camps[0].players.Contains(players[sid - 1]) ? finish.groupInfo1 : finish.groupInfo2;
                 response.winState = group.winState;
                 response.finishReq = finish;
                 Player player = players[sid - 1];
                 response.balanceMsgInfo = Balance(player, group.winState, group.playerInfos.Find(one => one.playerId == player.playerId));
                 player.push?.Invoke(response);
+                player.push?.Invoke(Currencies(player));
             };
             relay.Start();
             warInfo.port = relay.port;

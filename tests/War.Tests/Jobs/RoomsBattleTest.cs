@@ -89,6 +89,52 @@ namespace War.Tests
             }
         }
 
+        /// <summary>Job 18 from the start: the host's player fights a relayed player; its attacks reach the other player
+        /// through the relay, it wins, the result shows the balance and the player is back home with it.</summary>
+        [Fact]
+        public void HomeBattleWonShowsBalanceAndReturnsHome()
+        {
+            string playerDir = Path.Combine(Path.GetTempPath(), "war-jobs-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(playerDir);
+            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
+            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
+            Server.GameServer server = new Server.GameServer(0, 0, null);
+            server.Start();
+            try
+            {
+                List<object> pushedA = new List<object>();
+                Server.GameServer.Session a = LogIn(server, "duelA", pushedA);
+                Answer(server, a, new BattleMatchRequest());
+                GameRoot root = Host.Program.Boot(server.host);
+                Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername duelB", "set " + LOGIN + "/inputFieldPassWord secret1",
+                    "click " + LOGIN + " OnDetermineLogin", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2",
+                    "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1");
+                NotifyWarInfoResponse warInfo = (NotifyWarInfoResponse)pushedA.Find(one => one is NotifyWarInfoResponse);
+                using UdpClient udpA = Enter(warInfo.port, 1);
+                Run(root, "wait 1");
+                Receive(udpA, 1004);
+                udpA.Send(Segment(new SSidMsg { id = 1005, playerSid = 1 }, 4));
+                // B's common attack (its skill slot 0) until camp 0's player falls: the kill ends the battle.
+                string shown = "";
+                for (int i = 0; i < 40 && !shown.Contains("TxtMesh_Winner"); i++)
+                    shown = Run(root, "click Layer1/InputUI(Clone) OnSkillAttack 0", "wait 1", "show");
+                // The attack reached the other player through the relay: a frame holds B's input (index 1, skill 1).
+                byte[] frame;
+                do frame = Receive(udpA, 1002); while (frame[2] == 0 || frame[3] != 1 || frame[10] != 1);
+                Assert.Contains("TxtMesh_Winner  text=\"胜利\"", shown);
+                Assert.Contains("TxtMesh_ShowWinAddNum  text=\"10\"", shown);
+                // Past the result's details, exit (40050) takes the player home with the balance applied.
+                string home = Run(root, "click Layer3/WarResultNew(Clone)/Obj_ShowWin/Btn_Continue", "wait 8",
+                    "click Layer3/WarResultNew(Clone)/Obj_ShowDetialInfo/Obj_RightDown/Btn_Exit", "wait 3", "show");
+                Assert.Contains("HomeRootPanelNew", home);
+                Assert.Equal((10, 1100), (GameRoot.instance.gamePlayer.curCup, GameRoot.instance.gamePlayer.gold));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
         /// <summary>Job 15 from the start: the host's player takes a waiting player's invite, gets ready, the room matches as a
         /// team, then the player leaves the room.</summary>
         [Fact]
@@ -215,7 +261,8 @@ namespace War.Tests
                 NotifyWarInfoResponse warInfo = (NotifyWarInfoResponse)second[2];
                 Assert.Same(warInfo, pushedA.Find(one => one is NotifyWarInfoResponse));
                 Assert.Equal(a.player.playerId, warInfo.groupInfos1.memberInfos[0].playerId);
-                Assert.Equal(2, warInfo.groupInfos2.memberInfos[0].uid);
+                // Each camp is filled to a room of three with robots, which come after the players.
+                Assert.Equal((2, 3, true), (warInfo.groupInfos2.memberInfos[0].uid, warInfo.groupInfos1.memberInfos[1].uid, warInfo.groupInfos1.memberInfos[1].robot));
 
                 // The battle: both enter and load, then each frame carries the inputs of the step, in order, to both.
                 using UdpClient udpA = Enter(warInfo.port, 1), udpB = Enter(warInfo.port, 2);

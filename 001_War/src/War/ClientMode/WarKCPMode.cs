@@ -397,7 +397,11 @@ namespace War.ClientMode
 				}
                 int otherInput = frameInputMsg->otherInput;
                 if (otherInput >= 1 && otherInput <= 3)
-                    warPlayer.FireSkill(otherInput - 1);
+                {
+                    // The input carries the skill's slot in the bag (its node index without the generation bits).
+                    foreach (int nodeIndex in warPlayer.skillBag.skillList)
+                        if ((nodeIndex & 0xffff) == otherInput - 1) { warPlayer.FireSkill(nodeIndex); break; }
+                }
                 else if (otherInput >= 4 && otherInput <= 7)
                     warPlayer.SetTalent(otherInput - 4);
                 dataBegin += warPlayerFrameInputLength;
@@ -483,6 +487,7 @@ namespace War.ClientMode
         public override void Run(float elapse)
         {
             base.Run(elapse);
+            RunUIInput();
             if (__isReceiveEnable)
             {
                 if (m_Socket != null)
