@@ -22,7 +22,8 @@ namespace Server
         public const int LOGIC_ELAPSE_MS = 66;
         /// <summary>Bytes of frames in one INIT_FRAME message: the client reads datagrams of 4096 bytes at most.</summary>
         public const int INIT_FRAME_BYTES = 4000;
-        /// <summary>The battle ends when no player has sent anything for this long.</summary>
+        /// <summary>Before its start and after a result, the battle ends when no player has sent anything for this long; a
+        /// started battle runs to its result, however quiet its players are.</summary>
         public const int IDLE_MS = 60000;
 
         public int port { get; private set; }
@@ -32,18 +33,23 @@ namespace Server
         private readonly UdpClient __udp;
         private readonly IPEndPoint[] __players;
         private readonly bool[] __loaded;
+        private readonly bool[] __robots;
         private readonly List<byte[]> __frames = new List<byte[]>();
         private readonly MemoryStream __inputs = new MemoryStream();
         private int __inputCount;
         private readonly uint __randomSeed;
         private bool __started;
         private bool __stopped;
+        private bool __ended;
         private DateTime __lastReceive = DateTime.UtcNow;
 
-        public BattleRelay(int playerCount, uint randomSeed)
+        /// <summary>The robots among the players (the clients run them) count as entered and loaded.</summary>
+        public BattleRelay(int playerCount, uint randomSeed, bool[] robots = null)
         {
             __players = new IPEndPoint[playerCount];
             __loaded = new bool[playerCount];
+            __robots = robots ?? new bool[playerCount];
+            Array.Copy(__robots, __loaded, playerCount);
             __randomSeed = randomSeed;
             __udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
             port = ((IPEndPoint)__udp.Client.LocalEndPoint).Port;
@@ -101,7 +107,7 @@ namespace Server
                     // A player entering a running battle loads and rejoins alone.
                     if (__started)
                         SendTo(index, BitConverter.GetBytes(START_LOADING));
-                    else if (Array.TrueForAll(__players, one => one != null))
+                    else if (Array.FindAll(__players, one => one != null).Length == Array.FindAll(__robots, one => !one).Length)
                         SendAll(BitConverter.GetBytes(START_LOADING));
                     break;
                 case LOAD_COMPLETE:
@@ -136,6 +142,7 @@ namespace Server
                     break;
                 case WAR_RESULT:
                     // SC2SWarResult: [id][sid][int hash][byte winCamp][ushort length][length bytes]
+                    __ended = true;
                     if (message.Length < 11 || onResult == null) break;
                     int resultLength = Math.Min(BinaryPrimitives.ReadUInt16LittleEndian(message.AsSpan(9)), message.Length - 11);
                     onResult(index + 1, message.AsSpan(11, resultLength).ToArray());
@@ -181,7 +188,7 @@ namespace Server
                 Thread.Sleep(LOGIC_ELAPSE_MS);
                 lock (this)
                 {
-                    if ((DateTime.UtcNow - __lastReceive).TotalMilliseconds > IDLE_MS)
+                    if ((!__started || __ended) && (DateTime.UtcNow - __lastReceive).TotalMilliseconds > IDLE_MS)
                     {
                         Stop();
                         return;

@@ -1,4 +1,4 @@
-// Jobs 15, 18 and 22 from the start: the host's GameRoot logs in and matches from home; two accounts' match starts a
+// Jobs 15, 18 and 22 from the start: the host's GameRoot logs in, takes an invite, gets ready and matches from home; two accounts' match starts a
 // battle whose relay frames each player's inputs to all players, in order, and sends a reconnecting player the frames it missed.
 using System;
 using System.Collections.Generic;
@@ -89,6 +89,105 @@ namespace War.Tests
             }
         }
 
+        /// <summary>Job 18 from the start: the host's player fights a relayed player; its attacks reach the other player
+        /// through the relay, it wins, the result shows the balance and the player is back home with it.</summary>
+        [Fact]
+        public void HomeBattleWonShowsBalanceAndReturnsHome()
+        {
+            string playerDir = Path.Combine(Path.GetTempPath(), "war-jobs-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(playerDir);
+            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
+            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
+            Server.GameServer server = new Server.GameServer(0, 0, null);
+            server.Start();
+            try
+            {
+                List<object> pushedA = new List<object>();
+                Server.GameServer.Session a = LogIn(server, "duelA", pushedA);
+                Answer(server, a, new BattleMatchRequest());
+                GameRoot root = Host.Program.Boot(server.host);
+                Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername duelB", "set " + LOGIN + "/inputFieldPassWord secret1",
+                    "click " + LOGIN + " OnDetermineLogin", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2",
+                    "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1");
+                NotifyWarInfoResponse warInfo = (NotifyWarInfoResponse)pushedA.Find(one => one is NotifyWarInfoResponse);
+                using UdpClient udpA = Enter(warInfo.port, 1);
+                Run(root, "wait 1");
+                Receive(udpA, 1004);
+                udpA.Send(Segment(new SSidMsg { id = 1005, playerSid = 1 }, 4));
+                // B's common attack (its skill slot 0) until camp 0's player falls: the kill ends the battle.
+                string shown = "";
+                for (int i = 0; i < 40 && !shown.Contains("TxtMesh_Winner"); i++)
+                    shown = Run(root, "click Layer1/InputUI(Clone) OnSkillAttack 0", "wait 1", "show");
+                // The attack reached the other player through the relay: a frame holds B's input (index 1, skill 1).
+                byte[] frame;
+                do frame = Receive(udpA, 1002); while (frame[2] == 0 || frame[3] != 1 || frame[10] != 1);
+                Assert.Contains("TxtMesh_Winner  text=\"胜利\"", shown);
+                Assert.Contains("TxtMesh_ShowWinAddNum  text=\"10\"", shown);
+                // Past the result's details, exit (40050) takes the player home with the balance applied.
+                string home = Run(root, "click Layer3/WarResultNew(Clone)/Obj_ShowWin/Btn_Continue", "wait 8",
+                    "click Layer3/WarResultNew(Clone)/Obj_ShowDetialInfo/Obj_RightDown/Btn_Exit", "wait 3", "show");
+                Assert.Contains("HomeRootPanelNew", home);
+                Assert.Equal((10, 1100), (GameRoot.instance.gamePlayer.curCup, GameRoot.instance.gamePlayer.gold));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        /// <summary>Job 15 from the start: the host's player takes a waiting player's invite, gets ready, the room matches as a
+        /// team, then the player leaves the room.</summary>
+        [Fact]
+        public void HomeAcceptsInviteReadiesMatchesAndLeaves()
+        {
+            string playerDir = Path.Combine(Path.GetTempPath(), "war-jobs-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(playerDir);
+            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
+            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
+            Server.GameServer server = new Server.GameServer(0, 0, null);
+            server.Start();
+            try
+            {
+                List<object> pushedA = new List<object>();
+                Server.GameServer.Session a = LogIn(server, "leaderA", pushedA);
+                // The leader plays another hero: a teammate on the same hero can't get ready.
+                a.player.heroes["2"] = new Server.Player.Hero { id = "2", skin = "2" };
+                a.player.heroId = "2";
+                GameRoot root = Host.Program.Boot(server.host);
+                Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername memberB", "set " + LOGIN + "/inputFieldPassWord secret1",
+                    "click " + LOGIN + " OnDetermineLogin", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2");
+                Answer(server, a, new BattleInviteRequest { inviteeId = GameRoot.instance.gamePlayer.playerId });
+                string invited = Run(root, "wait 1", "show");
+                Assert.Contains("TeamInvideUIWindow(Clone)", invited);
+                Run(root, "click " + ShownPath(invited, "TeamInvideUIWindow(Clone)") + " OnClickConsent", "wait 1");
+                // In the leader's room: the leader is told, and the member's own room shows the leader.
+                Assert.Contains(pushedA, one => one is NotifyEnterRoomResponse);
+                Assert.Equal(a.player.playerId, GameRoot.instance.gamePlayer.roomMsgInfo.leaderId);
+                Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1");
+                Assert.Contains(pushedA, one => one is NotifyChangeRoomReadyResponse notify && notify.ready);
+                // The leader's match takes the whole room: both are told how many wait.
+                Answer(server, a, new BattleMatchRequest());
+                Run(root, "wait 1");
+                Assert.Contains("MatchPanelNew", Run(root, "show"));
+                Answer(server, a, new BattleQuitMatchRequest());
+                Run(root, "wait 1", "click Layer0/HomeRootPanelNew(Clone)/Btn_Exit", "wait 1");
+                Assert.Contains(pushedA, one => one is NotifyExitRoomResponse);
+                Assert.Single(a.player.room.players);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        /// <summary>The path of the first shown object whose name is the given one.</summary>
+        static string ShownPath(string shown, string name)
+        {
+            int end = shown.IndexOf(name) + name.Length;
+            int start = shown.LastIndexOf('\n', end - 1) + 1;
+            return shown.Substring(start, end - start).Trim();
+        }
+
         /// <summary>A session logged in as a new account; what the server pushes to it goes to the list.</summary>
         static Server.GameServer.Session LogIn(Server.GameServer server, string userName, List<object> pushed)
         {
@@ -162,7 +261,8 @@ namespace War.Tests
                 NotifyWarInfoResponse warInfo = (NotifyWarInfoResponse)second[2];
                 Assert.Same(warInfo, pushedA.Find(one => one is NotifyWarInfoResponse));
                 Assert.Equal(a.player.playerId, warInfo.groupInfos1.memberInfos[0].playerId);
-                Assert.Equal(2, warInfo.groupInfos2.memberInfos[0].uid);
+                // Each camp is filled to a room of three with robots, which come after the players.
+                Assert.Equal((2, 3, true), (warInfo.groupInfos2.memberInfos[0].uid, warInfo.groupInfos1.memberInfos[1].uid, warInfo.groupInfos1.memberInfos[1].robot));
 
                 // The battle: both enter and load, then each frame carries the inputs of the step, in order, to both.
                 using UdpClient udpA = Enter(warInfo.port, 1), udpB = Enter(warInfo.port, 2);
@@ -185,6 +285,25 @@ namespace War.Tests
                 udpA.Send(Segment(new SC2SReconnectMsg(1, 0), Marshal.SizeOf<SC2SReconnectMsg>()));
                 byte[] missed = Receive(udpA, 1101);
                 Assert.True(BitConverter.ToUInt16(missed, 2) >= 1);
+
+                // The result: [id][sid][int hash][byte winCamp][ushort length][int cmd][int -1][WCBattleFinishRequest]. Camp 0
+                // won: its player's balance is a win's cups, gold and exp, applied to the player.
+                WCBattleFinishRequest finish = new WCBattleFinishRequest { groupInfo1 = new WCBattleFinishGroupInfo { winState = 0 }, groupInfo2 = new WCBattleFinishGroupInfo { winState = 1 } };
+                byte[] body = Server.GameServer.Write((int)finish.cmd, finish);
+                byte[] result = new byte[8 + 11 + 4 + body.Length];
+                BitConverter.GetBytes(1u).CopyTo(result, 0);
+                BitConverter.GetBytes((uint)(result.Length - 8)).CopyTo(result, 4);
+                BitConverter.GetBytes((ushort)1105).CopyTo(result, 8);
+                BitConverter.GetBytes((ushort)1).CopyTo(result, 10);
+                BitConverter.GetBytes((ushort)(4 + body.Length)).CopyTo(result, 17);
+                body.AsSpan(0, 4).CopyTo(result.AsSpan(19));
+                BitConverter.GetBytes(-1).CopyTo(result, 23);
+                body.AsSpan(4).CopyTo(result.AsSpan(27));
+                udpA.Send(result);
+                for (int i = 0; i < 50 && !pushedA.Exists(one => one is BattleFinishResponse); i++)
+                    System.Threading.Thread.Sleep(100);
+                BattleBalanceMsgInfo balance = ((BattleFinishResponse)pushedA.Find(one => one is BattleFinishResponse)).balanceMsgInfo;
+                Assert.Equal((10, 100, 10, 1100), (balance.addCup, balance.medal1, a.player.curCup, a.player.gold));
             }
             finally
             {
