@@ -13,7 +13,8 @@ namespace Server
 {
     public partial class Player
     {
-        public const int LOGIN = 3;
+        /// <summary>The ComplicatedCondition types the server itself counts: a battle, a win, a login.</summary>
+        public const int BATTLE = 1, WIN = 2, LOGIN = 3;
 
         /// <summary>The account's first day: a seven-day reward comes due each day from it.</summary>
         public DateTime madeOn = DateTime.UtcNow.Date;

@@ -384,6 +384,9 @@ namespace Server
                 response.finishReq = finish;
                 Player player = players[sid - 1];
                 response.balanceMsgInfo = Balance(player, group.winState, group.playerInfos.Find(one => one.playerId == player.playerId));
+                player.AddProgress(Player.BATTLE, 1);
+                if (group.winState == 0)
+                    player.AddProgress(Player.WIN, 1);
                 player.push?.Invoke(response);
                 player.push?.Invoke(Currencies(player));
             };
@@ -448,9 +451,15 @@ namespace Server
             }
         });
 
-        /// <summary>The battle quests' counts, sent after the result.</summary>
+        /// <summary>The battle quests' counts, sent after the result: each adds to the tasks that count its condition's type.</summary>
         static readonly bool complicatedConditionRegistered = On<ComplicatedConditionInfoRequest>(ProtobufMessageCommand.ComplicatedConditionInfoRequest, (player, request, answers) =>
         {
+            foreach (ConditionMsgInfo info in request.infos)
+            {
+                Dictionary<string, string> condition = Row("ComplicatedCondition", info.conditionId.ToString());
+                if (condition != null)
+                    player.AddProgress(int.Parse(condition["type"]), info.value);
+            }
             answers.Add(new ComplicatedConditionInfoResponse());
         });
     }
