@@ -12,7 +12,7 @@ namespace UnityEngine.Events
     public abstract class UnityEventBase
     {
         internal readonly List<Delegate> m_Calls = new List<Delegate>();
-        // calls set in the prefab: the target's method, by name
+        // calls set in the prefab: the target's method, by name (taking the event's argument, or none)
         readonly List<KeyValuePair<Object, string>> m_Persistent = new List<KeyValuePair<Object, string>>();
         internal void AddPersistent(Object target, string method) => m_Persistent.Add(new KeyValuePair<Object, string>(target, method));
         protected void AddCall(Delegate d) { if (d != null) m_Calls.Add(d); }
@@ -29,8 +29,8 @@ namespace UnityEngine.Events
         {
             foreach (var p in m_Persistent.ToArray())
             {
-                var m = Object.IsAlive(p.Key) ? EngineHost.FindMethod(p.Key.GetType(), p.Value, args.Length) : null;
-                try { m?.Invoke(p.Key, args); }
+                var m = Object.IsAlive(p.Key) ? EngineHost.FindMethod(p.Key.GetType(), p.Value, args.Length) ?? EngineHost.FindMethod(p.Key.GetType(), p.Value, 0) : null;
+                try { m?.Invoke(p.Key, m.GetParameters().Length == 0 ? null : args); }
                 catch (System.Reflection.TargetInvocationException e) { Debug.LogException(e.InnerException ?? e); }
             }
             foreach (var d in m_Calls.ToArray())
