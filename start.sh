@@ -11,8 +11,17 @@ export UNITY_PLAYERPREFS="${UNITY_PLAYERPREFS:-$PLAYER_DIR/playerprefs.txt}"
 export UNITY_PERSISTENT_DATA="${UNITY_PERSISTENT_DATA:-$PLAYER_DIR/PersistentData}"
 dotnet build stubs/Server/Server.csproj -nologo -v q || exit 1
 dotnet build Host/Host.csproj -nologo -v q || exit 1
-dotnet stubs/Server/bin/Debug/net10.0/Server.dll "$HTTP_PORT" "$TCP_PORT" &
+# A line typed as `server COMMAND` goes to the server's operator (drop USERNAME, stop, start); the others to the host.
+OPERATOR="$PLAYER_DIR/operator.$$"
+rm -f "$OPERATOR" && mkfifo "$OPERATOR" || exit 1
+dotnet stubs/Server/bin/Debug/net10.0/Server.dll "$HTTP_PORT" "$TCP_PORT" < "$OPERATOR" &
 SERVER=$!
-trap 'kill $SERVER' EXIT
+exec 3> "$OPERATOR"
+trap 'kill $SERVER; rm -f "$OPERATOR"' EXIT
 sleep 1
-WAR_SERVER="http://127.0.0.1:$HTTP_PORT/" dotnet Host/bin/Debug/net10.0/Host.dll
+while IFS= read -r line; do
+  case "$line" in
+    "server "*) echo "${line#server }" >&3 ;;
+    *) echo "$line" ;;
+  esac
+done | WAR_SERVER="http://127.0.0.1:$HTTP_PORT/" dotnet Host/bin/Debug/net10.0/Host.dll
