@@ -2,24 +2,15 @@
 // role card and room button show the player that the server keeps; the footer opens the heroes and the backpack, whose
 // level-up, talents, sales and boxes are answered from the game's tables.
 using System;
-using System.IO;
 using Xunit;
+using static War.Tests.Game;
 
 namespace War.Tests
 {
     [Collection("GameRoot")]
     public class HomeHeroesItemsTest : IClassFixture<HomeHeroesItemsTest.AtHome>
     {
-        const string LOGIN = "Layer0/Panel_Login(Clone)";
         const string HOME = "Layer0/HomeRootPanelNew(Clone)";
-
-        static string Run(GameRoot root, params string[] commands)
-        {
-            StringWriter output = new StringWriter();
-            foreach (string command in commands)
-                Host.Program.Command(root, command, output);
-            return output.ToString();
-        }
 
         /// <summary>
         /// One server and one game for the class's tests, logged in to home once; its objects go when the class is done.
@@ -32,14 +23,9 @@ namespace War.Tests
 
             public AtHome()
             {
-                string playerDir = Path.Combine(Path.GetTempPath(), "war-home-" + Guid.NewGuid().ToString("N"));
-                Directory.CreateDirectory(playerDir);
-                Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
-                Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
                 server.Start();
-                root = Host.Program.Boot(server.host);
-                shown = Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername homer1", "set " + LOGIN + "/inputFieldPassWord secret1",
-                    "click " + LOGIN + " OnDetermineLogin", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2", "show");
+                root = Boot(server);
+                shown = LogIn(root, "homer1");
             }
 
             public void Dispose()

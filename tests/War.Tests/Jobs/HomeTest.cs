@@ -4,59 +4,24 @@
 using System;
 using System.IO;
 using Xunit;
+using static War.Tests.Game;
 
 namespace War.Tests
 {
     [Collection("GameRoot"), FreshWorld]
     public class HomeTest
     {
-        const string LOGIN = "Layer0/Panel_Login(Clone)";
         const string HOME = "Layer0/HomeRootPanelNew(Clone)";
-
-        static string Run(GameRoot root, params string[] commands)
-        {
-            StringWriter output = new StringWriter();
-            foreach (string command in commands)
-                Host.Program.Command(root, command, output);
-            return output.ToString();
-        }
-
-        /// <summary>An account's request, sent on a session of its own; the answers the server gives it.</summary>
-        static System.Collections.Generic.List<object> Act(Server.GameServer server, string userName, object request)
-        {
-            com.zentalia.message.general.LoginResponse account =
-                server.Login(new com.zentalia.message.general.LoginRequest { userName = userName, password = "secret1", channelType = 1 });
-            Server.GameServer.Session session = new Server.GameServer.Session();
-            com.zentalia.message.general.LoginGameRequest login = new com.zentalia.message.general.LoginGameRequest { userId = account.userId, token = account.token };
-            server.Answer(session, (int)login.cmd, Server.GameServer.Write((int)login.cmd, login));
-            int cmd = (int)(com.zentalia.message.ProtobufMessageCommand)request.GetType().GetProperty("cmd").GetValue(request);
-            return server.Answer(session, cmd, Server.GameServer.Write(cmd, request));
-        }
 
         /// <summary>Accounts made first (the player's own among them), the server set up and started, then the player logged in to home.</summary>
         static void AtHome(string userName, string[] accounts, Action<Server.GameServer> setUp, Action<Server.GameServer, GameRoot, string> test)
         {
-            string playerDir = Path.Combine(Path.GetTempPath(), "war-home-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(playerDir);
-            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
-            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
-            Server.GameServer server = new Server.GameServer(0, 0, null);
-            foreach (string account in accounts)
-                server.Login(new com.zentalia.message.general.LoginRequest { userName = account, password = "secret1", channelType = 1 });
-            setUp?.Invoke(server);
-            server.Start();
-            try
+            Game.AtHome(userName, server =>
             {
-                GameRoot root = Host.Program.Boot(server.host);
-                string home = Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername " + userName, "set " + LOGIN + "/inputFieldPassWord secret1",
-                    "click " + LOGIN + " OnDetermineLogin", "wait 2", "click " + LOGIN + " OnEnterGame", "wait 3", "show");
-                Assert.Contains(HOME, home);
-                test(server, root, home);
-            }
-            finally
-            {
-                server.Stop();
-            }
+                foreach (string account in accounts)
+                    Account(server, account);
+                setUp?.Invoke(server);
+            }, test, "wait 3");
         }
 
         [Fact]

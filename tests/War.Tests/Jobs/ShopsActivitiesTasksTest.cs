@@ -1,54 +1,23 @@
 // Jobs 7, 11 and 12 from the start: the host's GameRoot logs in against the server stand-in and reaches home, then
 // the player opens the mall, the sign-in and the tasks; the server computes each answer from the player.
 using System;
-using System.IO;
 using System.Linq;
 using Xunit;
+using static War.Tests.Game;
 
 namespace War.Tests
 {
     [Collection("GameRoot"), FreshWorld]
     public class ShopsActivitiesTasksTest
     {
-        const string LOGIN = "Layer0/Panel_Login(Clone)";
-
-        static string Run(GameRoot root, params string[] commands)
-        {
-            StringWriter output = new StringWriter();
-            foreach (string command in commands)
-                Host.Program.Command(root, command, output);
-            return output.ToString();
-        }
-
         /// <summary>A new account logged in to home; the test runs with the server still up.</summary>
         static void AtHome(string userName, Action<Server.GameServer, GameRoot> test)
         {
-            string playerDir = Path.Combine(Path.GetTempPath(), "war-jobs-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(playerDir);
-            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
-            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
-            Server.GameServer server = new Server.GameServer(0, 0, null);
-            server.Start();
-            GameRoot root = null;
-            try
+            Game.AtHome(userName, null, (server, root, home) =>
             {
-                root = Host.Program.Boot(server.host);
-                string home = Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername " + userName, "set " + LOGIN + "/inputFieldPassWord secret1",
-                    "click " + LOGIN + " OnDetermineLogin", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2", "show");
                 Assert.Contains("/gold  text=\"1000\"", home);
                 test(server, root);
-            }
-            finally
-            {
-                // This game's objects go, so that the next test's game alone answers the engine's messages.
-                if (root != null)
-                {
-                    UnityEngine.Object.Destroy(root.uiRoot.gameObject);
-                    UnityEngine.Object.Destroy(root.gameObject);
-                    Run(root, "wait 0.1");
-                }
-                server.Stop();
-            }
+            });
         }
 
         const string MALL = "Layer1/Panel_MallNew(Clone)";

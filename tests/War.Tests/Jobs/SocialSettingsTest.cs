@@ -1,42 +1,15 @@
 // Jobs 8, 9, 10 and 16 from the start: the host's GameRoot logs in against the server stand-in and reaches home, then the
 // player changes the settings, reads the mail, deals with friends and hears the world and private chat; the server computes each answer from its players.
 using System;
-using System.IO;
 using Xunit;
+using static War.Tests.Game;
 
 namespace War.Tests
 {
     [Collection("GameRoot"), FreshWorld]
     public class SocialSettingsTest
     {
-        const string LOGIN = "Layer0/Panel_Login(Clone)";
         const string HEAD = "Layer4/PanelHeadUI(Clone)";
-
-        static string Run(GameRoot root, params string[] commands)
-        {
-            StringWriter output = new StringWriter();
-            foreach (string command in commands)
-                Host.Program.Command(root, command, output);
-            return output.ToString();
-        }
-
-        static string LogIn(GameRoot root, string userName)
-        {
-            return Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername " + userName, "set " + LOGIN + "/inputFieldPassWord secret1",
-                "click " + LOGIN + " OnDetermineLogin", "wait 2", "click " + LOGIN + " OnEnterGame", "wait 2", "show");
-        }
-
-        /// <summary>Another player's request, sent on a session of its own; the answers the server gives it.</summary>
-        static System.Collections.Generic.List<object> Act(Server.GameServer server, string userName, object request)
-        {
-            com.zentalia.message.general.LoginResponse account =
-                server.Login(new com.zentalia.message.general.LoginRequest { userName = userName, password = "secret1", channelType = 1 });
-            Server.GameServer.Session session = new Server.GameServer.Session();
-            com.zentalia.message.general.LoginGameRequest login = new com.zentalia.message.general.LoginGameRequest { userId = account.userId, token = account.token };
-            server.Answer(session, (int)login.cmd, Server.GameServer.Write((int)login.cmd, login));
-            int cmd = (int)(com.zentalia.message.ProtobufMessageCommand)request.GetType().GetProperty("cmd").GetValue(request);
-            return server.Answer(session, cmd, Server.GameServer.Write(cmd, request));
-        }
 
         /// <summary>The player id of the account with this name, as another player's search finds it.</summary>
         static string IdOf(Server.GameServer server, string searcher, string name)
@@ -48,24 +21,11 @@ namespace War.Tests
         /// <summary>A new account logged in to home, with other accounts already registered; the test runs with the server up.</summary>
         static void AtHome(string userName, string[] others, Action<Server.GameServer, GameRoot> test)
         {
-            string playerDir = Path.Combine(Path.GetTempPath(), "war-social-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(playerDir);
-            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
-            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
-            Server.GameServer server = new Server.GameServer(0, 0, null);
-            server.Start();
-            try
+            Game.AtHome(userName, server =>
             {
                 foreach (string other in others)
-                    server.Login(new com.zentalia.message.general.LoginRequest { userName = other, password = "secret1", channelType = 1 });
-                GameRoot root = Host.Program.Boot(server.host);
-                Assert.Contains("HomeRootPanelNew", LogIn(root, userName));
-                test(server, root);
-            }
-            finally
-            {
-                server.Stop();
-            }
+                    Account(server, other);
+            }, (server, root, home) => test(server, root));
         }
 
         [Fact]

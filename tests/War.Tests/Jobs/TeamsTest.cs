@@ -1,63 +1,27 @@
 // Job 14 from the start: the host's GameRoot logs in and reaches home, opens the friend panel's team tab, finds another
 // player's team and joins it, and is put out of it by the leader's notice; a team name already taken is refused.
 using System;
-using System.Collections.Generic;
-using System.IO;
 using com.zentalia.message.friend;
-using com.zentalia.message.general;
 using Xunit;
+using static War.Tests.Game;
 
 namespace War.Tests
 {
     [Collection("GameRoot"), FreshWorld]
     public class TeamsTest
     {
-        const string LOGIN = "Layer0/Panel_Login(Clone)";
         const string TEAM = "Layer1/FriendUIPanel(Clone)/TeamUIWidget(Clone)";
-
-        static string Run(GameRoot root, params string[] commands)
-        {
-            StringWriter output = new StringWriter();
-            foreach (string command in commands)
-                Host.Program.Command(root, command, output);
-            return output.ToString();
-        }
-
-        /// <summary>Another player's request, sent on a session of its own; the answers the server gives it.</summary>
-        static List<object> Act(Server.GameServer server, string userName, object request)
-        {
-            LoginResponse account = server.Login(new LoginRequest { userName = userName, password = "secret1", channelType = 1 });
-            Server.GameServer.Session session = new Server.GameServer.Session();
-            LoginGameRequest login = new LoginGameRequest { userId = account.userId, token = account.token };
-            server.Answer(session, (int)login.cmd, Server.GameServer.Write((int)login.cmd, login));
-            int cmd = (int)(com.zentalia.message.ProtobufMessageCommand)request.GetType().GetProperty("cmd").GetValue(request);
-            return server.Answer(session, cmd, Server.GameServer.Write(cmd, request));
-        }
 
         /// <summary>alice1 leads a team named Tigers; the test's player logs in and opens the team tab.</summary>
         static void AtTeamTab(Action<Server.GameServer, GameRoot> test)
         {
-            string playerDir = Path.Combine(Path.GetTempPath(), "war-teams-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(playerDir);
-            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
-            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
-            Server.GameServer server = new Server.GameServer(0, 0, null);
-            server.Start();
-            try
-            {
-                Act(server, "alice1", new CreateUnionRequest { name = "Tigers", headId = "1", addType = UnionAddType.FREEDOM });
-                GameRoot root = Host.Program.Boot(server.host);
-                string home = Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername bobby1", "set " + LOGIN + "/inputFieldPassWord secret1",
-                    "click " + LOGIN + " OnDetermineLogin", "wait 2", "click " + LOGIN + " OnEnterGame", "wait 2", "show");
-                Assert.Contains("HomeRootPanelNew", home);
-                Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList5", "wait 1",
-                    "click Layer1/FriendUIPanel(Clone) OnClickTeam", "wait 1");
-                test(server, root);
-            }
-            finally
-            {
-                server.Stop();
-            }
+            Game.AtHome("bobby1", server => Act(server, "alice1", new CreateUnionRequest { name = "Tigers", headId = "1", addType = UnionAddType.FREEDOM }),
+                (server, root, home) =>
+                {
+                    Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList5", "wait 1",
+                        "click Layer1/FriendUIPanel(Clone) OnClickTeam", "wait 1");
+                    test(server, root);
+                });
         }
 
         [Fact]
