@@ -118,13 +118,7 @@ namespace Server
             Give(player, reward);
             List<string> changed = new List<string>();
             foreach (string part in reward.Split(','))
-            {
-                string[] fields = part.Split('#');
-                if (fields[0] != "item") continue;
-                player.items.TryGetValue(fields[1], out int count);
-                player.items[fields[1]] = count + int.Parse(fields[2]);
-                changed.Add(fields[1]);
-            }
+                if (part.StartsWith("item#")) changed.Add(part.Split('#')[1]);
             answers.Add(ItemBalance(player, changed));
         });
 

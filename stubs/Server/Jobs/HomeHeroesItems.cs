@@ -202,16 +202,7 @@ namespace Server
             foreach (string part in Row("Box", boxId)["reward"].Split(','))
             {
                 string[] fields = part.Split('#');
-                int count;
-                if (fields[0] == "currency")
-                    Give(player, part);
-                else if (fields[0] == "item")
-                {
-                    player.items.TryGetValue(fields[1], out count);
-                    player.items[fields[1]] = count + int.Parse(fields[2]);
-                    changed.Add(fields[1]);
-                }
-                else if (fields[0] == "skillItem")
+                if (fields[0] == "skillItem")
                 {
                     int[] skill;
                     if (!player.skills.TryGetValue(fields[1], out skill))
@@ -219,12 +210,13 @@ namespace Server
                     skill[1] += int.Parse(fields[2]);
                     balance.balanceMsgs.skillItems.RemoveAll(one => one.groupId == fields[1]);
                     balance.balanceMsgs.skillItems.Add(new SkillItemMsgData { type = BalanceMsgType.SKILL_ITEM, groupId = fields[1], level = skill[0], exp = skill[1] });
+                    continue;
                 }
-                else if (fields[0] == "hero" && !player.heroes.ContainsKey(fields[1]))
-                {
-                    player.heroes[fields[1]] = NewHero(fields[1]);
+                if (fields[0] == "hero" && !player.heroes.ContainsKey(fields[1]))
                     balance.balanceMsgs.heroInfos.Add(new HeroMsgData { type = BalanceMsgType.HERO, heroId = fields[1], level = 1 });
-                }
+                else if (fields[0] == "item")
+                    changed.Add(fields[1]);
+                Give(player, part);
             }
         }
 

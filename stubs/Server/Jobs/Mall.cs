@@ -42,28 +42,6 @@ namespace Server
             return goods;
         }
 
-        /// <summary>
-        /// Gives goods written as "currency#gold#50,item#5001#1,hero#2#1,skin#6#1": currencies as Give does, items to the
-        /// backpack, a hero or a skin not owned yet to the player.
-        /// </summary>
-        private static void GiveGoods(Player player, string goods)
-        {
-            Give(player, goods);
-            foreach (string part in goods.Split(','))
-            {
-                string[] fields = part.Split('#');
-                if (fields[0] == "item")
-                {
-                    player.items.TryGetValue(fields[1], out int count);
-                    player.items[fields[1]] = count + int.Parse(fields[2]);
-                }
-                else if (fields[0] == "hero" && !player.heroes.ContainsKey(fields[1]))
-                    player.heroes[fields[1]] = new Player.Hero { id = fields[1], skin = DefaultSkin(fields[1]) };
-                else if (fields[0] == "skin" && !player.skins.Contains(fields[1]))
-                    player.skins.Add(fields[1]);
-            }
-        }
-
         /// <summary>The currencies, and the items, heroes and skins of the goods given, as they stand now.</summary>
         private static ChangeBalanceResponse GoodsBalance(Player player, string goods)
         {
@@ -112,7 +90,7 @@ namespace Server
             else if ((response.state = Pay(player, good.price)) == ErrorCode.SUCCESS)
             {
                 player.refreshBought.Add(DateTime.Today.ToString("d") + "#" + good.goodsId);
-                GiveGoods(player, good.item);
+                Give(player, good.item);
             }
             Reply(player, response.state, response, answers, good?.item);
         });
@@ -216,7 +194,7 @@ namespace Server
             else
             {
                 player.medalClaimed.Add("free#" + level.index);
-                GiveGoods(player, level.reward);
+                Give(player, level.reward);
             }
             Reply(player, response.state, response, answers, level?.reward);
         });
@@ -250,7 +228,7 @@ namespace Server
             else
             {
                 player.vipClaimed.Add((int)request.type + "#" + request.vipLevel);
-                GiveGoods(player, reward);
+                Give(player, reward);
             }
             Reply(player, response.state, response, answers, reward);
         });

@@ -79,15 +79,27 @@ namespace Server
             return balance;
         }
 
-        /// <summary>Gives a reward written as "currency#gold#50,currency#diamond#10" (other kinds are not kept here).</summary>
+        /// <summary>
+        /// Gives a reward written as "currency#gold#50,item#5001#1,hero#2#1,skin#6#1": gold and gems, items to the backpack,
+        /// a hero or a skin not owned yet to the player (other kinds are not kept here).
+        /// </summary>
         private static void Give(Player player, string reward)
         {
             foreach (string part in reward.Split(','))
             {
                 string[] fields = part.Split('#');
-                if (fields.Length < 3 || fields[0] != "currency") continue;
-                if (fields[1] == "gold") player.gold += int.Parse(fields[2]);
-                else if (fields[1] == "diamond") player.diamond += int.Parse(fields[2]);
+                if (fields.Length < 3) continue;
+                if (fields[0] == "currency" && fields[1] == "gold") player.gold += int.Parse(fields[2]);
+                else if (fields[0] == "currency" && fields[1] == "diamond") player.diamond += int.Parse(fields[2]);
+                else if (fields[0] == "item")
+                {
+                    player.items.TryGetValue(fields[1], out int count);
+                    player.items[fields[1]] = count + int.Parse(fields[2]);
+                }
+                else if (fields[0] == "hero" && !player.heroes.ContainsKey(fields[1]))
+                    player.heroes[fields[1]] = NewHero(fields[1]);
+                else if (fields[0] == "skin" && !player.skins.Contains(fields[1]))
+                    player.skins.Add(fields[1]);
             }
         }
         #endregion
@@ -123,7 +135,7 @@ namespace Server
             if (row == null) return ErrorCode.DATA_NOT_EXIST;
             if (row["getWay"] != "1") return ErrorCode.PAY_UNFINISHED;
             ErrorCode state = Pay(player, row["consume"]);
-            if (state == ErrorCode.SUCCESS) GiveGoods(player, row["item"]);
+            if (state == ErrorCode.SUCCESS) Give(player, row["item"]);
             return state;
         }
 

@@ -198,8 +198,6 @@ namespace Server
         static readonly bool extractMailRegistered = On<ExtractMailRequest>(ProtobufMessageCommand.ExtractMailRequest, (player, request, answers) =>
         {
             ExtractMailResponse response = new ExtractMailResponse();
-            ChangeBalanceResponse balance = new ChangeBalanceResponse();
-            balance.balanceMsgs = new BalanceMsgData();
             lock (player.mails)
             {
                 foreach (string mailId in request.mailIds)
@@ -212,13 +210,7 @@ namespace Server
                     if (player.friends.Contains(mail.senderId))
                         player.giftsReceived++;
                     foreach (string attach in mail.attachs)
-                    {
-                        string[] parts = attach.Split('#');
-                        if (parts[0] == "currency" && parts[1] == "gold")
-                            player.gold += int.Parse(parts[2]);
-                        else if (parts[0] == "currency" && parts[1] == "diamond")
-                            player.diamond += int.Parse(parts[2]);
-                    }
+                        Give(player, attach);
                     if (!mail.isRead)
                         player.unreadMail--;
                     mail.isRead = true;
@@ -228,11 +220,9 @@ namespace Server
             }
             if (request.mailIds.Count > 0 && response.mailIds.Count == 0)
                 response.state = ErrorCode.ERROR_MAIL_NOT_EXIST;
-            balance.balanceMsgs.currencys.Add(new CurrencyMsgData { type = BalanceMsgType.GOLD, value = player.gold });
-            balance.balanceMsgs.currencys.Add(new CurrencyMsgData { type = BalanceMsgType.DIAMOND, value = player.diamond });
             answers.Add(response);
             if (response.mailIds.Count > 0)
-                answers.Add(balance);
+                answers.Add(Currencies(player));
         });
 
         static readonly bool removeMailRegistered = On<RemoveMailRequest>(ProtobufMessageCommand.RemoveMailRequest, (player, request, answers) =>
