@@ -72,6 +72,15 @@ namespace Server
             return ErrorCode.SUCCESS;
         }
 
+        /// <summary>A task of a table's row (its finishCondition met) claimed by its id: its rewards (in rewardColumn), once.</summary>
+        private static ErrorCode ClaimTask(Player player, string table, string id, string rewardColumn, ErrorCode received, ErrorCode notDone)
+        {
+            Dictionary<string, string> row = Row(table, id);
+            string key = table + "#" + id;
+            return row == null ? ErrorCode.DATA_NOT_EXIST
+                : Claim(player, key, TaskState(player, key, row["finishCondition"], out int num), row[rewardColumn], received, notDone);
+        }
+
         /// <summary>The answer, then (on success) the balance with the keys and liveness as well.</summary>
         private static void ReplyWithKeys(Player player, ErrorCode state, object response, List<object> answers)
         {
@@ -267,9 +276,7 @@ namespace Server
         static readonly bool receiveLivenessRegistered = On<ReceiveLivenessQuestRequest>(ProtobufMessageCommand.ReceiveLivenessQuestRequest, (player, request, answers) =>
         {
             ReceiveLivenessQuestResponse response = new ReceiveLivenessQuestResponse();
-            Dictionary<string, string> row = Row("LivenessQuest", request.id);
-            response.state = row == null ? ErrorCode.DATA_NOT_EXIST : Claim(player, "LivenessQuest#" + request.id,
-                TaskState(player, "LivenessQuest#" + request.id, row["finishCondition"], out int num), row["rewardDatas"], ErrorCode.LIENESS_QUEST_RECEIVED, ErrorCode.LIENESS_QUEST_NOT_FINISH);
+            response.state = ClaimTask(player, "LivenessQuest", request.id, "rewardDatas", ErrorCode.LIENESS_QUEST_RECEIVED, ErrorCode.LIENESS_QUEST_NOT_FINISH);
             ReplyWithKeys(player, response.state, response, answers);
         });
 
@@ -293,9 +300,7 @@ namespace Server
         static readonly bool receiveGrowQuestRegistered = On<ReceiveGrowQuestRequest>(ProtobufMessageCommand.ReceiveGrowQuestRequest, (player, request, answers) =>
         {
             ReceiveGrowQuestResponse response = new ReceiveGrowQuestResponse();
-            Dictionary<string, string> row = Row("GrowQuest", request.id);
-            response.state = row == null ? ErrorCode.DATA_NOT_EXIST : Claim(player, "GrowQuest#" + request.id,
-                TaskState(player, "GrowQuest#" + request.id, row["finishCondition"], out int num), row["rewardDatas"], ErrorCode.GORW_QUEST_RECEIVED, ErrorCode.GROW_QUEST_NOT_FINISH);
+            response.state = ClaimTask(player, "GrowQuest", request.id, "rewardDatas", ErrorCode.GORW_QUEST_RECEIVED, ErrorCode.GROW_QUEST_NOT_FINISH);
             ReplyWithKeys(player, response.state, response, answers);
         });
 
@@ -315,9 +320,7 @@ namespace Server
         static readonly bool receiveAchievementRegistered = On<ReceiveAchievementRequest>(ProtobufMessageCommand.ReceiveAchievementRequest, (player, request, answers) =>
         {
             ReceiveAchievementResponse response = new ReceiveAchievementResponse();
-            Dictionary<string, string> row = Row("Achievement", request.id);
-            response.state = row == null ? ErrorCode.DATA_NOT_EXIST : Claim(player, "Achievement#" + request.id,
-                TaskState(player, "Achievement#" + request.id, row["finishCondition"], out int num), row["rewardData"], ErrorCode.ACHIEVEMENT_RECEIVED, ErrorCode.ACHIEVEMENT_NOT_FINISH);
+            response.state = ClaimTask(player, "Achievement", request.id, "rewardData", ErrorCode.ACHIEVEMENT_RECEIVED, ErrorCode.ACHIEVEMENT_NOT_FINISH);
             ReplyWithKeys(player, response.state, response, answers);
         });
         #endregion
