@@ -123,6 +123,10 @@ namespace War.Tests
                 Run(root, "wait 1");
                 Logic.SecretChatInfo secret = Assert.Single(Assert.Single(Logic.ChatManager.Single.PrivateChatMap).Value);
                 Assert.Equal("psst", secret.Content);
+                // The home's chat line opens the chat panel; its private tab lists the friends online (none).
+                string chat = Run(root, "click Layer4/ChatUIPanel(Clone) OnClickClose", "click Layer0/HomeRootPanelNew(Clone)/MainUIChat OnClick_OpenChat",
+                    "wait 1", "click Layer2/Panel_Chat(Clone)/Tog_PrivateChat", "wait 1", "show");
+                Assert.Contains("Layer2/Panel_Chat(Clone)/Panel_Content/Panel_PrivateChat(Clone)/Text_OnLineNum  text=\"0/100\"", chat);
             });
         }
     }

@@ -99,6 +99,7 @@ namespace UnityEngine
             {
                 if (item == "inactive") go.m_ActiveSelf = false;
                 else if (item.StartsWith("tag=")) go.tag = item.Substring(4);
+                else if (item.StartsWith(">")) Child(go, item.Substring(1));
                 else if (item.StartsWith("layer=")) go.layer = LayerMask.NameToLayer(item.Substring(6));
                 else if (item.StartsWith("anim:") || item.StartsWith("spine:"))
                 {
