@@ -412,6 +412,7 @@ namespace Server
             response.heroId = player.heroId;
             response.skillGroupId = player.skillGroupId;
             response.skillGroupId2 = player.skillGroupId2;
+            response.guideId = player.guideId;
             response.heroInfos.AddRange(player.HeroInfos());
             foreach (KeyValuePair<string, int[]> owned in player.skills)
             {
