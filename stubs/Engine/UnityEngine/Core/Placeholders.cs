@@ -99,6 +99,7 @@ namespace UnityEngine
             {
                 if (item == "inactive") go.m_ActiveSelf = false;
                 else if (item.StartsWith("tag=")) go.tag = item.Substring(4);
+                else if (item.StartsWith("layer=")) go.layer = LayerMask.NameToLayer(item.Substring(6));
                 else if (item.StartsWith("anim:") || item.StartsWith("spine:"))
                 {
                     (go.m_Events ??= new List<string>()).Add(item);
@@ -156,6 +157,7 @@ namespace UnityEngine
         // a value written in the file; with none, a blank one as the engine's serializer makes it
         static object Value(Type t, string text)
         {
+            if (text != null && t == typeof(Vector3)) { var p = Array.ConvertAll(text.Split(';'), x => float.Parse(x, System.Globalization.CultureInfo.InvariantCulture)); return new Vector3(p[0], p[1], p[2]); }
             if (text != null) return t.IsEnum ? Enum.Parse(t, text) : Convert.ChangeType(text, t, System.Globalization.CultureInfo.InvariantCulture);
             if (t == typeof(string)) return "";
             var v = Activator.CreateInstance(t, true);
