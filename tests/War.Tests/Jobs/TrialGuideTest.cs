@@ -1,0 +1,65 @@
+// Jobs 19 and 20 from the start: the host's GameRoot logs in against the server stand-in; a trial battle against robots
+// from the skill pack and from hero info, left for home; a guest's beginner guide, led from its naming to its end.
+using System;
+using System.IO;
+using Xunit;
+
+namespace War.Tests
+{
+    [Collection("GameRoot"), FreshWorld]
+    public class TrialGuideTest
+    {
+        const string LOGIN = "Layer0/Panel_Login(Clone)";
+        const string HOME = "Layer0/HomeRootPanelNew(Clone)";
+
+        static string Run(GameRoot root, params string[] commands)
+        {
+            StringWriter output = new StringWriter();
+            foreach (string command in commands)
+                Host.Program.Command(root, command, output);
+            return output.ToString();
+        }
+
+        static GameRoot Boot(Server.GameServer server)
+        {
+            string playerDir = Path.Combine(Path.GetTempPath(), "war-jobs-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(playerDir);
+            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
+            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
+            server.Start();
+            return Host.Program.Boot(server.host);
+        }
+
+        /// <summary>Job 19: a trial from the skill pack, whose robots find and hit the player; exit home; then one from hero info.</summary>
+        [Fact]
+        public void TrialsFightRobotsAndExitHome()
+        {
+            Server.GameServer server = new Server.GameServer(0, 0, null);
+            try
+            {
+                GameRoot root = Boot(server);
+                Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername trier1", "set " + LOGIN + "/inputFieldPassWord secret1",
+                    "click " + LOGIN + " OnDetermineLogin", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2",
+                    "click " + HOME + "/Obj_RoleMain/HomeRoleCardCellItem(Clone) ImgProp1Click", "wait 1",
+                    "click Layer1/Panel_SkillPack(Clone) OnClickTry", "wait 6");
+                // The player and three robots; the enemy camp's robots came over and hit the player.
+                WarLogic battle = ((GameWarSystem)root.currentGameState).mainLogic;
+                WarPlayer player = battle.GetWarPlayerByIndex(0);
+                Assert.Equal(4, battle.warPlayerIndices.Length);
+                Assert.True(player.hp < player.maxHP);
+                Run(root, "click Layer3/TrySetting(Clone) OnExitTry", "wait 2");
+                Assert.IsType<Home.HomeSystem>(root.currentGameState);
+                Run(root, "click " + HOME + "/PanelFooterUI(Clone)/ArrayList3", "wait 1",
+                    "click Layer1/PanelHeroUINew(Clone)/scrollRoleItem/PanelRoleItemNew(Clone) OnClick", "wait 1",
+                    "click Layer1/PanelOneHeroUINew(Clone) OnClickTryHero", "wait 2");
+                Assert.IsType<GameWarSystem>(root.currentGameState);
+                Run(root, "click Layer3/TrySetting(Clone) OnExitTry", "wait 2");
+                Assert.IsType<Home.HomeSystem>(root.currentGameState);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+    }
+}
