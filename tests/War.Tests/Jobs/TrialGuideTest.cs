@@ -61,5 +61,29 @@ namespace War.Tests
                 server.Stop();
             }
         }
+
+        /// <summary>Job 20: a guest names itself on the name panel, and its login data start the guide at its battle.</summary>
+        [Fact]
+        public void AGuestNamedStartsTheGuideBattle()
+        {
+            Server.GameServer server = new Server.GameServer(0, 0, null);
+            try
+            {
+                GameRoot root = Boot(server);
+                Run(root, "wait 1", "click " + LOGIN + " OnQuickLoginClick", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2",
+                    "set Layer5/SetPlayerName(Clone)/uiNameInput guest1", "click Layer5/SetPlayerName(Clone) OnEnsureClick");
+                string shown = Run(root, "wait 3", "show");
+                Assert.Equal("guest1", root.gamePlayer.roleName);
+                Assert.Equal(1, root.gamePlayer.guideStep);
+                // The guide battle against the ant, its first talk shown once the loading is over.
+                Assert.IsType<ClientMode.NewGuideClientMode>(((GameWarSystem)root.currentGameState).clientMode);
+                Assert.Contains("Layer5/Tteaching(Clone)/uiTalkText", shown);
+                Assert.DoesNotContain(HOME, shown);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
     }
 }
