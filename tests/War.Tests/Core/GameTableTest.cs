@@ -93,7 +93,7 @@ namespace War.Tests
             GameTableManager.instance.ReadAllComplete();
 
             BuffTable buffs = GameTableManager.instance.GetTable<BuffTable>();
-            WarModeTable.Config guide = GameTableManager.instance.GetTable<WarModeTable>().GetModelById(2);
+            WarModeTable.Config guide = GameTableManager.instance.GetTable<WarModeTable>().GetModelById(5);
             Assert.Equal(buffs.indexMap[50001], guide.roleInit);
             Assert.Equal(buffs.indexMap[50003], guide.talentLevelIndices[1][1]);
             Assert.Equal(200, guide.GetLevelExpValue(5));
