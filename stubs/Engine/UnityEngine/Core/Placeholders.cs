@@ -170,6 +170,7 @@ namespace UnityEngine
         {
             if (entry is UI.Toggle toggle) toggle.onValueChanged.AddPersistent(target, method);
             else if (entry is UI.Button button) button.onClick.AddPersistent(target, method);
+            else if (entry is Component script && Array.Find(script.GetType().GetFields(Fields), f => typeof(Events.UnityEventBase).IsAssignableFrom(f.FieldType))?.GetValue(script) is Events.UnityEventBase call) call.AddPersistent(target, method);
             else Debug.LogError("Prefabs.txt: " + entry + " calls no method");
         }
 
