@@ -160,6 +160,7 @@ namespace UnityEngine
         // a value written in the file; with none, a blank one as the engine's serializer makes it
         static object Value(Type t, string text)
         {
+            if (text != null && t == typeof(Vector3)) { var p = Array.ConvertAll(text.Split(';'), x => float.Parse(x, System.Globalization.CultureInfo.InvariantCulture)); return new Vector3(p[0], p[1], p[2]); }
             if (text != null) return t.IsEnum ? Enum.Parse(t, text) : Convert.ChangeType(text, t, System.Globalization.CultureInfo.InvariantCulture);
             if (t == typeof(string)) return "";
             var v = Activator.CreateInstance(t, true);
@@ -172,6 +173,7 @@ namespace UnityEngine
         {
             if (entry is UI.Toggle toggle) toggle.onValueChanged.AddPersistent(target, method);
             else if (entry is UI.Button button) button.onClick.AddPersistent(target, method);
+            else if (entry is Component script && Array.Find(script.GetType().GetFields(Fields), f => typeof(Events.UnityEventBase).IsAssignableFrom(f.FieldType))?.GetValue(script) is Events.UnityEventBase call) call.AddPersistent(target, method);
             else Debug.LogError("Prefabs.txt: " + entry + " calls no method");
         }
 
