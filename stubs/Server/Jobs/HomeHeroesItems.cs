@@ -113,14 +113,15 @@ namespace Server
             return hero;
         }
 
-        /// <summary>The player goes with an owned hero, in its own skin or the one it wears.</summary>
+        /// <summary>The player goes with an owned hero, in its own skin, the one it wears or one of its skins bought.</summary>
         static readonly bool selectHeroRegistered = On<SelectHeroRequest>(ProtobufMessageCommand.SelectHeroRequest, (player, request, answers) =>
         {
             SelectHeroResponse response = new SelectHeroResponse();
             Player.Hero hero;
             if (!player.heroes.TryGetValue(request.heroId, out hero))
                 response.state = ErrorCode.HERO_NOT_EXIST;
-            else if (request.skinId != hero.skin && request.skinId != DefaultSkin(hero.id))
+            else if (request.skinId != hero.skin && request.skinId != DefaultSkin(hero.id)
+                && !(player.skins.Contains(request.skinId) && Row("SkinShop", request.skinId)["heroId"] == hero.id))
                 response.state = ErrorCode.SKIN_NOT_EXIST;
             else
             {
