@@ -95,6 +95,23 @@ namespace War.Tests
         }
 
         [Fact]
+        public void ASkinBoughtIsWornByItsHero()
+        {
+            AtHome("dresser1", (server, root) =>
+            {
+                // ShopActivity 2: skin 6, of hero 1, for 30 gems; then the hero's info shows it next to its own and picks it.
+                const string INFO = "Layer1/PanelOneHeroUINew(Clone)";
+                Run(root, "click Layer4/PanelHeadUI(Clone) OnButtonGoldClick", "wait 1",
+                    "click " + MALL + "/obj_Tehui/MallActivityUIItem(Clone)[1] OnClick", "wait 1", "click Layer4/MallReconfirmHeroUIWindow(Clone) OnClickBuy", "wait 2",
+                    "click Layer5/CommonRewardPanel(Clone)/Obj_RewardPos/CommonCurrencyOpenUIItem(Clone)/Btn_Touch", "wait 2", "click " + MALL + " OnBackClick", "wait 1",
+                    "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList3", "wait 1",
+                    "click Layer1/PanelHeroUINew(Clone)/scrollRoleItem/PanelRoleItemNew(Clone) OnClick", "wait 1",
+                    "click " + INFO + " OnClickRight", "click " + INFO + " OnClickPick", "wait 1");
+                Assert.Equal("6", GameRoot.instance.gamePlayer.heroManager.HeroMap["1"].Skin);
+            });
+        }
+
+        [Fact]
         public void OnlineRewardsPostersAndLimitActivities()
         {
             AtHome("activist1", (server, root) =>
