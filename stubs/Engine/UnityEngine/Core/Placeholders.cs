@@ -131,7 +131,7 @@ namespace UnityEngine
 
         // a serialized field's value from the file: an array or list holds N blank entries, or entries named A,B,... (values,
         // for a list of numbers, enums or strings), or (=>M1,M2) one toggle or button a method, its change or click calling
-        // it; an engine-object or game-script field holds 1 blank entry, the prefab or asset at a path, or (@CHILD/CHILD) the
+        // it (=>P/M1: made inside the child P); an engine-object or game-script field holds 1 blank entry, the prefab or asset at a path, or (@CHILD/CHILD) the
         // object at that path in the same prefab; any other field a value
         static void Set(Component c, string fieldName, string value)
         {
@@ -149,9 +149,10 @@ namespace UnityEngine
             var entries = Array.CreateInstance(et, names?.Length ?? n);
             for (int i = 0; i < entries.Length; i++)
             {
-                object e = obj ? Blank(c.m_GameObject, et, names != null && !wired ? names[i] : list ? fieldName + i : fieldName, true)
-                    : Value(et, names?[i]);
-                if (wired) Wire((Object)e, c, names[i]);
+                string method = wired ? names[i].Substring(names[i].LastIndexOf('/') + 1) : null;
+                object e = obj ? Blank(wired ? At(c.m_GameObject, names[i].Substring(0, names[i].Length - method.Length)) : c.m_GameObject,
+                    et, names != null && !wired ? names[i] : list ? fieldName + i : fieldName, true) : Value(et, names?[i]);
+                if (wired) Wire((Object)e, c, method);
                 entries.SetValue(e, i);
             }
             f.SetValue(c, ft.IsArray ? entries : list ? Activator.CreateInstance(ft, entries) : entries.GetValue(0));
