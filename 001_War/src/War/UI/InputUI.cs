@@ -117,7 +117,7 @@ namespace War.UI
         }
 
         /// <summary>
-        /// Maps the type argument to a button index: 0 to 1, 1 to 0, 2 to 2. Any other type leaves
+        /// Maps the type argument to a button index: 0 to 0, 1 to 1, 2 to 2. Any other type leaves
         /// -1, and indexing the array with -1 throws.
         /// </summary>
         public void ShowIcon(bool isShow, int type)
@@ -126,10 +126,10 @@ namespace War.UI
             switch (type)
             {
                 case 0:
-                    skillIndex = 1;
+                    skillIndex = 0;
                     break;
                 case 1:
-                    skillIndex = 0;
+                    skillIndex = 1;
                     break;
                 case 2:
                     skillIndex = 2;
