@@ -62,7 +62,8 @@ namespace War.Tests
             }
         }
 
-        /// <summary>Job 20: a guest names itself on the name panel, and its login data start the guide at its battle.</summary>
+        /// <summary>Job 20: a guest names itself on the name panel, its login data start the guide battle, where it darts, fires its
+        /// hero skill, picks up the item and hits the ant with it.</summary>
         [Fact]
         public void AGuestNamedStartsTheGuideBattle()
         {
@@ -79,6 +80,15 @@ namespace War.Tests
                 Assert.IsType<ClientMode.NewGuideClientMode>(((GameWarSystem)root.currentGameState).clientMode);
                 Assert.Contains("Layer5/Tteaching(Clone)/uiTalkText", shown);
                 Assert.DoesNotContain(HOME, shown);
+                // The dart knocks the ant away, the hero skill hits it; the player walks to the item and throws it at the ant.
+                const string TALK = "click Layer5/Tteaching(Clone) OnBKClick", INPUT = "click Layer1/InputUI(Clone)";
+                Run(root, TALK, TALK, TALK, TALK, "wait 1", INPUT + "/Skill0/skillButton0 OnButtonPointerDown",
+                    INPUT + "/Skill0/skillButton0 OnButtonPointerUp", "wait 2", TALK, TALK, "wait 1",
+                    INPUT + "/Skill1/skillButton1 OnButtonPointerDown", INPUT + "/Skill1/skillButton1 OnButtonPointerUp", "wait 2",
+                    TALK, TALK, TALK, TALK, INPUT + " OnDragImageDown 100,100", INPUT + " OnDragImageDrag 80,200", "wait 4.5",
+                    INPUT + " OnDragImageUp", "wait 1", TALK, TALK, "wait 6",
+                    INPUT + "/Skill2/skillButton2 OnButtonPointerDown", INPUT + "/Skill2/skillButton2 OnButtonPointerUp", "wait 3");
+                Assert.Contains("uiTalkText  text=\"" + root.languageController.GetStringById(1100006) + "\"", Run(root, "show"));
             }
             finally
             {
