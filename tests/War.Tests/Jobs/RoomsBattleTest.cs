@@ -122,6 +122,8 @@ namespace War.Tests
                 byte[] frame;
                 do frame = Receive(udpA, 1002); while (frame[2] == 0 || frame[3] != 1 || frame[10] != 1);
                 Assert.Contains("TxtMesh_Winner  text=\"胜利\"", shown);
+                // The cups won come up after the title.
+                shown = Run(root, "wait 1", "show");
                 Assert.Contains("TxtMesh_ShowWinAddNum  text=\"10\"", shown);
                 // Past the result's details, exit (40050) takes the player home with the balance applied.
                 string home = Run(root, "click Layer3/WarResultNew(Clone)/Obj_ShowWin/Btn_Continue", "wait 8",
