@@ -1,4 +1,4 @@
-// Jobs 15, 18 and 22 from the start: the host's GameRoot logs in, takes an invite, gets ready and matches from home; two accounts' match starts a
+// Jobs 12, 15, 18 and 22 from the start: the host's GameRoot logs in, takes an invite, gets ready and matches from home; two accounts' match starts a
 // battle whose relay frames each player's inputs to all players, in order, and sends a reconnecting player the frames it missed.
 using System;
 using System.Collections.Generic;
@@ -135,6 +135,32 @@ namespace War.Tests
             {
                 server.Stop();
             }
+        }
+
+        /// <summary>Job 12 from the start: the challenge tasks wait on a battle (ChallengeTask 1, ComplicatedCondition type 1)
+        /// and a win (2); one claimed before is refused, a battle won counts both, and the first is claimed.</summary>
+        [Fact]
+        public void HomeBattleCountsChallengeTaskClaimed()
+        {
+            List<object> pushedA = new List<object>();
+            Game.AtHome("questB", server => Answer(server, LogIn(server, "questA", pushedA), new BattleMatchRequest()), (server, root, home) =>
+            {
+                const string SLOT = "Layer1/TaskUIPanel(Clone)/taskItemParent/TaskUIItem(Clone)";
+                Assert.Contains("数据不匹配", Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Chanage", "wait 1", "click " + SLOT + " OnClike_Reward", "wait 1", "show"));
+                Run(root, "click Layer1/TaskUIPanel(Clone) onBackClick", "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1");
+                NotifyWarInfoResponse warInfo = (NotifyWarInfoResponse)pushedA.Find(one => one is NotifyWarInfoResponse);
+                using UdpClient udpA = Enter(warInfo.port, 1);
+                Run(root, "wait 1");
+                Receive(udpA, 1004);
+                udpA.Send(Segment(new SSidMsg { id = 1005, playerSid = 1 }, 4));
+                for (int i = 0; i < 40 && !Run(root, "click Layer1/InputUI(Clone) OnSkillAttack 0", "wait 1", "show").Contains("TxtMesh_Winner"); i++) { }
+                string tasks = Run(root, "wait 1", "click Layer3/WarResultNew(Clone)/Obj_ShowWin/Btn_Continue", "wait 8",
+                    "click Layer3/WarResultNew(Clone)/Obj_ShowDetialInfo/Obj_RightDown/Btn_Exit", "wait 3", "click Layer0/HomeRootPanelNew(Clone)/Btn_Chanage", "wait 1", "show");
+                Assert.Equal(2, tasks.Split(SLOT + "/txt_Describe  text=\"可领取\"").Length - 1);
+                // The first one's 100 gold and 5 gems, on the battle's 1100 gold.
+                Run(root, "click " + SLOT + " OnClick", "wait 1");
+                Assert.Equal((1200, 105), (GameRoot.instance.gamePlayer.gold, GameRoot.instance.gamePlayer.diamond));
+            });
         }
 
         /// <summary>Job 15 from the start: the host's player takes a waiting player's invite, gets ready, the room matches as a
