@@ -2,7 +2,6 @@
 // battle whose relay frames each player's inputs to all players, in order, and sends a reconnecting player the frames it missed.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
@@ -17,76 +16,36 @@ namespace War.Tests
     [Collection("GameRoot"), FreshWorld]
     public class RoomsBattleTest
     {
-        const string LOGIN = "Layer0/Panel_Login(Clone)";
-
-        static string Run(GameRoot root, params string[] commands)
-        {
-            StringWriter output = new StringWriter();
-            foreach (string command in commands)
-                Host.Program.Command(root, command, output);
-            return output.ToString();
-        }
+        static string Run(GameRoot root, params string[] commands) => Game.Run(root, commands);
 
         [Fact]
         public void HomeMatchesAndQuits()
         {
-            string playerDir = Path.Combine(Path.GetTempPath(), "war-jobs-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(playerDir);
-            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
-            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
-            Server.GameServer server = new Server.GameServer(0, 0, null);
-            server.Start();
-            try
+            Game.AtHome("matcher1", null, (server, root, home) =>
             {
-                GameRoot root = Host.Program.Boot(server.host);
-                Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername matcher1", "set " + LOGIN + "/inputFieldPassWord secret1",
-                    "click " + LOGIN + " OnDetermineLogin", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2");
                 string matching = Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1", "show");
                 // Alone in the queue: the match panel counts one player.
                 Assert.Contains("MatchPanelNew(Clone)/TxtMesh_MatchPeople  text=\"1\"", matching);
                 // Cancel opens after the 5 s countdown; the server takes the room out of the queue and the panel closes.
                 string quit = Run(root, "wait 6", "click Layer5/MatchPanelNew(Clone)/Btn_Cancel", "wait 1", "show");
                 Assert.DoesNotContain("MatchPanelNew", quit);
-            }
-            finally
-            {
-                server.Stop();
-            }
+            });
         }
 
         /// <summary>Job 18 from the start: the host's player matches a waiting account, enters the battle and loads on the relay.</summary>
         [Fact]
         public void HomeMatchEntersRelayedBattle()
         {
-            string playerDir = Path.Combine(Path.GetTempPath(), "war-jobs-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(playerDir);
-            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
-            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
-            Server.GameServer server = new Server.GameServer(0, 0, null);
-            server.Start();
-            try
+            List<object> pushedA = new List<object>();
+            Game.AtHome("fighterB", server => Answer(server, LogIn(server, "fighterA", pushedA), new BattleMatchRequest()), (server, root, home) =>
             {
-                List<object> pushedA = new List<object>();
-                Server.GameServer.Session a = LogIn(server, "fighterA", pushedA);
-                Answer(server, a, new BattleMatchRequest());
-                GameRoot root = Host.Program.Boot(server.host);
-                Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername fighterB", "set " + LOGIN + "/inputFieldPassWord secret1",
-                    "click " + LOGIN + " OnDetermineLogin", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2",
-                    "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1");
+                Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1");
                 Assert.IsType<War.GameWarSystem>(root.currentGameState);
-                NotifyWarInfoResponse warInfo = (NotifyWarInfoResponse)pushedA.Find(one => one is NotifyWarInfoResponse);
                 // The relay starts loading once both players entered, and the game once both loaded: the client did its part.
-                using UdpClient udpA = Enter(warInfo.port, 1);
-                Run(root, "wait 1");
-                Receive(udpA, 1004);
-                udpA.Send(Segment(new SSidMsg { id = 1005, playerSid = 1 }, 4));
+                using UdpClient udpA = Load(root, pushedA);
                 Run(root, "wait 2");
                 Assert.Equal(1, Receive(udpA, 1007)[6]);
-            }
-            finally
-            {
-                server.Stop();
-            }
+            });
         }
 
         /// <summary>Job 18 from the start: the host's player fights a relayed player; its attacks reach the other player
@@ -94,30 +53,12 @@ namespace War.Tests
         [Fact]
         public void HomeBattleWonShowsBalanceAndReturnsHome()
         {
-            string playerDir = Path.Combine(Path.GetTempPath(), "war-jobs-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(playerDir);
-            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
-            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
-            Server.GameServer server = new Server.GameServer(0, 0, null);
-            server.Start();
-            try
+            List<object> pushedA = new List<object>();
+            Game.AtHome("duelB", server => Answer(server, LogIn(server, "duelA", pushedA), new BattleMatchRequest()), (server, root, home) =>
             {
-                List<object> pushedA = new List<object>();
-                Server.GameServer.Session a = LogIn(server, "duelA", pushedA);
-                Answer(server, a, new BattleMatchRequest());
-                GameRoot root = Host.Program.Boot(server.host);
-                Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername duelB", "set " + LOGIN + "/inputFieldPassWord secret1",
-                    "click " + LOGIN + " OnDetermineLogin", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2",
-                    "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1");
-                NotifyWarInfoResponse warInfo = (NotifyWarInfoResponse)pushedA.Find(one => one is NotifyWarInfoResponse);
-                using UdpClient udpA = Enter(warInfo.port, 1);
-                Run(root, "wait 1");
-                Receive(udpA, 1004);
-                udpA.Send(Segment(new SSidMsg { id = 1005, playerSid = 1 }, 4));
-                // B's common attack (its skill slot 0) until camp 0's player falls: the kill ends the battle.
-                string shown = "";
-                for (int i = 0; i < 40 && !shown.Contains("TxtMesh_Winner"); i++)
-                    shown = Run(root, "click Layer1/InputUI(Clone) OnSkillAttack 0", "wait 1", "show");
+                Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1");
+                using UdpClient udpA = Load(root, pushedA);
+                string shown = Win(root);
                 // The attack reached the other player through the relay: a frame holds B's input (index 1, skill 1).
                 byte[] frame;
                 do frame = Receive(udpA, 1002); while (frame[2] == 0 || frame[3] != 1 || frame[10] != 1);
@@ -126,15 +67,9 @@ namespace War.Tests
                 shown = Run(root, "wait 1", "show");
                 Assert.Contains("TxtMesh_ShowWinAddNum  text=\"10\"", shown);
                 // Past the result's details, exit (40050) takes the player home with the balance applied.
-                string home = Run(root, "click Layer3/WarResultNew(Clone)/Obj_ShowWin/Btn_Continue", "wait 8",
-                    "click Layer3/WarResultNew(Clone)/Obj_ShowDetialInfo/Obj_RightDown/Btn_Exit", "wait 3", "show");
-                Assert.Contains("HomeRootPanelNew", home);
+                Assert.Contains("HomeRootPanelNew", Run(root, EXIT));
                 Assert.Equal((10, 1100), (GameRoot.instance.gamePlayer.curCup, GameRoot.instance.gamePlayer.gold));
-            }
-            finally
-            {
-                server.Stop();
-            }
+            });
         }
 
         /// <summary>Job 12 from the start: the challenge tasks wait on a battle (ChallengeTask 1, ComplicatedCondition type 1)
@@ -148,14 +83,11 @@ namespace War.Tests
                 const string SLOT = "Layer1/TaskUIPanel(Clone)/taskItemParent/TaskUIItem(Clone)";
                 Assert.Contains("数据不匹配", Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Chanage", "wait 1", "click " + SLOT + " OnClike_Reward", "wait 1", "show"));
                 Run(root, "click Layer1/TaskUIPanel(Clone) onBackClick", "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1");
-                NotifyWarInfoResponse warInfo = (NotifyWarInfoResponse)pushedA.Find(one => one is NotifyWarInfoResponse);
-                using UdpClient udpA = Enter(warInfo.port, 1);
+                using UdpClient udpA = Load(root, pushedA);
+                Win(root);
                 Run(root, "wait 1");
-                Receive(udpA, 1004);
-                udpA.Send(Segment(new SSidMsg { id = 1005, playerSid = 1 }, 4));
-                for (int i = 0; i < 40 && !Run(root, "click Layer1/InputUI(Clone) OnSkillAttack 0", "wait 1", "show").Contains("TxtMesh_Winner"); i++) { }
-                string tasks = Run(root, "wait 1", "click Layer3/WarResultNew(Clone)/Obj_ShowWin/Btn_Continue", "wait 8",
-                    "click Layer3/WarResultNew(Clone)/Obj_ShowDetialInfo/Obj_RightDown/Btn_Exit", "wait 3", "click Layer0/HomeRootPanelNew(Clone)/Btn_Chanage", "wait 1", "show");
+                Run(root, EXIT);
+                string tasks = Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Chanage", "wait 1", "show");
                 Assert.Equal(2, tasks.Split(SLOT + "/txt_Describe  text=\"可领取\"").Length - 1);
                 // The first one's 100 gold and 5 gems, on the battle's 1100 gold.
                 Run(root, "click " + SLOT + " OnClick", "wait 1");
@@ -168,22 +100,16 @@ namespace War.Tests
         [Fact]
         public void HomeAcceptsInviteReadiesMatchesAndLeaves()
         {
-            string playerDir = Path.Combine(Path.GetTempPath(), "war-jobs-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(playerDir);
-            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
-            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
-            Server.GameServer server = new Server.GameServer(0, 0, null);
-            server.Start();
-            try
+            List<object> pushedA = new List<object>();
+            Server.GameServer.Session a = null;
+            Game.AtHome("memberB", server =>
             {
-                List<object> pushedA = new List<object>();
-                Server.GameServer.Session a = LogIn(server, "leaderA", pushedA);
+                a = LogIn(server, "leaderA", pushedA);
                 // The leader plays another hero: a teammate on the same hero can't get ready.
                 a.player.heroes["2"] = new Server.Player.Hero { id = "2", skin = "2" };
                 a.player.heroId = "2";
-                GameRoot root = Host.Program.Boot(server.host);
-                Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername memberB", "set " + LOGIN + "/inputFieldPassWord secret1",
-                    "click " + LOGIN + " OnDetermineLogin", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2");
+            }, (server, root, home) =>
+            {
                 Answer(server, a, new BattleInviteRequest { inviteeId = GameRoot.instance.gamePlayer.playerId });
                 string invited = Run(root, "wait 1", "show");
                 Assert.Contains("TeamInvideUIWindow(Clone)", invited);
@@ -201,11 +127,31 @@ namespace War.Tests
                 Run(root, "wait 1", "click Layer0/HomeRootPanelNew(Clone)/Btn_Exit", "wait 1");
                 Assert.Contains(pushedA, one => one is NotifyExitRoomResponse);
                 Assert.Single(a.player.room.players);
-            }
-            finally
-            {
-                server.Stop();
-            }
+            });
+        }
+
+        /// <summary>Past the result's title and details, exit (40050) takes the player home; what shows there.</summary>
+        static readonly string[] EXIT = { "click Layer3/WarResultNew(Clone)/Obj_ShowWin/Btn_Continue", "wait 8",
+            "click Layer3/WarResultNew(Clone)/Obj_ShowDetialInfo/Obj_RightDown/Btn_Exit", "wait 3", "show" };
+
+        /// <summary>The waiting player A enters the battle the host's player matched into and loads on the relay.</summary>
+        static UdpClient Load(GameRoot root, List<object> pushedA)
+        {
+            NotifyWarInfoResponse warInfo = (NotifyWarInfoResponse)pushedA.Find(one => one is NotifyWarInfoResponse);
+            UdpClient udpA = Enter(warInfo.port, 1);
+            Run(root, "wait 1");
+            Receive(udpA, 1004);
+            udpA.Send(Segment(new SSidMsg { id = 1005, playerSid = 1 }, 4));
+            return udpA;
+        }
+
+        /// <summary>The host's player's common attack (its skill slot 0) until camp 0's player falls: the kill ends the battle.</summary>
+        static string Win(GameRoot root)
+        {
+            string shown = "";
+            for (int i = 0; i < 40 && !shown.Contains("TxtMesh_Winner"); i++)
+                shown = Run(root, "click Layer1/InputUI(Clone) OnSkillAttack 0", "wait 1", "show");
+            return shown;
         }
 
         /// <summary>The path of the first shown object whose name is the given one.</summary>
