@@ -1,5 +1,5 @@
 // Jobs 8, 9, 10 and 16 from the start: the host's GameRoot logs in against the server stand-in and reaches home, then the
-// player changes the settings, reads the mail, deals with friends and hears the world and private chat; the server computes each answer from its players.
+// player changes the settings, reads the mail, deals with friends and hears the world, team and private chat; the server computes each answer from its players.
 using System;
 using Xunit;
 using static War.Tests.Game;
@@ -75,6 +75,51 @@ namespace War.Tests
                 // Claiming gives gold back: giver1's mailbox has mailer1's gift.
                 var back = (com.zentalia.message.mail.MailListResponse)Act(server, "giver1", new com.zentalia.message.mail.MailListRequest())[0];
                 Assert.Equal("mailer1", Assert.Single(back.mailInfos).senderName);
+            });
+        }
+
+        [Fact]
+        public void TwoFriendsGiftsAreClaimedAtOnceAndDeletedOnceRead()
+        {
+            AtHome("mailer2", new[] { "giver2", "giver3" }, (server, root) =>
+            {
+                foreach (string giver in new[] { "giver2", "giver3" })
+                {
+                    Act(server, giver, new com.zentalia.message.friend.AddFriendRequest { playerId = IdOf(server, giver, "mailer2") });
+                    Act(server, "mailer2", new com.zentalia.message.friend.FeedbackAddFriendRequest { playerId = IdOf(server, "mailer2", giver), agree = true });
+                    Act(server, giver, new com.zentalia.message.friend.GiveFriendGoldRequest { playerId = IdOf(server, giver, "mailer2") });
+                }
+                // Unread mails are not deleted: nothing to delete.
+                const string MAILS = "Layer3/Panel_Mails(Clone)";
+                string unread = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Friend True", "wait 1",
+                    "click " + HEAD + " onButtonMailClick", "wait 1", "click " + MAILS + " onTouchClickFriend True", "wait 1",
+                    "click " + MAILS + " QuickDeleteFriendClick", "show");
+                Assert.Contains("Text_Msg  text=\"" + Logic.CommMethod.GetStrLanguage(140050) + "\"", unread);
+
+                string claimed = Run(root, "click " + MAILS + " QuickCollectFriendClick", "wait 5", "show");
+                Assert.Contains(HEAD + "/gold  text=\"1200\"", claimed);
+                string deleted = Run(root, "click " + MAILS + " QuickDeleteFriendClick", "wait 2", "show");
+                Assert.DoesNotContain("Panel_MailFriendItem", deleted);
+                Assert.Empty(((com.zentalia.message.mail.MailListResponse)Act(server, "mailer2", new com.zentalia.message.mail.MailListRequest())[0]).mailInfos);
+            });
+        }
+
+        [Fact]
+        public void ATeamMatesLineReachesTheChatPanelsTeamTab()
+        {
+            // The player creates a team from the friend panel's team tab; mate1 joins it and speaks to the team.
+            AtHome("leader1", new[] { "mate1" }, (server, root) =>
+            {
+                const string TEAM = "Layer1/FriendUIPanel(Clone)/TeamUIWidget(Clone)";
+                const string CHAT = "Layer4/ChatUIPanel(Clone)";
+                Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList5", "wait 1", "click Layer1/FriendUIPanel(Clone) OnClickTeam",
+                    "wait 1", "click " + TEAM + " OnClickCreat", "wait 1", "set " + TEAM + "/CreateTeamUIWindow(Clone)/inp_Name Lions",
+                    "click " + TEAM + "/CreateTeamUIWindow(Clone) OnClickCreat", "wait 1", "click Layer1/FriendUIPanel(Clone) onBackClick");
+                Act(server, "mate1", new com.zentalia.message.friend.AddUnionRequest { unionId = root.gamePlayer.unionId });
+                Act(server, "mate1", new com.zentalia.message.chat.ChatRequest { type = com.zentalia.message.chat.ChatType.UNION, content = "hi team" });
+                string chat = Run(root, "wait 1", "click " + HEAD + " OnClickTalk", "wait 1", "click " + CHAT + "/tog_Team", "wait 1", "show");
+                Assert.Contains(CHAT + "/obj_ChatParent/ChatElsePlayerUIItem(Clone)/txt_Name  text=\"mate1\"", chat);
+                Assert.Contains(CHAT + "/obj_ChatParent/ChatElsePlayerUIItem(Clone)/txt_Desc  text=\"hi team\"", chat);
             });
         }
 
