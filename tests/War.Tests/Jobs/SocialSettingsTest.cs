@@ -81,6 +81,7 @@ namespace War.Tests
         [Fact]
         public void TwoFriendsGiftsAreClaimedAtOnceAndDeletedOnceRead()
         {
+            // giver2 and giver3 each become the player's friend and give gold.
             AtHome("mailer2", new[] { "giver2", "giver3" }, (server, root) =>
             {
                 foreach (string giver in new[] { "giver2", "giver3" })
