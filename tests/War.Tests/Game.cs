@@ -37,15 +37,15 @@ namespace War.Tests
                 "click " + LOGIN + " OnDetermineLogin", "wait 2", "click " + LOGIN + " OnEnterGame", entered, "show");
         }
 
-        public static LoginResponse Account(Server.GameServer server, string userName)
+        public static LoginResponse Account(Server.GameServer server, string userName, string password = "secret1")
         {
-            return server.Login(new LoginRequest { userName = userName, password = "secret1", channelType = 1 });
+            return server.Login(new LoginRequest { userName = userName, password = password, channelType = 1 });
         }
 
         /// <summary>An account's request, sent on a session of its own; the answers the server gives it.</summary>
-        public static List<object> Act(Server.GameServer server, string userName, object request)
+        public static List<object> Act(Server.GameServer server, string userName, object request, string password = "secret1")
         {
-            LoginResponse account = Account(server, userName);
+            LoginResponse account = Account(server, userName, password);
             Server.GameServer.Session session = new Server.GameServer.Session();
             LoginGameRequest login = new LoginGameRequest { userId = account.userId, token = account.token };
             server.Answer(session, (int)login.cmd, Server.GameServer.Write((int)login.cmd, login));

@@ -1,34 +1,16 @@
 // Jobs 19 and 20 from the start: the host's GameRoot logs in against the server stand-in; a trial battle against robots
 // from the skill pack and from hero info, left for home; a guest's beginner guide, led from its naming to its end.
-using System;
-using System.IO;
+using System.Linq;
+using com.zentalia.message.player;
 using Xunit;
+using static War.Tests.Game;
 
 namespace War.Tests
 {
     [Collection("GameRoot"), FreshWorld]
     public class TrialGuideTest
     {
-        const string LOGIN = "Layer0/Panel_Login(Clone)";
         const string HOME = "Layer0/HomeRootPanelNew(Clone)";
-
-        static string Run(GameRoot root, params string[] commands)
-        {
-            StringWriter output = new StringWriter();
-            foreach (string command in commands)
-                Host.Program.Command(root, command, output);
-            return output.ToString();
-        }
-
-        static GameRoot Boot(Server.GameServer server)
-        {
-            string playerDir = Path.Combine(Path.GetTempPath(), "war-jobs-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(playerDir);
-            Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(playerDir, "playerprefs.txt"));
-            Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Path.Combine(playerDir, "PersistentData"));
-            server.Start();
-            return Host.Program.Boot(server.host);
-        }
 
         /// <summary>Job 19: a trial from the skill pack, whose robots find and hit the player; exit home; then one from hero info.</summary>
         [Fact]
@@ -37,6 +19,7 @@ namespace War.Tests
             Server.GameServer server = new Server.GameServer(0, 0, null);
             try
             {
+                server.Start();
                 GameRoot root = Boot(server);
                 Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername trier1", "set " + LOGIN + "/inputFieldPassWord secret1",
                     "click " + LOGIN + " OnDetermineLogin", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2",
@@ -63,13 +46,14 @@ namespace War.Tests
         }
 
         /// <summary>Job 20: a guest names itself on the name panel, its login data start the guide battle, where it darts, fires its
-        /// hero skill, picks up the item and hits the ant with it.</summary>
+        /// hero skill, picks up the item and hits the ant with it, beats the ant, calls the boss from two flowers and goes home.</summary>
         [Fact]
         public void AGuestNamedStartsTheGuideBattle()
         {
             Server.GameServer server = new Server.GameServer(0, 0, null);
             try
             {
+                server.Start();
                 GameRoot root = Boot(server);
                 Run(root, "wait 1", "click " + LOGIN + " OnQuickLoginClick", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2",
                     "set Layer5/SetPlayerName(Clone)/uiNameInput guest1", "click Layer5/SetPlayerName(Clone) OnEnsureClick");
@@ -89,6 +73,18 @@ namespace War.Tests
                     INPUT + " OnDragImageUp", "wait 1", TALK, TALK, "wait 6",
                     INPUT + "/Skill2/skillButton2 OnButtonPointerDown", INPUT + "/Skill2/skillButton2 OnButtonPointerUp", "wait 3");
                 Assert.Contains("uiTalkText  text=\"" + root.languageController.GetStringById(1100006) + "\"", Run(root, "show"));
+                // Darts and the hero skill beat the ant; the two flowers occupied call the boss, who beats the ant again.
+                string[] DART = [INPUT + "/Skill0/skillButton0 OnButtonPointerDown", INPUT + "/Skill0/skillButton0 OnButtonPointerUp", "wait 2"];
+                Run(root, [TALK, .. DART, INPUT + "/Skill1/skillButton1 OnButtonPointerDown", INPUT + "/Skill1/skillButton1 OnButtonPointerUp",
+                    "wait 2", .. DART, .. DART, TALK, "wait 1", INPUT + " OnDragImageDown 100,100", INPUT + " OnDragImageDrag 100,200", "wait 4",
+                    INPUT + " OnDragImageUp", "wait 2", INPUT + " OnDragImageDown 100,100", INPUT + " OnDragImageDrag 0,100", "wait 4",
+                    INPUT + " OnDragImageUp", "wait 10"]);
+                Assert.Contains("uiTalkText  text=\"" + root.languageController.GetStringById(1100019) + "\"", Run(root, "show"));
+                // Home, the stand-in holding the next step.
+                Run(root, TALK, "wait 2");
+                Assert.IsType<Home.HomeSystem>(root.currentGameState);
+                Assert.Equal(2, Act(server, UnityEngine.SystemInfo.deviceUniqueIdentifier, new InitGameDataRequest(), "111111")
+                    .OfType<InitGameDataResponse>().Single().guideId);
             }
             finally
             {

@@ -7,9 +7,10 @@ namespace Table
     /// <summary>
     /// AI行为树配置。Init读入AI配置文本（JSON，键为AI名），并登记为GameTableManager.instance.aiConfigManager：
     /// {"boss": {"aiObjectType": 1, "rootNode": {"scriptType": 0, "children": [
-    ///     {"scriptType": 2, "scriptValueMap": {"skillBagIndex": 0}}]}}}
+    ///     {"scriptType": 2, "scriptValueMap": {"skillBagIndex": 65536}}]}}}
     /// scriptType取AINodeFactory.NodeType，aiObjectType取AIObjectFactory.ObjectType；
     /// scriptValueMap的整数、小数、字符串分别成为对应类型的ScriptValue。
+    /// skillBagIndex是角色SkillBag里技能节点的句柄（WarRole.CheckFireSkill所收的编号；角色的第一个技能为65536）。
     /// </summary>
     public class AIConfigManager
     {
