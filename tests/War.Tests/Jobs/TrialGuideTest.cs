@@ -80,8 +80,8 @@ namespace War.Tests
                     INPUT + " OnDragImageUp", "wait 2", INPUT + " OnDragImageDown 100,100", INPUT + " OnDragImageDrag 0,100", "wait 4",
                     INPUT + " OnDragImageUp", "wait 10"]);
                 Assert.Contains("uiTalkText  text=\"" + root.languageController.GetStringById(1100019) + "\"", Run(root, "show"));
-                // Home without the battle's talent panel, the stand-in holding the next step.
-                Assert.DoesNotContain("TianfuNew", Run(root, TALK, "wait 2", "show"));
+                // Home without the battle's talent panel and damage numbers, the stand-in holding the next step.
+                Assert.DoesNotMatch("TianfuNew|RoleDamageUI", Run(root, TALK, "wait 2", "show"));
                 Assert.IsType<Home.HomeSystem>(root.currentGameState);
                 Assert.Equal(2, Act(server, UnityEngine.SystemInfo.deviceUniqueIdentifier, new InitGameDataRequest(), "111111")
                     .OfType<InitGameDataResponse>().Single().guideId);

@@ -33,6 +33,9 @@ namespace UnityEngine
             Time.deltaTime = dt;
             Time.time += dt;
             Time.s_FrameCount++;
+            // what was posted before this frame (an action posted during it waits for the next)
+            Action[] due;
+            lock (s_FrameActions) { due = s_FrameActions.ToArray(); s_FrameActions.Clear(); }
 
             SceneManagement.SceneManager.ProcessPending();
             RunStarts();
@@ -49,7 +52,7 @@ namespace UnityEngine
             if (s_FixedAccumulator > Time.FixedDeltaTime * 10f) s_FixedAccumulator = 0f;
 
             Broadcast("Update");
-            RunFrameActions();
+            RunFrameActions(due);
             RunInvokes();
             s_EndOfFrame = false;
             RunCoroutines(false);
@@ -63,10 +66,8 @@ namespace UnityEngine
 
         /// <summary>Runs an action once on the next frame, on the frame loop's thread (after Update).</summary>
         internal static void Post(Action a) { lock (s_FrameActions) s_FrameActions.Add(a); }
-        static void RunFrameActions()
+        static void RunFrameActions(Action[] actions)
         {
-            Action[] actions;
-            lock (s_FrameActions) { actions = s_FrameActions.ToArray(); s_FrameActions.Clear(); }
             foreach (var a in actions)
             {
                 try { a(); } catch (Exception e) { Debug.LogException(e); }
