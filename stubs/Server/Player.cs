@@ -59,6 +59,8 @@ namespace Server
             playerId = "p" + number;
             name = channelType == GUEST ? null : userName;
             inviteCode = "I" + number;
+            if (guideId > 0)
+                GameServer.GiveGuide(this);
         }
     }
 }

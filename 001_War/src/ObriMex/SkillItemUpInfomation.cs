@@ -131,6 +131,10 @@ namespace ObriMex
                 a.mainPannel.UpdateGold();
                 a.mainPannel.UpdateDiamond();
             }
+            SkillItemUpSuccessInfomation successUI = Instantiate(Resources.Load<SkillItemUpSuccessInfomation>("UI/NewObriMex/PanelSkillItemUpSuccessInfomation"));
+            successUI.skillPropsItem = skillPropsItem;
+            successUI.skillItemUpInfomation = this;
+            successUI.transform.SetParent(GameRoot.instance.uiRoot.GetChild(CommStaticVariable.PopUp_FourthHierarchy), false);
         }
 
         /// <summary>
