@@ -46,7 +46,8 @@ namespace War.Tests
         }
 
         /// <summary>Job 20: a guest names itself on the name panel, its login data start the guide battle, where it darts, fires its
-        /// hero skill, picks up the item and hits the ant with it, beats the ant, calls the boss from two flowers and goes home.</summary>
+        /// hero skill, picks up the item and hits the ant with it, beats the ant, calls the boss from two flowers and goes home; there
+        /// it is led through the home steps to the guide's end, which a second login doesn't start again.</summary>
         [Fact]
         public void AGuestNamedStartsTheGuideBattle()
         {
@@ -85,6 +86,25 @@ namespace War.Tests
                 Assert.IsType<Home.HomeSystem>(root.currentGameState);
                 Assert.Equal(2, Act(server, UnityEngine.SystemInfo.deviceUniqueIdentifier, new InitGameDataRequest(), "111111")
                     .OfType<InitGameDataResponse>().Single().guideId);
+                // Home: the guide's hero and an item skill levelled up, the talents, the battle rules and the match opened.
+                const string HERO = "Layer1/PanelOneHeroUINew(Clone)", PACK = "Layer1/Panel_SkillPack(Clone)";
+                Run(root, "click " + HOME + "/PanelFooterUI(Clone)/ArrayList3", "wait 1", "click Layer1/PanelHeroUINew(Clone)/scrollRoleItem/mafeng OnClick",
+                    "wait 1", "click " + HERO + " OnClickGreen", "wait 1", "click " + HERO + " OnClickGreen", "wait 2",
+                    "click Layer4/PanelHeadUI(Clone) OnClickBackMain", "wait 1", "click " + HOME + "/PanelFooterUI(Clone)/ArrayList2", "wait 1",
+                    "click " + PACK + " onItemUpOkClick", "wait 1", "click Layer4/PanelSkillItemUpSuccessInfomation(Clone) onBackClick", "wait 1",
+                    "click " + PACK + " onBackClick", "wait 1", "click " + HOME + "/Obj_RoleMain/HomeRoleCardCellItem(Clone)/Btn_Talent", "wait 1",
+                    "click Layer4/TalentInfoUIPanel(Clone) OnClickClose", "wait 1", "click " + HOME + "/Btn_Chanage/Img_Tip", "wait 1",
+                    "click Layer4/PlayInfo1UiWindow(Clone) OnClickClose", "wait 1", "click " + HOME + "/Btn_Battle", "wait 1");
+                Assert.Equal(2, root.gamePlayer.heroManager.HeroMap["4"].level);
+                Assert.Equal(2, root.gamePlayer.itemManager.ItemSkillMap["201"].Level);
+                Assert.Null(BeginnerGuide.GuideSystem.instance);
+                // Logged in again, the guide that the stand-in holds done doesn't start.
+                shown = Run(root, "click Layer5/MatchPanelNew(Clone)/Btn_Cancel", "wait 1", "click Layer4/PanelHeadUI(Clone) onButtonIntercalateClick",
+                    "wait 1", "click Layer1/HomeSettingUIWidget(Clone) OnExitLogin", "wait 2", "click " + LOGIN + " OnQuickLoginClick", "wait 1",
+                    "click " + LOGIN + " OnEnterGame", "wait 3", "show");
+                Assert.Equal((int)BeginnerGuide.GuideSystem.Step.Num, root.gamePlayer.guideStep);
+                Assert.Contains(HOME, shown);
+                Assert.DoesNotContain("Tteaching", shown);
             }
             finally
             {
