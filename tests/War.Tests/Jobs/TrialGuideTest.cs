@@ -90,11 +90,14 @@ namespace War.Tests
                 const string HERO = "Layer1/PanelOneHeroUINew(Clone)", PACK = "Layer1/Panel_SkillPack(Clone)";
                 Run(root, "click " + HOME + "/PanelFooterUI(Clone)/ArrayList3", "wait 1", "click Layer1/PanelHeroUINew(Clone)/scrollRoleItem/mafeng OnClick",
                     "wait 1", "click " + HERO + " OnClickGreen", "wait 1", "click " + HERO + " OnClickGreen", "wait 2",
-                    "click Layer4/PanelHeadUI(Clone) OnClickBackMain", "wait 1", "click " + HOME + "/PanelFooterUI(Clone)/ArrayList2", "wait 1",
-                    "click " + PACK + " onItemUpOkClick", "wait 1", "click Layer4/PanelSkillItemUpSuccessInfomation(Clone) onBackClick", "wait 1",
-                    "click " + PACK + " onBackClick", "wait 1", "click " + HOME + "/Obj_RoleMain/HomeRoleCardCellItem(Clone)/Btn_Talent", "wait 1",
-                    "click Layer4/TalentInfoUIPanel(Clone) OnClickClose", "wait 1", "click " + HOME + "/Btn_Chanage/Img_Tip", "wait 1",
-                    "click Layer4/PlayInfo1UiWindow(Clone) OnClickClose", "wait 1", "click " + HOME + "/Btn_Battle", "wait 1");
+                    "click Layer4/PanelHeadUI(Clone) OnClickBackMain", "wait 1");
+                // The item step points at the home's footer, the battle's damage numbers gone.
+                Assert.Contains("uiTalkText  text=\"" + root.languageController.GetStringById(1100015) + "\"", Run(root, "show"));
+                Run(root, "click " + HOME + "/PanelFooterUI(Clone)/ArrayList2", "wait 1", "click " + PACK + " onItemUpOkClick", "wait 1",
+                    "click Layer4/PanelSkillItemUpSuccessInfomation(Clone) onBackClick", "wait 1", "click " + PACK + " onBackClick", "wait 1",
+                    "click " + HOME + "/Obj_RoleMain/HomeRoleCardCellItem(Clone)/Btn_Talent", "wait 1", "click Layer4/TalentInfoUIPanel(Clone) OnClickClose",
+                    "wait 1", "click " + HOME + "/Btn_Chanage/Img_Tip", "wait 1", "click Layer4/PlayInfo1UiWindow(Clone) OnClickClose", "wait 1",
+                    "click " + HOME + "/Btn_Battle", "wait 1");
                 Assert.Equal(2, root.gamePlayer.heroManager.HeroMap["4"].level);
                 Assert.Equal(2, root.gamePlayer.itemManager.ItemSkillMap["201"].Level);
                 Assert.Null(BeginnerGuide.GuideSystem.instance);

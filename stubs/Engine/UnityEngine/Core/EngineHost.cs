@@ -148,7 +148,7 @@ namespace UnityEngine
             mb.m_OnEnableCalled = false;
             SendMessageTo(mb, "OnDisable");
         }
-        static void RunStarts()
+        internal static void RunStarts()
         {
             while (s_StartQueue.Count > 0)
             {
