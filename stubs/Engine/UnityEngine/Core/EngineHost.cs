@@ -148,7 +148,7 @@ namespace UnityEngine
             mb.m_OnEnableCalled = false;
             SendMessageTo(mb, "OnDisable");
         }
-        internal static void RunStarts()
+        static void RunStarts()
         {
             while (s_StartQueue.Count > 0)
             {

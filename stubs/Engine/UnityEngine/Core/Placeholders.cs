@@ -204,8 +204,6 @@ namespace UnityEngine
                 EngineHost.Post(() =>
                 {
                     if (!Object.IsAlive(go) || !go.activeInHierarchy) return;
-                    // as in the engine, the scripts made this frame have started before an animation event comes
-                    EngineHost.RunStarts();
                     foreach (var c in go.m_Components.ToArray()) if (c is MonoBehaviour) EngineHost.SendMessageTo(c, method);
                 });
             }
