@@ -91,7 +91,7 @@ namespace War.Tests
                 Run(root, "click " + HOME + "/PanelFooterUI(Clone)/ArrayList3", "wait 1", "click Layer1/PanelHeroUINew(Clone)/scrollRoleItem/mafeng OnClick",
                     "wait 1", "click " + HERO + " OnClickGreen", "wait 1", "click " + HERO + " OnClickGreen", "wait 2",
                     "click Layer4/PanelHeadUI(Clone) OnClickBackMain", "wait 1");
-                // The item step points at the home's footer, the battle's damage numbers gone.
+                // The item step starts: its talk points at the footer's items.
                 Assert.Contains("uiTalkText  text=\"" + root.languageController.GetStringById(1100015) + "\"", Run(root, "show"));
                 Run(root, "click " + HOME + "/PanelFooterUI(Clone)/ArrayList2", "wait 1", "click " + PACK + " onItemUpOkClick", "wait 1",
                     "click Layer4/PanelSkillItemUpSuccessInfomation(Clone) onBackClick", "wait 1", "click " + PACK + " onBackClick", "wait 1",
