@@ -10,14 +10,13 @@ using com.zentalia.message.general;
 using com.zentalia.message.pvp;
 using SMessage;
 using Xunit;
+using static War.Tests.Game;
 
 namespace War.Tests
 {
     [Collection("GameRoot"), FreshWorld]
     public class RoomsBattleTest
     {
-        static string Run(GameRoot root, params string[] commands) => Game.Run(root, commands);
-
         [Fact]
         public void HomeMatchesAndQuits()
         {

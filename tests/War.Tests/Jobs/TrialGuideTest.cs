@@ -21,9 +21,8 @@ namespace War.Tests
             {
                 server.Start();
                 GameRoot root = Boot(server);
-                Run(root, "wait 1", "set " + LOGIN + "/inputFieldUsername trier1", "set " + LOGIN + "/inputFieldPassWord secret1",
-                    "click " + LOGIN + " OnDetermineLogin", "wait 1", "click " + LOGIN + " OnEnterGame", "wait 2",
-                    "click " + HOME + "/Obj_RoleMain/HomeRoleCardCellItem(Clone) ImgProp1Click", "wait 1",
+                LogIn(root, "trier1");
+                Run(root, "click " + HOME + "/Obj_RoleMain/HomeRoleCardCellItem(Clone) ImgProp1Click", "wait 1",
                     "click Layer1/Panel_SkillPack(Clone) OnClickTry", "wait 6");
                 // The player and three robots; the enemy camp's robots came over and hit the player.
                 WarLogic battle = ((GameWarSystem)root.currentGameState).mainLogic;
