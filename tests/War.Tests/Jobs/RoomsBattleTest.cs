@@ -1,4 +1,4 @@
-// Jobs 12, 15, 18 and 22 from the start: the host's GameRoot logs in, takes an invite, gets ready and matches from home; two accounts' match starts a
+// Jobs 12, 15, 18, 21 and 22 from the start: the host's GameRoot logs in, takes an invite, gets ready and matches from home; two accounts' match starts a
 // battle whose relay frames each player's inputs to all players, in order, and sends a reconnecting player the frames it missed.
 using System;
 using System.Collections.Generic;
@@ -47,20 +47,33 @@ namespace War.Tests
             });
         }
 
-        /// <summary>Job 18 from the start: the host's player fights a relayed player; its attacks reach the other player
-        /// through the relay, it wins, the result shows the balance and the player is back home with it.</summary>
+        /// <summary>Job 18 from the start: the host's player picks up the item beside its start and uses its skill once the
+        /// robots come and hit the relayed player; its attacks reach the other player through the relay, it wins, the result
+        /// shows the balance and the player is back home with it.</summary>
         [Fact]
         public void HomeBattleWonShowsBalanceAndReturnsHome()
         {
             List<object> pushedA = new List<object>();
-            Game.AtHome("duelB", server => Answer(server, LogIn(server, "duelA", pushedA), new BattleMatchRequest()), (server, root, home) =>
+            Server.GameServer.Session a = null;
+            Game.AtHome("duelB", server => a = LogIn(server, "duelA", pushedA), (server, root, home) =>
             {
-                Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1");
-                using UdpClient udpA = Load(root, pushedA);
+                using UdpClient udpA = Match(server, root, a, pushedA);
+                // B's dart, with no one in reach yet.
+                Run(root, "click " + INPUT + " OnSkillAttack 0", "wait 1");
+                // B walks left to the item beside its start (WarConfig/1) and picks it up: the item skill's button.
+                Run(root, "click " + INPUT + " OnDragImageDown 100,100", "click " + INPUT + " OnDragImageDrag 0,100", "wait 4", "click " + INPUT + " OnDragImageUp", "wait 1");
+                Assert.Contains(INPUT + "/Skill2/skillButton2/uiIconImage  sprite=", Run(root, "show"));
+                RobotsHit(root);
+                // Its cooldown over and the robots near, the item skill is used: its button goes.
+                bool used = false;
+                for (int i = 0; i < 10 && !used; i++)
+                    used = !Run(root, "click " + INPUT + "/Skill2/skillButton2 OnButtonPointerDown", "click " + INPUT + "/Skill2/skillButton2 OnButtonPointerUp",
+                        "wait 1", "show").Contains("Skill2/skillButton2");
+                Assert.True(used);
                 string shown = Win(root);
-                // The attack reached the other player through the relay: a frame holds B's input (index 1, skill 1).
+                // The dart reached the other player through the relay: a frame holds B's input (index 0, skill 1).
                 byte[] frame;
-                do frame = Receive(udpA, 1002); while (frame[2] == 0 || frame[3] != 1 || frame[10] != 1);
+                do frame = Receive(udpA, 1002); while (frame[2] == 0 || frame[3] != 0 || frame[10] != 1);
                 Assert.Contains("TxtMesh_Winner  text=\"胜利\"", shown);
                 // The cups won come up after the title.
                 shown = Run(root, "wait 1", "show");
@@ -77,12 +90,18 @@ namespace War.Tests
         public void HomeBattleCountsChallengeTaskClaimed()
         {
             List<object> pushedA = new List<object>();
-            Game.AtHome("questB", server => Answer(server, LogIn(server, "questA", pushedA), new BattleMatchRequest()), (server, root, home) =>
+            Server.GameServer.Session a = null;
+            Game.AtHome("questB", server => a = LogIn(server, "questA", pushedA), (server, root, home) =>
             {
                 const string SLOT = "Layer1/TaskUIPanel(Clone)/taskItemParent/TaskUIItem(Clone)";
                 Assert.Contains("数据不匹配", Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Chanage", "wait 1", "click " + SLOT + " OnClike_Reward", "wait 1", "show"));
-                Run(root, "click Layer1/TaskUIPanel(Clone) onBackClick", "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1");
-                using UdpClient udpA = Load(root, pushedA);
+                Run(root, "click Layer1/TaskUIPanel(Clone) onBackClick");
+                using UdpClient udpA = Match(server, root, a, pushedA);
+                // Job 21: the hero skill, fired once the robots are near, is counted by the battle's quest (ComplicatedCondition 4).
+                RobotsHit(root);
+                string shown = "";
+                for (int i = 0; i < 10 && !shown.Contains("Skill1/skillButton1/uiCDNumber"); i++)
+                    shown = Run(root, "click " + INPUT + "/Skill1/skillButton1 OnButtonPointerDown", "click " + INPUT + "/Skill1/skillButton1 OnButtonPointerUp", "wait 1", "show");
                 Win(root);
                 Run(root, "wait 1");
                 Run(root, EXIT);
@@ -91,6 +110,14 @@ namespace War.Tests
                 // The first one's 100 gold and 5 gems, on the battle's 1100 gold.
                 Run(root, "click " + SLOT + " OnClick", "wait 1");
                 Assert.Equal((1200, 105), (GameRoot.instance.gamePlayer.gold, GameRoot.instance.gamePlayer.diamond));
+                // The liveness task on that quest (LivenessQuest 4) is done and claimed: its 20 liveness and 50 gold.
+                const string LIVENESS = "Layer1/Panel_MainTaskUI(Clone)/Panel_ShowTaskUI/Panel_LivenessTask(Clone)/ScrollContent/Panel_LivenessTaskItem(Clone)";
+                tasks = Run(root, "click Layer1/TaskUIPanel(Clone) onBackClick", "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Task True", "wait 1", "show");
+                const string TITLE = LIVENESS + "/TMP_LivenessTaskTitle  text=\"在战斗中释放英雄技能\"";
+                Assert.Contains(TITLE, tasks);
+                Assert.Contains(LIVENESS + "/Btn_Receive", tasks.Substring(tasks.IndexOf(TITLE)));
+                Run(root, "click " + LIVENESS + "[3] OnClike_Receive", "wait 1");
+                Assert.Equal((20, 1250), (Logic.TaskManager.Single.CurLiveness, GameRoot.instance.gamePlayer.gold));
             });
         }
 
@@ -133,18 +160,42 @@ namespace War.Tests
         static readonly string[] EXIT = { "click Layer3/WarResultNew(Clone)/Obj_ShowWin/Btn_Continue", "wait 8",
             "click Layer3/WarResultNew(Clone)/Obj_ShowDetialInfo/Obj_RightDown/Btn_Exit", "wait 3", "show" };
 
+        const string INPUT = "Layer1/InputUI(Clone)";
+
         /// <summary>The waiting player A enters the battle the host's player matched into and loads on the relay.</summary>
-        static UdpClient Load(GameRoot root, List<object> pushedA)
+        static UdpClient Load(GameRoot root, List<object> pushedA, ushort sid = 1)
         {
             NotifyWarInfoResponse warInfo = (NotifyWarInfoResponse)pushedA.Find(one => one is NotifyWarInfoResponse);
-            UdpClient udpA = Enter(warInfo.port, 1);
+            UdpClient udpA = Enter(warInfo.port, sid);
             Run(root, "wait 1");
             Receive(udpA, 1004);
-            udpA.Send(Segment(new SSidMsg { id = 1005, playerSid = 1 }, 4));
+            udpA.Send(Segment(new SSidMsg { id = 1005, playerSid = sid }, 4));
             return udpA;
         }
 
-        /// <summary>The host's player's common attack (its skill slot 0) until camp 0's player falls: the kill ends the battle.</summary>
+        /// <summary>The host's player matches first (camp 0, with the robots AI3 and AI4), then A (camp 1, sid 2), whose
+        /// match starts the battle; A enters and loads on the relay.</summary>
+        static UdpClient Match(Server.GameServer server, GameRoot root, Server.GameServer.Session a, List<object> pushedA)
+        {
+            Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1");
+            pushedA.AddRange(Answer(server, a, new BattleMatchRequest()));
+            Run(root, "wait 1");
+            UdpClient udpA = Load(root, pushedA, 2);
+            Run(root, "wait 2");
+            return udpA;
+        }
+
+        /// <summary>Until the robots reach A at the other end (WarMode 1's AI): A sends no input and B has hit no one, so A's
+        /// hp falls by their attacks alone.</summary>
+        static void RobotsHit(GameRoot root)
+        {
+            WarPlayer playerA = GameWarSystem.GetMainLogic().GetWarPlayerByIndex(1);
+            for (int i = 0; i < 30 && playerA.hp == playerA.maxHP; i++)
+                Run(root, "wait 1");
+            Assert.True(playerA.hp < playerA.maxHP);
+        }
+
+        /// <summary>The host's player's common attack (its skill slot 0) until the other camp's player falls: the kill ends the battle.</summary>
         static string Win(GameRoot root)
         {
             string shown = "";

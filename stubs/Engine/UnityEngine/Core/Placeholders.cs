@@ -110,7 +110,7 @@ namespace UnityEngine
                 {
                     int eq = item.IndexOf('=');
                     string name = eq < 0 ? item : item.Substring(0, eq);
-                    int dot = eq < 0 ? name.Length : name.LastIndexOf('.');
+                    int open = name.IndexOf('['), dot = eq < 0 ? name.Length : name.LastIndexOf('.', open < 0 ? name.Length - 1 : open);
                     var type = Script(name.Substring(0, Math.Max(dot, 0)));
                     if (type == null) { Debug.LogError("Prefabs.txt: no script " + item + " for " + go.name); continue; }
                     var c = go.Find(type) ?? go.AddComponent(type);
@@ -136,9 +136,23 @@ namespace UnityEngine
         static void Set(Component c, string fieldName, string value)
         {
             FieldInfo f = null;
-            for (var t = c.GetType(); t != null && f == null; t = t.BaseType) f = t.GetField(fieldName, Fields);
+            int open = fieldName.IndexOf('[');
+            for (var t = c.GetType(); t != null && f == null; t = t.BaseType) f = t.GetField(open < 0 ? fieldName : fieldName.Substring(0, open), Fields);
             if (f == null) { Debug.LogError("Prefabs.txt: no field " + c.GetType().Name + "." + fieldName); return; }
             var ft = f.FieldType;
+            if (open >= 0)
+            {
+                // an entry's own field (field[I].sub=VALUE, an entry of a plain serializable class): a value, or values A,B
+                int close = fieldName.IndexOf(']');
+                object entry = ((System.Collections.IList)f.GetValue(c))[int.Parse(fieldName.Substring(open + 1, close - open - 1))];
+                var sf = entry.GetType().GetField(fieldName.Substring(close + 2), Fields);
+                if (!sf.FieldType.IsArray) { sf.SetValue(entry, Value(sf.FieldType, value)); return; }
+                var parts = value.Split(',');
+                var values = Array.CreateInstance(sf.FieldType.GetElementType(), parts.Length);
+                for (int i = 0; i < parts.Length; i++) values.SetValue(Value(values.GetType().GetElementType(), parts[i]), i);
+                sf.SetValue(entry, values);
+                return;
+            }
             if (value.StartsWith("@")) { var at = At(c.m_GameObject.m_Transform.root.gameObject, value.Substring(1)); f.SetValue(c, ft == typeof(GameObject) ? at : at.GetComponent(ft)); return; }
             bool list = ft.IsArray || (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>));
             var et = ft.IsArray ? ft.GetElementType() : list ? ft.GetGenericArguments()[0] : ft;
