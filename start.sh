@@ -11,7 +11,7 @@ export UNITY_PLAYERPREFS="${UNITY_PLAYERPREFS:-$PLAYER_DIR/playerprefs.txt}"
 export UNITY_PERSISTENT_DATA="${UNITY_PERSISTENT_DATA:-$PLAYER_DIR/PersistentData}"
 dotnet build stubs/Server/Server.csproj -nologo -v q || exit 1
 dotnet build Host/Host.csproj -nologo -v q || exit 1
-# A line typed as `server COMMAND` goes to the server's operator (drop USERNAME, stop, start); the others to the host.
+# A line typed as `server COMMAND` goes to the server's operator (drop USERNAME, mail USERNAME ATTACHMENTS TITLE, stop, start); the others to the host.
 OPERATOR="$PLAYER_DIR/operator.$$"
 rm -f "$OPERATOR" && mkfifo "$OPERATOR" || exit 1
 dotnet stubs/Server/bin/Debug/net10.0/Server.dll "$HTTP_PORT" "$TCP_PORT" < "$OPERATOR" &

@@ -136,6 +136,7 @@ public class FriendAddUIItem : MonoBehaviour
             friend.Name = __addFriendMsgInfo.name;
             friend.Head = __addFriendMsgInfo.head;
             friend.CurCup = __addFriendMsgInfo.curCup;
+            friend.Crown_Dan = HomeCommMethod.GetDanId(__addFriendMsgInfo.curCup);
 
             //添加好友到字典
             GameRoot.instance.gamePlayer.friendsManager.FriendInfoMap.Add(__addFriendMsgInfo.playerId, friend);

@@ -1,7 +1,8 @@
 // Stand-in for the game's servers: starts GameServer on 127.0.0.1 and keeps it running until the process is stopped.
 // Usage: Server [httpPort] [tcpPort] [resourceFolder] [noticeFile]; defaults 10011, 10012, no resource files and
 // stubs/Server/Notices.txt (also read from WAR_HTTP_PORT, WAR_TCP_PORT, WAR_RESOURCES and WAR_NOTICES).
-// Typed commands, as an operator's: `drop USERNAME` closes that player's connection; `stop` and `start` the server.
+// Typed commands, as an operator's: `drop USERNAME` closes that player's connection; `mail USERNAME ATTACHMENTS TITLE` sends
+// that player a system mail (attachments comma-separated, as the tables write rewards); `stop` and `start` the server.
 using System;
 using System.Threading;
 
@@ -20,6 +21,12 @@ namespace Server
             {
                 string[] parts = line.Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
                 if (parts.Length == 2 && parts[0] == "drop") server.Drop(parts[1]);
+                else if (parts.Length == 2 && parts[0] == "mail")
+                {
+                    string[] mail = parts[1].Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+                    if (mail.Length < 3 || !server.MailTo(mail[0], mail[2], mail[1].Split(',')))
+                        Console.WriteLine("server: mail USERNAME ATTACHMENTS TITLE (a player the server knows)");
+                }
                 else if (line == "stop") server.Stop();
                 else if (line == "start") server.Start();
             }

@@ -114,6 +114,16 @@ namespace Home
             return icon;
         }
 
+        /// <summary>
+        /// The id of the rank row that the cups reach, as GetDanSprite finds it (below the first row's cups, the first row).
+        /// </summary>
+        public static int GetDanId(int cupNum)
+        {
+            List<RankTable.Config> configs = GameTableManager.instance.GetTable<RankTable>().configs;
+            RankTable.Config reached = configs.FindLast(data => cupNum >= data.cupCount && data.icon != "-1");
+            return (reached ?? configs[0]).id;
+        }
+
 
         /// <summary>
         /// 得到当前玩家等级勋章图片

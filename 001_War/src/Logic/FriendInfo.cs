@@ -11,7 +11,10 @@ namespace Logic
         public string Name { get; set; }
         public string GuildName { get; set; }
         public string Head { get; set; }
-        public string HeadFrame { get; set; }
+        /// <summary>
+        /// No friend message carries a frame: a friend shows the frame a player has before choosing one (the first HeadBoxData row).
+        /// </summary>
+        public string HeadFrame { get; set; } = Table.GameTableManager.instance.GetTable<Table.HeadBoxDataTable>().configs[0].id.ToString();
         public int Level { get; set; }
         public int CurCup { get; set; }
         public int Crown_Dan { get; set; }

@@ -142,6 +142,7 @@ namespace Logic
                 info.PlayerId = item.playerId;
                 info.Name = item.name;
                 info.CurCup = item.curCup;
+                info.Crown_Dan = Home.HomeCommMethod.GetDanId(item.curCup);
                 // The literal string is never empty, so GuildName always ends up "None".
                 if (string.IsNullOrEmpty("/*guildMsg.guildName*/"))
                     info.GuildName = "None";

@@ -322,6 +322,7 @@ namespace Login
                 gamePlayer.skillGroupId1 = msg.skillGroupId;
                 gamePlayer.skillGroupId2 = msg.skillGroupId2;
                 gamePlayer.curCup = msg.curCup;
+                gamePlayer.CurtDan.Level = HomeCommMethod.GetDanId(msg.curCup);
                 gamePlayer.maxCup = msg.maxCup;
                 gamePlayer.rareKey = msg.rareKey;
                 gamePlayer.epicKey = msg.epicKey;

@@ -97,6 +97,19 @@ namespace Server
             }
         }
 
+        /// <summary>
+        /// An operator's system mail to the player with this user name: its title (also its text) and attachments (rewards as the
+        /// tables write them, e.g. currency#gold#500); false for a user name the server doesn't know.
+        /// </summary>
+        public bool MailTo(string userName, string title, params string[] attachs)
+        {
+            Player player;
+            lock (__players) __players.TryGetValue(userName, out player);
+            if (player == null) return false;
+            SendMail(player, null, MailMsgType.SYSTEM, title, title, attachs);
+            return true;
+        }
+
         /// <summary>One player as a friend list shows it: online state, its room (a room of its own: 1 player) and do-not-disturb.</summary>
         private static PlayerFriendMsgInfo FriendMsg(Player one)
         {

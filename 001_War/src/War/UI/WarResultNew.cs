@@ -643,6 +643,7 @@ namespace War.UI
                     tempHeroInfo.cup = __battleFinishResponse.balanceMsgInfo.heroCup;
                     tempHeroInfo.honor = __battleFinishResponse.balanceMsgInfo.heroHonor;
                     GameRoot.instance.gamePlayer.curCup = __battleFinishResponse.balanceMsgInfo.curCup;
+                    GameRoot.instance.gamePlayer.CurtDan.Level = HomeCommMethod.GetDanId(GameRoot.instance.gamePlayer.curCup);
                 }
 
                 __objLeftTop.SetActive(true);

@@ -132,14 +132,21 @@ namespace UnityEngine
         // a serialized field's value from the file: an array or list holds N blank entries, or entries named A,B,... (values,
         // for a list of numbers, enums or strings), or (=>M1,M2) one toggle or button a method, its change or click calling
         // it (=>P/M1: made inside the child P); an engine-object or game-script field holds 1 blank entry, the prefab or asset at a path, or (@CHILD/CHILD) the
-        // object at that path in the same prefab; any other field a value
+        // object at that path in the same prefab (@CHILD/CHILD=>M: its change or click calling M); any other field a value
         static void Set(Component c, string fieldName, string value)
         {
             FieldInfo f = null;
             for (var t = c.GetType(); t != null && f == null; t = t.BaseType) f = t.GetField(fieldName, Fields);
             if (f == null) { Debug.LogError("Prefabs.txt: no field " + c.GetType().Name + "." + fieldName); return; }
             var ft = f.FieldType;
-            if (value.StartsWith("@")) { var at = At(c.m_GameObject.m_Transform.root.gameObject, value.Substring(1)); f.SetValue(c, ft == typeof(GameObject) ? at : at.GetComponent(ft)); return; }
+            if (value.StartsWith("@"))
+            {
+                var path = value.Substring(1).Split("=>");
+                var at = At(c.m_GameObject.m_Transform.root.gameObject, path[0]);
+                f.SetValue(c, ft == typeof(GameObject) ? at : at.GetComponent(ft));
+                if (path.Length > 1) Wire((Object)f.GetValue(c), c, path[1]);
+                return;
+            }
             bool list = ft.IsArray || (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>));
             var et = ft.IsArray ? ft.GetElementType() : list ? ft.GetGenericArguments()[0] : ft;
             bool obj = typeof(Object).IsAssignableFrom(et), wired = value.StartsWith(">"), counted = int.TryParse(value, out int n);
