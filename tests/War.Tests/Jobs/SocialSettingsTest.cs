@@ -67,6 +67,8 @@ namespace War.Tests
                 string box = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Friend True", "wait 1",
                     "click " + HEAD + " onButtonMailClick", "wait 1", "click " + MAILS + " onTouchClickFriend True", "wait 1", "show");
                 Assert.Contains(ROW + "/textPlayerName  text=\"giver1\"", box);
+                // The row shows the friend's rank, the one its cups reach.
+                Assert.Contains(ROW + "/textCrownNum  text=\"1\"", box);
 
                 string extracted = Run(root, "click " + ROW + " OnMailFriendClick", "wait 1",
                     "click " + MAILS + "/objReceiveFriendContent receiveRewards", "wait 5", "show");
@@ -75,6 +77,22 @@ namespace War.Tests
                 // Claiming gives gold back: giver1's mailbox has mailer1's gift.
                 var back = (com.zentalia.message.mail.MailListResponse)Act(server, "giver1", new com.zentalia.message.mail.MailListRequest())[0];
                 Assert.Equal("mailer1", Assert.Single(back.mailInfos).senderName);
+
+                // The operator mails the player twice; the mailbox opened again lists both on its system tab: the first one's gold
+                // is extracted from its page, the second one's claimed with claim-all (a second claim-all finds nothing to claim).
+                Assert.True(server.MailTo("mailer1", "Season reward", "currency#gold#500"));
+                Assert.True(server.MailTo("mailer1", "Weekend gift", "currency#gold#200"));
+                const string SYSTEM = MAILS + "/scroll_System/Panel_MailItem(Clone)";
+                string system = Run(root, "click Layer3/Panel_CommReceiveUI(Clone) OnClick_Close", "click " + MAILS + " OnBack", "wait 1",
+                    "click " + HEAD + " onButtonMailClick", "wait 1", "show");
+                Assert.Contains(SYSTEM + "/title  text=\"Season reward\"", system);
+                Assert.Contains(SYSTEM + "/title  text=\"Weekend gift\"", system);
+                string page = Run(root, "click " + SYSTEM + " OnClick", "wait 1", "click " + MAILS + "/objReceiveContent receiveRewards", "wait 5", "show");
+                Assert.Contains(MAILS + "/objReceiveContent/Panel_addItem/Panel_Item(Clone)/itemCount  text=\"500\"", page);
+                Assert.Contains(HEAD + "/gold  text=\"1600\"", page);
+                string all = Run(root, "click Layer3/Panel_CommReceiveUI(Clone) OnClick_Close", "click " + MAILS + " QuickCollectClick", "wait 5",
+                    "click " + MAILS + " QuickCollectClick", "wait 1", "show");
+                Assert.Contains(HEAD + "/gold  text=\"1800\"", all);
             });
         }
 
@@ -96,6 +114,9 @@ namespace War.Tests
                     "click " + HEAD + " onButtonMailClick", "wait 1", "click " + MAILS + " onTouchClickFriend True", "wait 1",
                     "click " + MAILS + " QuickDeleteFriendClick", "show");
                 Assert.Contains("Text_Msg  text=\"" + Logic.CommMethod.GetStrLanguage(140050) + "\"", unread);
+                // Both friends' rows are listed.
+                foreach (string giver in new[] { "giver2", "giver3" })
+                    Assert.Contains(MAILS + "/scroll_FriendCntent/Panel_MailFriendItem(Clone)/textPlayerName  text=\"" + giver + "\"", unread);
 
                 string claimed = Run(root, "click " + MAILS + " QuickCollectFriendClick", "wait 5", "show");
                 Assert.Contains(HEAD + "/gold  text=\"1200\"", claimed);
@@ -156,7 +177,7 @@ namespace War.Tests
         [Fact]
         public void AnotherPlayersWorldAndPrivateChatReachThePlayerAtHome()
         {
-            AtHome("listener1", new[] { "talker1" }, (server, root) =>
+            AtHome("listener1", new[] { "talker1", "talker2" }, (server, root) =>
             {
                 const string CHAT = "Layer4/ChatUIPanel(Clone)/obj_ChatParent/ChatElsePlayerUIItem(Clone)";
                 Act(server, "talker1", new com.zentalia.message.chat.ChatRequest { type = com.zentalia.message.chat.ChatType.WORLD, content = "hello all" });
@@ -173,6 +194,44 @@ namespace War.Tests
                 string chat = Run(root, "click Layer4/ChatUIPanel(Clone) OnClickClose", "click Layer0/HomeRootPanelNew(Clone)/MainUIChat OnClick_OpenChat",
                     "wait 1", "click Layer2/Panel_Chat(Clone)/Tog_PrivateChat", "wait 1", "show");
                 Assert.Contains("Layer2/Panel_Chat(Clone)/Panel_Content/Panel_PrivateChat(Clone)/Text_OnLineNum  text=\"0/100\"", chat);
+
+                // talker1 and talker2 ask to be friends and the player agrees in the friend panel; talker1 comes online and
+                // speaks again. Opened again, the private tab selects its first friend (talker1, by the friend row's own
+                // toggle), and the lines show each side's rank.
+                const string PRIVATE = "Layer2/Panel_Chat(Clone)/Panel_Content/Panel_PrivateChat(Clone)";
+                const string FRIEND = PRIVATE + "/Panel_FriendList/FriendScrollViewContent/Viewport/Content/TogChat_FriendItem(Clone)";
+                const string WIDGET = "Layer1/FriendUIPanel(Clone)/FriendUIWidget(Clone)";
+                foreach (string talker in new[] { "talker1", "talker2" })
+                    Act(server, talker, new com.zentalia.message.friend.AddFriendRequest { playerId = IdOf(server, talker, "listener1") });
+                var heard = new System.Collections.Generic.List<object>();
+                var online = new Server.GameServer.Session { push = heard.Add };
+                var account = Account(server, "talker1");
+                var login = new com.zentalia.message.general.LoginGameRequest { userId = account.userId, token = account.token };
+                server.Answer(online, (int)login.cmd, Server.GameServer.Write((int)login.cmd, login));
+                // (The player's id looked up by talker2: talker1 stays on its session.)
+                var line = new com.zentalia.message.chat.SecretChatRequest { playerId = IdOf(server, "talker2", "listener1"), content = "friends now" };
+                Run(root, "click Layer2/Panel_Chat(Clone) OnCloseChat", "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList5", "wait 1",
+                    "click " + WIDGET + "/tog_Request", "click " + WIDGET + " OnClickRequest", "wait 1",
+                    "click " + WIDGET + "/obj_Content/FriendAddUIItem(Clone) OnClickConsent", "wait 1",
+                    "click " + WIDGET + "/obj_Content/FriendAddUIItem(Clone) OnClickConsent", "wait 1", "click Layer1/FriendUIPanel(Clone) onBackClick", "wait 1");
+                server.Answer(online, (int)line.cmd, Server.GameServer.Write((int)line.cmd, line));
+                string friends = Run(root, "wait 1", "click Layer0/HomeRootPanelNew(Clone)/MainUIChat OnClick_OpenChat", "wait 1",
+                    "click Layer2/Panel_Chat(Clone)/Tog_PrivateChat", "wait 2", "show");
+                string nl = Environment.NewLine;
+                Assert.Contains(FRIEND + "  toggle=True" + nl + FRIEND + "/Text_Name  text=\"talker1\"", friends);
+                Assert.Contains(FRIEND + "  toggle=False" + nl + FRIEND + "/Text_Name  text=\"talker2\"", friends);
+                Assert.Contains(FRIEND + "/Txt_DanNum  text=\"1\"", friends);
+                Assert.Contains(PRIVATE + "/Text_CardTitle  text=\"" + string.Format(Logic.CommMethod.GetStrLanguage(130605), "talker1") + "\"", friends);
+                Assert.Contains(PRIVATE + "/ScrollView/Viewport/Content/Panel_ChatItem(Clone)/Text_ChatContent  text=\"friends now\"", friends);
+                Assert.Contains(PRIVATE + "/ScrollView/Viewport/Content/Panel_ChatItem(Clone)/TMP_DanLv  text=\"1\"", friends);
+
+                // The player answers (an empty line is refused first); talker1 hears it.
+                string answered = Run(root, "click Layer2/Panel_Chat(Clone) OnClickSend", "show", "set Layer2/Panel_Chat(Clone)/Input_ChatText hi talker",
+                    "click Layer2/Panel_Chat(Clone) OnClickSend", "wait 1", "show");
+                Assert.Contains("Text_Msg  text=\"" + Logic.CommMethod.GetStrLanguage(140014) + "\"", answered);
+                Assert.Contains(PRIVATE + "/ScrollView/Viewport/Content/Panel_ChatItem_Self(Clone)/TMP_DanLv  text=\"1\"", answered);
+                Assert.Equal("hi talker", Assert.Single(heard.FindAll(msg => msg is com.zentalia.message.chat.NotifySecretChatResponse)
+                    .ConvertAll(msg => ((com.zentalia.message.chat.NotifySecretChatResponse)msg).content)));
             });
         }
     }
