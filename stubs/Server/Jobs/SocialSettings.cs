@@ -1,5 +1,6 @@
 // Stand-in for the game server, jobs 8, 9, 10 and 16 (friends, chat, mail, settings): the player's head, frame, VIP hide flag,
-// mailbox, friends, friend applies and shield list as the server keeps them, and the answers computed from them.
+// mailbox (with the operators' system mails), friends, friend applies and shield list as the server keeps them, and the answers
+// computed from them.
 // Other accounts are reached through player.server (the server that keeps the account) and told of what concerns
 // them through player.push (the account's open session; null while offline).
 using System;
