@@ -1,5 +1,6 @@
 // Stand-in for the game server, jobs 8, 9, 10 and 16 (friends, chat, mail, settings): the player's head, frame, VIP hide flag,
-// mailbox, friends, friend applies and shield list as the server keeps them, and the answers computed from them.
+// mailbox (with the operators' system mails), friends, friend applies and shield list as the server keeps them, and the answers
+// computed from them.
 // Other accounts are reached through player.server (the server that keeps the account) and told of what concerns
 // them through player.push (the account's open session; null while offline).
 using System;
@@ -95,6 +96,19 @@ namespace Server
                 to.mails.Add(mail);
                 to.unreadMail++;
             }
+        }
+
+        /// <summary>
+        /// An operator's system mail to the player with this user name: its title (also its text) and attachments (rewards as the
+        /// tables write them, e.g. currency#gold#500); false for a user name the server doesn't know.
+        /// </summary>
+        public bool MailTo(string userName, string title, params string[] attachs)
+        {
+            Player player;
+            lock (__players) __players.TryGetValue(userName, out player);
+            if (player == null) return false;
+            SendMail(player, null, MailMsgType.SYSTEM, title, title, attachs);
+            return true;
         }
 
         /// <summary>One player as a friend list shows it: online state, its room (a room of its own: 1 player) and do-not-disturb.</summary>
