@@ -383,12 +383,20 @@ namespace Server
                 response.winState = group.winState;
                 response.finishReq = finish;
                 Player player = players[sid - 1];
-                response.balanceMsgInfo = Balance(player, group.winState, group.playerInfos.Find(one => one.playerId == player.playerId));
+                WCBattleFinishPlayerInfo mine = group.playerInfos.Find(one => one.playerId == player.playerId);
+                response.balanceMsgInfo = Balance(player, group.winState, mine);
                 player.AddProgress(Player.BATTLE, 1);
                 if (group.winState == 0)
                     player.AddProgress(Player.WIN, 1);
+                player.pkNum++;
+                player.winNum += group.winState == 0 ? 1 : 0;
+                player.killNum += mine != null ? mine.killNum : 0;
+                player.assistNum += mine != null ? mine.assistNum : 0;
+                player.mvpNum += Mvp(finish, warInfo) == player.playerId ? 1 : 0;
                 player.push?.Invoke(response);
-                player.push?.Invoke(Currencies(player));
+                ChangeBalanceResponse balance = Currencies(player);
+                balance.balanceMsgs.exps.Add(new ExpMsgData { type = BalanceMsgType.PLAYER_EXP, level = player.level, exp = player.exp });
+                player.push?.Invoke(balance);
             };
             relay.Start();
             warInfo.port = relay.port;
@@ -399,7 +407,30 @@ namespace Server
         public static readonly int[] RESULT_CUPS = { 10, -5, 0 }, RESULT_GOLD = { 100, 30, 60 }, RESULT_EXP = { 30, 10, 20 };
         public const int KILL_EXP = 5;
 
-        /// <summary>Applies the battle's result to the player: cups (not below 0), gold and exp (levels by PlayerExp).</summary>
+        /// <summary>
+        /// The MVP of a battle's result as the result screen picks it (WarResultNew.ComputeMVP), from what the result carries:
+        /// the best score of kills and assists by deaths, damage rank, multi-kill and battle score; of equal ones, the player
+        /// last in the battle's order (uid).
+        /// </summary>
+        private static string Mvp(WCBattleFinishRequest finish, NotifyWarInfoResponse warInfo)
+        {
+            List<WCBattleFinishPlayerInfo> all = new List<WCBattleFinishPlayerInfo>(finish.groupInfo1.playerInfos);
+            all.AddRange(finish.groupInfo2.playerInfos);
+            List<BattleMemberMessage> members = new List<BattleMemberMessage>(warInfo.groupInfos1.memberInfos);
+            members.AddRange(warInfo.groupInfos2.memberInfos);
+            Func<WCBattleFinishPlayerInfo, double> score = one => Math.Min(Math.Round((one.killNum + one.assistNum) * 1.0 / Math.Max(one.deathNum, 1)), 4)
+                + Math.Floor(4.0 / one.damageRank) + Math.Round(one.maxMultiKill / 2.0) + Math.Min(Math.Round(one.score / 200.0), 3);
+            Func<WCBattleFinishPlayerInfo, int> uid = one => members.Find(member => member.playerId == one.playerId)?.uid ?? 0;
+            WCBattleFinishPlayerInfo best = null;
+            foreach (WCBattleFinishPlayerInfo one in all)
+            {
+                if (best == null || score(one) > score(best) || score(one) == score(best) && uid(one) > uid(best))
+                    best = one;
+            }
+            return best?.playerId;
+        }
+
+        /// <summary>Applies the battle's result to the player: cups (not below 0, to the hero fought with as well, its honor by them), gold and exp (levels by PlayerExp).</summary>
         private static BattleBalanceMsgInfo Balance(Player player, int winState, WCBattleFinishPlayerInfo mine)
         {
             BattleBalanceMsgInfo balance = new BattleBalanceMsgInfo();
@@ -409,6 +440,10 @@ namespace Server
             balance.addExp = RESULT_EXP[result] + KILL_EXP * (mine != null ? mine.killNum : 0);
             player.curCup += balance.addCup;
             player.maxCup = Math.Max(player.maxCup, player.curCup);
+            Player.Hero hero = player.heroes[player.heroId];
+            hero.cup = Math.Max(hero.cup + RESULT_CUPS[result], 0);
+            // The hero's honor rank: one past each of BattleOption's honor cup counts that its cups reach.
+            hero.honor = 1 + Array.FindAll(Table("BattleOption")[0]["honor"].Split(','), cups => hero.cup >= int.Parse(cups)).Length;
             player.gold += balance.medal1;
             player.exp += balance.addExp;
             for (Dictionary<string, string> row = LevelRow(player.level); row != null && LevelRow(player.level + 1) != null && player.exp >= int.Parse(row["exp"]); row = LevelRow(++player.level))
@@ -416,8 +451,8 @@ namespace Server
             balance.curLevel = player.level;
             balance.curExp = player.exp;
             balance.curCup = player.curCup;
-            balance.heroCup = player.curCup;
-            balance.heroHonor = player.heroes[player.heroId].honor;
+            balance.heroCup = hero.cup;
+            balance.heroHonor = hero.honor;
             return balance;
         }
 

@@ -156,7 +156,9 @@ namespace Server
             {
                 int bought;
                 player.activityBought.TryGetValue(row["id"], out bought);
-                response.shopActivity.goodsInfos.Add(new ShopActivityMsgInfo { goodsId = row["id"], buyCount = int.Parse(row["buyTimes"]) - bought, endTime = -1 });
+                // A good with no purchases left is not offered (the client drops its card when the last one is bought).
+                if (bought < int.Parse(row["buyTimes"]))
+                    response.shopActivity.goodsInfos.Add(new ShopActivityMsgInfo { goodsId = row["id"], buyCount = int.Parse(row["buyTimes"]) - bought, endTime = -1 });
             }
             response.shopRefresh = new ShopRefreshMessage();
             response.shopRefresh.refreshTime = (int)(DateTime.Today.AddDays(1) - DateTime.Now).TotalSeconds;
@@ -390,7 +392,8 @@ namespace Server
         #region Job 13: ranking
         /// <summary>
         /// The cup ranking (the players by cups) and a hero's (the players who own it, by its cups), most first, with this
-        /// player's place (1-based; 0 when not listed). Unions are not kept here: their list comes back empty.
+        /// player's place (1-based; 0 when not listed); the team ranking: the teams kept (Teams.cs) by their members' cups,
+        /// with the player's team and its place.
         /// </summary>
         static readonly bool rankListRegistered = On<RankListRequest>(ProtobufMessageCommand.RankListRequest, (player, request, answers) =>
         {
@@ -406,6 +409,20 @@ namespace Server
                 foreach (Player one in players)
                     response.rankInfoList.Add(new PlayerRankMsgInfo { playerId = one.playerId, name = one.name, level = one.level, head = one.picture, cup = cup(one) });
                 response.rank = players.IndexOf(player) + 1;
+            }
+            else
+            {
+                List<UnionRankMsgInfo> unions;
+                lock (player.server.__unions)
+                    unions = player.server.__unions.ConvertAll(UnionInfo).ConvertAll(one => new UnionRankMsgInfo
+                    {
+                        unionId = one.unionId, name = one.name, leaderId = one.leaderId, desc = one.desc, headId = one.headId,
+                        totalCup = one.totalCup, memberNum = one.memberNum, onlineNum = one.onlineNum
+                    });
+                unions.Sort((a, b) => a.totalCup != b.totalCup ? b.totalCup.CompareTo(a.totalCup) : string.CompareOrdinal(a.unionId, b.unionId));
+                response.unionInfoList.AddRange(unions);
+                response.myUnionInfo = unions.Find(one => one.unionId == player.union?.unionId);
+                response.rank = unions.IndexOf(response.myUnionInfo) + 1;
             }
             answers.Add(response);
         });
