@@ -1,6 +1,6 @@
 // Jobs 4, 13, 16 and 22 from the start: the host's GameRoot logs in against the server stand-in and reaches home, whose red
-// dots and marquee show what the server keeps and pushes; the ranking lists the players, a head picked on the road of honor
-// shows on the top bar, and after a dropped link the client reconnects and home goes on.
+// dots and marquee show what the server keeps and pushes; the ranking lists the players and the teams, a head picked on the
+// road of honor shows on the top bar, and after a dropped link the client reconnects and home goes on.
 using System;
 using System.IO;
 using Xunit;
@@ -46,8 +46,12 @@ namespace War.Tests
         [Fact]
         public void TheRankingListsThePlayersByCupsAndByHero()
         {
-            // Both own the first hero and have no cups yet: the earlier account comes first.
-            AtHome("ranker1", new[] { "rival1", "ranker1" }, null, (server, root, home) =>
+            // Both own the first hero and have no cups yet: the earlier account comes first. Each leads a team of its own.
+            AtHome("ranker1", new[] { "rival1", "ranker1" }, server =>
+            {
+                Act(server, "rival1", new com.zentalia.message.friend.CreateUnionRequest { name = "Tigers", headId = "1", addType = com.zentalia.message.friend.UnionAddType.FREEDOM });
+                Act(server, "ranker1", new com.zentalia.message.friend.CreateUnionRequest { name = "Lions", headId = "1", addType = com.zentalia.message.friend.UnionAddType.FREEDOM });
+            }, (server, root, home) =>
             {
                 const string RANKING = "Layer1/Panel_Ranking(Clone)";
                 string cups = Run(root, "click " + HOME + "/PanelFooterUI(Clone) OnValueCheanged_Ranking True", "wait 2", "show");
@@ -57,6 +61,12 @@ namespace War.Tests
                 string hero = Run(root, "click " + RANKING + " OnClickHero", "wait 2", "show");
                 rival = hero.IndexOf(RANKING + "/HeroTopUIWidget(Clone)/obj_ContentTop/HeroTopUIItem(Clone)/txt_Name  text=\"rival1\"");
                 Assert.True(rival >= 0 && hero.IndexOf("/HeroTopUIItem(Clone)/txt_Name  text=\"ranker1\"") > rival);
+                // The team tab: both teams, no cups yet, the earlier first; the player's own team in second place.
+                string teams = Run(root, "click " + RANKING + " OnClickTeam", "wait 2", "show");
+                int tigers = teams.IndexOf(RANKING + "/CupTopUIWidget(Clone)/obj_Content/TeamUIItem(Clone)/txt_Name  text=\"Tigers\"");
+                Assert.True(tigers >= 0 && teams.IndexOf("/TeamUIItem(Clone)/txt_Name  text=\"Lions\"") > tigers);
+                Assert.Contains(RANKING + "/CupTopUIWidget(Clone)/txt_TeamName  text=\"Lions\"", teams);
+                Assert.Contains(RANKING + "/CupTopUIWidget(Clone)/txt_Index  text=\"2\"", teams);
             });
         }
 

@@ -2,6 +2,7 @@
 // battle whose relay frames each player's inputs to all players, in order, and sends a reconnecting player the frames it missed.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
@@ -48,7 +49,8 @@ namespace War.Tests
         }
 
         /// <summary>Job 18 from the start: the host's player fights a relayed player; its attacks reach the other player
-        /// through the relay, it wins, the result shows the balance and the player is back home with it.</summary>
+        /// through the relay, it wins, the result shows the balance and the player is back home with it, counted on the road of
+        /// honor and the hero ranking.</summary>
         [Fact]
         public void HomeBattleWonShowsBalanceAndReturnsHome()
         {
@@ -65,9 +67,23 @@ namespace War.Tests
                 // The cups won come up after the title.
                 shown = Run(root, "wait 1", "show");
                 Assert.Contains("TxtMesh_ShowWinAddNum  text=\"10\"", shown);
-                // Past the result's details, exit (40050) takes the player home with the balance applied.
-                Assert.Contains("HomeRootPanelNew", Run(root, EXIT));
+                // Past the result's details, exit (40050) takes the player home with the balance applied: a win's exp and its
+                // kill's, and the hero fought with has the cups (honor 2 at BattleOption's first 10).
+                string back = Run(root, EXIT);
+                Assert.Contains("HomeRootPanelNew(Clone)/PanelTopUI(Clone)/textNumExp  text=\"35 / 100\"", back);
+                Assert.Contains("HomeRoleCardCellItem(Clone)/Obj_Honor/TxtMesh_HonorNum  text=\"10\"", back);
+                Assert.Contains("HomeRoleCardCellItem(Clone)/Obj_Honor/Honor_Icon/TxtMesh_HonorLv  text=\"2\"", back);
                 Assert.Equal((10, 1100), (GameRoot.instance.gamePlayer.curCup, GameRoot.instance.gamePlayer.gold));
+                // The road of honor counts the battle: won, the MVP, one kill.
+                const string STATS = "Layer1/RoadToHonorPanel(Clone)/Scroll View/Viewport/Obj_Content/PlayerStatisticsInfoWidget(Clone)/Down/Bg/Obj_Content/StatisticsCellItem(Clone)/TxtMeshPro_Content  text=";
+                string road = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelTopUI(Clone) OnHeadClick", "wait 1", "show");
+                Assert.Equal(new[] { "1", "100%", "0", "1", "1", "0" }, road.Split('\n').Where(line => line.StartsWith(STATS)).Select(line => line.Substring(STATS.Length).Trim('"')));
+                // The ranking's hero tab: the player's hero, with its cups, first, above the other account's.
+                string hero = Run(root, "click Layer1/RoadToHonorPanel(Clone)/Btn_Close", "wait 1", "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Ranking True",
+                    "wait 2", "click Layer1/Panel_Ranking(Clone) OnClickHero", "wait 2", "show");
+                int mine = hero.IndexOf("/HeroTopUIItem(Clone)/txt_Name  text=\"duelB\"");
+                Assert.True(mine >= 0 && hero.IndexOf("/HeroTopUIItem(Clone)/txt_Top  text=\"2\"") > mine);
+                Assert.Contains("/HeroTopUIItem(Clone)/txt_Cup  text=\"10\"", hero);
             });
         }
 

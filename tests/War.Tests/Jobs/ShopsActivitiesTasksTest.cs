@@ -49,16 +49,17 @@ namespace War.Tests
         }
 
         [Fact]
-        public void LimitedGoodBoughtTwiceIsRefused()
+        public void LimitedGoodBoughtIsNotOfferedAgain()
         {
             AtHome("shopper2", (server, root) =>
             {
-                // The box can be bought once: its card goes, and from the mall opened again the second purchase is refused.
+                // The box can be bought once: its card goes, and the mall opened again doesn't offer it.
                 string[] buyBox = { "click " + MALL + "/obj_ResourceBox/MallBoxUIItem(Clone) OnClick", "wait 0.5", "click Layer4/MallReconfirmUIWindow(Clone) OnClickBuy", "wait 1" };
                 Run(root, "click Layer4/PanelHeadUI(Clone) OnButtonGoldClick", "wait 1");
                 Assert.DoesNotContain(MALL + "/obj_ResourceBox/MallBoxUIItem", Run(root, buyBox.Concat(new[] { "show" }).ToArray()));
-                Run(root, "click " + MALL + " OnBackClick", "wait 1", "click Layer4/PanelHeadUI(Clone) OnButtonGoldClick", "wait 1");
-                Assert.Contains("已达购买上限", Run(root, buyBox.Concat(new[] { "show" }).ToArray()));
+                string again = Run(root, "click " + MALL + " OnBackClick", "wait 1", "click Layer4/PanelHeadUI(Clone) OnButtonGoldClick", "wait 1", "show");
+                Assert.DoesNotContain(MALL + "/obj_ResourceBox/MallBoxUIItem", again);
+                Assert.Contains(MALL + "/obj_Tehui/MallActivityUIItem", again);
                 Assert.Equal(80, GameRoot.instance.gamePlayer.diamond);
             });
         }
@@ -122,6 +123,7 @@ namespace War.Tests
                 Run(root, "click Layer1/TaskUIPanel(Clone) onBackClick", "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Task True", "wait 1",
                     "click Layer1/Panel_MainTaskUI(Clone)/Panel_ShowTaskUI/Panel_LivenessTask(Clone)/ScrollContent/Panel_LivenessTaskItem(Clone) OnClike_Receive", "wait 1");
                 Assert.Equal(20, Logic.TaskManager.Single.CurLiveness);
+                Assert.Contains("Panel_LivenessTask(Clone)/CurLivenessNumText  text=\"20\"", Run(root, "show"));
                 Assert.Equal(1050, GameRoot.instance.gamePlayer.gold);
             });
         }
