@@ -367,7 +367,7 @@ namespace Server
             answers.Add(response);
         });
 
-        /// <summary>Another player's details: level, cups, heroes.</summary>
+        /// <summary>Another player's details: level, cups, battle counters (as on the road of honor), heroes.</summary>
         static readonly bool playerDetailsRegistered = On<PlayerDetailsRequest>(ProtobufMessageCommand.PlayerDetailsRequest, (player, request, answers) =>
         {
             PlayerDetailsResponse response = new PlayerDetailsResponse();
@@ -384,12 +384,18 @@ namespace Server
                 info.exp = one.exp;
                 info.curCup = one.curCup;
                 info.maxCup = one.maxCup;
+                MyWayResponse way = MyWay(one);
+                info.pkNum = way.pkNum;
+                info.winRate = way.winRate;
+                info.mvpNum = way.mvpNum;
+                info.killNum = way.killNum;
+                info.assistNum = way.assistNum;
                 info.unionId = one.union?.unionId;
                 info.unionName = one.union?.name;
                 info.unionHead = one.union?.headId;
                 info.untionTitle = one.unionTitle;
                 foreach (Player.Hero hero in one.heroes.Values)
-                    info.heroInfos.Add(new MemberHeroMsgInfo { heroId = hero.id, skin = hero.skin, level = hero.level, honor = hero.honor });
+                    info.heroInfos.Add(new MemberHeroMsgInfo { heroId = hero.id, skin = hero.skin, level = hero.level, honor = hero.honor, cup = hero.cup });
                 response.friendInfos = info;
             }
             answers.Add(response);
