@@ -445,10 +445,9 @@ namespace Server
             response.headList.AddRange(player.headList);
             response.headBoxList.AddRange(player.headBoxList);
             UnionLogin(player, response);
-            // The player starts alone in a room of its own, on its chosen war mode.
-            response.roomInfo = new RoomMsgInfo();
-            response.roomInfo.leaderId = player.playerId;
-            response.roomInfo.warModeId = player.warModeId;
+            // The player comes back to the room it is in (alone, a room of its own on its chosen war mode), not ready.
+            response.roomInfo = RoomInfo(RoomOf(player), player);
+            ChangeReady(player, false);
             return response;
         }
         #endregion
@@ -459,10 +458,11 @@ namespace Server
             return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
         }
 
-        /// <summary>The id a message goes under is its cmd, as the client sends (int)request.cmd.</summary>
+        /// <summary>The id a message goes under is its cmd (a property, or a field where the class has one), as the client sends (int)request.cmd.</summary>
         private static int CommandOf(object msg)
         {
-            return (int)(ProtobufMessageCommand)msg.GetType().GetProperty("cmd").GetValue(msg);
+            Type type = msg.GetType();
+            return (int)(ProtobufMessageCommand)(type.GetProperty("cmd")?.GetValue(msg) ?? type.GetField("cmd").GetValue(msg));
         }
 
         /// <summary>Reads the body after the 4-byte message id.</summary>

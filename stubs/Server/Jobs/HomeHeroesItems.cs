@@ -113,7 +113,7 @@ namespace Server
             return hero;
         }
 
-        /// <summary>The player goes with an owned hero, in its own skin, the one it wears or one of its skins bought.</summary>
+        /// <summary>The player goes with an owned hero, in its own skin, the one it wears or one of its skins bought; its room is told.</summary>
         static readonly bool selectHeroRegistered = On<SelectHeroRequest>(ProtobufMessageCommand.SelectHeroRequest, (player, request, answers) =>
         {
             SelectHeroResponse response = new SelectHeroResponse();
@@ -127,6 +127,8 @@ namespace Server
             {
                 player.heroId = hero.id;
                 hero.skin = request.skinId;
+                // The room's other members see the hero the player goes with.
+                Tell(RoomOf(player), player, new NotifySelectHeroResponse { playerId = player.playerId, heroInfo = MemberInfo(player).heroInfo });
             }
             answers.Add(response);
         });

@@ -26,6 +26,8 @@ namespace Server
         public bool ready;
         /// <summary>The room of the last invite this player got.</summary>
         public Room invitedTo;
+        /// <summary>The room this player last asked to join.</summary>
+        public Room beggedTo;
         /// <summary>Asked for a rematch on the result screen.</summary>
         public bool again;
     }
@@ -166,15 +168,69 @@ namespace Server
 
         static readonly bool feedbackInviteRegistered = On<FeedbackInviteRequest>(ProtobufMessageCommand.FeedbackInviteRequest, (player, request, answers) =>
         {
-            // Taking the invite enters the inviter's room as EnterRoomRequest does; turning it down forgets the invite.
+            // Taking the invite enters the inviter's room as EnterRoomRequest does; turning it down forgets the invite and tells the inviter.
             Room room = player.invitedTo;
-            if (room != null && room.players.Exists(one => one.playerId == request.inviterId))
+            Player inviter = room == null ? null : room.players.Find(one => one.playerId == request.inviterId);
+            if (inviter != null)
                 player.invitedTo = null;
             else
                 room = null;
             answers.Add(new FeedbackInviteResponse());
             if (request.isAgree)
                 answers.Add(EnterRoom(player, room));
+            else
+                inviter?.push?.Invoke(new NotifyRejectInviteResponse { inviteeId = player.playerId, inviteeName = player.name });
+        });
+
+        /// <summary>The inviter takes its invite back: the invitee, if the invite still stands, is told.</summary>
+        static readonly bool cancelInviteRegistered = On<CancelInviteRequest>(ProtobufMessageCommand.CancelInviteRequest, (player, request, answers) =>
+        {
+            Player invitee = Find(player, request.inviteeId);
+            if (invitee != null && invitee.invitedTo != null && invitee.invitedTo == player.room)
+            {
+                invitee.invitedTo = null;
+                invitee.push?.Invoke(new NotifyCancelInviteResponse());
+            }
+            answers.Add(new CancelInviteResponse());
+        });
+
+        /// <summary>Asking to join a friend's room: the friend is asked, and answers with FeedbackBegEnterRequest.</summary>
+        static readonly bool begEnterRoomRegistered = On<BegEnterRoomRequest>(ProtobufMessageCommand.BegEnterRoomRequest, (player, request, answers) =>
+        {
+            BegEnterRoomResponse response = new BegEnterRoomResponse();
+            Player owner = Find(player, request.playerId);
+            if (owner == null || owner.push == null)
+                response.state = ErrorCode.USER_NOT_EXIST;
+            else if (player.room != null && player.room.players.Count > 1)
+                response.state = ErrorCode.ROOM_IN;
+            else if (RoomOf(owner).players.Count >= ROOM_SIZE)
+                response.state = ErrorCode.ROOM_FULL;
+            else if (owner.room.matching)
+                response.state = ErrorCode.ROOM_MATCHING;
+            else
+            {
+                player.beggedTo = owner.room;
+                owner.push(new NotifyBegEnterRoomResponse { playerId = player.playerId, name = player.name, head = player.picture, cup = player.curCup });
+            }
+            answers.Add(response);
+        });
+
+        /// <summary>The friend asked takes the player into its room (the player gets the room, as on entering), or turns it down.</summary>
+        static readonly bool feedbackBegEnterRegistered = On<FeedbackBegEnterRequest>(ProtobufMessageCommand.FeedbackBegEnterRequest, (player, request, answers) =>
+        {
+            FeedbackBegEnterResponse response = new FeedbackBegEnterResponse();
+            Player asker = Find(player, request.playerId);
+            if (asker == null || asker.beggedTo == null || asker.beggedTo != player.room)
+                response.state = ErrorCode.ROOM_NOT_EXIST;
+            else
+            {
+                asker.beggedTo = null;
+                if (request.isAgree)
+                    asker.push?.Invoke(EnterRoom(asker, player.room));
+                else
+                    asker.push?.Invoke(new NotifyRejectBegEnterResponse { playerId = player.playerId });
+            }
+            answers.Add(response);
         });
 
         static readonly bool enterRoomRegistered = On<EnterRoomRequest>(ProtobufMessageCommand.EnterRoomRequest, (player, request, answers) =>
@@ -235,15 +291,19 @@ namespace Server
             if (room.matching)
                 response.state = ErrorCode.ROOM_MATCHING;
             else
-            {
-                player.ready = request.isReady;
-                NotifyChangeRoomReadyResponse notify = new NotifyChangeRoomReadyResponse();
-                notify.playerId = player.playerId;
-                notify.ready = player.ready;
-                Tell(room, player, notify);
-            }
+                ChangeReady(player, request.isReady);
             answers.Add(response);
         });
+
+        /// <summary>Sets the player's ready flag; the room's other members are told.</summary>
+        private static void ChangeReady(Player player, bool ready)
+        {
+            player.ready = ready;
+            NotifyChangeRoomReadyResponse notify = new NotifyChangeRoomReadyResponse();
+            notify.playerId = player.playerId;
+            notify.ready = ready;
+            Tell(RoomOf(player), player, notify);
+        }
 
         /// <summary>
         /// A room matches once its members other than the leader are ready; the rooms waiting on the same war mode are told
@@ -318,8 +378,11 @@ namespace Server
                     response.state = ErrorCode.ROOM_NOT_IN;
                 else
                 {
+                    // The members' clients clear their ready flags on the quit (HomeRootPanelNew.CancelMatching).
                     matching.Remove(room);
                     room.matching = false;
+                    foreach (Player member in room.players)
+                        member.ready = false;
                 }
             }
             answers.Add(response);

@@ -55,7 +55,7 @@ namespace War.Tests
             Assert.Contains("Layer4/PanelHeadUI(Clone)/gold  text=\"1000\"", shown);
             Assert.Contains("HomeRoleCardCellItem(Clone)/Obj_Honor/Honor_RoleLvBg/TxtMesh_RoleLv  text=\"LV1\"", shown);
             // The last part of home's start: no team yet, so the battle button starts a match.
-            Assert.Contains(HOME + "/Btn_Battle/TxtMeshBattle  text=\"开始匹配\"", shown);
+            Assert.Contains(HOME + "/Btn_Battle/TxtMeshBattle  text=\"匹配\"", shown);
         }
 
         [Fact]
