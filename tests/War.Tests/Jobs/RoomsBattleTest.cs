@@ -1,4 +1,4 @@
-// Jobs 12, 15, 18 and 22 from the start: the host's GameRoot logs in, takes an invite, gets ready and matches from home; two accounts' match starts a
+// Jobs 12, 15, 18 and 22 from the start: the host's GameRoot logs in, takes an invite, gets ready and matches from home, invites a friend; two accounts' match starts a
 // battle whose relay frames each player's inputs to all players, in order, and sends a reconnecting player the frames it missed.
 using System;
 using System.Collections.Generic;
@@ -94,8 +94,8 @@ namespace War.Tests
             });
         }
 
-        /// <summary>Job 15 from the start: the host's player takes a waiting player's invite, gets ready, the room matches as a
-        /// team, then the player leaves the room.</summary>
+        /// <summary>Job 15 from the start: the host's player takes a waiting player's invite, gets ready once the leader goes
+        /// with another hero, the room matches as a team, then the player leaves the room and asks to join it again.</summary>
         [Fact]
         public void HomeAcceptsInviteReadiesMatchesAndLeaves()
         {
@@ -104,9 +104,7 @@ namespace War.Tests
             Game.AtHome("memberB", server =>
             {
                 a = LogIn(server, "leaderA", pushedA);
-                // The leader plays another hero: a teammate on the same hero can't get ready.
                 a.player.heroes["2"] = new Server.Player.Hero { id = "2", skin = "2" };
-                a.player.heroId = "2";
             }, (server, root, home) =>
             {
                 Answer(server, a, new BattleInviteRequest { inviteeId = GameRoot.instance.gamePlayer.playerId });
@@ -116,18 +114,75 @@ namespace War.Tests
                 // In the leader's room: the leader is told, and the member's own room shows the leader.
                 Assert.Contains(pushedA, one => one is NotifyEnterRoomResponse);
                 Assert.Equal(a.player.playerId, GameRoot.instance.gamePlayer.roomMsgInfo.leaderId);
+                // A liveness task's go-to (a new room) is refused while in a team.
+                Assert.Contains("Text_Msg  text=\"已在队伍中\"", Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList8", "wait 1",
+                    "click " + LIVENESS_TASK + "[1] OnClike_GoTo", "wait 1", "show"));
+                Run(root, "click Layer4/PanelHeadUI(Clone) OnClickBackMain", "wait 1");
+                // Both on the first hero: a teammate on the same hero can't get ready. The leader picks another; the room sees it.
+                Assert.Contains("Text_Msg  text=\"队伍中已有相同的英雄\"", Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1", "show"));
+                Answer(server, a, new com.zentalia.message.player.SelectHeroRequest { heroId = "2", skinId = "2" });
+                Assert.Contains("Obj_RoleLeft/HomeRoleCardCellItem(Clone)/Obj_Role/2(Clone)", Run(root, "wait 1", "show"));
                 Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1");
                 Assert.Contains(pushedA, one => one is NotifyChangeRoomReadyResponse notify && notify.ready);
                 // The leader's match takes the whole room: both are told how many wait.
                 Answer(server, a, new BattleMatchRequest());
                 Run(root, "wait 1");
                 Assert.Contains("MatchPanelNew", Run(root, "show"));
+                // Quitting the match clears the members' ready flags, as their screens do.
                 Answer(server, a, new BattleQuitMatchRequest());
+                Assert.DoesNotContain(a.player.room.players, one => one.ready);
+                // The leader logging in again is told the room it is in.
+                List<object> again = Answer(server, LogIn(server, "leaderA", pushedA), new com.zentalia.message.player.InitGameDataRequest());
+                Assert.Equal(GameRoot.instance.gamePlayer.playerId, ((com.zentalia.message.player.InitGameDataResponse)again[0]).roomInfo.playerInfos[0].playerId);
                 Run(root, "wait 1", "click Layer0/HomeRootPanelNew(Clone)/Btn_Exit", "wait 1");
                 Assert.Contains(pushedA, one => one is NotifyExitRoomResponse);
                 Assert.Single(a.player.room.players);
+                // Asking to join the leader's room (40038, as a friend's row sends it): the leader takes the player back in.
+                Logic.RoomManager.Single.BegEnterRoomRequest(a.player.playerId);
+                Run(root, "wait 1");
+                Assert.Contains(pushedA, one => one is NotifyBegEnterRoomResponse);
+                Answer(server, a, new FeedbackBegEnterRequest { playerId = GameRoot.instance.gamePlayer.playerId, isAgree = true });
+                Assert.Contains("Obj_RoleLeft/HomeRoleCardCellItem(Clone)/Obj_Role/2(Clone)", Run(root, "wait 1", "show"));
             });
         }
+
+        /// <summary>Job 15 from the start: the host's player invites a friend, who turns it down: the player is told and invites
+        /// again, then takes the invite back with the row's close; a liveness task of a battle goes to a room of the player's own.</summary>
+        [Fact]
+        public void HomeInviteRefusedInvitedAgainTakenBackAndLivenessCreatesRoom()
+        {
+            List<object> pushedA = new List<object>();
+            Server.GameServer.Session a = null, host = null;
+            Game.AtHome("inviterH", server =>
+            {
+                // Accounts with names (a named login); then friends.
+                Account(server, "inviterH");
+                Account(server, "friendA");
+                host = LogIn(server, "inviterH", new List<object>());
+                a = LogIn(server, "friendA", pushedA);
+                Answer(server, a, new com.zentalia.message.friend.AddFriendRequest { playerId = host.player.playerId });
+                Answer(server, host, new com.zentalia.message.friend.FeedbackAddFriendRequest { playerId = a.player.playerId, agree = true });
+            }, (server, root, home) =>
+            {
+                const string LEFT = "Layer0/HomeRootPanelNew(Clone)/Obj_RoleLeft";
+                string[] invite = { "click " + LEFT + "/Btn_AddLeft", "wait 1",
+                    "click Layer4/ChatUIPanel(Clone)/obj_FriendParent/FriendInvideUIItem(Clone) OnClickInvite", "wait 1", "show" };
+                Assert.Contains(LEFT + "/Obj_AddInfoLeft/InviteInfoUIItem(Clone)/txt_Desc  text=\"已邀请friendA\"", Run(root, invite));
+                Answer(server, a, new FeedbackInviteRequest { inviterId = host.player.playerId, isAgree = false });
+                string refused = Run(root, "wait 1", "show");
+                Assert.Contains("Text_Msg  text=\"对方拒绝了你的组队邀请\"", refused);
+                Assert.DoesNotContain("InviteInfoUIItem", refused);
+                Assert.Contains("InviteInfoUIItem", Run(root, invite));
+                Assert.DoesNotContain("InviteInfoUIItem", Run(root, "click " + LEFT + "/Obj_AddInfoLeft/InviteInfoUIItem(Clone) OnClickClose", "wait 1", "show"));
+                Assert.Contains(pushedA, one => one is NotifyCancelInviteResponse);
+                // LivenessQuest 1 (a battle), goToType 2: a 1V3 room, the player its leader.
+                string room = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList8", "wait 1",
+                    "click " + LIVENESS_TASK + "[1] OnClike_GoTo", "wait 1", "show");
+                Assert.Contains("Layer1/Panel_zuduimoshi(Clone)/TeamItem_List/Child0/Text_Name  text=\"inviterH\"", room);
+            });
+        }
+
+        const string LIVENESS_TASK = "Layer1/Panel_MainTaskUI(Clone)/Panel_ShowTaskUI/Panel_LivenessTask(Clone)/ScrollContent/Panel_LivenessTaskItem(Clone)";
 
         /// <summary>Past the result's title and details, exit (40050) takes the player home; what shows there.</summary>
         static readonly string[] EXIT = { "click Layer3/WarResultNew(Clone)/Obj_ShowWin/Btn_Continue", "wait 8",
