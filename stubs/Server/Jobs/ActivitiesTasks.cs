@@ -323,6 +323,8 @@ namespace Server
             ReceiveAchievementResponse response = new ReceiveAchievementResponse();
             response.state = ClaimTask(player, "Achievement", request.id, "rewardData", ErrorCode.ACHIEVEMENT_RECEIVED, ErrorCode.ACHIEVEMENT_NOT_FINISH);
             ReplyWithKeys(player, response.state, response, answers);
+            // The claim's row waits for a balance, refused or not, to let go of its handler (AchievementChildItem.OnClike_Receive).
+            if (response.state != ErrorCode.SUCCESS) answers.Add(Currencies(player));
         });
         #endregion
     }

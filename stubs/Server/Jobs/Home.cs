@@ -75,7 +75,24 @@ namespace Server
             }
             foreach (MyWayMsgInfo rank in MyWay(player).infos)
                 if (rank.state == 1) redDot.rankIdList.Add(rank.id);
+            // A task of each kind done and unclaimed, a free good or an ad good left in the mall, the first charge's gift
+            // and a month card level to claim; the medals for the month card button.
+            redDot.livenessQuest = Claimable(player, "LivenessQuest");
+            redDot.levelQuest = Claimable(player, "GrowQuest");
+            redDot.achievementQuest = Claimable(player, "Achievement");
+            redDot.firstCharge = FirstChargeInfo(player).state == 1;
+            redDot.shopFreeGoods = RefreshGoods(player).Exists(good => good.buyCount > 0 && int.Parse(good.price.Split('#')[2]) <= 0);
+            redDot.shopAd = Table("ShopActivity").Exists(row => row["getWay"] == "2"
+                && (!player.activityBought.TryGetValue(row["id"], out int bought) || bought < int.Parse(row["buyTimes"])));
+            redDot.monthCard = MonthQuests(player).freeMedals.Exists(level => level.state == 1);
+            redDot.monthCardValue = player.medal;
             return redDot;
+        }
+
+        /// <summary>Whether a task of this table (its finishCondition met) waits to be claimed.</summary>
+        private static bool Claimable(Player player, string table)
+        {
+            return Table(table).Exists(row => TaskState(player, table + "#" + row["id"], row["finishCondition"], out int num) == 1);
         }
 
         /// <summary>Each road of honor step: 2 claimed, 1 reached by the player's cups, 0 not yet.</summary>

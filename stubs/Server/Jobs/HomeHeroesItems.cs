@@ -246,7 +246,10 @@ namespace Server
             answers.Add(balance);
         });
 
-        /// <summary>An item skill levels up by spending the exp and gold its Skill row names for its level (-1: the last level).</summary>
+        /// <summary>
+        /// An item skill levels up by spending the exp and gold its Skill row names for its level (-1: the last level). A refusal
+        /// comes with the balance too: the skill panel waits for one to let go of its answer handlers (SkillItemUpInfomation).
+        /// </summary>
         static readonly bool skillUpLevelRegistered = On<SkillUpLevelRequest>(ProtobufMessageCommand.SkillUpLevelRequest, (player, request, answers) =>
         {
             SkillUpLevelResponse response = new SkillUpLevelResponse();
@@ -264,7 +267,11 @@ namespace Server
             else if (player.gold < int.Parse(row["levelUpCoin"]))
                 response.state = ErrorCode.GOLD_NOT_ENOUGH;
             answers.Add(response);
-            if (response.state != ErrorCode.SUCCESS) return;
+            if (response.state != ErrorCode.SUCCESS)
+            {
+                answers.Add(Currencies(player));
+                return;
+            }
             player.gold -= int.Parse(row["levelUpCoin"]);
             skill[1] -= int.Parse(row["levelUpExp"]);
             skill[0]++;

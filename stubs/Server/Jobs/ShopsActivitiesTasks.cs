@@ -384,6 +384,8 @@ namespace Server
                 Give(player, Row("ChallengeTask", quest.id)["rewardDatas"]);
             }
             Reply(player, response.state, response, answers);
+            // The slot waits for a balance, refused or not, to let go of its handler (ChallengeRight.OnClike_Reward).
+            if (response.state != ErrorCode.SUCCESS) answers.Add(Currencies(player));
         });
         #endregion
     

@@ -92,6 +92,12 @@ namespace War.Tests
             const string ITEM = "Layer1/PanelBackPack(Clone)/scrollBoxItem/PanelBoxItem(Clone)";
             const string INFO = "Layer1/PanelBackPack(Clone)/panelBackPackInformation";
             const string RECEIVE = "Layer3/Panel_CommReceiveUI(Clone)";
+            // First an item skill's level-up, refused: its 0 exp fall short of the 20 it needs (the box opened below still shows its popup).
+            const string SKILL = "Layer1/Panel_SkillPack(Clone)/panelSkillItemUpInformation";
+            string refused = Run(root, "click " + HOME + "/PanelFooterUI(Clone)/ArrayList2", "wait 1", "click " + SKILL + " OnClickGreen", "wait 0.5",
+                "click " + SKILL + " OnClickGreen", "wait 1", "show");
+            Assert.Contains("Layer4/Img_Msg(Clone)/Text_Msg  text=\"技能经验不足\"", refused);
+            Run(root, "click Layer1/Panel_SkillPack(Clone) onBackClick", "wait 1");
             string pack = Run(root, "click " + HOME + "/PanelFooterUI(Clone) OnValueCheanged_BackPack true", "wait 1", "show");
             // A new account's backpack: 3 exp potions (the first, selected) and 2 boxes.
             Assert.Contains(INFO + "/textHaveCount  text=\"拥有：3\"", pack);

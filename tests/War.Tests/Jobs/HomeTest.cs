@@ -25,7 +25,7 @@ namespace War.Tests
         }
 
         [Fact]
-        public void HomeShowsAFriendsApplyAndTheOperatorsNotice()
+        public void HomeShowsAFriendsApplyTheUnreadMailsAndTheOperatorsNotice()
         {
             string notices = Path.GetTempFileName();
             File.WriteAllText(notices, "今晚维护\n");
@@ -35,10 +35,15 @@ namespace War.Tests
                 server.noticeSeconds = 1;
                 var found = (com.zentalia.message.friend.FindFriendResponse)Act(server, "fan1", new com.zentalia.message.friend.FindFriendRequest { name = "home1" })[0];
                 Act(server, "fan1", new com.zentalia.message.friend.AddFriendRequest { playerId = found.friendInfos[0].playerId });
+                // Two team mails of the player's own team: the head bar counts them unread.
+                Act(server, "home1", new com.zentalia.message.friend.CreateUnionRequest { name = "Homers", headId = "1" });
+                for (int i = 0; i < 2; i++)
+                    Act(server, "home1", new com.zentalia.message.friend.UnionPublishMailRequest { content = "mail" + i });
             }, (server, root, home) =>
             {
                 Assert.Contains(HOME + "/PanelFooterUI(Clone)/IsApplyFriend_RedDot", home);
                 Assert.Contains(HOME + "/PanelFooterUI(Clone)/txt_FriendNum  text=\"1\"", home);
+                Assert.Contains("Layer4/PanelHeadUI(Clone)/txt_MailNum  text=\"2\"", home);
                 Assert.Contains("WorldMessage(Clone)/textDesc  text=\"今晚维护\"", Run(root, "wait 2", "show"));
             });
         }

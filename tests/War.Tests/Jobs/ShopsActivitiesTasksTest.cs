@@ -118,11 +118,15 @@ namespace War.Tests
                 Assert.Contains(ITEM + "/txt_Describe  text=\"进行中\"", tasks);
                 Assert.Equal(4, tasks.Split(ITEM + "/txt_ResidueTime  text=\"未到时间\"").Length - 1);
 
-                // The liveness tasks: the login one is done; it gives 20 liveness and 50 gold.
-                Run(root, "click Layer1/TaskUIPanel(Clone) onBackClick", "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Task True", "wait 1",
-                    "click Layer1/Panel_MainTaskUI(Clone)/Panel_ShowTaskUI/Panel_LivenessTask(Clone)/ScrollContent/Panel_LivenessTaskItem(Clone) OnClike_Receive", "wait 1");
+                // The liveness tasks: the login one is done (the red dots light its tab); it gives 20 liveness and 50 gold.
+                string liveness = Run(root, "click Layer1/TaskUIPanel(Clone) onBackClick", "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Task True",
+                    "wait 1", "show");
+                Assert.Contains("Layer1/Panel_MainTaskUI(Clone)/LivenessTask_RedDot", liveness);
+                string claimed = Run(root, "click Layer1/Panel_MainTaskUI(Clone)/Panel_ShowTaskUI/Panel_LivenessTask(Clone)/ScrollContent/Panel_LivenessTaskItem(Clone) OnClike_Receive",
+                    "wait 1", "show");
                 Assert.Equal(20, Logic.TaskManager.Single.CurLiveness);
                 Assert.Equal(1050, GameRoot.instance.gamePlayer.gold);
+                Assert.DoesNotContain("LivenessTask_RedDot", claimed);
             });
         }
     }
