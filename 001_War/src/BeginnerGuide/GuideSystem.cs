@@ -70,10 +70,32 @@ namespace BeginnerGuide
                 case Step.MATCH: __currentStep = new MatchGuideStep(this); break;
                 default:
                     // Past the last step the guide is over.
-                    instance = null;
-                    Destroy(gameObject);
+                    __End();
                     break;
             }
+        }
+
+        /// <summary>
+        /// Takes the guide down where it stands (the player leaves for login), its step left unfinished.
+        /// </summary>
+        public static void Stop()
+        {
+            if (instance != null)
+                instance.__End();
+        }
+
+        // The guide's end takes down what the guide put up: its talk, its finger and itself.
+        private void __End()
+        {
+            __currentStep = null;
+            NPCTalkUI talk = PELDENO.UINodeSystem.instance.GetUINode<NPCTalkUI>();
+            if (talk != null)
+                talk.Destroy();
+            GuidePannelAnim finger = PELDENO.UINodeSystem.instance.GetUINode<GuidePannelAnim>();
+            if (finger != null)
+                finger.Destroy();
+            instance = null;
+            Destroy(gameObject);
         }
 
         void Update()

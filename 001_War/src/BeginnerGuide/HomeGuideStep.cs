@@ -17,7 +17,8 @@ namespace BeginnerGuide
             if (!__isEntered)
             {
                 Home.HomeSystem home = GameRoot.instance.currentGameState as Home.HomeSystem;
-                if (home == null || home.mainPannel == null)
+                // Up means its main panel is the first on layer 0 (a login or battle panel left is gone).
+                if (home == null || home.mainPannel == null || GameRoot.instance.uiRoot.GetChild(0).GetChild(0) != home.mainPannel.transform)
                     return false;
                 EnterStep();
             }

@@ -27,6 +27,8 @@ public class LoginSystem : IGameStateSystem
 	public void OnEnter(object parameters)
 	{
 		isCanConnect = false;
+		// A guide left running (a logout mid-guide) doesn't follow into the next account's home.
+		BeginnerGuide.GuideSystem.Stop();
 
 		netMsgMap = new Utils.ProtoMsgFunMap();
 

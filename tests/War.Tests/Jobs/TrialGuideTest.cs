@@ -12,7 +12,8 @@ namespace War.Tests
     {
         const string HOME = "Layer0/HomeRootPanelNew(Clone)";
 
-        /// <summary>Job 19: a trial from the skill pack, whose robots find and hit the player; exit home; then one from hero info.</summary>
+        /// <summary>Job 19: a trial from the skill pack, whose robots find and hit the player and, past a minute, take its item; exit home;
+        /// then one from hero info.</summary>
         [Fact]
         public void TrialsFightRobotsAndExitHome()
         {
@@ -29,6 +30,23 @@ namespace War.Tests
                 WarPlayer player = battle.GetWarPlayerByIndex(0);
                 Assert.Equal(4, battle.warPlayerIndices.Length);
                 Assert.True(player.hp < player.maxHP);
+                // Past the minute a robot has taken the trial's item (a skill of the trial's groups) and hits follow; the frames run to the end.
+                bool itemTaken = false, hitAfter = false;
+                int frames = 0, lastHP = int.MaxValue;
+                battle.endFrameHandler += elapse =>
+                {
+                    int hp = Enumerable.Range(0, 4).Sum(i => battle.GetWarPlayerByIndex(i).hp);
+                    hitAfter |= itemTaken && hp < lastHP;
+                    itemTaken |= Enumerable.Range(1, 3).Any(i => battle.GetWarPlayerByIndex(i).currentSkillItems.Count > 0);
+                    lastHP = hp;
+                    frames++;
+                };
+                Run(root, "wait 60");
+                int framesBefore = frames;
+                Run(root, "wait 4");
+                Assert.True(itemTaken);
+                Assert.True(hitAfter);
+                Assert.True(frames > framesBefore);
                 Run(root, "click Layer3/TrySetting(Clone) OnExitTry", "wait 2");
                 Assert.IsType<Home.HomeSystem>(root.currentGameState);
                 Run(root, "click " + HOME + "/PanelFooterUI(Clone)/ArrayList3", "wait 1",
@@ -46,7 +64,8 @@ namespace War.Tests
 
         /// <summary>Job 20: a guest names itself on the name panel, its login data start the guide battle, where it darts, fires its
         /// hero skill, picks up the item and hits the ant with it, beats the ant, calls the boss from two flowers and goes home; there
-        /// it is led through the home steps to the guide's end, which a second login doesn't start again.</summary>
+        /// it is led through the home steps to the guide's end (logged out at the item step, another account's home clean, resumed
+        /// there), which takes its talk and finger down and a second login doesn't start again.</summary>
         [Fact]
         public void AGuestNamedStartsTheGuideBattle()
         {
@@ -90,13 +109,31 @@ namespace War.Tests
                 Run(root, "click " + HOME + "/PanelFooterUI(Clone)/ArrayList3", "wait 1", "click Layer1/PanelHeroUINew(Clone)/scrollRoleItem/mafeng OnClick",
                     "wait 1", "click " + HERO + " OnClickGreen", "wait 1", "click " + HERO + " OnClickGreen", "wait 2",
                     "click Layer4/PanelHeadUI(Clone) OnClickBackMain", "wait 1");
-                // The item step starts: its talk points at the footer's items.
+                // The item step starts: its talk points at the footer's items, the finger after it.
                 Assert.Contains("uiTalkText  text=\"" + root.languageController.GetStringById(1100015) + "\"", Run(root, "show"));
+                Assert.Contains("Layer5/GuidePannel(Clone)", Run(root, TALK, TALK, "wait 1", "show"));
+                // Logged out there, the next account's home is clean; the guest back resumes at the item step, its talk and finger.
+                const string LOGOUT = "click Layer4/PanelHeadUI(Clone) onButtonIntercalateClick";
+                Run(root, LOGOUT, "wait 1", "click Layer1/HomeSettingUIWidget(Clone) OnExitLogin", "wait 2");
+                shown = LogIn(root, "tester2", "wait 3");
+                Assert.Contains(HOME, shown);
+                Assert.DoesNotMatch("Tteaching|GuidePannel", shown);
+                Assert.Null(BeginnerGuide.GuideSystem.instance);
+                shown = Run(root, LOGOUT, "wait 1", "click Layer1/HomeSettingUIWidget(Clone) OnExitLogin", "wait 2", "click " + LOGIN + " OnQuickLoginClick",
+                    "wait 1", "click " + LOGIN + " OnEnterGame", "wait 3", "show");
+                Assert.Equal("guest1", root.gamePlayer.roleName);
+                Assert.Contains("uiTalkText  text=\"" + root.languageController.GetStringById(1100015) + "\"", shown);
+                Assert.Contains("Layer5/GuidePannel(Clone)", Run(root, TALK, TALK, "wait 1", "show"));
                 Run(root, "click " + HOME + "/PanelFooterUI(Clone)/ArrayList2", "wait 1", "click " + PACK + " onItemUpOkClick", "wait 1",
                     "click Layer4/PanelSkillItemUpSuccessInfomation(Clone) onBackClick", "wait 1", "click " + PACK + " onBackClick", "wait 1",
                     "click " + HOME + "/Obj_RoleMain/HomeRoleCardCellItem(Clone)/Btn_Talent", "wait 1", "click Layer4/TalentInfoUIPanel(Clone) OnClickClose",
                     "wait 1", "click " + HOME + "/Btn_Chanage/Img_Tip", "wait 1", "click Layer4/PlayInfo1UiWindow(Clone) OnClickClose", "wait 1",
-                    "click " + HOME + "/Btn_Battle", "wait 1");
+                    TALK, TALK, "wait 1");
+                // The match step's finger on the battle button; the match opened, the guide ends and takes its talk and finger down.
+                Assert.Contains("Layer5/GuidePannel(Clone)", Run(root, "show"));
+                shown = Run(root, "click " + HOME + "/Btn_Battle", "wait 1", "show");
+                Assert.Contains("Layer5/MatchPanelNew(Clone)", shown);
+                Assert.DoesNotMatch("Tteaching|GuidePannel", shown);
                 Assert.Equal(2, root.gamePlayer.heroManager.HeroMap["4"].level);
                 Assert.Equal(2, root.gamePlayer.itemManager.ItemSkillMap["201"].Level);
                 Assert.Null(BeginnerGuide.GuideSystem.instance);

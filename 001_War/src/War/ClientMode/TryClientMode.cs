@@ -171,6 +171,10 @@ namespace War.ClientMode
                     userInfo.playerId = "ai_" + i;
                     userInfo.robort = true;
                     userInfo.playerName = "AI_" + sid;
+                    // The robots take the trial's item skills too, at level 1 (no level in the map).
+                    userInfo.skillGroup0 = int.Parse(TrySystem.instance.SkillGroupId);
+                    userInfo.skillGroup1 = int.Parse(TrySystem.instance.SkillGroupId2);
+                    userInfo.skillGroupLevelMap = new System.Collections.Generic.Dictionary<int, int>();
                 }
             }
         }
