@@ -1,6 +1,7 @@
 // Stand-in for the game's servers: starts GameServer on 127.0.0.1 and keeps it running until the process is stopped.
-// Usage: Server [httpPort] [tcpPort] [resourceFolder] [noticeFile]; defaults 10011, 10012, no resource files and
-// stubs/Server/Notices.txt (also read from WAR_HTTP_PORT, WAR_TCP_PORT, WAR_RESOURCES and WAR_NOTICES).
+// Usage: Server [httpPort] [tcpPort] [resourceFolder] [noticeFile] [posterFile]; defaults 10011, 10012, no resource files,
+// stubs/Server/Notices.txt and stubs/Server/Posters.txt (also read from WAR_HTTP_PORT, WAR_TCP_PORT, WAR_RESOURCES,
+// WAR_NOTICES and WAR_POSTERS).
 // Typed commands, as an operator's: `drop USERNAME` closes that player's connection; `stop` and `start` the server.
 using System;
 using System.Threading;
@@ -15,6 +16,7 @@ namespace Server
             int tcpPort = int.Parse(Setting(args, 1, "WAR_TCP_PORT", "10012"));
             GameServer server = new GameServer(httpPort, tcpPort, Setting(args, 2, "WAR_RESOURCES", null));
             server.noticeFile = Setting(args, 3, "WAR_NOTICES", "stubs/Server/Notices.txt");
+            server.posterFile = Setting(args, 4, "WAR_POSTERS", "stubs/Server/Posters.txt");
             server.Start();
             for (string line; (line = Console.ReadLine()) != null;)
             {

@@ -1,10 +1,11 @@
 // Stand-in for the game server, jobs 11 and 12 past sign-in, online reward and the challenge list: the seven-day rewards,
-// the limit activities (the Activity table), the posters, the challenge slots' refresh and opening, and the liveness,
+// the limit activities (the Activity table), the posters (the operators', from a plain file), the challenge slots' refresh and opening, and the liveness,
 // growth and achievement tasks, computed from the request, the player kept in memory and the table files of
 // 001_War/Resources/Temp. A task waits on a ComplicatedCondition row: the player's progress on that row's type reaches its
 // value. Entering the game counts one login; a battle's result counts its own (Player.AddProgress).
 using System;
 using System.Collections.Generic;
+using System.IO;
 using com.zentalia.message;
 using com.zentalia.message.activity;
 using com.zentalia.message.player;
@@ -121,10 +122,27 @@ namespace Server
             ReplyWithKeys(player, response.state, response, answers);
         });
 
-        /// <summary>At login, a poster for each login activity with a day still to claim: the sign-in and the seven days.</summary>
-        internal static ActivityPosterListResponse Posters(Player player)
+        /// <summary>
+        /// The operators' poster file, one poster a line: id, image and go-to (LoginAdPanel's linkPostion: 0 none, 1-8), apart
+        /// by spaces; none while null or missing. Each goes as a NORMAL poster (A_TYPE_RECHARGE_ACTIVE, the client's own
+        /// kind, has no number on the wire).
+        /// </summary>
+        public string posterFile;
+
+        /// <summary>
+        /// At login, the operators' posters (read from posterFile each time), then a poster for each login activity with a
+        /// day still to claim: the sign-in and the seven days.
+        /// </summary>
+        internal ActivityPosterListResponse Posters(Player player)
         {
             ActivityPosterListResponse response = new ActivityPosterListResponse();
+            if (posterFile != null && File.Exists(posterFile))
+                foreach (string line in File.ReadAllLines(posterFile))
+                {
+                    string[] fields = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+                    if (fields.Length == 3 && int.TryParse(fields[2], out int link))
+                        response.posterInfos.Add(new ActivityPosterMsgInfo { id = fields[0], type = ActivityType.NORMAL, posterImage = fields[1], linkPostion = link });
+                }
             if (SignInList(player).msgList.Exists(day => day.state != 2))
                 response.posterInfos.Add(new ActivityPosterMsgInfo { id = "SignReward", type = ActivityType.WEEK_LOGIN });
             if (SevenDays(player).msgList.Exists(day => day.state != 2))

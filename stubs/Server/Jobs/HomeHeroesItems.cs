@@ -1,7 +1,7 @@
 // Stand-in for the game server, jobs 4-6 (home, heroes, items): the player's heroes and backpack as the server keeps them,
-// and the answers to a hero's level-up, pick and talents, to the backpack's list, use and sale, and to the item skills'
-// level-up and plan, computed from the game's own tables (001_War/Resources/Temp: Role, HeroExp, ItemProperty, Box, Skill,
-// WarMode, Option).
+// and the answers to a hero's level-up, purchase, pick and talents, to the backpack's list, use and sale, and to the item
+// skills' level-up and plan, computed from the game's own tables (001_War/Resources/Temp: Role, HeroExp, ItemProperty, Box,
+// Skill, WarMode, Option).
 using System;
 using System.Collections.Generic;
 using com.zentalia.message;
@@ -104,6 +104,27 @@ namespace Server
             answers.Add(balance);
         });
 
+        /// <summary>
+        /// A hero tile's purchase: a hero of the Role table (type 0) not owned yet, for its coinPrice in gold or its
+        /// diamondPrice in gems, as the request pays; then owned, in its own skin.
+        /// </summary>
+        static readonly bool payHeroRegistered = On<PayHeroRequest>(ProtobufMessageCommand.PayHeroRequest, (player, request, answers) =>
+        {
+            PayHeroResponse response = new PayHeroResponse();
+            Dictionary<string, string> role = Row("Role", request.dataId);
+            BalanceMsgType paid = request.currencyData == null ? BalanceMsgType.GOLD : request.currencyData.type;
+            if (role == null || role["type"] != "0")
+                response.state = ErrorCode.HERO_NOT_EXIST;
+            else if (player.heroes.ContainsKey(request.dataId))
+                response.state = ErrorCode.HERO_EXIST;
+            else if (paid != BalanceMsgType.GOLD && paid != BalanceMsgType.DIAMOND)
+                response.state = ErrorCode.DATA_NOT_MACTH;
+            else if ((response.state = Pay(player, paid == BalanceMsgType.GOLD ? "currency#gold#" + role["coinPrice"]
+                : "currency#diamond#" + role["diamondPrice"])) == ErrorCode.SUCCESS)
+                Give(player, "hero#" + request.dataId + "#1");
+            Reply(player, response.state, response, answers, "hero#" + request.dataId + "#1");
+        });
+
         /// <summary>A new hero: in its own skin (its Role row's uiRes), with the talents its Role row starts it with.</summary>
         internal static Player.Hero NewHero(string heroId)
         {
@@ -172,7 +193,10 @@ namespace Server
             answers.Add(PackInfo(player));
         });
 
-        /// <summary>Using an item runs its ItemProperty act: "box#BOX#N" opens N of the Box table's row BOX per item used.</summary>
+        /// <summary>
+        /// Using an item runs its ItemProperty act: "box#BOX#N" opens N of the Box table's row BOX per item used;
+        /// "exp#N" (the exp potion) gives the hero the player goes with N exp per item used.
+        /// </summary>
         static readonly bool useItemRegistered = On<UseItemRequest>(ProtobufMessageCommand.UseItemRequest, (player, request, answers) =>
         {
             UseItemResponse response = new UseItemResponse();
@@ -182,14 +206,20 @@ namespace Server
             string[] act = item == null ? null : item["act"].Split('#');
             if (request.num <= 0 || count < request.num)
                 response.state = ErrorCode.ITEM_NOT_ENOUGH;
-            else if (item["canUse"] != "1" || act[0] != "box")
+            else if (item["canUse"] != "1" || (act[0] != "box" && act[0] != "exp"))
                 response.state = ErrorCode.ITEM_NOT_USE;
             answers.Add(response);
             if (response.state != ErrorCode.SUCCESS) return;
             List<string> changed = new List<string> { request.itemId };
             player.items[request.itemId] = count - request.num;
             ChangeBalanceResponse balance = Currencies(player);
-            for (int i = 0; i < request.num * int.Parse(act[2]); i++)
+            Player.Hero hero = player.heroes[player.heroId];
+            if (act[0] == "exp")
+            {
+                hero.exp += request.num * int.Parse(act[1]);
+                balance.balanceMsgs.heroInfos.Add(new HeroMsgData { type = BalanceMsgType.HERO, heroId = hero.id, level = hero.level, exp = hero.exp });
+            }
+            for (int i = 0; act[0] == "box" && i < request.num * int.Parse(act[2]); i++)
                 Open(player, act[1], changed, balance);
             answers.Add(ItemBalance(player, changed, balance));
         });

@@ -71,9 +71,12 @@ namespace War.Tests
             Assert.Contains(INFO + "/txt_SkillName  text=\"搬运\"", info);
             // Level 2 takes 100 exp and 200 gold (HeroExp, quality 1): the player's 150 hero exp (bugExp) covers the 100.
             Assert.Contains(INFO + "/txt_Describe  text=\"可用英雄经验补足\"", info);
+            // Crit: Role.crit 0.05, shown as a percent, and 0.005 more a level.
+            Assert.Contains(INFO + "/txt_CT  text=\"5%\"", info);
             string up = Run(root, "click " + INFO + " OnClickBlue", "click " + INFO + " OnClickGreen", "wait 0.5",
                 "click " + INFO + " OnClickGreen", "wait 1", "show");
             Assert.Contains(INFO + "/textLv  text=\"LV2\"", up);
+            Assert.Contains(INFO + "/txt_CT  text=\"5.5%\"", up);
             Assert.Equal(800, root.gamePlayer.gold);
             Assert.Contains("Layer4/PanelHeadUI(Clone)/hero  text=\"50\"", up);
             // Level 3 takes 200: the 50 left do not cover it, and the client says so.
@@ -110,6 +113,11 @@ namespace War.Tests
             Assert.Contains(ITEM + "/textName  text=\"经验药水\"", end);
             Assert.Equal(20, root.gamePlayer.itemManager.ItemSkillMap["301"].Exp);
             Assert.True(root.gamePlayer.heroManager.HeroMap.ContainsKey("2"));
+            // The box's potion used: its act (exp#100) gives the hero the player goes with 100 exp.
+            string used = Run(root, "click " + ITEM + " OnBoxClick", "click " + INFO + " OnUseClick", "wait 2", "show");
+            Assert.Contains(RECEIVE + "/Panel_ReceiveList/Panel_ReceiveItem(Clone)/Text_Name  text=\"经验\"", used);
+            Assert.Contains(RECEIVE + "/Panel_ReceiveList/Panel_ReceiveItem(Clone)/TMP_Num  text=\"x100\"", used);
+            Assert.Equal(100, root.gamePlayer.heroManager.HeroMap["1"].exp);
         }
 
         [Fact]

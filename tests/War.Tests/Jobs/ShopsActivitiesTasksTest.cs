@@ -1,6 +1,7 @@
 // Jobs 7, 11 and 12 from the start: the host's GameRoot logs in against the server stand-in and reaches home, then
 // the player opens the mall, the sign-in and the tasks; the server computes each answer from the player.
 using System;
+using System.IO;
 using System.Linq;
 using Xunit;
 using static War.Tests.Game;
@@ -83,7 +84,10 @@ namespace War.Tests
         [Fact]
         public void OnlineRewardsPostersAndLimitActivities()
         {
-            AtHome("activist1", (server, root) =>
+            // The operators' poster file: one poster, first, whose go-to (linkPostion 6) opens the heroes.
+            string posterFile = Path.GetTempFileName();
+            File.WriteAllText(posterFile, "heroes Art/Poster/heroes 6\n");
+            Game.AtHome("activist1", server => server.posterFile = posterFile, (server, root, home) =>
             {
                 // The RewardOnline table: 50 gold after 5 minutes online, counting down; the later ones wait.
                 string online = Run(root, "click Layer0/HomeRootPanelNew(Clone)/BtnOnline", "wait 1", "show");
@@ -102,6 +106,22 @@ namespace War.Tests
                 Assert.Contains("Layer1/ActivityUI(Clone)/uiCenterContent/subItemFactory(Clone)/uiProgress  text=\"1/1\"", activity);
                 Run(root, "click Layer1/ActivityUI(Clone)/uiCenterContent/subItemFactory(Clone) OnBtnClick", "wait 1");
                 Assert.Equal(1250, GameRoot.instance.gamePlayer.gold);
+
+                // The operators' poster opens the heroes, whose second tile sells hero 2 (Role.coinPrice 2000): refused at
+                // 1250 gold; bought once the mall has sold 1000 gold.
+                const string TILE = "Layer1/PanelHeroUI(Clone)/scrollRoleItem/PanelRoleItem(Clone)[1]";
+                string heroes = Run(root, "click Layer1/ActivityUI(Clone) OnCloseBtnClick", "wait 1", "click " + POSTERS + "AdItem(Clone)", "wait 1",
+                    "click " + TILE + " OnRoleItemClick", "click " + TILE + " buttonAdvanceHaveClick", "wait 0.5", "show");
+                Assert.Contains("PanelHeroUI(Clone)/scrollRoleItem/PanelRoleItem(Clone)/textName  text=\"蜜蜂\"", heroes);
+                Assert.Contains("Layer3/PanelBuyHero(Clone)/textMoneyCount  text=\"2000\"", heroes);
+                Assert.Contains("Layer4/Img_Msg(Clone)/Text_Msg  text=\"金币不足\"", Run(root, "click Layer3/PanelBuyHero(Clone) OnBuyHeroClick", "wait 1", "show"));
+                string bought = Run(root, "click Layer3/PanelBuyHero(Clone) OnBackClick", "click Layer4/PanelHeadUI(Clone) OnButtonGoldClick", "wait 1",
+                    "click " + MALL + "/obj_ResourceProp1/MallCurrencyUIItem(Clone) OnClick", "wait 1", "click Layer4/MallReconfirmUIWindow(Clone) OnClickBuy", "wait 2",
+                    "click Layer5/CommonRewardPanel(Clone)/Obj_RewardPos/CommonCurrencyOpenUIItem(Clone)/Btn_Touch", "wait 2", "click " + MALL + " OnBackClick", "wait 1",
+                    "click " + TILE + " buttonAdvanceHaveClick", "wait 0.5", "click Layer3/PanelBuyHero(Clone) OnBuyHeroClick", "wait 3", "show");
+                Assert.DoesNotContain("PanelBuyHero", bought);
+                Assert.True(GameRoot.instance.gamePlayer.heroManager.HeroMap.ContainsKey("2"));
+                Assert.Equal(250, GameRoot.instance.gamePlayer.gold);
             });
         }
     
