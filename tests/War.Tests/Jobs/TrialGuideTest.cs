@@ -73,10 +73,11 @@ namespace War.Tests
                     INPUT + " OnDragImageUp", "wait 1", TALK, TALK, "wait 6",
                     INPUT + "/Skill2/skillButton2 OnButtonPointerDown", INPUT + "/Skill2/skillButton2 OnButtonPointerUp", "wait 3");
                 Assert.Contains("uiTalkText  text=\"" + root.languageController.GetStringById(1100006) + "\"", Run(root, "show"));
-                // Darts and the hero skill beat the ant; the two flowers occupied call the boss, who beats the ant again.
+                // Five darts and the hero skill beat the ant (a 5% crit); from there the hero walks up-left to one flower and left to
+                // the other; the two flowers occupied call the boss, who beats the ant again.
                 string[] DART = [INPUT + "/Skill0/skillButton0 OnButtonPointerDown", INPUT + "/Skill0/skillButton0 OnButtonPointerUp", "wait 2"];
                 Run(root, [TALK, .. DART, INPUT + "/Skill1/skillButton1 OnButtonPointerDown", INPUT + "/Skill1/skillButton1 OnButtonPointerUp",
-                    "wait 2", .. DART, .. DART, TALK, "wait 1", INPUT + " OnDragImageDown 100,100", INPUT + " OnDragImageDrag 100,200", "wait 4",
+                    "wait 2", .. DART, .. DART, .. DART, .. DART, TALK, "wait 1", INPUT + " OnDragImageDown 100,100", INPUT + " OnDragImageDrag 21,200", "wait 6",
                     INPUT + " OnDragImageUp", "wait 2", INPUT + " OnDragImageDown 100,100", INPUT + " OnDragImageDrag 0,100", "wait 4",
                     INPUT + " OnDragImageUp", "wait 10"]);
                 Assert.Contains("uiTalkText  text=\"" + root.languageController.GetStringById(1100019) + "\"", Run(root, "show"));
