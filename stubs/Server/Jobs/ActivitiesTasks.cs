@@ -1,8 +1,8 @@
 // Stand-in for the game server, jobs 11 and 12 past sign-in, online reward and the challenge list: the seven-day rewards,
-// the limit activities (the Activity table), the posters (the operators', from a plain file), the challenge slots' refresh and opening, and the liveness,
-// growth and achievement tasks, computed from the request, the player kept in memory and the table files of
-// 001_War/Resources/Temp. A task waits on a ComplicatedCondition row: the player's progress on that row's type reaches its
-// value. Entering the game counts one login; a battle's result counts its own (Player.AddProgress).
+// the limit activities (the Activity table), the posters (the operators' from a plain file), the challenge slots' refresh
+// and opening, and the liveness, growth and achievement tasks, computed from the request, the player kept in memory and
+// the table files of 001_War/Resources/Temp. A task waits on a ComplicatedCondition row: the player's progress on that
+// row's type reaches its value. Entering the game counts one login; a battle's result counts its own (Player.AddProgress).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -141,7 +141,10 @@ namespace Server
                 {
                     string[] fields = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
                     if (fields.Length == 3 && int.TryParse(fields[2], out int link))
-                        response.posterInfos.Add(new ActivityPosterMsgInfo { id = fields[0], type = ActivityType.NORMAL, posterImage = fields[1], linkPostion = link });
+                        response.posterInfos.Add(new ActivityPosterMsgInfo
+                        {
+                            id = fields[0], type = ActivityType.NORMAL, posterImage = fields[1], linkPostion = link
+                        });
                 }
             if (SignInList(player).msgList.Exists(day => day.state != 2))
                 response.posterInfos.Add(new ActivityPosterMsgInfo { id = "SignReward", type = ActivityType.WEEK_LOGIN });

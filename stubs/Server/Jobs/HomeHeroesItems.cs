@@ -213,9 +213,9 @@ namespace Server
             List<string> changed = new List<string> { request.itemId };
             player.items[request.itemId] = count - request.num;
             ChangeBalanceResponse balance = Currencies(player);
-            Player.Hero hero = player.heroes[player.heroId];
             if (act[0] == "exp")
             {
+                Player.Hero hero = player.heroes[player.heroId];
                 hero.exp += request.num * int.Parse(act[1]);
                 balance.balanceMsgs.heroInfos.Add(new HeroMsgData { type = BalanceMsgType.HERO, heroId = hero.id, level = hero.level, exp = hero.exp });
             }
