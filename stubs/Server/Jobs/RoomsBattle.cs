@@ -26,6 +26,8 @@ namespace Server
         public bool ready;
         /// <summary>The room of the last invite this player got.</summary>
         public Room invitedTo;
+        /// <summary>The room this player last asked to join.</summary>
+        public Room beggedTo;
         /// <summary>Asked for a rematch on the result screen.</summary>
         public bool again;
     }
@@ -166,15 +168,69 @@ namespace Server
 
         static readonly bool feedbackInviteRegistered = On<FeedbackInviteRequest>(ProtobufMessageCommand.FeedbackInviteRequest, (player, request, answers) =>
         {
-            // Taking the invite enters the inviter's room as EnterRoomRequest does; turning it down forgets the invite.
+            // Taking the invite enters the inviter's room as EnterRoomRequest does; turning it down forgets the invite and tells the inviter.
             Room room = player.invitedTo;
-            if (room != null && room.players.Exists(one => one.playerId == request.inviterId))
+            Player inviter = room == null ? null : room.players.Find(one => one.playerId == request.inviterId);
+            if (inviter != null)
                 player.invitedTo = null;
             else
                 room = null;
             answers.Add(new FeedbackInviteResponse());
             if (request.isAgree)
                 answers.Add(EnterRoom(player, room));
+            else
+                inviter?.push?.Invoke(new NotifyRejectInviteResponse { inviteeId = player.playerId, inviteeName = player.name });
+        });
+
+        /// <summary>The inviter takes its invite back: the invitee, if the invite still stands, is told.</summary>
+        static readonly bool cancelInviteRegistered = On<CancelInviteRequest>(ProtobufMessageCommand.CancelInviteRequest, (player, request, answers) =>
+        {
+            Player invitee = Find(player, request.inviteeId);
+            if (invitee != null && invitee.invitedTo != null && invitee.invitedTo == player.room)
+            {
+                invitee.invitedTo = null;
+                invitee.push?.Invoke(new NotifyCancelInviteResponse());
+            }
+            answers.Add(new CancelInviteResponse());
+        });
+
+        /// <summary>Asking to join a friend's room: the friend is asked, and answers with FeedbackBegEnterRequest.</summary>
+        static readonly bool begEnterRoomRegistered = On<BegEnterRoomRequest>(ProtobufMessageCommand.BegEnterRoomRequest, (player, request, answers) =>
+        {
+            BegEnterRoomResponse response = new BegEnterRoomResponse();
+            Player owner = Find(player, request.playerId);
+            if (owner == null || owner.push == null)
+                response.state = ErrorCode.USER_NOT_EXIST;
+            else if (player.room != null && player.room.players.Count > 1)
+                response.state = ErrorCode.ROOM_IN;
+            else if (RoomOf(owner).players.Count >= ROOM_SIZE)
+                response.state = ErrorCode.ROOM_FULL;
+            else if (owner.room.matching)
+                response.state = ErrorCode.ROOM_MATCHING;
+            else
+            {
+                player.beggedTo = owner.room;
+                owner.push(new NotifyBegEnterRoomResponse { playerId = player.playerId, name = player.name, head = player.picture, cup = player.curCup });
+            }
+            answers.Add(response);
+        });
+
+        /// <summary>The friend asked takes the player into its room (the player gets the room, as on entering), or turns it down.</summary>
+        static readonly bool feedbackBegEnterRegistered = On<FeedbackBegEnterRequest>(ProtobufMessageCommand.FeedbackBegEnterRequest, (player, request, answers) =>
+        {
+            FeedbackBegEnterResponse response = new FeedbackBegEnterResponse();
+            Player asker = Find(player, request.playerId);
+            if (asker == null || asker.beggedTo == null || asker.beggedTo != player.room)
+                response.state = ErrorCode.ROOM_NOT_EXIST;
+            else
+            {
+                asker.beggedTo = null;
+                if (request.isAgree)
+                    asker.push?.Invoke(EnterRoom(asker, player.room));
+                else
+                    asker.push?.Invoke(new NotifyRejectBegEnterResponse { playerId = player.playerId });
+            }
+            answers.Add(response);
         });
 
         static readonly bool enterRoomRegistered = On<EnterRoomRequest>(ProtobufMessageCommand.EnterRoomRequest, (player, request, answers) =>
@@ -235,15 +291,19 @@ namespace Server
             if (room.matching)
                 response.state = ErrorCode.ROOM_MATCHING;
             else
-            {
-                player.ready = request.isReady;
-                NotifyChangeRoomReadyResponse notify = new NotifyChangeRoomReadyResponse();
-                notify.playerId = player.playerId;
-                notify.ready = player.ready;
-                Tell(room, player, notify);
-            }
+                ChangeReady(player, request.isReady);
             answers.Add(response);
         });
+
+        /// <summary>Sets the player's ready flag; the room's other members are told.</summary>
+        private static void ChangeReady(Player player, bool ready)
+        {
+            player.ready = ready;
+            NotifyChangeRoomReadyResponse notify = new NotifyChangeRoomReadyResponse();
+            notify.playerId = player.playerId;
+            notify.ready = ready;
+            Tell(RoomOf(player), player, notify);
+        }
 
         /// <summary>
         /// A room matches once its members other than the leader are ready; the rooms waiting on the same war mode are told
@@ -318,8 +378,11 @@ namespace Server
                     response.state = ErrorCode.ROOM_NOT_IN;
                 else
                 {
+                    // The members' clients clear their ready flags on the quit (HomeRootPanelNew.CancelMatching).
                     matching.Remove(room);
                     room.matching = false;
+                    foreach (Player member in room.players)
+                        member.ready = false;
                 }
             }
             answers.Add(response);
@@ -383,12 +446,20 @@ namespace Server
                 response.winState = group.winState;
                 response.finishReq = finish;
                 Player player = players[sid - 1];
-                response.balanceMsgInfo = Balance(player, group.winState, group.playerInfos.Find(one => one.playerId == player.playerId));
+                WCBattleFinishPlayerInfo mine = group.playerInfos.Find(one => one.playerId == player.playerId);
+                response.balanceMsgInfo = Balance(player, group.winState, mine);
                 player.AddProgress(Player.BATTLE, 1);
                 if (group.winState == 0)
                     player.AddProgress(Player.WIN, 1);
+                player.pkNum++;
+                player.winNum += group.winState == 0 ? 1 : 0;
+                player.killNum += mine != null ? mine.killNum : 0;
+                player.assistNum += mine != null ? mine.assistNum : 0;
+                player.mvpNum += Mvp(finish, warInfo) == player.playerId ? 1 : 0;
                 player.push?.Invoke(response);
-                player.push?.Invoke(Currencies(player));
+                ChangeBalanceResponse balance = Currencies(player);
+                balance.balanceMsgs.exps.Add(new ExpMsgData { type = BalanceMsgType.PLAYER_EXP, level = player.level, exp = player.exp });
+                player.push?.Invoke(balance);
             };
             relay.Start();
             warInfo.port = relay.port;
@@ -399,7 +470,30 @@ namespace Server
         public static readonly int[] RESULT_CUPS = { 10, -5, 0 }, RESULT_GOLD = { 100, 30, 60 }, RESULT_EXP = { 30, 10, 20 };
         public const int KILL_EXP = 5;
 
-        /// <summary>Applies the battle's result to the player: cups (not below 0), gold and exp (levels by PlayerExp).</summary>
+        /// <summary>
+        /// The MVP of a battle's result as the result screen picks it (WarResultNew.ComputeMVP), from what the result carries:
+        /// the best score of kills and assists by deaths, damage rank, multi-kill and battle score; of equal ones, the player
+        /// last in the battle's order (uid).
+        /// </summary>
+        private static string Mvp(WCBattleFinishRequest finish, NotifyWarInfoResponse warInfo)
+        {
+            List<WCBattleFinishPlayerInfo> all = new List<WCBattleFinishPlayerInfo>(finish.groupInfo1.playerInfos);
+            all.AddRange(finish.groupInfo2.playerInfos);
+            List<BattleMemberMessage> members = new List<BattleMemberMessage>(warInfo.groupInfos1.memberInfos);
+            members.AddRange(warInfo.groupInfos2.memberInfos);
+            Func<WCBattleFinishPlayerInfo, double> score = one => Math.Min(Math.Round((one.killNum + one.assistNum) * 1.0 / Math.Max(one.deathNum, 1)), 4)
+                + Math.Floor(4.0 / one.damageRank) + Math.Round(one.maxMultiKill / 2.0) + Math.Min(Math.Round(one.score / 200.0), 3);
+            Func<WCBattleFinishPlayerInfo, int> uid = one => members.Find(member => member.playerId == one.playerId)?.uid ?? 0;
+            WCBattleFinishPlayerInfo best = null;
+            foreach (WCBattleFinishPlayerInfo one in all)
+            {
+                if (best == null || score(one) > score(best) || score(one) == score(best) && uid(one) > uid(best))
+                    best = one;
+            }
+            return best?.playerId;
+        }
+
+        /// <summary>Applies the battle's result to the player: cups (not below 0, to the hero fought with as well, its honor by them), gold and exp (levels by PlayerExp).</summary>
         private static BattleBalanceMsgInfo Balance(Player player, int winState, WCBattleFinishPlayerInfo mine)
         {
             BattleBalanceMsgInfo balance = new BattleBalanceMsgInfo();
@@ -409,6 +503,10 @@ namespace Server
             balance.addExp = RESULT_EXP[result] + KILL_EXP * (mine != null ? mine.killNum : 0);
             player.curCup += balance.addCup;
             player.maxCup = Math.Max(player.maxCup, player.curCup);
+            Player.Hero hero = player.heroes[player.heroId];
+            hero.cup = Math.Max(hero.cup + RESULT_CUPS[result], 0);
+            // The hero's honor rank: one past each of BattleOption's honor cup counts that its cups reach.
+            hero.honor = 1 + Array.FindAll(Table("BattleOption")[0]["honor"].Split(','), cups => hero.cup >= int.Parse(cups)).Length;
             player.gold += balance.medal1;
             player.exp += balance.addExp;
             for (Dictionary<string, string> row = LevelRow(player.level); row != null && LevelRow(player.level + 1) != null && player.exp >= int.Parse(row["exp"]); row = LevelRow(++player.level))
@@ -416,8 +514,8 @@ namespace Server
             balance.curLevel = player.level;
             balance.curExp = player.exp;
             balance.curCup = player.curCup;
-            balance.heroCup = player.curCup;
-            balance.heroHonor = player.heroes[player.heroId].honor;
+            balance.heroCup = hero.cup;
+            balance.heroHonor = hero.honor;
             return balance;
         }
 

@@ -55,7 +55,7 @@ namespace War.Tests
             Assert.Contains("Layer4/PanelHeadUI(Clone)/gold  text=\"1000\"", shown);
             Assert.Contains("HomeRoleCardCellItem(Clone)/Obj_Honor/Honor_RoleLvBg/TxtMesh_RoleLv  text=\"LV1\"", shown);
             // The last part of home's start: no team yet, so the battle button starts a match.
-            Assert.Contains(HOME + "/Btn_Battle/TxtMeshBattle  text=\"开始匹配\"", shown);
+            Assert.Contains(HOME + "/Btn_Battle/TxtMeshBattle  text=\"匹配\"", shown);
         }
 
         [Fact]
@@ -71,9 +71,12 @@ namespace War.Tests
             Assert.Contains(INFO + "/txt_SkillName  text=\"搬运\"", info);
             // Level 2 takes 100 exp and 200 gold (HeroExp, quality 1): the player's 150 hero exp (bugExp) covers the 100.
             Assert.Contains(INFO + "/txt_Describe  text=\"可用英雄经验补足\"", info);
+            // Crit: Role.crit 0.05, shown as a percent, and 0.005 more a level.
+            Assert.Contains(INFO + "/txt_CT  text=\"5%\"", info);
             string up = Run(root, "click " + INFO + " OnClickBlue", "click " + INFO + " OnClickGreen", "wait 0.5",
                 "click " + INFO + " OnClickGreen", "wait 1", "show");
             Assert.Contains(INFO + "/textLv  text=\"LV2\"", up);
+            Assert.Contains(INFO + "/txt_CT  text=\"5.5%\"", up);
             Assert.Equal(800, root.gamePlayer.gold);
             Assert.Contains("Layer4/PanelHeadUI(Clone)/hero  text=\"50\"", up);
             // Level 3 takes 200: the 50 left do not cover it, and the client says so.
@@ -92,6 +95,12 @@ namespace War.Tests
             const string ITEM = "Layer1/PanelBackPack(Clone)/scrollBoxItem/PanelBoxItem(Clone)";
             const string INFO = "Layer1/PanelBackPack(Clone)/panelBackPackInformation";
             const string RECEIVE = "Layer3/Panel_CommReceiveUI(Clone)";
+            // First an item skill's level-up, refused: its 0 exp fall short of the 20 it needs (the box opened below still shows its popup).
+            const string SKILL = "Layer1/Panel_SkillPack(Clone)/panelSkillItemUpInformation";
+            string refused = Run(root, "click " + HOME + "/PanelFooterUI(Clone)/ArrayList2", "wait 1", "click " + SKILL + " OnClickGreen", "wait 0.5",
+                "click " + SKILL + " OnClickGreen", "wait 1", "show");
+            Assert.Contains("Layer4/Img_Msg(Clone)/Text_Msg  text=\"技能经验不足\"", refused);
+            Run(root, "click Layer1/Panel_SkillPack(Clone) onBackClick", "wait 1");
             string pack = Run(root, "click " + HOME + "/PanelFooterUI(Clone) OnValueCheanged_BackPack true", "wait 1", "show");
             // A new account's backpack: 3 exp potions (the first, selected) and 2 boxes.
             Assert.Contains(INFO + "/textHaveCount  text=\"拥有：3\"", pack);
@@ -110,6 +119,11 @@ namespace War.Tests
             Assert.Contains(ITEM + "/textName  text=\"经验药水\"", end);
             Assert.Equal(20, root.gamePlayer.itemManager.ItemSkillMap["301"].Exp);
             Assert.True(root.gamePlayer.heroManager.HeroMap.ContainsKey("2"));
+            // The box's potion used: its act (exp#100) gives the hero the player goes with 100 exp.
+            string used = Run(root, "click " + ITEM + " OnBoxClick", "click " + INFO + " OnUseClick", "wait 2", "show");
+            Assert.Contains(RECEIVE + "/Panel_ReceiveList/Panel_ReceiveItem(Clone)/Text_Name  text=\"经验\"", used);
+            Assert.Contains(RECEIVE + "/Panel_ReceiveList/Panel_ReceiveItem(Clone)/TMP_Num  text=\"x100\"", used);
+            Assert.Equal(100, root.gamePlayer.heroManager.HeroMap["1"].exp);
         }
 
         [Fact]

@@ -1,6 +1,6 @@
 // Jobs 4, 13, 16 and 22 from the start: the host's GameRoot logs in against the server stand-in and reaches home, whose red
-// dots and marquee show what the server keeps and pushes; the ranking lists the players, a head picked on the road of honor
-// shows on the top bar, and after a dropped link the client reconnects and home goes on.
+// dots and marquee show what the server keeps and pushes; the ranking lists the players and the teams, a head picked on the
+// road of honor shows on the top bar, and after a dropped link the client reconnects and home goes on.
 using System;
 using System.IO;
 using Xunit;
@@ -25,7 +25,7 @@ namespace War.Tests
         }
 
         [Fact]
-        public void HomeShowsAFriendsApplyAndTheOperatorsNotice()
+        public void HomeShowsAFriendsApplyTheUnreadMailsAndTheOperatorsNotice()
         {
             string notices = Path.GetTempFileName();
             File.WriteAllText(notices, "今晚维护\n");
@@ -35,10 +35,15 @@ namespace War.Tests
                 server.noticeSeconds = 1;
                 var found = (com.zentalia.message.friend.FindFriendResponse)Act(server, "fan1", new com.zentalia.message.friend.FindFriendRequest { name = "home1" })[0];
                 Act(server, "fan1", new com.zentalia.message.friend.AddFriendRequest { playerId = found.friendInfos[0].playerId });
+                // Two team mails of the player's own team: the head bar counts them unread.
+                Act(server, "home1", new com.zentalia.message.friend.CreateUnionRequest { name = "Homers", headId = "1" });
+                for (int i = 0; i < 2; i++)
+                    Act(server, "home1", new com.zentalia.message.friend.UnionPublishMailRequest { content = "mail" + i });
             }, (server, root, home) =>
             {
                 Assert.Contains(HOME + "/PanelFooterUI(Clone)/IsApplyFriend_RedDot", home);
                 Assert.Contains(HOME + "/PanelFooterUI(Clone)/txt_FriendNum  text=\"1\"", home);
+                Assert.Contains("Layer4/PanelHeadUI(Clone)/txt_MailNum  text=\"2\"", home);
                 Assert.Contains("WorldMessage(Clone)/textDesc  text=\"今晚维护\"", Run(root, "wait 2", "show"));
             });
         }
@@ -46,8 +51,12 @@ namespace War.Tests
         [Fact]
         public void TheRankingListsThePlayersByCupsAndByHero()
         {
-            // Both own the first hero and have no cups yet: the earlier account comes first.
-            AtHome("ranker1", new[] { "rival1", "ranker1" }, null, (server, root, home) =>
+            // Both own the first hero and have no cups yet: the earlier account comes first. Each leads a team of its own.
+            AtHome("ranker1", new[] { "rival1", "ranker1" }, server =>
+            {
+                Act(server, "rival1", new com.zentalia.message.friend.CreateUnionRequest { name = "Tigers", headId = "1", addType = com.zentalia.message.friend.UnionAddType.FREEDOM });
+                Act(server, "ranker1", new com.zentalia.message.friend.CreateUnionRequest { name = "Lions", headId = "1", addType = com.zentalia.message.friend.UnionAddType.FREEDOM });
+            }, (server, root, home) =>
             {
                 const string RANKING = "Layer1/Panel_Ranking(Clone)";
                 string cups = Run(root, "click " + HOME + "/PanelFooterUI(Clone) OnValueCheanged_Ranking True", "wait 2", "show");
@@ -57,6 +66,12 @@ namespace War.Tests
                 string hero = Run(root, "click " + RANKING + " OnClickHero", "wait 2", "show");
                 rival = hero.IndexOf(RANKING + "/HeroTopUIWidget(Clone)/obj_ContentTop/HeroTopUIItem(Clone)/txt_Name  text=\"rival1\"");
                 Assert.True(rival >= 0 && hero.IndexOf("/HeroTopUIItem(Clone)/txt_Name  text=\"ranker1\"") > rival);
+                // The team tab: both teams, no cups yet, the earlier first; the player's own team in second place.
+                string teams = Run(root, "click " + RANKING + " OnClickTeam", "wait 2", "show");
+                int tigers = teams.IndexOf(RANKING + "/CupTopUIWidget(Clone)/obj_Content/TeamUIItem(Clone)/txt_Name  text=\"Tigers\"");
+                Assert.True(tigers >= 0 && teams.IndexOf("/TeamUIItem(Clone)/txt_Name  text=\"Lions\"") > tigers);
+                Assert.Contains(RANKING + "/CupTopUIWidget(Clone)/txt_TeamName  text=\"Lions\"", teams);
+                Assert.Contains(RANKING + "/CupTopUIWidget(Clone)/txt_Index  text=\"2\"", teams);
             });
         }
 

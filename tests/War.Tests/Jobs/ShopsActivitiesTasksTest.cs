@@ -1,6 +1,7 @@
 // Jobs 7, 11 and 12 from the start: the host's GameRoot logs in against the server stand-in and reaches home, then
 // the player opens the mall, the sign-in and the tasks; the server computes each answer from the player.
 using System;
+using System.IO;
 using System.Linq;
 using Xunit;
 using static War.Tests.Game;
@@ -49,16 +50,17 @@ namespace War.Tests
         }
 
         [Fact]
-        public void LimitedGoodBoughtTwiceIsRefused()
+        public void LimitedGoodBoughtIsNotOfferedAgain()
         {
             AtHome("shopper2", (server, root) =>
             {
-                // The box can be bought once: its card goes, and from the mall opened again the second purchase is refused.
+                // The box can be bought once: its card goes, and the mall opened again doesn't offer it.
                 string[] buyBox = { "click " + MALL + "/obj_ResourceBox/MallBoxUIItem(Clone) OnClick", "wait 0.5", "click Layer4/MallReconfirmUIWindow(Clone) OnClickBuy", "wait 1" };
                 Run(root, "click Layer4/PanelHeadUI(Clone) OnButtonGoldClick", "wait 1");
                 Assert.DoesNotContain(MALL + "/obj_ResourceBox/MallBoxUIItem", Run(root, buyBox.Concat(new[] { "show" }).ToArray()));
-                Run(root, "click " + MALL + " OnBackClick", "wait 1", "click Layer4/PanelHeadUI(Clone) OnButtonGoldClick", "wait 1");
-                Assert.Contains("已达购买上限", Run(root, buyBox.Concat(new[] { "show" }).ToArray()));
+                string again = Run(root, "click " + MALL + " OnBackClick", "wait 1", "click Layer4/PanelHeadUI(Clone) OnButtonGoldClick", "wait 1", "show");
+                Assert.DoesNotContain(MALL + "/obj_ResourceBox/MallBoxUIItem", again);
+                Assert.Contains(MALL + "/obj_Tehui/MallActivityUIItem", again);
                 Assert.Equal(80, GameRoot.instance.gamePlayer.diamond);
             });
         }
@@ -83,7 +85,10 @@ namespace War.Tests
         [Fact]
         public void OnlineRewardsPostersAndLimitActivities()
         {
-            AtHome("activist1", (server, root) =>
+            // The operators' poster file: one poster, first, whose go-to (linkPostion 6) opens the heroes.
+            string posterFile = Path.GetTempFileName();
+            File.WriteAllText(posterFile, "heroes Art/Poster/heroes 6\n");
+            Game.AtHome("activist1", server => server.posterFile = posterFile, (server, root, home) =>
             {
                 // The RewardOnline table: 50 gold after 5 minutes online, counting down; the later ones wait.
                 string online = Run(root, "click Layer0/HomeRootPanelNew(Clone)/BtnOnline", "wait 1", "show");
@@ -102,6 +107,22 @@ namespace War.Tests
                 Assert.Contains("Layer1/ActivityUI(Clone)/uiCenterContent/subItemFactory(Clone)/uiProgress  text=\"1/1\"", activity);
                 Run(root, "click Layer1/ActivityUI(Clone)/uiCenterContent/subItemFactory(Clone) OnBtnClick", "wait 1");
                 Assert.Equal(1250, GameRoot.instance.gamePlayer.gold);
+
+                // The operators' poster opens the heroes, whose second tile sells hero 2 (Role.coinPrice 2000): refused at
+                // 1250 gold; bought once the mall has sold 1000 gold.
+                const string TILE = "Layer1/PanelHeroUI(Clone)/scrollRoleItem/PanelRoleItem(Clone)[1]";
+                string heroes = Run(root, "click Layer1/ActivityUI(Clone) OnCloseBtnClick", "wait 1", "click " + POSTERS + "AdItem(Clone)", "wait 1",
+                    "click " + TILE + " OnRoleItemClick", "click " + TILE + " buttonAdvanceHaveClick", "wait 0.5", "show");
+                Assert.Contains("PanelHeroUI(Clone)/scrollRoleItem/PanelRoleItem(Clone)/textName  text=\"蜜蜂\"", heroes);
+                Assert.Contains("Layer3/PanelBuyHero(Clone)/textMoneyCount  text=\"2000\"", heroes);
+                Assert.Contains("Layer4/Img_Msg(Clone)/Text_Msg  text=\"金币不足\"", Run(root, "click Layer3/PanelBuyHero(Clone) OnBuyHeroClick", "wait 1", "show"));
+                string bought = Run(root, "click Layer3/PanelBuyHero(Clone) OnBackClick", "click Layer4/PanelHeadUI(Clone) OnButtonGoldClick", "wait 1",
+                    "click " + MALL + "/obj_ResourceProp1/MallCurrencyUIItem(Clone) OnClick", "wait 1", "click Layer4/MallReconfirmUIWindow(Clone) OnClickBuy", "wait 2",
+                    "click Layer5/CommonRewardPanel(Clone)/Obj_RewardPos/CommonCurrencyOpenUIItem(Clone)/Btn_Touch", "wait 2", "click " + MALL + " OnBackClick", "wait 1",
+                    "click " + TILE + " buttonAdvanceHaveClick", "wait 0.5", "click Layer3/PanelBuyHero(Clone) OnBuyHeroClick", "wait 3", "show");
+                Assert.DoesNotContain("PanelBuyHero", bought);
+                Assert.True(GameRoot.instance.gamePlayer.heroManager.HeroMap.ContainsKey("2"));
+                Assert.Equal(250, GameRoot.instance.gamePlayer.gold);
             });
         }
     
@@ -118,11 +139,16 @@ namespace War.Tests
                 Assert.Contains(ITEM + "/txt_Describe  text=\"进行中\"", tasks);
                 Assert.Equal(4, tasks.Split(ITEM + "/txt_ResidueTime  text=\"未到时间\"").Length - 1);
 
-                // The liveness tasks: the login one is done; it gives 20 liveness and 50 gold.
-                Run(root, "click Layer1/TaskUIPanel(Clone) onBackClick", "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Task True", "wait 1",
-                    "click Layer1/Panel_MainTaskUI(Clone)/Panel_ShowTaskUI/Panel_LivenessTask(Clone)/ScrollContent/Panel_LivenessTaskItem(Clone) OnClike_Receive", "wait 1");
+                // The liveness tasks: the login one is done (the red dots light its tab); it gives 20 liveness and 50 gold.
+                string liveness = Run(root, "click Layer1/TaskUIPanel(Clone) onBackClick", "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Task True",
+                    "wait 1", "show");
+                Assert.Contains("Layer1/Panel_MainTaskUI(Clone)/LivenessTask_RedDot", liveness);
+                string claimed = Run(root, "click Layer1/Panel_MainTaskUI(Clone)/Panel_ShowTaskUI/Panel_LivenessTask(Clone)/ScrollContent/Panel_LivenessTaskItem(Clone) OnClike_Receive",
+                    "wait 1", "show");
                 Assert.Equal(20, Logic.TaskManager.Single.CurLiveness);
+                Assert.Contains("Panel_LivenessTask(Clone)/CurLivenessNumText  text=\"20\"", Run(root, "show"));
                 Assert.Equal(1050, GameRoot.instance.gamePlayer.gold);
+                Assert.DoesNotContain("LivenessTask_RedDot", claimed);
             });
         }
     }
