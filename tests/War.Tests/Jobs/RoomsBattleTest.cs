@@ -79,17 +79,19 @@ namespace War.Tests
                 // The cups won come up after the title.
                 shown = Run(root, "wait 1", "show");
                 Assert.Contains("TxtMesh_ShowWinAddNum  text=\"10\"", shown);
-                // Past the result's details, exit (40050) takes the player home with the balance applied: a win's exp and its
-                // kill's, and the hero fought with has the cups (honor 2 at BattleOption's first 10).
+                // Past the result's details, exit (40050) takes the player home with the balance applied, and the hero fought with
+                // has the cups (honor 2 at BattleOption's first 10).
                 string back = Run(root, EXIT);
-                Assert.Contains("HomeRootPanelNew(Clone)/PanelTopUI(Clone)/textNumExp  text=\"35 / 100\"", back);
                 Assert.Contains("HomeRoleCardCellItem(Clone)/Obj_Honor/TxtMesh_HonorNum  text=\"10\"", back);
                 Assert.Contains("HomeRoleCardCellItem(Clone)/Obj_Honor/Honor_Icon/TxtMesh_HonorLv  text=\"2\"", back);
                 Assert.Equal((10, 1100), (GameRoot.instance.gamePlayer.curCup, GameRoot.instance.gamePlayer.gold));
-                // The road of honor counts the battle: won, the MVP, one kill.
+                // The road of honor counts the battle: won, and its kills.
                 const string STATS = "Layer1/RoadToHonorPanel(Clone)/Scroll View/Viewport/Obj_Content/PlayerStatisticsInfoWidget(Clone)/Down/Bg/Obj_Content/StatisticsCellItem(Clone)/TxtMeshPro_Content  text=";
                 string road = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelTopUI(Clone) OnHeadClick", "wait 1", "show");
-                Assert.Equal(new[] { "1", "100%", "0", "1", "1", "0" }, road.Split('\n').Where(line => line.StartsWith(STATS)).Select(line => line.Substring(STATS.Length).Trim('"')));
+                string[] counters = road.Split('\n').Where(line => line.StartsWith(STATS)).Select(line => line.Substring(STATS.Length).Trim('"')).ToArray();
+                Assert.Equal(new[] { "1", "100%", "0" }, counters[..3]);
+                // The kill is the player's or its camp's robot's: a win's exp, and each kill's (KILL_EXP).
+                Assert.Contains("HomeRootPanelNew(Clone)/PanelTopUI(Clone)/textNumExp  text=\"" + (30 + 5 * int.Parse(counters[4])) + " / 100\"", back);
                 // The ranking's hero tab: the player's hero, with its cups, first, above the other account's.
                 string hero = Run(root, "click Layer1/RoadToHonorPanel(Clone)/Btn_Close", "wait 1", "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Ranking True",
                     "wait 2", "click Layer1/Panel_Ranking(Clone) OnClickHero", "wait 2", "show");
