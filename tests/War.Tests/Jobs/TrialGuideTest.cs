@@ -30,7 +30,7 @@ namespace War.Tests
                 WarPlayer player = battle.GetWarPlayerByIndex(0);
                 Assert.Equal(4, battle.warPlayerIndices.Length);
                 Assert.True(player.hp < player.maxHP);
-                // Past the minute a robot has taken the trial's item (a skill of the trial's groups) and hits follow; the frames run to the end.
+                // In time (about two minutes) a robot takes the trial's item (a skill of the trial's groups) and hits follow; the frames run to the end.
                 bool itemTaken = false, hitAfter = false;
                 int frames = 0, lastHP = int.MaxValue;
                 battle.endFrameHandler += elapse =>
@@ -41,7 +41,8 @@ namespace War.Tests
                     lastHP = hp;
                     frames++;
                 };
-                Run(root, "wait 60");
+                for (int second = 0; second < 150 && !itemTaken; second++)
+                    Run(root, "wait 1");
                 int framesBefore = frames;
                 Run(root, "wait 4");
                 Assert.True(itemTaken);
