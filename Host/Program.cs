@@ -172,8 +172,9 @@ namespace Host
 
         /// <summary>
         /// The button's listeners, a toggle's flip, or the named public method of a component on the object, with the
-        /// one argument that the prefab would pass; a method taking a pointer event gets a finger at the object (or at
-        /// the screen position X,Y given as the argument), as an event trigger passes it.
+        /// one argument that the prefab would pass (through the toggle that calls it, if one does); a method taking a
+        /// pointer event gets a finger at the object (or at the screen position X,Y given as the argument), as an event
+        /// trigger passes it.
         /// </summary>
         public static void Click(Transform target, string method, string argument, TextWriter output)
         {
@@ -186,6 +187,16 @@ namespace Host
                 else output.WriteLine("nothing to click on " + target.name);
                 return;
             }
+            // A method that a toggle's change calls (as the prefab wires it) is reached by switching that toggle, whose
+            // state the game reads back (e.g. the home footer's, turned off on leaving a panel).
+            if (bool.TryParse(argument, out bool on))
+                foreach (Toggle toggle in target.GetComponentsInChildren<Toggle>(false))
+                    for (int i = 0; i < toggle.onValueChanged.GetPersistentEventCount(); i++)
+                        if (toggle.isOn != on && toggle.onValueChanged.GetPersistentMethodName(i) == method && toggle.onValueChanged.GetPersistentTarget(i) is Component c && c.transform == target)
+                        {
+                            toggle.isOn = on;
+                            return;
+                        }
             foreach (MonoBehaviour component in target.GetComponents<MonoBehaviour>())
             {
                 foreach (MethodInfo info in component.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance))

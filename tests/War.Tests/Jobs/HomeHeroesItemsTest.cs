@@ -124,6 +124,9 @@ namespace War.Tests
             Assert.Contains(RECEIVE + "/Panel_ReceiveList/Panel_ReceiveItem(Clone)/Text_Name  text=\"经验\"", used);
             Assert.Contains(RECEIVE + "/Panel_ReceiveList/Panel_ReceiveItem(Clone)/TMP_Num  text=\"x100\"", used);
             Assert.Equal(100, root.gamePlayer.heroManager.HeroMap["1"].exp);
+            // The backpack's back button: home and its footer show again.
+            Assert.Contains(HOME + "/PanelFooterUI(Clone)/ArrayList1  toggle=False",
+                Run(root, "click Layer1/PanelBackPack(Clone) OnBackClick", "wait 1", "show"));
         }
 
         [Fact]

@@ -171,6 +171,9 @@ namespace War.Tests
                 var palFriends = (com.zentalia.message.friend.PlayerFriendListResponse)Act(server, "pal1",
                     new com.zentalia.message.friend.PlayerFriendListRequest())[0];
                 Assert.Empty(palFriends.friendInfos);
+                // Back from the panel that the footer's toggle opened: home shows again, the toggle off.
+                Assert.Contains("Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList5  toggle=False",
+                    Run(root, "click Layer1/FriendUIPanel(Clone) onBackClick", "wait 1", "show"));
             });
         }
 

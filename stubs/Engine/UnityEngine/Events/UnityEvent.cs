@@ -15,6 +15,9 @@ namespace UnityEngine.Events
         // calls set in the prefab: the target's method, by name (taking the event's argument, or none)
         readonly List<KeyValuePair<Object, string>> m_Persistent = new List<KeyValuePair<Object, string>>();
         internal void AddPersistent(Object target, string method) => m_Persistent.Add(new KeyValuePair<Object, string>(target, method));
+        public int GetPersistentEventCount() => m_Persistent.Count;
+        public Object GetPersistentTarget(int index) => m_Persistent[index].Key;
+        public string GetPersistentMethodName(int index) => m_Persistent[index].Value;
         protected void AddCall(Delegate d) { if (d != null) m_Calls.Add(d); }
         protected void RemoveCall(Delegate d) { int i = m_Calls.LastIndexOf(d); if (i >= 0) m_Calls.RemoveAt(i); }
         public void RemoveAllListeners() => m_Calls.Clear();
