@@ -55,7 +55,7 @@ namespace Home
             system = GameRoot.instance.currentGameState as HomeSystem;
             system.disConnectHandler += CallBackdisConnectHandler;
             // Each opcode registered here is unregistered in OnDestroy. Any opcode added here
-            // needs a matching UnRegisterEvent there, or the handler outlives the screen.
+            // needs a matching UnRegisterMessage there, or the handler outlives the screen.
             LogicSystem.Single.netMsgMap.RegisterEvent(40018, RoomManager.Single.Response_NotifyEnterRoom);
             LogicSystem.Single.netMsgMap.RegisterEvent(40021, RoomManager.Single.Response_NotifyExitRoom);
             LogicSystem.Single.netMsgMap.RegisterEvent(40027, RoomManager.Single.Response_NotifyChangeRoomLeader);
@@ -215,12 +215,12 @@ namespace Home
             system.disConnectHandler -= CallBackdisConnectHandler;
             _single.NotifyMatch_Event -= Single_NotifyMatch_Event;
             _single.NotifyQuitMatch_Event -= Single_NotifyQuitMatch_Event;
-            LogicSystem.Single.netMsgMap.UnRegisterEvent(40021);
-            LogicSystem.Single.netMsgMap.UnRegisterEvent(40027);
-            LogicSystem.Single.netMsgMap.UnRegisterEvent(40018);
-            LogicSystem.Single.netMsgMap.UnRegisterEvent(40032);
-            LogicSystem.Single.netMsgMap.UnRegisterEvent(40003);
-            LogicSystem.Single.netMsgMap.UnRegisterEvent(40006);
+            LogicSystem.Single.netMsgMap.UnRegisterMessage(40021, _single.Response_NotifyExitRoom);
+            LogicSystem.Single.netMsgMap.UnRegisterMessage(40027, _single.Response_NotifyChangeRoomLeader);
+            LogicSystem.Single.netMsgMap.UnRegisterMessage(40018, _single.Response_NotifyEnterRoom);
+            LogicSystem.Single.netMsgMap.UnRegisterMessage(40032, _single.Response_NotifyChangeRoomReady);
+            LogicSystem.Single.netMsgMap.UnRegisterMessage(40003, _single.Response_NotifyMatch);
+            LogicSystem.Single.netMsgMap.UnRegisterMessage(40006, _single.Response_NotifyQuitMatch);
             // Clears the shared room, so any RoomManager code that runs after this screen closes
             // sees no room.
             RoomManager.Single.Room =null;

@@ -223,6 +223,14 @@ namespace War.Tests
                 string room = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList8", "wait 1",
                     "click " + LIVENESS_TASK + "[1] OnClike_GoTo", "wait 1", "show");
                 Assert.Contains("Layer1/Panel_zuduimoshi(Clone)/TeamItem_List/Child0/Text_Name  text=\"inviterH\"", room);
+                // Its back leaves home's match handlers: a member's match shows, and the leader's cancel reaches the member.
+                Run(root, "click Layer1/Panel_zuduimoshi(Clone) OnBack", "wait 1");
+                Answer(server, a, new EnterRoomRequest { playerId = host.player.playerId });
+                Answer(server, a, new RoomChangeReadyRequest { isReady = true });
+                Answer(server, a, new BattleMatchRequest());
+                Assert.Contains("MatchPanelNew", Run(root, "wait 1", "show"));
+                Assert.DoesNotContain("MatchPanelNew", Run(root, "wait 6", "click Layer5/MatchPanelNew(Clone)/Btn_Cancel", "wait 1", "show"));
+                Assert.Contains(pushedA, one => one is NotifyQuitMatchResponse);
             });
         }
 
