@@ -102,7 +102,7 @@ namespace Server
             return info;
         }
 
-        /// <summary>Takes the player out of its room; the next member leads a room its leader left.</summary>
+        /// <summary>Takes the player out of its room; the next member leads a room its leader left; the members' clients clear their ready flags on a leave (HomeRootPanelNew.CancelMatching).</summary>
         private static void Leave(Player player)
         {
             Room room = player.room;
@@ -115,6 +115,8 @@ namespace Server
                 room.matching = false;
                 player.room = null;
                 player.ready = false;
+                foreach (Player member in room.players)
+                    member.ready = false;
                 if (room.leaderId == player.playerId && room.players.Count > 0)
                     room.leaderId = room.players[0].playerId;
             }

@@ -187,6 +187,12 @@ namespace War.Tests
                 Assert.Contains(pushedA, one => one is NotifyBegEnterRoomResponse);
                 Answer(server, a, new FeedbackBegEnterRequest { playerId = GameRoot.instance.gamePlayer.playerId, isAgree = true });
                 Assert.Contains("Obj_RoleLeft/HomeRoleCardCellItem(Clone)/Obj_Role/2(Clone)", Run(root, "wait 1", "show"));
+                // Ready, then the leader leaves: the player's screen and the server both clear its ready flag.
+                Server.Player b = a.player.room.players.Find(one => one != a.player);
+                Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Battle", "wait 1");
+                Answer(server, a, new ExitRoomRequest());
+                Assert.Contains("Btn_Battle/TxtMeshBattle  text=\"匹配\"", Run(root, "wait 1", "show"));
+                Assert.False(b.ready);
             });
         }
 
