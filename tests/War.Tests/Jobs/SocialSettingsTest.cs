@@ -166,8 +166,9 @@ namespace War.Tests
                 Assert.Contains(ROW + "/txt_Name  text=\"pal1\"", details);
                 Assert.Contains("Layer2/FriendInfoUIWindow(Clone)/txt_Name  text=\"pal1\"", details);
 
-                Run(root, "click " + ROW + " OnClick", "wait 1", "click Layer3/FriendClickUIWindow(Clone) OnClickRemove", "wait 1",
-                    "click Layer2/FriendRemoveUIWindow(Clone) OnClickRemove", "wait 1");
+                Assert.Contains("Layer2/FriendRemoveUIWindow(Clone)/txt_Desc  text=\"确定删除好友pal1吗？\"",
+                    Run(root, "click " + ROW + " OnClick", "wait 1", "click Layer3/FriendClickUIWindow(Clone) OnClickRemove", "wait 1", "show"));
+                Run(root, "click Layer2/FriendRemoveUIWindow(Clone) OnClickRemove", "wait 1");
                 var palFriends = (com.zentalia.message.friend.PlayerFriendListResponse)Act(server, "pal1",
                     new com.zentalia.message.friend.PlayerFriendListRequest())[0];
                 Assert.Empty(palFriends.friendInfos);
