@@ -52,6 +52,7 @@ namespace Home
         public void SetData(Logic.ChatInfo Info)
         {
             Debug.Log("info/...." + Info.PlayerID);
+            PlayerID = Info.PlayerID;
             // Friend data takes priority over what the message carries, so a friend's name, rank,
             // frame, portrait and level show as they are now.
             Dictionary<string, Logic.FriendInfo> FriendInfoMap = GameRoot.instance.gamePlayer.friendsManager.FriendInfoMap;

@@ -13,8 +13,8 @@ namespace Logic
         public string Name { get; set; }              //名字
         public string Content { get; set; }           //内容
         public string HeadIcon { get; set; }          //头像
-        public string HeadFrame { get; set; }         //头像框
-        public int Dan { get; set; }                  //段位
+        public string HeadFrame { get; set; } = Table.GameTableManager.instance.GetTable<Table.HeadBoxDataTable>().configs[0].id.ToString();         //头像框
+        public int Dan { get; set; } = Home.HomeCommMethod.GetDanId(0);                  //段位
         public int Lv { get; set; }                   //等级
         public string RoomID { get; set; }            //房间ID
         public int vipLevel { get; set; }             //vip等级

@@ -478,6 +478,17 @@ namespace Server
                 other.push(new NotifySecretChatResponse { playerId = player.playerId, content = request.content });
             answers.Add(response);
         });
+
+        /// <summary>A player shielded from the chat menu joins the shield list; the answer goes under the chat answer's id, where the client waits for it.</summary>
+        static readonly bool shieldChatRegistered = On<ShieldChatRequest>(ProtobufMessageCommand.ShieldChatRequest, (player, request, answers) =>
+        {
+            ShieldChatResponse response = new ShieldChatResponse { cmd = ProtobufMessageCommand.ChatResponse };
+            if (Find(player, request.playerId) == null)
+                response.state = ErrorCode.DATA_NOT_EXIST;
+            else if (!player.shields.Contains(request.playerId))
+                player.shields.Add(request.playerId);
+            answers.Add(response);
+        });
         #endregion
     }
 }

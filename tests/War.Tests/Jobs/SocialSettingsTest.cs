@@ -181,22 +181,37 @@ namespace War.Tests
         [Fact]
         public void AnotherPlayersWorldAndPrivateChatReachThePlayerAtHome()
         {
-            AtHome("listener1", new[] { "talker1", "talker2" }, (server, root) =>
+            AtHome("listener1", new[] { "talker1", "talker2", "talker3" }, (server, root) =>
             {
                 const string CHAT = "Layer4/ChatUIPanel(Clone)/obj_ChatParent/ChatElsePlayerUIItem(Clone)";
                 Act(server, "talker1", new com.zentalia.message.chat.ChatRequest { type = com.zentalia.message.chat.ChatType.WORLD, content = "hello all" });
-                string world = Run(root, "wait 1", "click " + HEAD + " OnClickTalk", "wait 1", "click Layer4/ChatUIPanel(Clone) OnClickWord", "wait 1", "show");
+                Act(server, "talker3", new com.zentalia.message.chat.ChatRequest { type = com.zentalia.message.chat.ChatType.WORLD, content = "me too" });
+                string world = Run(root, "wait 1", "click " + HEAD + " OnClickTalk", "wait 1", "click Layer4/ChatUIPanel(Clone) OnClickWord", "wait 1",
+                    "set Layer4/ChatUIPanel(Clone)/inp_Chat hi all", "click Layer4/ChatUIPanel(Clone) OnClickSend", "wait 1", "show");
                 Assert.Contains(CHAT + "/txt_Name  text=\"talker1\"", world);
                 Assert.Contains(CHAT + "/txt_Desc  text=\"hello all\"", world);
+
+                // The chat menu's world tab lists every line, the player's own too; talker3's row opens its menu, which shields
+                // talker3 (whose apply is refused then).
+                const string WORLD = "Layer2/Panel_Chat(Clone)/Panel_Content/WorldChat_ScrollView(Clone)/WorldChat_ScrollView/Viewport/Content";
+                string menu = Run(root, "click Layer4/ChatUIPanel(Clone) OnClickClose", "click Layer0/HomeRootPanelNew(Clone)/MainUIChat OnClick_OpenChat", "wait 1",
+                    "click " + WORLD + "/Panel_ChatItem(Clone)[1] OnClick_ShowChatMenu", "click Layer2/Panel_Chat(Clone) OnClick_ShieldChat",
+                    "click Layer4/Panel_OKCancelBox(Clone) OnOK", "wait 1", "show");
+                Assert.Contains(WORLD + "/Panel_ChatItem(Clone)/Text_ChatContent  text=\"me too\"", menu);
+                Assert.Contains(WORLD + "/Panel_ChatItem_Self(Clone)/Text_ChatContent  text=\"hi all\"", menu);
+                Assert.Contains("Layer2/Panel_Chat(Clone)/Text_UserName  text=\"talker3\"", menu);
+                Assert.Contains("Layer4/Img_Msg(Clone)/Text_Msg  text=\"屏蔽成功\"", menu);
+                var apply = (com.zentalia.message.friend.AddFriendResponse)Act(server, "talker3",
+                    new com.zentalia.message.friend.AddFriendRequest { playerId = IdOf(server, "talker3", "listener1") })[0];
+                Assert.Equal(com.zentalia.message.ErrorCode.FRIEND_SHIELD, apply.state);
 
                 // A private line to the player.
                 Act(server, "talker1", new com.zentalia.message.chat.SecretChatRequest { playerId = IdOf(server, "talker1", "listener1"), content = "psst" });
                 Run(root, "wait 1");
                 Logic.SecretChatInfo secret = Assert.Single(Assert.Single(Logic.ChatManager.Single.PrivateChatMap).Value);
                 Assert.Equal("psst", secret.Content);
-                // The home's chat line opens the chat panel; its private tab lists the friends online (none).
-                string chat = Run(root, "click Layer4/ChatUIPanel(Clone) OnClickClose", "click Layer0/HomeRootPanelNew(Clone)/MainUIChat OnClick_OpenChat",
-                    "wait 1", "click Layer2/Panel_Chat(Clone)/Tog_PrivateChat", "wait 1", "show");
+                // The chat panel's private tab lists the friends online (none).
+                string chat = Run(root, "click Layer2/Panel_Chat(Clone)/Tog_PrivateChat", "wait 1", "show");
                 Assert.Contains("Layer2/Panel_Chat(Clone)/Panel_Content/Panel_PrivateChat(Clone)/Text_OnLineNum  text=\"0/100\"", chat);
 
                 // talker1 and talker2 ask to be friends and the player agrees in the friend panel; talker1 comes online and
