@@ -73,6 +73,8 @@ namespace War.Tests
             Assert.Contains(INFO + "/txt_Describe  text=\"可用英雄经验补足\"", info);
             // Crit: Role.crit 0.05, shown as a percent, and 0.005 more a level.
             Assert.Contains(INFO + "/txt_CT  text=\"5%\"", info);
+            // The max mark shows at the max level only.
+            Assert.DoesNotContain(INFO + "/obj_Max", info);
             string up = Run(root, "click " + INFO + " OnClickBlue", "click " + INFO + " OnClickGreen", "wait 0.5",
                 "click " + INFO + " OnClickGreen", "wait 1", "show");
             Assert.Contains(INFO + "/textLv  text=\"LV2\"", up);

@@ -29,10 +29,14 @@ namespace War.Tests
         {
             string notices = Path.GetTempFileName();
             File.WriteAllText(notices, "今晚维护\n");
+            // An operators' poster that goes nowhere (linkPostion 0): shown, with no go-to button.
+            string posters = Path.GetTempFileName();
+            File.WriteAllText(posters, "news Art/Poster/news 0\n");
             AtHome("home1", new[] { "home1", "fan1" }, server =>
             {
                 server.noticeFile = notices;
                 server.noticeSeconds = 1;
+                server.posterFile = posters;
                 var found = (com.zentalia.message.friend.FindFriendResponse)Act(server, "fan1", new com.zentalia.message.friend.FindFriendRequest { name = "home1" })[0];
                 Act(server, "fan1", new com.zentalia.message.friend.AddFriendRequest { playerId = found.friendInfos[0].playerId });
                 // Two team mails of the player's own team: the head bar counts them unread.
@@ -43,7 +47,8 @@ namespace War.Tests
             {
                 Assert.Contains(HOME + "/PanelFooterUI(Clone)/IsApplyFriend_RedDot", home);
                 Assert.Contains(HOME + "/PanelFooterUI(Clone)/txt_FriendNum  text=\"1\"", home);
-                Assert.Contains("Layer4/PanelHeadUI(Clone)/txt_MailNum  text=\"2\"", home);
+                Assert.Contains("Layer4/PanelHeadUI(Clone)/obj_RedMail/txt_MailNum  text=\"2\"", home);
+                Assert.Contains("Layer4/Panel_LoginAd(Clone)/coutent/AdItem(Clone)  sprite=news", home);
                 Assert.Contains("WorldMessage(Clone)/textDesc  text=\"今晚维护\"", Run(root, "wait 2", "show"));
             });
         }
@@ -58,6 +63,8 @@ namespace War.Tests
                 Act(server, "ranker1", new com.zentalia.message.friend.CreateUnionRequest { name = "Lions", headId = "1", addType = com.zentalia.message.friend.UnionAddType.FREEDOM });
             }, (server, root, home) =>
             {
+                // No mail: the mail badge hides, its number with it.
+                Assert.DoesNotContain("txt_MailNum", home);
                 const string RANKING = "Layer1/Panel_Ranking(Clone)";
                 string cups = Run(root, "click " + HOME + "/PanelFooterUI(Clone) OnValueCheanged_Ranking True", "wait 2", "show");
                 Assert.Contains(RANKING + "/CupTopUIWidget(Clone)/txt_Top  text=\"2\"", cups);

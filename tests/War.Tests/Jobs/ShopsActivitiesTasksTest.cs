@@ -111,7 +111,7 @@ namespace War.Tests
                 // The operators' poster opens the heroes, whose second tile sells hero 2 (Role.coinPrice 2000): refused at
                 // 1250 gold; bought once the mall has sold 1000 gold.
                 const string TILE = "Layer1/PanelHeroUI(Clone)/scrollRoleItem/PanelRoleItem(Clone)[1]";
-                string heroes = Run(root, "click Layer1/ActivityUI(Clone) OnCloseBtnClick", "wait 1", "click " + POSTERS + "AdItem(Clone)", "wait 1",
+                string heroes = Run(root, "click Layer1/ActivityUI(Clone) OnCloseBtnClick", "wait 1", "click " + POSTERS + "AdItem(Clone)/ButtonGoto", "wait 1",
                     "click " + TILE + " OnRoleItemClick", "click " + TILE + " buttonAdvanceHaveClick", "wait 0.5", "show");
                 Assert.Contains("PanelHeroUI(Clone)/scrollRoleItem/PanelRoleItem(Clone)/textName  text=\"蜜蜂\"", heroes);
                 Assert.Contains("Layer3/PanelBuyHero(Clone)/textMoneyCount  text=\"2000\"", heroes);
@@ -149,6 +149,12 @@ namespace War.Tests
                 Assert.Contains("Panel_LivenessTask(Clone)/CurLivenessNumText  text=\"20\"", Run(root, "show"));
                 Assert.Equal(1050, GameRoot.instance.gamePlayer.gold);
                 Assert.DoesNotContain("LivenessTask_RedDot", claimed);
+
+                // Home again: no footer dot that no code lights; the achievement groups: none lit where the code finds nothing to claim.
+                Assert.DoesNotContain("Liveness_LevelQuest_Task_RedDot", Run(root, "click Layer1/Panel_MainTaskUI(Clone) OnClike_Close", "wait 1", "show"));
+                string achievements = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Achievement True", "wait 1", "show");
+                Assert.Contains("/Tog_AchievementItem(Clone)/TMP_Name  text=\"完成1场战斗\"", achievements);
+                Assert.DoesNotContain("/Tog_AchievementItem(Clone)/Img_RedDot", achievements);
             });
         }
     }
