@@ -2,7 +2,8 @@
 // the limit activities (the Activity table), the posters (the operators' from a plain file), the challenge slots' refresh
 // and opening, and the liveness, growth and achievement tasks, computed from the request, the player kept in memory and
 // the table files of 001_War/Resources/Temp. A task waits on a ComplicatedCondition row: the player's progress on that
-// row's type reaches its value. Entering the game counts one login; a battle's result counts its own (Player.AddProgress).
+// row's type reaches its value. Entering the game counts one login; a battle's result counts its own (Player.AddProgress);
+// a level row (type LEVEL) is reached by the player's level.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -14,8 +15,8 @@ namespace Server
 {
     public partial class Player
     {
-        /// <summary>The ComplicatedCondition types the server itself counts: a battle, a win, a login.</summary>
-        public const int BATTLE = 1, WIN = 2, LOGIN = 3;
+        /// <summary>The ComplicatedCondition types the server itself counts: a battle, a win, a login; and the player's level.</summary>
+        public const int BATTLE = 1, WIN = 2, LOGIN = 3, LEVEL = 4;
 
         /// <summary>The account's first day: a seven-day reward comes due each day from it.</summary>
         public DateTime madeOn = DateTime.UtcNow.Date;
@@ -58,6 +59,7 @@ namespace Server
         {
             Dictionary<string, string> condition = Row("ComplicatedCondition", conditionId);
             player.conditionProgress.TryGetValue(int.Parse(condition["type"]), out num);
+            if (int.Parse(condition["type"]) == Player.LEVEL) num = player.level;
             num = Math.Min(num, int.Parse(condition["value"]));
             return player.tasksClaimed.Contains(key) ? 2 : num >= int.Parse(condition["value"]) ? 1 : 0;
         }

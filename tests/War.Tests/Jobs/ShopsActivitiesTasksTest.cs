@@ -149,6 +149,13 @@ namespace War.Tests
                 Assert.Contains("Panel_LivenessTask(Clone)/CurLivenessNumText  text=\"20\"", Run(root, "show"));
                 Assert.Equal(1050, GameRoot.instance.gamePlayer.gold);
                 Assert.DoesNotContain("LivenessTask_RedDot", claimed);
+
+                // The growth tasks wait on levels 2 and 3 (ComplicatedCondition 5 and 6): at level 1 neither is claimable.
+                const string GROWTH = "Layer1/Panel_MainTaskUI(Clone)/Panel_ShowTaskUI/Panel_GrowthTaskUI(Clone)/scrollGrwoth/PanelGrowthItem(Clone)";
+                string growth = Run(root, "click Layer1/Panel_MainTaskUI(Clone) OnChanged_GrowUpTask True", "wait 1", "show");
+                Assert.Contains(GROWTH + "/textLv  text=\"2\"", growth);
+                Assert.Contains(GROWTH + "/textDesc  text=\"达到3\"", growth);
+                Assert.DoesNotContain(GROWTH + "/btnReceive", growth);
             });
         }
     }
