@@ -150,6 +150,13 @@ namespace War.Tests
                 Assert.Equal(1050, GameRoot.instance.gamePlayer.gold);
                 Assert.DoesNotContain("LivenessTask_RedDot", claimed);
 
+                // The growth tasks wait on levels 2 and 3 (ComplicatedCondition 5 and 6): at level 1 neither is claimable.
+                const string GROWTH = "Layer1/Panel_MainTaskUI(Clone)/Panel_ShowTaskUI/Panel_GrowthTaskUI(Clone)/scrollGrwoth/PanelGrowthItem(Clone)";
+                string growth = Run(root, "click Layer1/Panel_MainTaskUI(Clone) OnChanged_GrowUpTask True", "wait 1", "show");
+                Assert.Contains(GROWTH + "/textLv  text=\"2\"", growth);
+                Assert.Contains(GROWTH + "/textDesc  text=\"达到3\"", growth);
+                Assert.DoesNotContain(GROWTH + "/btnReceive", growth);
+
                 // Home again: no footer dot that no code lights; the achievement groups: none lit where the code finds nothing to claim.
                 Assert.DoesNotContain("Liveness_LevelQuest_Task_RedDot", Run(root, "click Layer1/Panel_MainTaskUI(Clone) OnClike_Close", "wait 1", "show"));
                 string achievements = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Achievement True", "wait 1", "show");
