@@ -30,22 +30,25 @@ namespace War.Tests
                 WarPlayer player = battle.GetWarPlayerByIndex(0);
                 Assert.Equal(4, battle.warPlayerIndices.Length);
                 Assert.True(player.hp < player.maxHP);
-                // In time (about two minutes) a robot takes the trial's item (a skill of the trial's groups) and hits follow; the frames run to the end.
-                bool itemTaken = false, hitAfter = false;
+                // In time (about two minutes) a robot takes the trial's item (a skill of the trial's groups) and hits follow, and one
+                // reaches the top level and takes its third talent; the frames run to the end.
+                bool itemTaken = false, hitAfter = false, thirdTalent = false;
                 int frames = 0, lastHP = int.MaxValue;
                 battle.endFrameHandler += elapse =>
                 {
                     int hp = Enumerable.Range(0, 4).Sum(i => battle.GetWarPlayerByIndex(i).hp);
                     hitAfter |= itemTaken && hp < lastHP;
                     itemTaken |= Enumerable.Range(1, 3).Any(i => battle.GetWarPlayerByIndex(i).currentSkillItems.Count > 0);
+                    thirdTalent |= Enumerable.Range(1, 3).Any(i => battle.GetWarPlayerByIndex(i).currentUsedTalent == 3);
                     lastHP = hp;
                     frames++;
                 };
-                for (int second = 0; second < 150 && !itemTaken; second++)
+                for (int second = 0; second < 150 && !(itemTaken && thirdTalent); second++)
                     Run(root, "wait 1");
                 int framesBefore = frames;
                 Run(root, "wait 4");
                 Assert.True(itemTaken);
+                Assert.True(thirdTalent);
                 Assert.True(hitAfter);
                 Assert.True(frames > framesBefore);
                 Run(root, "click Layer3/TrySetting(Clone) OnExitTry", "wait 2");
