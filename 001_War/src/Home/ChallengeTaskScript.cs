@@ -35,7 +35,16 @@ namespace Home
         void Start()
         {
             Panel_Right.StartTheTaskTimer_Event += new Logic.LogicSystem.Int_EventHandler(Panel_Right_StartTheTaskTimer_Event);
+            TaskManager.Single.ChallengeList_Event += Single_ChallengeList_Event;
             TaskManager.Single.Request_ChallengeQuestList();
+        }
+
+        /// <summary>
+        /// The list's answer gives the next refresh as a server time in milliseconds; the countdown takes the seconds left.
+        /// </summary>
+        void Single_ChallengeList_Event(long updateTime, List<ChallengeTaskInfo> TaskInfoList, int adUpdateNum)
+        {
+            Single_ChallengeList_Event((int)((updateTime - DateTimeOffset.UtcNow.ToUnixTimeMilliseconds()) / 1000), 0, TaskManager.Single.CurChallengeRefreshGold, TaskInfoList);
         }
 
         void Panel_Right_StartTheTaskTimer_Event(int time)
@@ -93,6 +102,7 @@ namespace Home
             // Unsubscribing with a new delegate still works because delegates to the same method
             // and target compare equal.
             Panel_Right.StartTheTaskTimer_Event -= new Logic.LogicSystem.Int_EventHandler(Panel_Right_StartTheTaskTimer_Event);
+            TaskManager.Single.ChallengeList_Event -= Single_ChallengeList_Event;
         }
 
 

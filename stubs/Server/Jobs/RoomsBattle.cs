@@ -508,15 +508,21 @@ namespace Server
             // The hero's honor rank: one past each of BattleOption's honor cup counts that its cups reach.
             hero.honor = 1 + Array.FindAll(Table("BattleOption")[0]["honor"].Split(','), cups => hero.cup >= int.Parse(cups)).Length;
             player.gold += balance.medal1;
-            player.exp += balance.addExp;
-            for (Dictionary<string, string> row = LevelRow(player.level); row != null && LevelRow(player.level + 1) != null && player.exp >= int.Parse(row["exp"]); row = LevelRow(++player.level))
-                player.exp -= int.Parse(row["exp"]);
+            AddExp(player, balance.addExp);
             balance.curLevel = player.level;
             balance.curExp = player.exp;
             balance.curCup = player.curCup;
             balance.heroCup = hero.cup;
             balance.heroHonor = hero.honor;
             return balance;
+        }
+
+        /// <summary>The player's exp grows, and its level with it by PlayerExp (up to the table's last level).</summary>
+        internal static void AddExp(Player player, int exp)
+        {
+            player.exp += exp;
+            for (Dictionary<string, string> row = LevelRow(player.level); row != null && LevelRow(player.level + 1) != null && player.exp >= int.Parse(row["exp"]); row = LevelRow(++player.level))
+                player.exp -= int.Parse(row["exp"]);
         }
 
         /// <summary>The PlayerExp row of a level.</summary>

@@ -80,7 +80,7 @@ namespace Server
         }
 
         /// <summary>
-        /// Gives a reward written as "currency#gold#50,item#5001#1,hero#2#1,skin#6#1": gold and gems, items to the backpack,
+        /// Gives a reward written as "currency#gold#50,item#5001#1,hero#2#1,skin#6#1": gold, gems and exp, items to the backpack,
         /// a hero or a skin not owned yet to the player (other kinds are not kept here).
         /// </summary>
         private static void Give(Player player, string reward)
@@ -91,6 +91,7 @@ namespace Server
                 if (fields.Length < 3) continue;
                 if (fields[0] == "currency" && fields[1] == "gold") player.gold += int.Parse(fields[2]);
                 else if (fields[0] == "currency" && fields[1] == "diamond") player.diamond += int.Parse(fields[2]);
+                else if (fields[0] == "currency" && fields[1] == "exp") AddExp(player, int.Parse(fields[2]));
                 else if (fields[0] == "item")
                 {
                     player.items.TryGetValue(fields[1], out int count);

@@ -208,10 +208,11 @@ namespace Server
             answers.Add(response);
         });
 
-        /// <summary>Each named mail not yet extracted gives its currencies; the answer names the mails extracted, then the new totals.</summary>
+        /// <summary>Each named mail not yet extracted gives its currencies; the answer names the mails extracted, then the new totals (and the exp and level, when they changed).</summary>
         static readonly bool extractMailRegistered = On<ExtractMailRequest>(ProtobufMessageCommand.ExtractMailRequest, (player, request, answers) =>
         {
             ExtractMailResponse response = new ExtractMailResponse();
+            int level = player.level, exp = player.exp;
             lock (player.mails)
             {
                 foreach (string mailId in request.mailIds)
@@ -236,7 +237,12 @@ namespace Server
                 response.state = ErrorCode.ERROR_MAIL_NOT_EXIST;
             answers.Add(response);
             if (response.mailIds.Count > 0)
-                answers.Add(Currencies(player));
+            {
+                ChangeBalanceResponse balance = Currencies(player);
+                if (player.level != level || player.exp != exp)
+                    balance.balanceMsgs.exps.Add(new ExpMsgData { type = BalanceMsgType.PLAYER_EXP, level = player.level, exp = player.exp });
+                answers.Add(balance);
+            }
         });
 
         static readonly bool removeMailRegistered = On<RemoveMailRequest>(ProtobufMessageCommand.RemoveMailRequest, (player, request, answers) =>

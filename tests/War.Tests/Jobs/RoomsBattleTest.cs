@@ -135,6 +135,16 @@ namespace War.Tests
                 Assert.Contains(LIVENESS + "/Btn_Receive", tasks.Substring(tasks.IndexOf(TITLE)));
                 Run(root, "click " + LIVENESS + "[3] OnClike_Receive", "wait 1");
                 Assert.Equal((20, 1250), (Logic.TaskManager.Single.CurLiveness, GameRoot.instance.gamePlayer.gold));
+                // At level 2 (the operator's 100 exp) the task panel's challenge tab claims the other quest: its 200 gold and 10 gems.
+                Assert.True(server.MailTo("questB", "Level gift", "currency#exp#100"));
+                Run(root, "click Layer4/PanelHeadUI(Clone) onButtonMailClick", "wait 1", "click Layer3/Panel_Mails(Clone) QuickCollectClick", "wait 5",
+                    "click Layer3/Panel_CommReceiveUI(Clone) OnClick_Close", "click Layer4/PlayerAccountLevelUp(Clone) OnClick_Close", "click Layer3/Panel_Mails(Clone) OnBack");
+                const string CHALLENGES = "Layer1/Panel_Challenge_Achievement(Clone)/Panel_UI/Panel_ChallengeTask(Clone)";
+                string claimed = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Achievement True", "wait 1",
+                    "click Layer1/Panel_Challenge_Achievement(Clone)/Tog_ChallengeTask", "wait 1", "click " + CHALLENGES + "/ChallengeItemList/Item1 OnValueChange_Select True",
+                    "click " + CHALLENGES + "/Panel_Right/Btn_Receive", "wait 1", "show");
+                Assert.Contains("Layer3/Panel_CommReceiveUI(Clone)", claimed);
+                Assert.Equal((1450, 115), (GameRoot.instance.gamePlayer.gold, GameRoot.instance.gamePlayer.diamond));
             });
         }
 
