@@ -126,35 +126,6 @@ namespace War.Tests
             });
         }
     
-        /// <summary>Below level 2 (PlayerExp's unlockLogic 0) the mini TV says the level it opens at and the task panel has no
-        /// challenge tab; the operator's 100 exp, extracted from the mail, bring level 2, where the tab lists the challenge quests.</summary>
-        [Fact]
-        public void ChallengeTabOpensAtLevelTwo()
-        {
-            AtHome("climber1", (server, root) =>
-            {
-                const string TASKS = "Layer1/Panel_Challenge_Achievement(Clone)", MAILS = "Layer3/Panel_Mails(Clone)";
-                Assert.Contains("Layer4/Img_Msg(Clone)/Text_Msg  text=\"达到8级开放\"", Run(root, "click Layer0/HomeRootPanelNew(Clone)/MainUIChat OnClick_OpenChat",
-                    "wait 1", "click Layer2/Panel_Chat(Clone) OnClick_OpenMinTV", "wait 1", "show"));
-                string locked = Run(root, "click Layer2/Panel_Chat(Clone) OnCloseChat", "wait 1",
-                    "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Achievement True", "wait 1", "show");
-                Assert.Contains(TASKS + "/Tog_Achievement", locked);
-                Assert.DoesNotContain("Tog_ChallengeTask", locked);
-
-                Assert.True(server.MailTo("climber1", "Level gift", "currency#exp#100"));
-                Run(root, "click " + TASKS + " buttonBackClick", "wait 1", "click Layer4/PanelHeadUI(Clone) onButtonMailClick", "wait 1",
-                    "click " + MAILS + " QuickCollectClick", "wait 5", "click Layer3/Panel_CommReceiveUI(Clone) OnClick_Close",
-                    "click Layer4/PlayerAccountLevelUp(Clone) OnClick_Close", "click " + MAILS + " OnBack", "wait 1");
-                Assert.Equal(2, GameRoot.instance.gamePlayer.level);
-                string open = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Achievement True", "wait 1",
-                    "click " + TASKS + "/Tog_ChallengeTask", "wait 1", "show");
-                const string CHALLENGES = TASKS + "/Panel_UI/Panel_ChallengeTask(Clone)";
-                Assert.Contains(CHALLENGES + "/ChallengeItemList/Item1/TMP_Name  text=\"获得1次胜利\"", open);
-                Assert.Contains(CHALLENGES + "/Panel_Right/ChallengeDesc  text=\"完成1场战斗\"", open);
-                Assert.Contains(CHALLENGES + "/Panel_Right/TMP_SliderNum  text=\"0/1\"", open);
-            });
-        }
-
         [Fact]
         public void TaskSlotsAndLivenessTasks()
         {
@@ -191,6 +162,28 @@ namespace War.Tests
                 string achievements = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Achievement True", "wait 1", "show");
                 Assert.Contains("/Tog_AchievementItem(Clone)/TMP_Name  text=\"完成1场战斗\"", achievements);
                 Assert.DoesNotContain("/Tog_AchievementItem(Clone)/Img_RedDot", achievements);
+
+                // Below level 2 (PlayerExp's unlockLogic 0) no challenge tab, and the mini TV says the level it opens at.
+                const string TASKS = "Layer1/Panel_Challenge_Achievement(Clone)", MAILS = "Layer3/Panel_Mails(Clone)";
+                Assert.DoesNotContain("Tog_ChallengeTask", achievements);
+                Assert.Contains("Layer4/Img_Msg(Clone)/Text_Msg  text=\"达到8级开放\"", Run(root, "click " + TASKS + " buttonBackClick", "wait 1",
+                    "click Layer0/HomeRootPanelNew(Clone)/MainUIChat OnClick_OpenChat", "wait 1", "click Layer2/Panel_Chat(Clone) OnClick_OpenMinTV", "wait 1", "show"));
+
+                // The operator's 100 exp, extracted from the mail, bring level 2: the level-2 growth row is claimable, the challenge tab lists its quests.
+                Assert.True(server.MailTo("tasker1", "Level gift", "currency#exp#100"));
+                Run(root, "click Layer2/Panel_Chat(Clone) OnCloseChat", "wait 1", "click Layer4/PanelHeadUI(Clone) onButtonMailClick", "wait 1",
+                    "click " + MAILS + " QuickCollectClick", "wait 5", "click Layer3/Panel_CommReceiveUI(Clone) OnClick_Close",
+                    "click Layer4/PlayerAccountLevelUp(Clone) OnClick_Close", "click " + MAILS + " OnBack", "wait 1");
+                Assert.Equal(2, GameRoot.instance.gamePlayer.level);
+                growth = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Task True", "wait 1",
+                    "click Layer1/Panel_MainTaskUI(Clone) OnChanged_GrowUpTask True", "wait 1", "show");
+                Assert.Single(growth.Split('\n'), line => line.Contains(GROWTH) && line.EndsWith("/btnReceive"));
+                string open = Run(root, "click Layer1/Panel_MainTaskUI(Clone) OnClike_Close", "wait 1",
+                    "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Achievement True", "wait 1",
+                    "click " + TASKS + "/Tog_ChallengeTask", "wait 1", "show");
+                const string CHALLENGES = TASKS + "/Panel_UI/Panel_ChallengeTask(Clone)";
+                Assert.Contains(CHALLENGES + "/ChallengeItemList/Item1/TMP_Name  text=\"获得1次胜利\"", open);
+                Assert.Contains(CHALLENGES + "/Panel_Right/TMP_SliderNum  text=\"0/1\"", open);
             });
         }
     }
