@@ -184,6 +184,7 @@ namespace War.Tests
                 const string CHALLENGES = TASKS + "/Panel_UI/Panel_ChallengeTask(Clone)";
                 Assert.Contains(CHALLENGES + "/ChallengeItemList/Item1/TMP_Name  text=\"获得1次胜利\"", open);
                 Assert.Contains(CHALLENGES + "/Panel_Right/TMP_SliderNum  text=\"0/1\"", open);
+                Assert.Contains(CHALLENGES + "/Panel_Right/ChallengeQuality  text=\"普通\"", open);
             });
         }
     }
