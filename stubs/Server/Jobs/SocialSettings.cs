@@ -208,11 +208,12 @@ namespace Server
             answers.Add(response);
         });
 
-        /// <summary>Each named mail not yet extracted gives its currencies; the answer names the mails extracted, then the new totals (and the exp and level, when they changed).</summary>
+        /// <summary>Each named mail not yet extracted gives its attachments; the answer names the mails extracted, then the new totals with the items, heroes and skins given (and the exp and level, when they changed).</summary>
         static readonly bool extractMailRegistered = On<ExtractMailRequest>(ProtobufMessageCommand.ExtractMailRequest, (player, request, answers) =>
         {
             ExtractMailResponse response = new ExtractMailResponse();
             int level = player.level, exp = player.exp;
+            List<string> given = new List<string>();
             lock (player.mails)
             {
                 foreach (string mailId in request.mailIds)
@@ -226,6 +227,7 @@ namespace Server
                         player.giftsReceived++;
                     foreach (string attach in mail.attachs)
                         Give(player, attach);
+                    given.AddRange(mail.attachs);
                     if (!mail.isRead)
                         player.unreadMail--;
                     mail.isRead = true;
@@ -238,7 +240,7 @@ namespace Server
             answers.Add(response);
             if (response.mailIds.Count > 0)
             {
-                ChangeBalanceResponse balance = Currencies(player);
+                ChangeBalanceResponse balance = GoodsBalance(player, string.Join(",", given));
                 if (player.level != level || player.exp != exp)
                     balance.balanceMsgs.exps.Add(new ExpMsgData { type = BalanceMsgType.PLAYER_EXP, level = player.level, exp = player.exp });
                 answers.Add(balance);

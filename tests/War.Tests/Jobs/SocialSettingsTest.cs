@@ -81,7 +81,7 @@ namespace War.Tests
                 // The operator mails the player twice; the mailbox opened again lists both on its system tab: the first one's gold
                 // is extracted from its page, the second one's claimed with claim-all (a second claim-all finds nothing to claim).
                 Assert.True(server.MailTo("mailer1", "Season reward", "currency#gold#500"));
-                Assert.True(server.MailTo("mailer1", "Weekend gift", "currency#gold#200"));
+                Assert.True(server.MailTo("mailer1", "Weekend gift", "currency#gold#200", "hero#2#1"));
                 const string SYSTEM = MAILS + "/scroll_System/Panel_MailItem(Clone)";
                 string system = Run(root, "click Layer3/Panel_CommReceiveUI(Clone) OnClick_Close", "click " + MAILS + " OnBack", "wait 1",
                     "click " + HEAD + " onButtonMailClick", "wait 1", "show");
@@ -93,6 +93,7 @@ namespace War.Tests
                 string all = Run(root, "click Layer3/Panel_CommReceiveUI(Clone) OnClick_Close", "click " + MAILS + " QuickCollectClick", "wait 5",
                     "click " + MAILS + " QuickCollectClick", "wait 1", "show");
                 Assert.Contains(HEAD + "/gold  text=\"1800\"", all);
+                Assert.True(GameRoot.instance.gamePlayer.heroManager.HeroMap.ContainsKey("2"));
             });
         }
 
