@@ -46,10 +46,21 @@ namespace War.Tests
             }, (server, root, home) =>
             {
                 Assert.Contains(HOME + "/PanelFooterUI(Clone)/IsApplyFriend_RedDot", home);
-                Assert.Contains(HOME + "/PanelFooterUI(Clone)/txt_FriendNum  text=\"1\"", home);
+                Assert.Contains(HOME + "/PanelFooterUI(Clone)/IsApplyFriend_RedDot/txt_FriendNum  text=\"1\"", home);
                 Assert.Contains("Layer4/PanelHeadUI(Clone)/obj_RedMail/txt_MailNum  text=\"2\"", home);
                 Assert.Contains("Layer4/Panel_LoginAd(Clone)/coutent/AdItem(Clone)  sprite=news", home);
+                // The dots that nothing sets stay off; alone in the room, no exit.
+                foreach (string off in new[] { "/imgItemDot", "/imgPackDot", "/imgHeroPrompt", "/imgMailDot", "/Btn_Exit", "/Obj_OnlyCaptain" })
+                    Assert.DoesNotContain(off, home);
                 Assert.Contains("WorldMessage(Clone)/textDesc  text=\"今晚维护\"", Run(root, "wait 2", "show"));
+                // The apply refused in the friend panel: back home, the dot goes and its number with it.
+                const string WIDGET = "Layer1/FriendUIPanel(Clone)/FriendUIWidget(Clone)";
+                string refused = Run(root, "click " + HOME + "/PanelFooterUI(Clone) OnValueCheanged_Friend True", "wait 1",
+                    "click " + WIDGET + "/tog_Request", "click " + WIDGET + " OnClickRequest", "wait 1",
+                    "click " + WIDGET + "/obj_Content/FriendAddUIItem(Clone) OnClickRefuse", "wait 1",
+                    "click Layer1/FriendUIPanel(Clone) onBackClick", "wait 2", "show");
+                Assert.DoesNotContain("IsApplyFriend_RedDot", refused);
+                Assert.DoesNotContain("txt_FriendNum", refused);
             });
         }
 

@@ -168,6 +168,11 @@ namespace War.Tests
                 // In the leader's room: the leader is told, and the member's own room shows the leader.
                 Assert.Contains(pushedA, one => one is NotifyEnterRoomResponse);
                 Assert.Equal(a.player.playerId, GameRoot.instance.gamePlayer.roomMsgInfo.leaderId);
+                // Alone the room had no exit; a teammate in, the exit and the captain's option show.
+                Assert.DoesNotContain("HomeRootPanelNew(Clone)/Btn_Exit", home);
+                string teamed = Run(root, "show");
+                Assert.Contains("Layer0/HomeRootPanelNew(Clone)/Btn_Exit", teamed);
+                Assert.Contains("Layer0/HomeRootPanelNew(Clone)/Obj_OnlyCaptain", teamed);
                 // A liveness task's go-to (a new room) is refused while in a team.
                 Assert.Contains("Text_Msg  text=\"已在队伍中\"", Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList8", "wait 1",
                     "click " + LIVENESS_TASK + "[1] OnClike_GoTo", "wait 1", "show"));
@@ -191,6 +196,9 @@ namespace War.Tests
                 Run(root, "wait 1", "click Layer0/HomeRootPanelNew(Clone)/Btn_Exit", "wait 1");
                 Assert.Contains(pushedA, one => one is NotifyExitRoomResponse);
                 Assert.Single(a.player.room.players);
+                string left = Run(root, "show");
+                Assert.DoesNotContain("HomeRootPanelNew(Clone)/Btn_Exit", left);
+                Assert.DoesNotContain("HomeRootPanelNew(Clone)/Obj_OnlyCaptain", left);
                 // Asking to join the leader's room (40038, as a friend's row sends it): the leader takes the player back in.
                 Logic.RoomManager.Single.BegEnterRoomRequest(a.player.playerId);
                 Run(root, "wait 1");
