@@ -214,6 +214,11 @@ namespace War.Tests
                 // The chat panel's private tab lists the friends online (none).
                 string chat = Run(root, "click Layer2/Panel_Chat(Clone)/Tog_PrivateChat", "wait 1", "show");
                 Assert.Contains("Layer2/Panel_Chat(Clone)/Panel_Content/Panel_PrivateChat(Clone)/Text_OnLineNum  text=\"0/100\"", chat);
+                // The tabs share one group: each swaps the other's view out.
+                Assert.DoesNotContain("WorldChat_ScrollView(Clone)", chat);
+                string back = Run(root, "click Layer2/Panel_Chat(Clone)/Tog_WorldChat", "wait 1", "show");
+                Assert.Contains(WORLD + "/Panel_ChatItem(Clone)/Text_ChatContent  text=\"me too\"", back);
+                Assert.DoesNotContain("Panel_PrivateChat(Clone)", back);
 
                 // talker1 and talker2 ask to be friends and the player agrees in the friend panel; talker1 comes online and
                 // speaks again. Opened again, the private tab selects its first friend (talker1, by the friend row's own
@@ -252,6 +257,25 @@ namespace War.Tests
                 Assert.Contains(PRIVATE + "/ScrollView/Viewport/Content/Panel_ChatItem_Self(Clone)/TMP_DanLv  text=\"1\"", answered);
                 Assert.Equal("hi talker", Assert.Single(heard.FindAll(msg => msg is com.zentalia.message.chat.NotifySecretChatResponse)
                     .ConvertAll(msg => ((com.zentalia.message.chat.NotifySecretChatResponse)msg).content)));
+
+                // Level 8 by the operator's exp opens the mini TV: with no mini TV (item 500101) a line is refused, and cancel
+                // closes it; with two by mail it counts them and refuses an empty line.
+                const string TV = "Layer2/Panel_MinTV(Clone)", MAILS = "Layer3/Panel_Mails(Clone)";
+                string[] collect = { "click Layer2/Panel_Chat(Clone) OnCloseChat", "wait 1", "click " + HEAD + " onButtonMailClick", "wait 1",
+                    "click " + MAILS + " QuickCollectClick", "wait 5", "click Layer3/Panel_CommReceiveUI(Clone) OnClick_Close",
+                    "click Layer4/PlayerAccountLevelUp(Clone) OnClick_Close", "click " + MAILS + " OnBack", "wait 1",
+                    "click Layer0/HomeRootPanelNew(Clone)/MainUIChat OnClick_OpenChat", "wait 1", "click Layer2/Panel_Chat(Clone) OnClick_OpenMinTV", "wait 1" };
+                Assert.True(server.MailTo("listener1", "Level gift", "currency#exp#2800"));
+                Run(root, collect);
+                Assert.Equal(8, GameRoot.instance.gamePlayer.level);
+                string none = Run(root, "set " + TV + "/TextInput on air", "click " + TV + " OnClick_Send", "wait 1", "show");
+                Assert.Contains("Layer4/Img_Msg(Clone)/Text_Msg  text=\"" + Logic.CommMethod.GetStrLanguage(140030) + "\"", none);
+                Assert.DoesNotContain(TV, Run(root, "click " + TV + " OnClick_Cancel", "wait 1", "show"));
+                Assert.True(server.MailTo("listener1", "TV gift", "item#500101#2"));
+                Run(root, collect);
+                string two = Run(root, "click " + TV + " OnClick_Send", "wait 1", "show");
+                Assert.Contains(TV + "/MinTVNum  text=\"2\"", two);
+                Assert.Contains("Layer4/Img_Msg(Clone)/Text_Msg  text=\"" + Logic.CommMethod.GetStrLanguage(140014) + "\"", two);
             });
         }
     }
