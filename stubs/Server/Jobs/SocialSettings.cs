@@ -447,8 +447,8 @@ namespace Server
 
         #region Chat
         /// <summary>
-        /// A world message goes to every player online, a team message to the players of the room; the sender has it with its
-        /// answer, the others on their sessions.
+        /// A world message goes to every player online who doesn't shield its sender, a team message to the players of the room;
+        /// the sender has it with its answer, the others on their sessions.
         /// </summary>
         static readonly bool chatRegistered = On<ChatRequest>(ProtobufMessageCommand.ChatRequest, (player, request, answers) =>
         {
@@ -469,7 +469,10 @@ namespace Server
             else
             {
                 foreach (Player one in Others(player))
-                    one.push?.Invoke(broadcast);
+                {
+                    if (!one.shields.Contains(player.playerId))
+                        one.push?.Invoke(broadcast);
+                }
             }
         });
 

@@ -205,6 +205,17 @@ namespace War.Tests
                 var apply = (com.zentalia.message.friend.AddFriendResponse)Act(server, "talker3",
                     new com.zentalia.message.friend.AddFriendRequest { playerId = IdOf(server, "talker3", "listener1") })[0];
                 Assert.Equal(com.zentalia.message.ErrorCode.FRIEND_SHIELD, apply.state);
+                // talker3's next world line reaches talker2 (online) but not the player, who still hears talker1.
+                var third = new System.Collections.Generic.List<object>();
+                var account2 = Account(server, "talker2");
+                var login2 = new com.zentalia.message.general.LoginGameRequest { userId = account2.userId, token = account2.token };
+                server.Answer(new Server.GameServer.Session { push = third.Add }, (int)login2.cmd, Server.GameServer.Write((int)login2.cmd, login2));
+                Act(server, "talker3", new com.zentalia.message.chat.ChatRequest { type = com.zentalia.message.chat.ChatType.WORLD, content = "once more" });
+                Act(server, "talker1", new com.zentalia.message.chat.ChatRequest { type = com.zentalia.message.chat.ChatType.WORLD, content = "and me" });
+                string shielded = Run(root, "wait 1", "show");
+                Assert.Contains(WORLD + "/Panel_ChatItem(Clone)/Text_ChatContent  text=\"and me\"", shielded);
+                Assert.DoesNotContain("once more", shielded);
+                Assert.Contains(third, msg => (msg as com.zentalia.message.chat.BroadcastChatResponse)?.content == "once more");
 
                 // A private line to the player.
                 Act(server, "talker1", new com.zentalia.message.chat.SecretChatRequest { playerId = IdOf(server, "talker1", "listener1"), content = "psst" });
@@ -230,10 +241,15 @@ namespace War.Tests
                 server.Answer(online, (int)login.cmd, Server.GameServer.Write((int)login.cmd, login));
                 // (The player's id looked up by talker2: talker1 stays on its session.)
                 var line = new com.zentalia.message.chat.SecretChatRequest { playerId = IdOf(server, "talker2", "listener1"), content = "friends now" };
-                Run(root, "click Layer2/Panel_Chat(Clone) OnCloseChat", "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList5", "wait 1",
+                // (talker2 shields the player, whose apply from the search is refused.)
+                Act(server, "talker2", new com.zentalia.message.chat.ShieldChatRequest { playerId = IdOf(server, "talker2", "listener1") });
+                string refused = Run(root, "click Layer2/Panel_Chat(Clone) OnCloseChat", "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList5", "wait 1",
+                    "set " + WIDGET + "/input_Name talker2", "click " + WIDGET + " EndInputFiele", "wait 1",
+                    "click " + WIDGET + "/obj_Content/FriendAddUIItem(Clone) OnClickAddFriend", "wait 1", "show",
                     "click " + WIDGET + "/tog_Request", "click " + WIDGET + " OnClickRequest", "wait 1",
                     "click " + WIDGET + "/obj_Content/FriendAddUIItem(Clone) OnClickConsent", "wait 1",
                     "click " + WIDGET + "/obj_Content/FriendAddUIItem(Clone) OnClickConsent", "wait 1", "click Layer1/FriendUIPanel(Clone) onBackClick", "wait 1");
+                Assert.Contains("Text_Msg  text=\"对方已将你屏蔽\"", refused);
                 server.Answer(online, (int)line.cmd, Server.GameServer.Write((int)line.cmd, line));
                 string friends = Run(root, "wait 1", "click Layer0/HomeRootPanelNew(Clone)/MainUIChat OnClick_OpenChat", "wait 1",
                     "click Layer2/Panel_Chat(Clone)/Tog_PrivateChat", "wait 2", "show");
