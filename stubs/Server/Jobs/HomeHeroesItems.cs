@@ -72,7 +72,8 @@ namespace Server
     {
         /// <summary>
         /// A hero levels up by spending the exp and gold that HeroExp gives for its level and its quality (Role.Quality 1-4),
-        /// the exp it misses taken from the player's bugExp; the client then gets the new totals as a balance change.
+        /// the exp it misses taken from the player's bugExp; the client then gets the new totals as a balance change. HeroExp's
+        /// last row (-1 in its exp columns) is the top level, where no level-up is taken.
         /// </summary>
         static readonly bool heroUpLevelRegistered = On<HeroUpLevelRequest>(ProtobufMessageCommand.HeroUpLevelRequest, (player, request, answers) =>
         {
@@ -82,7 +83,7 @@ namespace Server
             Dictionary<string, string> cost = null;
             if (role == null || !player.heroes.TryGetValue(request.heroId, out hero))
                 response.state = ErrorCode.HERO_NOT_EXIST;
-            else if ((cost = HeroExp(hero.level)) == null)
+            else if ((cost = HeroExp(hero.level)) == null || cost["exp1"] == "-1")
                 response.state = ErrorCode.HERO_MAX_LEVEL;
             else if (int.Parse(cost["exp" + role["Quality"]]) - hero.exp > player.bugExp)
                 response.state = ErrorCode.HERO_EXP_NOT_ENOUGH;

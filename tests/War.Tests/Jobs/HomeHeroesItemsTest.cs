@@ -71,6 +71,7 @@ namespace War.Tests
             Assert.Contains(INFO + "/txt_SkillName  text=\"搬运\"", info);
             // Level 2 takes 100 exp and 200 gold (HeroExp, quality 1): the player's 150 hero exp (bugExp) covers the 100.
             Assert.Contains(INFO + "/txt_Describe  text=\"可用英雄经验补足\"", info);
+            Assert.Contains(INFO + "/obj_Blue/txt_SkillItemExp  text=\"0/100\"", info);
             // Crit: Role.crit 0.05, shown as a percent, and 0.005 more a level.
             Assert.Contains(INFO + "/txt_CT  text=\"5%\"", info);
             // The max mark shows at the max level only.
@@ -88,6 +89,29 @@ namespace War.Tests
                 "click Layer4/TalentInfoUIPanel(Clone)/obj_Parent/TalentInfoUIItem(Clone) OnToggleSelect",
                 "click Layer4/TalentInfoUIPanel(Clone) OnSaveClick", "wait 1", "show");
             Assert.DoesNotContain("TalentInfoUIPanel", talents);
+            // The operator's potions, used on the hero, bring LV3; level 4's 600 gold are more than the 400 left. (The mailbox
+            // closes the hero panels: the hero is opened again.)
+            string[] mail = { "click Layer4/PanelHeadUI(Clone) onButtonMailClick", "wait 1", "click Layer3/Panel_Mails(Clone) QuickCollectClick", "wait 5",
+                "click Layer3/Panel_CommReceiveUI(Clone) OnClick_Close", "click Layer3/Panel_Mails(Clone) OnBack", "wait 1",
+                "click " + HOME + "/PanelFooterUI(Clone) OnValueCheanged_Hero true", "wait 1", "click " + TILE + " OnClick", "wait 1" };
+            string[] levelUp = { "click " + INFO + " ShowInfo", "click " + INFO + " OnClickGreen", "wait 0.5", "click " + INFO + " OnClickGreen", "wait 1", "show" };
+            Assert.True(home.server.MailTo("homer1", "Potions", "item#4001#10"));
+            Run(root, mail);
+            Logic.PackManager.SinglePack.UseItemRequest("4001", 13);
+            Run(root, levelUp);
+            string poor = Run(root, "click " + INFO + " ShowInfo", "show");
+            Assert.Contains(INFO + "/textLv  text=\"LV3\"", poor);
+            Assert.Contains(INFO + "/txt_Describe  text=\"金币不足\"", poor);
+            // Gold by mail: LV4, then LV5, the top level (HeroExp -1): no level-up texts, no "金币不足".
+            Assert.True(home.server.MailTo("homer1", "Gold", "currency#gold#2000"));
+            Run(root, mail);
+            Run(root, levelUp);
+            string top = Run(root, levelUp);
+            Assert.Contains(INFO + "/textLv  text=\"LV5\"", top);
+            Assert.Contains(INFO + "/obj_Max", top);
+            Assert.DoesNotContain(INFO + "/txt_Describe  text=\"金币不足\"", top);
+            Assert.DoesNotContain("txt_SkillItemExp", top);
+            Assert.DoesNotContain("txt_ConsumeGold", top);
         }
 
         [Fact]
