@@ -519,12 +519,13 @@ namespace Server
             return balance;
         }
 
-        /// <summary>The player's exp grows, and its level with it by PlayerExp (up to the table's last level).</summary>
+        /// <summary>The player's exp grows, and its level with it by PlayerExp (up to the table's last level, where exp stops at that level's need).</summary>
         internal static void AddExp(Player player, int exp)
         {
             player.exp += exp;
             for (Dictionary<string, string> row = LevelRow(player.level); row != null && LevelRow(player.level + 1) != null && player.exp >= int.Parse(row["exp"]); row = LevelRow(++player.level))
                 player.exp -= int.Parse(row["exp"]);
+            if (LevelRow(player.level + 1) == null) player.exp = Math.Min(player.exp, int.Parse(LevelRow(player.level)["exp"]));
         }
 
         /// <summary>The PlayerExp row of a level.</summary>

@@ -185,6 +185,16 @@ namespace War.Tests
                 Assert.Contains(CHALLENGES + "/ChallengeItemList/Item1/TMP_Name  text=\"获得1次胜利\"", open);
                 Assert.Contains(CHALLENGES + "/Panel_Right/TMP_SliderNum  text=\"0/1\"", open);
                 Assert.Contains(CHALLENGES + "/Panel_Right/ChallengeQuality  text=\"普通\"", open);
+
+                // 4400 exp more bring level 10, the last of PlayerExp; a further 5000 leave the top bar at that level's 1000.
+                string[] collect = { "click Layer4/PanelHeadUI(Clone) onButtonMailClick", "wait 1", "click " + MAILS + " QuickCollectClick", "wait 5",
+                    "click Layer3/Panel_CommReceiveUI(Clone) OnClick_Close", "click Layer4/PlayerAccountLevelUp(Clone) OnClick_Close", "click " + MAILS + " OnBack", "wait 1", "show" };
+                Assert.True(server.MailTo("tasker1", "Level gift", "currency#exp#4400"));
+                Assert.Contains("/PanelTopUI(Clone)/textNumExp  text=\"0 / 1000\"", Run(root, collect));
+                Assert.True(server.MailTo("tasker1", "Level gift", "currency#exp#5000"));
+                string top = Run(root, collect);
+                Assert.Contains("/PanelTopUI(Clone)/textPlayerLv  text=\"10\"", top);
+                Assert.Contains("/PanelTopUI(Clone)/textNumExp  text=\"1000 / 1000\"", top);
             });
         }
     }
