@@ -40,6 +40,7 @@ namespace Home
         void Start()
         {
             Sys = GameRoot.instance.currentGameState as HomeSystem; 
+            TaskManager.Single.ReceiveTask_Event += Single_ReceiveTask_Event;
         }
         public void SetData(ChallengeTaskInfo Info)
         {
@@ -243,6 +244,14 @@ namespace Home
             LogicSystem.Single.UpdateGamePlayer_Event -= Single_UpdateGamePlayer_Event;
         }
 
+        /// <summary>
+        /// The claim's answer gives the state alone; the next task comes with the list's refresh, which the tab counts down.
+        /// </summary>
+        void Single_ReceiveTask_Event(int state)
+        {
+            Single_ReceiveTask_Event(state, (int)Panel_ChallengeTask.TaskRefreshTimeToNow.TotalSeconds);
+        }
+
         void Single_ReceiveTask_Event(int state,int NextTaskTime)
         {
         
@@ -279,6 +288,7 @@ namespace Home
 
         void OnDestroy()
         {
+            TaskManager.Single.ReceiveTask_Event -= Single_ReceiveTask_Event;
             Destroy(gameObject);
         }
     }

@@ -27,7 +27,7 @@ namespace Home
         /// </summary>
         bool IsOn_DefFrist = true;
 
-        TimeSpan TaskRefreshTimeToNow;
+        internal TimeSpan TaskRefreshTimeToNow;
         TimeSpan UpdateGoldRefreshTimeToNow;
 
         public GameUtils.SpriteManager ChallengeRaritySpriteManager;

@@ -102,7 +102,8 @@ namespace War.Tests
         }
 
         /// <summary>Job 12 from the start: the challenge tasks wait on a battle (ChallengeTask 1, ComplicatedCondition type 1)
-        /// and a win (2); one claimed before is refused, a battle won counts both, and the first is claimed.</summary>
+        /// and a win (2); one claimed before is refused, a battle won counts both; the second is claimed in the challenge tab
+        /// (its slot empties at once), then the first in the task slots.</summary>
         [Fact]
         public void HomeBattleCountsChallengeTaskClaimed()
         {
@@ -124,9 +125,6 @@ namespace War.Tests
                 Run(root, EXIT);
                 string tasks = Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Chanage", "wait 1", "show");
                 Assert.Equal(2, tasks.Split(SLOT + "/txt_Describe  text=\"可领取\"").Length - 1);
-                // The first one's 100 gold and 5 gems, on the battle's 1100 gold.
-                Run(root, "click " + SLOT + " OnClick", "wait 1");
-                Assert.Equal((1200, 105), (GameRoot.instance.gamePlayer.gold, GameRoot.instance.gamePlayer.diamond));
                 // The liveness task on that quest (LivenessQuest 4) is done and claimed: its 20 liveness and 50 gold.
                 const string LIVENESS = "Layer1/Panel_MainTaskUI(Clone)/Panel_ShowTaskUI/Panel_LivenessTask(Clone)/ScrollContent/Panel_LivenessTaskItem(Clone)";
                 tasks = Run(root, "click Layer1/TaskUIPanel(Clone) onBackClick", "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Task True", "wait 1", "show");
@@ -134,16 +132,27 @@ namespace War.Tests
                 Assert.Contains(TITLE, tasks);
                 Assert.Contains(LIVENESS + "/Btn_Receive", tasks.Substring(tasks.IndexOf(TITLE)));
                 Run(root, "click " + LIVENESS + "[3] OnClike_Receive", "wait 1");
-                Assert.Equal((20, 1250), (Logic.TaskManager.Single.CurLiveness, GameRoot.instance.gamePlayer.gold));
-                // At level 2 (the operator's 100 exp) the task panel's challenge tab claims the other quest: its 200 gold and 10 gems.
+                Assert.Equal((20, 1150), (Logic.TaskManager.Single.CurLiveness, GameRoot.instance.gamePlayer.gold));
+                // At level 2 (the operator's 100 exp) the task panel's challenge tab claims the second quest: its 200 gold and 10 gems.
                 Assert.True(server.MailTo("questB", "Level gift", "currency#exp#100"));
                 Run(root, "click Layer4/PanelHeadUI(Clone) onButtonMailClick", "wait 1", "click Layer3/Panel_Mails(Clone) QuickCollectClick", "wait 5",
                     "click Layer3/Panel_CommReceiveUI(Clone) OnClick_Close", "click Layer4/PlayerAccountLevelUp(Clone) OnClick_Close", "click Layer3/Panel_Mails(Clone) OnBack");
                 const string CHALLENGES = "Layer1/Panel_Challenge_Achievement(Clone)/Panel_UI/Panel_ChallengeTask(Clone)";
-                string claimed = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Achievement True", "wait 1",
-                    "click Layer1/Panel_Challenge_Achievement(Clone)/Tog_ChallengeTask", "wait 1", "click " + CHALLENGES + "/ChallengeItemList/Item1 OnValueChange_Select True",
-                    "click " + CHALLENGES + "/Panel_Right/Btn_Receive", "wait 1", "show");
+                string claimable = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Achievement True", "wait 1",
+                    "click Layer1/Panel_Challenge_Achievement(Clone)/Tog_ChallengeTask", "wait 1", "click " + CHALLENGES + "/ChallengeItemList/Item1/Tog_ChallengeTaskItem", "show");
+                Assert.Contains(CHALLENGES + "/ChallengeItemList/Item1/Tog_ChallengeTaskItem/Img_RedDot", claimable);
+                string claimed = Run(root, "click " + CHALLENGES + "/Panel_Right/Btn_Receive", "wait 1", "show");
                 Assert.Contains("Layer3/Panel_CommReceiveUI(Clone)", claimed);
+                Assert.Equal((1350, 110), (GameRoot.instance.gamePlayer.gold, GameRoot.instance.gamePlayer.diamond));
+                // At once its slot empties and its dot goes; the first quest, still claimable (its dot lit), is on the right.
+                Assert.Contains(CHALLENGES + "/ChallengeItemList/Item1/TMP_Name  text=\"已领取\"", claimed);
+                Assert.DoesNotContain(CHALLENGES + "/ChallengeItemList/Item1/Tog_ChallengeTaskItem", claimed);
+                Assert.Contains(CHALLENGES + "/ChallengeItemList/Item0/Tog_ChallengeTaskItem/Img_RedDot", claimed);
+                Assert.Contains(CHALLENGES + "/Panel_Right/TMP_SliderNum  text=\"1/1\"", claimed);
+                Assert.Contains(CHALLENGES + "/Panel_Right/Btn_Receive", claimed);
+                // The first one's 100 gold and 5 gems, claimed in the task slots.
+                Run(root, "click Layer3/Panel_CommReceiveUI(Clone) OnClick_Close", "click Layer1/Panel_Challenge_Achievement(Clone) buttonBackClick", "wait 1",
+                    "click Layer0/HomeRootPanelNew(Clone)/Btn_Chanage", "wait 1", "click " + SLOT + " OnClick", "wait 1");
                 Assert.Equal((1450, 115), (GameRoot.instance.gamePlayer.gold, GameRoot.instance.gamePlayer.diamond));
             });
         }

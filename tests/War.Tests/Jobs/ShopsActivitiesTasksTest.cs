@@ -185,6 +185,11 @@ namespace War.Tests
                 Assert.Contains(CHALLENGES + "/ChallengeItemList/Item1/TMP_Name  text=\"获得1次胜利\"", open);
                 Assert.Contains(CHALLENGES + "/Panel_Right/TMP_SliderNum  text=\"0/1\"", open);
                 Assert.Contains(CHALLENGES + "/Panel_Right/ChallengeQuality  text=\"普通\"", open);
+                // The gold-refresh line reads the panel's own text; the second quest, clicked, shows on the right, the first goes off.
+                Assert.Contains(CHALLENGES + "/RefreshGoldTime  text=\"刷新价格未上涨\"", open);
+                string second = Run(root, "click " + CHALLENGES + "/ChallengeItemList/Item1/Tog_ChallengeTaskItem", "wait 1", "show");
+                Assert.Contains(CHALLENGES + "/Panel_Right/ChallengeDesc  text=\"获得1次胜利\"", second);
+                Assert.Contains(CHALLENGES + "/ChallengeItemList/Item0/Tog_ChallengeTaskItem  toggle=False", second);
             });
         }
     }

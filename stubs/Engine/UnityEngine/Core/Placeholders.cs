@@ -157,6 +157,9 @@ namespace UnityEngine
             {
                 var path = value.Substring(1).Split("=>");
                 var at = At(c.m_GameObject.m_Transform.root.gameObject, path[0]);
+                // the blank child made for the field before goes: the field's object is elsewhere
+                var blank = f.GetValue(c) is Component held ? held.m_GameObject : f.GetValue(c) as GameObject;
+                if (blank != null && blank != at && blank.name == fieldName && blank.m_Transform.m_Parent == c.m_GameObject.m_Transform && blank.m_Transform.m_Children.Count == 0) Object.DestroyImmediate(blank);
                 f.SetValue(c, ft == typeof(GameObject) ? at : at.GetComponent(ft));
                 if (path.Length > 1) Wire((Object)f.GetValue(c), c, path[1]);
                 return;
@@ -190,9 +193,11 @@ namespace UnityEngine
             return v;
         }
 
-        // the entry's click or change calls the script's method, as the prefab's persistent call would (copies call the copy's)
+        // the entry's click or change (an object's: its toggle's or button's) calls the script's method, as the prefab's
+        // persistent call would (copies call the copy's)
         static void Wire(Object entry, Component target, string method)
         {
+            if (entry is GameObject go) entry = (Object)go.GetComponent<UI.Toggle>() ?? go.GetComponent<UI.Button>();
             if (entry is UI.Toggle toggle) toggle.onValueChanged.AddPersistent(target, method);
             else if (entry is UI.Button button) button.onClick.AddPersistent(target, method);
             else if (entry is Component script && Array.Find(script.GetType().GetFields(Fields), f => typeof(Events.UnityEventBase).IsAssignableFrom(f.FieldType))?.GetValue(script) is Events.UnityEventBase call) call.AddPersistent(target, method);
