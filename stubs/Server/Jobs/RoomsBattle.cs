@@ -102,8 +102,8 @@ namespace Server
             return info;
         }
 
-        /// <summary>Takes the player out of its room; the next member leads a room its leader left; the members' clients clear their ready flags on a leave (HomeRootPanelNew.CancelMatching).</summary>
-        private static void Leave(Player player)
+        /// <summary>Takes the player out of its room; the next member leads a room its leader left; the members' clients clear their ready flags on a leave (HomeRootPanelNew.CancelMatching). The leader who kicks the player (by) is not told.</summary>
+        private static void Leave(Player player, Player by = null)
         {
             Room room = player.room;
             if (room == null)
@@ -123,7 +123,7 @@ namespace Server
             NotifyExitRoomResponse notify = new NotifyExitRoomResponse();
             notify.playerId = player.playerId;
             notify.leaderId = room.leaderId;
-            Tell(room, player, notify);
+            Tell(room, by ?? player, notify);
         }
 
         static readonly bool createRoomRegistered = On<CreateRoomRequest>(ProtobufMessageCommand.CreateRoomRequest, (player, request, answers) =>
@@ -282,6 +282,25 @@ namespace Server
                 Room room = RoomOf(player);
                 response.newRoomId = room.id;
                 response.warModeId = room.warModeId;
+            }
+            answers.Add(response);
+        });
+
+        /// <summary>The leader puts a member out of the room as the member's exit would; the member is told.</summary>
+        static readonly bool leaderKickPlayerRegistered = On<LeaderKickPlayerRequest>(ProtobufMessageCommand.LeaderKickPlayerRequest, (player, request, answers) =>
+        {
+            LeaderKickPlayerResponse response = new LeaderKickPlayerResponse();
+            Player target = player.room == null ? null : player.room.players.Find(one => one.playerId == request.targetId && one != player);
+            if (player.room == null || player.room.leaderId != player.playerId)
+                response.state = ErrorCode.ROOM_PERMISSION_DENIED;
+            else if (target == null)
+                response.state = ErrorCode.ROOM_NOT_IN;
+            else if (player.room.matching)
+                response.state = ErrorCode.ROOM_MATCHING;
+            else
+            {
+                Leave(target, player);
+                target.push?.Invoke(new NotifyKickRoomResponse { playerId = target.playerId });
             }
             answers.Add(response);
         });

@@ -220,6 +220,23 @@ namespace War.Tests
                 Answer(server, a, new ExitRoomRequest());
                 Assert.Contains("Btn_Battle/TxtMeshBattle  text=\"匹配\"", Run(root, "wait 1", "show"));
                 Assert.False(b.ready);
+                // The leader left, the player leads; the leader back in as a member: its kick is refused, the player's takes it out.
+                Answer(server, a, new EnterRoomRequest { playerId = b.playerId });
+                Assert.Equal(ErrorCode.ROOM_PERMISSION_DENIED, ((LeaderKickPlayerResponse)Answer(server, a, new LeaderKickPlayerRequest { targetId = b.playerId })[0]).state);
+                Assert.DoesNotContain("Obj_RoleLeft/HomeRoleCardCellItem", Run(root, "wait 1", "click Layer0/HomeRootPanelNew(Clone)/Obj_RoleLeft/HomeRoleCardCellItem(Clone) ImgProp1Click",
+                    "wait 1", "click Layer4/TeammateClickUIWindow(Clone) OnClickKick", "wait 1", "show"));
+                Assert.Contains(pushedA, one => one is NotifyKickRoomResponse);
+                Assert.Single(b.room.players);
+                // Put out of the other's room in turn: the player reads why, alone at home with no exit.
+                Logic.RoomManager.Single.BegEnterRoomRequest(a.player.playerId);
+                Run(root, "wait 1");
+                Answer(server, a, new FeedbackBegEnterRequest { playerId = b.playerId, isAgree = true });
+                Run(root, "wait 1");
+                Answer(server, a, new LeaderKickPlayerRequest { targetId = b.playerId });
+                string kicked = Run(root, "wait 1", "show");
+                Assert.Contains("Text_Msg  text=\"你已被房主请出房间\"", kicked);
+                Assert.DoesNotContain("Obj_RoleLeft/HomeRoleCardCellItem", kicked);
+                Assert.DoesNotContain("HomeRootPanelNew(Clone)/Btn_Exit", kicked);
             });
         }
 
