@@ -243,7 +243,7 @@ namespace War.Tests
             {
                 const string LEFT = "Layer0/HomeRootPanelNew(Clone)/Obj_RoleLeft";
                 string[] invite = { "click " + LEFT + "/Btn_AddLeft", "wait 1",
-                    "click Layer4/ChatUIPanel(Clone)/obj_FriendParent/FriendInvideUIItem(Clone) OnClickInvite", "wait 1", "show" };
+                    "click Layer4/ChatUIPanel(Clone)/obj_Friend/obj_FriendParent/FriendInvideUIItem(Clone) OnClickInvite", "wait 1", "show" };
                 Assert.Contains(LEFT + "/Obj_AddInfoLeft/InviteInfoUIItem(Clone)/txt_Desc  text=\"已邀请friendA\"", Run(root, invite));
                 Answer(server, a, new FeedbackInviteRequest { inviterId = host.player.playerId, isAgree = false });
                 string refused = Run(root, "wait 1", "show");

@@ -141,8 +141,8 @@ namespace War.Tests
                 Act(server, "mate1", new com.zentalia.message.friend.AddUnionRequest { unionId = root.gamePlayer.unionId });
                 Act(server, "mate1", new com.zentalia.message.chat.ChatRequest { type = com.zentalia.message.chat.ChatType.UNION, content = "hi team" });
                 string chat = Run(root, "wait 1", "click " + HEAD + " OnClickTalk", "wait 1", "click " + CHAT + "/tog_Team", "wait 1", "show");
-                Assert.Contains(CHAT + "/obj_ChatParent/ChatElsePlayerUIItem(Clone)/txt_Name  text=\"mate1\"", chat);
-                Assert.Contains(CHAT + "/obj_ChatParent/ChatElsePlayerUIItem(Clone)/txt_Desc  text=\"hi team\"", chat);
+                Assert.Contains(CHAT + "/obj_Chat/obj_ChatParent/ChatElsePlayerUIItem(Clone)/txt_Name  text=\"mate1\"", chat);
+                Assert.Contains(CHAT + "/obj_Chat/obj_ChatParent/ChatElsePlayerUIItem(Clone)/txt_Desc  text=\"hi team\"", chat);
             });
         }
 
@@ -184,13 +184,29 @@ namespace War.Tests
         {
             AtHome("listener1", new[] { "talker1", "talker2", "talker3" }, (server, root) =>
             {
-                const string CHAT = "Layer4/ChatUIPanel(Clone)/obj_ChatParent/ChatElsePlayerUIItem(Clone)";
+                const string CHAT = "Layer4/ChatUIPanel(Clone)/obj_Chat/obj_ChatParent/ChatElsePlayerUIItem(Clone)";
                 Act(server, "talker1", new com.zentalia.message.chat.ChatRequest { type = com.zentalia.message.chat.ChatType.WORLD, content = "hello all" });
                 Act(server, "talker3", new com.zentalia.message.chat.ChatRequest { type = com.zentalia.message.chat.ChatType.WORLD, content = "me too" });
                 string world = Run(root, "wait 1", "click " + HEAD + " OnClickTalk", "wait 1", "click Layer4/ChatUIPanel(Clone) OnClickWord", "wait 1",
                     "set Layer4/ChatUIPanel(Clone)/inp_Chat hi all", "click Layer4/ChatUIPanel(Clone) OnClickSend", "wait 1", "show");
                 Assert.Contains(CHAT + "/txt_Name  text=\"talker1\"", world);
                 Assert.Contains(CHAT + "/txt_Desc  text=\"hello all\"", world);
+                // The tabs share one group: troops (the player alone) shows its notice alone, world its rows again, friends
+                // (none) its notice, and world once more.
+                const string PANEL = "Layer4/ChatUIPanel(Clone)";
+                string troops = Run(root, "click " + PANEL + "/tog_Troops", "wait 1", "show");
+                Assert.Contains(PANEL + "/obj_Null/txt_Null  text=\"" + Logic.CommMethod.GetStrLanguage(131128) + "\"", troops);
+                Assert.Contains(PANEL + "/tog_Word  toggle=False", troops);
+                Assert.DoesNotContain("obj_ChatParent", troops);
+                string worldAgain = Run(root, "click " + PANEL + "/tog_Word", "wait 1", "show");
+                Assert.Contains(CHAT + "/txt_Desc  text=\"hello all\"", worldAgain);
+                Assert.Contains(PANEL + "/tog_Troops  toggle=False", worldAgain);
+                Assert.DoesNotContain(PANEL + "/obj_Null", worldAgain);
+                string friendsTab = Run(root, "click " + PANEL + "/tog_Friend", "wait 1", "show");
+                Assert.Contains(PANEL + "/obj_Null/txt_Null  text=\"" + Logic.CommMethod.GetStrLanguage(131129) + "\"", friendsTab);
+                Assert.Contains(PANEL + "/tog_Word  toggle=False", friendsTab);
+                Assert.DoesNotContain("obj_ChatParent", friendsTab);
+                Assert.Contains(CHAT + "/txt_Desc  text=\"hello all\"", Run(root, "click " + PANEL + "/tog_Word", "wait 1", "show"));
 
                 // The chat menu's world tab lists every line, the player's own too; talker3's row opens its menu, which shields
                 // talker3 (whose apply is refused then).
