@@ -103,7 +103,7 @@ namespace War.Tests
 
         /// <summary>Job 12 from the start: the challenge tasks wait on a battle (ChallengeTask 1, ComplicatedCondition type 1)
         /// and a win (2); one claimed before is refused, a battle won counts both; the second is claimed in the challenge tab
-        /// (its slot empties at once), then the first in the task slots.</summary>
+        /// (its slot empties at once), then the first (the right side's blank shows).</summary>
         [Fact]
         public void HomeBattleCountsChallengeTaskClaimed()
         {
@@ -150,10 +150,11 @@ namespace War.Tests
                 Assert.Contains(CHALLENGES + "/ChallengeItemList/Item0/Tog_ChallengeTaskItem/Img_RedDot", claimed);
                 Assert.Contains(CHALLENGES + "/Panel_Right/TMP_SliderNum  text=\"1/1\"", claimed);
                 Assert.Contains(CHALLENGES + "/Panel_Right/Btn_Receive", claimed);
-                // The first one's 100 gold and 5 gems, claimed in the task slots.
-                Run(root, "click Layer3/Panel_CommReceiveUI(Clone) OnClick_Close", "click Layer1/Panel_Challenge_Achievement(Clone) buttonBackClick", "wait 1",
-                    "click Layer0/HomeRootPanelNew(Clone)/Btn_Chanage", "wait 1", "click " + SLOT + " OnClick", "wait 1");
+                // The first one's 100 gold and 5 gems, claimed there too: both slots empty, the blank Panel_RightNone shows in Panel_Right's place.
+                string none = Run(root, "click Layer3/Panel_CommReceiveUI(Clone) OnClick_Close", "click " + CHALLENGES + "/Panel_Right/Btn_Receive", "wait 1", "show");
                 Assert.Equal((1450, 115), (GameRoot.instance.gamePlayer.gold, GameRoot.instance.gamePlayer.diamond));
+                Assert.Contains(CHALLENGES + "/Panel_RightNone", none);
+                Assert.DoesNotContain(CHALLENGES + "/Panel_Right/", none);
             });
         }
 
