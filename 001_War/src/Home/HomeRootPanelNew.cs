@@ -2445,7 +2445,7 @@ namespace Home
 
         void __InitRoomInfo(RoomMsgInfo roomInfo)
         {
-            isOnleCaptain = roomInfo.isInvite;
+            isOnleCaptain = !roomInfo.isInvite;
             __imgSelect.gameObject.SetActive(isOnleCaptain);
 
             roleCardCenter.SetCaptainIcon();

@@ -17,6 +17,8 @@ namespace Server
         public string leaderId;
         public string warModeId;
         public bool matching;
+        /// <summary>Members may invite: the leader's captain-only option is off, as in a new room.</summary>
+        public bool isInvite = true;
         public readonly List<Player> players = new List<Player>();
     }
 
@@ -94,6 +96,7 @@ namespace Server
             info.roomId = room.id;
             info.leaderId = room.leaderId;
             info.warModeId = room.warModeId;
+            info.isInvite = room.isInvite;
             foreach (Player one in room.players)
             {
                 if (one != player)
@@ -256,6 +259,9 @@ namespace Server
                 Leave(player);
                 lock (matching)
                 {
+                    // The first member to join finds captain-only off, as the leader's client resets it (HomeRootPanelNew.NotifyEnterRoom).
+                    if (room.players.Count == 1)
+                        room.isInvite = true;
                     room.players.Add(player);
                     player.room = room;
                     player.invitedTo = null;
@@ -282,6 +288,21 @@ namespace Server
                 Room room = RoomOf(player);
                 response.newRoomId = room.id;
                 response.warModeId = room.warModeId;
+            }
+            answers.Add(response);
+        });
+
+        /// <summary>The leader's captain-only option: the request carries the room's new isInvite; the members are told.</summary>
+        static readonly bool battleInviteSettingRegistered = On<BattleInviteSettingRequest>(ProtobufMessageCommand.BattleInviteSettingRequest, (player, request, answers) =>
+        {
+            BattleInviteSettingResponse response = new BattleInviteSettingResponse();
+            Room room = RoomOf(player);
+            if (room.leaderId != player.playerId)
+                response.state = ErrorCode.ROOM_PERMISSION_DENIED;
+            else
+            {
+                room.isInvite = request.isInvite;
+                Tell(room, player, new NotifyInviteSettingResponse { isInvite = room.isInvite });
             }
             answers.Add(response);
         });

@@ -182,6 +182,11 @@ namespace War.Tests
                 string teamed = Run(root, "show");
                 Assert.Contains("Layer0/HomeRootPanelNew(Clone)/Btn_Exit", teamed);
                 Assert.Contains("Layer0/HomeRootPanelNew(Clone)/Obj_OnlyCaptain", teamed);
+                // Captain-only (40054), off in a new room: the member's tick is refused, the leader's shows on the member's screen.
+                Assert.DoesNotContain("Obj_OnlyCaptain/Btn_NoDisturb/Img_Select", teamed);
+                Assert.Contains("Text_Msg  text=\"只有房主可以操作\"", Run(root, "click Layer0/HomeRootPanelNew(Clone)/Obj_OnlyCaptain/Btn_NoDisturb", "wait 1", "show"));
+                Assert.Equal(ErrorCode.SUCCESS, ((BattleInviteSettingResponse)Answer(server, a, new BattleInviteSettingRequest { isInvite = false })[0]).state);
+                Assert.Contains("Obj_OnlyCaptain/Btn_NoDisturb/Img_Select", Run(root, "wait 1", "show"));
                 // A liveness task's go-to (a new room) is refused while in a team.
                 Assert.Contains("Text_Msg  text=\"已在队伍中\"", Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList8", "wait 1",
                     "click " + LIVENESS_TASK + "[1] OnClike_GoTo", "wait 1", "show"));
@@ -202,6 +207,10 @@ namespace War.Tests
                 // The leader logging in again is told the room it is in.
                 List<object> again = Answer(server, LogIn(server, "leaderA", pushedA), new com.zentalia.message.player.InitGameDataRequest());
                 Assert.Equal(GameRoot.instance.gamePlayer.playerId, ((com.zentalia.message.player.InitGameDataResponse)again[0]).roomInfo.playerInfos[0].playerId);
+                // With the room's setting; the leader unticks it and the member's tick goes.
+                Assert.False(((com.zentalia.message.player.InitGameDataResponse)again[0]).roomInfo.isInvite);
+                Answer(server, a, new BattleInviteSettingRequest { isInvite = true });
+                Assert.DoesNotContain("Obj_OnlyCaptain/Btn_NoDisturb/Img_Select", Run(root, "wait 1", "show"));
                 Run(root, "wait 1", "click Layer0/HomeRootPanelNew(Clone)/Btn_Exit", "wait 1");
                 Assert.Contains(pushedA, one => one is NotifyExitRoomResponse);
                 Assert.Single(a.player.room.players);
