@@ -190,6 +190,13 @@ namespace War.Tests
                 string second = Run(root, "click " + CHALLENGES + "/ChallengeItemList/Item1/Tog_ChallengeTaskItem", "wait 1", "show");
                 Assert.Contains(CHALLENGES + "/Panel_Right/ChallengeDesc  text=\"获得1次胜利\"", second);
                 Assert.Contains(CHALLENGES + "/ChallengeItemList/Item0/Tog_ChallengeTaskItem  toggle=False", second);
+                // One tab on at a time, its panel alone: the challenge tab's, then the achievement tab's again.
+                Assert.Contains(TASKS + "/Tog_Achievement  toggle=False", second);
+                Assert.DoesNotContain("Panel_Achievement(Clone)", second);
+                string back = Run(root, "click " + TASKS + "/Tog_Achievement", "wait 1", "show");
+                Assert.Contains(TASKS + "/Tog_ChallengeTask  toggle=False", back);
+                Assert.Contains(TASKS + "/Panel_UI/Panel_Achievement(Clone)", back);
+                Assert.DoesNotContain("Panel_ChallengeTask(Clone)", back);
 
                 // 4400 exp more bring level 10, the last of PlayerExp; a further 5000 leave the top bar at that level's 1000.
                 string[] collect = { "click Layer4/PanelHeadUI(Clone) onButtonMailClick", "wait 1", "click " + MAILS + " QuickCollectClick", "wait 5",

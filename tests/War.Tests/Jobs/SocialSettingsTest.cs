@@ -166,6 +166,10 @@ namespace War.Tests
                     "click Layer3/FriendClickUIWindow(Clone) OnClickInfo", "wait 1", "show");
                 Assert.Contains(ROW + "/txt_Name  text=\"pal1\"", details);
                 Assert.Contains("Layer2/FriendInfoUIWindow(Clone)/txt_Name  text=\"pal1\"", details);
+                // The list tab alone on, without the requests tab's notice.
+                Assert.Contains(WIDGET + "/tog_List  toggle=True", details);
+                Assert.Contains(WIDGET + "/tog_Request  toggle=False", details);
+                Assert.DoesNotContain(Logic.CommMethod.GetStrLanguage(130526), details);
 
                 Assert.Contains("Layer2/FriendRemoveUIWindow(Clone)/txt_Desc  text=\"确定删除好友pal1吗？\"",
                     Run(root, "click " + ROW + " OnClick", "wait 1", "click Layer3/FriendClickUIWindow(Clone) OnClickRemove", "wait 1", "show"));
