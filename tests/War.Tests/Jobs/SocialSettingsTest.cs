@@ -195,6 +195,7 @@ namespace War.Tests
                     "set Layer4/ChatUIPanel(Clone)/inp_Chat hi all", "click Layer4/ChatUIPanel(Clone) OnClickSend", "wait 1", "show");
                 Assert.Contains(CHAT + "/txt_Name  text=\"talker1\"", world);
                 Assert.Contains(CHAT + "/txt_Desc  text=\"hello all\"", world);
+                Assert.DoesNotContain("obj_PrepareFriend", world); // the cover over the buttons shows only while readying in a room
                 // The tabs share one group: troops (the player alone) shows its notice alone, world its rows again, friends
                 // (none) its notice, and world once more.
                 const string PANEL = "Layer4/ChatUIPanel(Clone)";
