@@ -152,10 +152,22 @@ namespace War.Tests
 
                 // The growth tasks wait on levels 2 and 3 (ComplicatedCondition 5 and 6): at level 1 neither is claimable.
                 const string GROWTH = "Layer1/Panel_MainTaskUI(Clone)/Panel_ShowTaskUI/Panel_GrowthTaskUI(Clone)/scrollGrwoth/PanelGrowthItem(Clone)";
-                string growth = Run(root, "click Layer1/Panel_MainTaskUI(Clone) OnChanged_GrowUpTask True", "wait 1", "show");
+                const string MAIN = "Layer1/Panel_MainTaskUI(Clone)";
+                string growth = Run(root, "click " + MAIN + "/Tog_GrowUpTask", "wait 1", "show");
                 Assert.Contains(GROWTH + "/textLv  text=\"2\"", growth);
                 Assert.Contains(GROWTH + "/textDesc  text=\"达到3\"", growth);
                 Assert.DoesNotContain(GROWTH + "/btnReceive", growth);
+                // The tabs switch back and forth by plain clicks: one tab on, its own panel alone under Panel_ShowTaskUI.
+                Assert.Contains(MAIN + "/Tog_LivenessTask  toggle=False", growth);
+                Assert.DoesNotContain("Panel_LivenessTask(Clone)", growth);
+                liveness = Run(root, "click " + MAIN + "/Tog_LivenessTask", "wait 1", "show");
+                Assert.Contains(MAIN + "/Tog_GrowUpTask  toggle=False", liveness);
+                Assert.Contains(MAIN + "/Panel_ShowTaskUI/Panel_LivenessTask(Clone)/CurLivenessNumText  text=\"20\"", liveness);
+                Assert.DoesNotContain("Panel_GrowthTaskUI(Clone)", liveness);
+                growth = Run(root, "click " + MAIN + "/Tog_GrowUpTask", "wait 1", "show");
+                Assert.Contains(MAIN + "/Tog_LivenessTask  toggle=False", growth);
+                Assert.Contains(GROWTH + "/textLv  text=\"2\"", growth);
+                Assert.DoesNotContain("Panel_LivenessTask(Clone)", growth);
 
                 // Home again: no footer dot that no code lights; the achievement groups: none lit where the code finds nothing to claim.
                 Assert.DoesNotContain("Liveness_LevelQuest_Task_RedDot", Run(root, "click Layer1/Panel_MainTaskUI(Clone) OnClike_Close", "wait 1", "show"));
@@ -175,8 +187,11 @@ namespace War.Tests
                     "click " + MAILS + " QuickCollectClick", "wait 5", "click Layer3/Panel_CommReceiveUI(Clone) OnClick_Close",
                     "click Layer4/PlayerAccountLevelUp(Clone) OnClick_Close", "click " + MAILS + " OnBack", "wait 1");
                 Assert.Equal(2, GameRoot.instance.gamePlayer.level);
-                growth = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Task True", "wait 1",
-                    "click Layer1/Panel_MainTaskUI(Clone) OnChanged_GrowUpTask True", "wait 1", "show");
+                // Closed, the panel opens again from the footer's task toggle, on liveness, and its growth tab still clicks.
+                liveness = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList8", "wait 1", "show");
+                Assert.Contains(MAIN + "/Tog_GrowUpTask  toggle=False", liveness);
+                Assert.Contains(MAIN + "/Panel_ShowTaskUI/Panel_LivenessTask(Clone)", liveness);
+                growth = Run(root, "click " + MAIN + "/Tog_GrowUpTask", "wait 1", "show");
                 Assert.Single(growth.Split('\n'), line => line.Contains(GROWTH) && line.EndsWith("/btnReceive"));
                 string open = Run(root, "click Layer1/Panel_MainTaskUI(Clone) OnClike_Close", "wait 1",
                     "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone) OnValueCheanged_Achievement True", "wait 1",
