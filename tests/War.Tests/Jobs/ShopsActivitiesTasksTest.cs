@@ -123,6 +123,16 @@ namespace War.Tests
                 Assert.DoesNotContain("PanelBuyHero", bought);
                 Assert.True(GameRoot.instance.gamePlayer.heroManager.HeroMap.ContainsKey("2"));
                 Assert.Equal(250, GameRoot.instance.gamePlayer.gold);
+
+                // The recharge activities open on the first tab, on; each tab clicked shows its own activity alone with
+                // only that tab on, back to the first, whose recharge opens the gem shop.
+                const string RECHARGE = "Layer4/Huodong(Clone)/";
+                Func<string, string> shown = show => string.Join(",", show.Split('\n').Where(l => l.StartsWith(RECHARGE) && !l.Substring(RECHARGE.Length).Contains('/'))
+                    .Select(l => l.Substring(RECHARGE.Length)).Where(l => l.StartsWith("objActivity") || l.EndsWith("toggle=True")));
+                Assert.Equal("objActivityOne,ArrayList0  toggle=True", shown(Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelActivity(Clone) OnRechargeClick", "wait 1", "show")));
+                foreach (var (tab, page) in new[] { (1, "Six"), (2, "Month"), (3, "VIP"), (0, "One") })
+                    Assert.Equal("objActivity" + page + ",ArrayList" + tab + "  toggle=True", shown(Run(root, "click " + RECHARGE + "ArrayList" + tab, "wait 1", "show")));
+                Assert.Contains("Layer4/PanelBuyShop(Clone)/textShopName  text=\"钻石商店\"", Run(root, "click " + RECHARGE + "objActivityOne OnBtnRechargeClick", "wait 1", "show"));
             });
         }
     
