@@ -46,6 +46,29 @@ namespace War.Tests
                 string unpaid = Run(root, "click " + MALL + "/obj_ResourceProp/MallCurrencyUIItem(Clone) OnClick", "wait 1", "show");
                 Assert.Contains("支付未完成", unpaid);
                 Assert.Equal(20, GameRoot.instance.gamePlayer.diamond);
+
+                // The recharge panel's 1-yuan gift opens the gold/gem shop on gems; gold, then gems again, each tab alone on with its goods.
+                const string SHOP = "Layer4/PanelBuyShop(Clone)";
+                string gems = Run(root, "click " + MALL + " OnBackClick", "wait 3", "click Layer0/HomeRootPanelNew(Clone)/PanelActivity(Clone) OnRechargeClick", "wait 1",
+                    "click Layer4/Huodong(Clone)/objActivityOne OnBtnRechargeClick", "wait 1", "show");
+                Assert.Contains(SHOP + "/scrollBuyShop/PanelGemItem(Clone)/textCostMoney  text=\"Rs.60\"", gems);
+                Assert.Contains(SHOP + "/ArrayList0  toggle=False", gems);
+                string gold = Run(root, "click " + SHOP + "/ArrayList0", "wait 1", "show");
+                Assert.Contains(SHOP + "/scrollBuyShop/PanelGoldItem(Clone)/textCostGem  text=\"10\"", gold);
+                Assert.DoesNotContain("PanelGemItem", gold);
+                Assert.Contains(SHOP + "/ArrayList1  toggle=False", gold);
+                // GoldShop 1: 1000 gold for 10 gems.
+                Run(root, "click " + SHOP + "/scrollBuyShop/PanelGoldItem(Clone) OnGoldItemClick", "wait 1", "click Layer4/Panel_OKCancelBox(Clone) OnOK", "wait 1");
+                Assert.Equal(3000, GameRoot.instance.gamePlayer.gold);
+                Assert.Equal(10, GameRoot.instance.gamePlayer.diamond);
+                gems = Run(root, "click " + SHOP + "/ArrayList1", "wait 1", "show");
+                Assert.Contains(SHOP + "/scrollBuyShop/PanelGemItem(Clone)/textCostMoney  text=\"Rs.60\"", gems);
+                Assert.DoesNotContain("PanelGoldItem", gems);
+                Assert.Contains(SHOP + "/ArrayList0  toggle=False", gems);
+                Assert.DoesNotContain("支付未完成", gems);
+                // DiamondShop's 60 gems for real money: unpaid too.
+                Assert.Contains("支付未完成", Run(root, "click " + SHOP + "/scrollBuyShop/PanelGemItem(Clone) OnGemItemClick", "wait 1", "show"));
+                Assert.Equal(10, GameRoot.instance.gamePlayer.diamond);
             });
         }
 
