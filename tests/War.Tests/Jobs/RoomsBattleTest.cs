@@ -283,6 +283,19 @@ namespace War.Tests
                 string room = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList8", "wait 1",
                     "click " + LIVENESS_TASK + "[1] OnClike_GoTo", "wait 1", "show");
                 Assert.Contains("Layer1/Panel_zuduimoshi(Clone)/TeamItem_List/Child0/Text_Name  text=\"inviterH\"", room);
+                // Jobs 8, 15: its two tabs share a group. Near lists the nearby players (nothing fills them: the blank) with the
+                // friend tab off; friends brings back the one friend list and its count, the near tab off.
+                const string ROOM = "Layer1/Panel_zuduimoshi(Clone)", LIST = ROOM + "/ScrollView_Viewport/Viewport/";
+                string near = Run(root, "click " + ROOM + "/Toggle_Near", "wait 1", "show");
+                Assert.Contains(ROOM + "/Toggle_Friend  toggle=False", near);
+                Assert.Contains(LIST + "Img_FriendBG(Clone)", near);
+                Assert.DoesNotContain("scroll_FriendContent", near);
+                string friends = Run(root, "click " + ROOM + "/Toggle_Friend", "wait 1", "show");
+                Assert.Contains(ROOM + "/Toggle_Near  toggle=False", friends);
+                Assert.Contains(ROOM + "/Text_S_Title  text=\"1/100\"", friends);
+                Assert.Single(friends.Split('\n'), line => line.Trim() == LIST + "scroll_FriendContent(Clone)");
+                Assert.Contains(LIST + "scroll_FriendContent(Clone)/TeamRoom_FriendItem_Down(Clone)/TextName  text=\"friendA\"", friends);
+                Assert.DoesNotContain("Img_FriendBG", friends);
                 // Its back leaves home's match handlers: a member's match shows, and the leader's cancel reaches the member.
                 Run(root, "click Layer1/Panel_zuduimoshi(Clone) OnBack", "wait 1");
                 Answer(server, a, new EnterRoomRequest { playerId = host.player.playerId });
