@@ -15,7 +15,10 @@ namespace Logic
         /// No friend message carries a frame: a friend shows the frame a player has before choosing one (the first HeadBoxData row).
         /// </summary>
         public string HeadFrame { get; set; } = Table.GameTableManager.instance.GetTable<Table.HeadBoxDataTable>().configs[0].id.ToString();
-        public int Level { get; set; }
+        /// <summary>
+        /// No friend message carries a level: a friend shows the level every player starts at (the first PlayerExp row).
+        /// </summary>
+        public int Level { get; set; } = Table.GameTableManager.instance.GetTable<Table.PlayerExpTable>().configs[0].lv;
         public int CurCup { get; set; }
         public int Crown_Dan { get; set; }
         public int Crown_DanStars { get; set; }

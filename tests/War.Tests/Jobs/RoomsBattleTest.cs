@@ -251,7 +251,8 @@ namespace War.Tests
         }
 
         /// <summary>Job 15 from the start: the host's player invites a friend, who turns it down: the player is told and invites
-        /// again, then takes the invite back with the row's close; a liveness task of a battle goes to a room of the player's own.</summary>
+        /// again, then takes the invite back with the row's close; a liveness task of a battle goes to a room of the player's own,
+        /// whose friend row invites the friend in.</summary>
         [Fact]
         public void HomeInviteRefusedInvitedAgainTakenBackAndLivenessCreatesRoom()
         {
@@ -296,7 +297,19 @@ namespace War.Tests
                 Assert.Single(friends.Split('\n'), line => line.Trim() == LIST + "scroll_FriendContent(Clone)");
                 Assert.Contains(LIST + "scroll_FriendContent(Clone)/TeamRoom_FriendItem_Down(Clone)/TextName  text=\"friendA\"", friends);
                 Assert.DoesNotContain("Img_FriendBG", friends);
-                // Its back leaves home's match handlers: a member's match shows, and the leader's cancel reaches the member.
+                // The friend's row shows the level every player starts at; its invite button invites the friend once (clicked
+                // again at once, it shows the cooldown), and the friend's OK takes it into the room.
+                const string ROW = LIST + "scroll_FriendContent(Clone)/TeamRoom_FriendItem_Down(Clone)";
+                Assert.Contains(ROW + "/TMPText_Lv  text=\"1\"", friends);
+                int invites = pushedA.Count(one => one is NotifyInviteResponse);
+                Assert.Contains("Text_Msg  text=\"00:00:0", Run(root, "click " + ROW + "/Invitation", "wait 1", "click " + ROW + "/Invitation", "show"));
+                Assert.Equal(invites + 1, pushedA.Count(one => one is NotifyInviteResponse));
+                Answer(server, a, new FeedbackInviteRequest { inviterId = host.player.playerId, isAgree = true });
+                Run(root, "wait 1");
+                Assert.Contains(a.player, host.player.room.players);
+                Assert.Contains(GameRoot.instance.gamePlayer.roomMsgInfo.playerInfos, one => one.playerId == a.player.playerId);
+                // Its back leaves the room (the friend joins the player's new one) and home's match handlers: a member's match
+                // shows, and the leader's cancel reaches the member.
                 Run(root, "click Layer1/Panel_zuduimoshi(Clone) OnBack", "wait 1");
                 Answer(server, a, new EnterRoomRequest { playerId = host.player.playerId });
                 Answer(server, a, new RoomChangeReadyRequest { isReady = true });
