@@ -302,7 +302,8 @@ namespace War.Tests
                 const string ROW = LIST + "scroll_FriendContent(Clone)/TeamRoom_FriendItem_Down(Clone)";
                 Assert.Contains(ROW + "/TMPText_Lv  text=\"1\"", friends);
                 int invites = pushedA.Count(one => one is NotifyInviteResponse);
-                Assert.Contains("Text_Msg  text=\"00:00:0", Run(root, "click " + ROW + "/Invitation", "wait 1", "click " + ROW + "/Invitation", "show"));
+                Assert.Contains("Text_Msg  text=\"邀请已发送\"", Run(root, "click " + ROW + "/Invitation", "wait 1", "show"));
+                Assert.Contains("Text_Msg  text=\"00:00:0", Run(root, "click " + ROW + "/Invitation", "show"));
                 Assert.Equal(invites + 1, pushedA.Count(one => one is NotifyInviteResponse));
                 Answer(server, a, new FeedbackInviteRequest { inviterId = host.player.playerId, isAgree = true });
                 Run(root, "wait 1");
