@@ -174,7 +174,7 @@ namespace Host
         /// The button's listeners, a toggle's flip, or the named public method of a component on the object, with the
         /// one argument that the prefab would pass (through the toggle that calls it, if one does); a method taking a
         /// pointer event gets a finger at the object (or at the screen position X,Y given as the argument), as an event
-        /// trigger passes it. A toggle is clicked as the engine clicks it: not while it is not interactable.
+        /// trigger passes it. A button or toggle is clicked as the engine clicks it: not while it is not interactable.
         /// </summary>
         public static void Click(Transform target, string method, string argument, TextWriter output)
         {
@@ -182,7 +182,7 @@ namespace Host
             {
                 target.gameObject.TryGetComponent(out Button button);
                 target.gameObject.TryGetComponent(out Toggle toggle);
-                if (button != null) button.onClick.Invoke();
+                if (button != null) button.OnPointerClick(new PointerEventData(EventSystem.current));
                 else if (toggle != null) toggle.OnPointerClick(new PointerEventData(EventSystem.current));
                 else output.WriteLine("nothing to click on " + target.name);
                 return;
