@@ -213,11 +213,12 @@ namespace War.Tests
                 Assert.DoesNotContain("obj_ChatParent", friendsTab);
                 Assert.Contains(CHAT + "/txt_Desc  text=\"hello all\"", Run(root, "click " + PANEL + "/tog_Word", "wait 1", "show"));
 
-                // The chat menu's world tab lists every line, the player's own too; talker3's row opens its menu, which shields
-                // talker3 (whose apply is refused then).
+                // The chat menu's world tab lists every line, the player's own too; the head of talker3's row opens its menu
+                // (the player's own head nothing), which shields talker3 (whose apply is refused then).
                 const string WORLD = "Layer2/Panel_Chat(Clone)/Panel_Content/WorldChat_ScrollView(Clone)/WorldChat_ScrollView/Viewport/Content";
-                string menu = Run(root, "click Layer4/ChatUIPanel(Clone) OnClickClose", "click Layer0/HomeRootPanelNew(Clone)/MainUIChat OnClick_OpenChat", "wait 1",
-                    "click " + WORLD + "/Panel_ChatItem(Clone)[1] OnClick_ShowChatMenu", "click Layer2/Panel_Chat(Clone) OnClick_ShieldChat",
+                Assert.DoesNotContain("Panel_ChatMenu", Run(root, "click Layer4/ChatUIPanel(Clone) OnClickClose", "click Layer0/HomeRootPanelNew(Clone)/MainUIChat OnClick_OpenChat", "wait 1",
+                    "click " + WORLD + "/Panel_ChatItem_Self(Clone)/Btn_HeadFrame", "show"));
+                string menu = Run(root, "click " + WORLD + "/Panel_ChatItem(Clone)[1]/Btn_HeadFrame", "click Layer2/Panel_Chat(Clone) OnClick_ShieldChat",
                     "click Layer4/Panel_OKCancelBox(Clone) OnOK", "wait 1", "show");
                 Assert.Contains(WORLD + "/Panel_ChatItem(Clone)/Text_ChatContent  text=\"me too\"", menu);
                 Assert.Contains(WORLD + "/Panel_ChatItem_Self(Clone)/Text_ChatContent  text=\"hi all\"", menu);
@@ -286,6 +287,13 @@ namespace War.Tests
                 Assert.Contains(PRIVATE + "/Text_CardTitle  text=\"" + string.Format(Logic.CommMethod.GetStrLanguage(130605), "talker1") + "\"", friends);
                 Assert.Contains(PRIVATE + "/ScrollView/Viewport/Content/Panel_ChatItem(Clone)/Text_ChatContent  text=\"friends now\"", friends);
                 Assert.Contains(PRIVATE + "/ScrollView/Viewport/Content/Panel_ChatItem(Clone)/TMP_DanLv  text=\"1\"", friends);
+                // The head of talker1's private line does nothing: no menu, nothing thrown (logged).
+                var log = new System.IO.StringWriter();
+                var console = Console.Out;
+                Console.SetOut(log);
+                try { Assert.DoesNotContain("Panel_ChatMenu", Run(root, "click " + PRIVATE + "/ScrollView/Viewport/Content/Panel_ChatItem(Clone)/Btn_HeadFrame", "show")); }
+                finally { Console.SetOut(console); }
+                Assert.DoesNotContain("[Exception]", log.ToString());
 
                 // The player answers (an empty line is refused first); talker1 hears it.
                 string answered = Run(root, "click Layer2/Panel_Chat(Clone) OnClickSend", "show", "set Layer2/Panel_Chat(Clone)/Input_ChatText hi talker",
