@@ -142,8 +142,10 @@ namespace War.Tests
                 Assert.Equal(2, root.gamePlayer.heroManager.HeroMap["4"].level);
                 Assert.Equal(2, root.gamePlayer.itemManager.ItemSkillMap["201"].Level);
                 Assert.Null(BeginnerGuide.GuideSystem.instance);
-                // Logged in again, the guide that the stand-in holds done doesn't start.
-                shown = Run(root, "click Layer5/MatchPanelNew(Clone)/Btn_Cancel", "wait 1", "click Layer4/PanelHeadUI(Clone) onButtonIntercalateClick",
+                // The cancel, open after the match panel's 5 s countdown, closes it; logged in again, the guide that the stand-in holds
+                // done doesn't start.
+                Assert.DoesNotContain("MatchPanelNew", Run(root, "wait 6", "click Layer5/MatchPanelNew(Clone)/Btn_Cancel", "wait 1", "show"));
+                shown = Run(root, "click Layer4/PanelHeadUI(Clone) onButtonIntercalateClick",
                     "wait 1", "click Layer1/HomeSettingUIWidget(Clone) OnExitLogin", "wait 2", "click " + LOGIN + " OnQuickLoginClick", "wait 1",
                     "click " + LOGIN + " OnEnterGame", "wait 3", "show");
                 Assert.Equal((int)BeginnerGuide.GuideSystem.Step.Num, root.gamePlayer.guideStep);
