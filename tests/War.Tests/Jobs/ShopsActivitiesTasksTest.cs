@@ -213,6 +213,8 @@ namespace War.Tests
                 Assert.DoesNotContain("Tog_ChallengeTask", achievements);
                 Assert.Contains("Layer4/Img_Msg(Clone)/Text_Msg  text=\"达到8级开放\"", Run(root, "click " + TASKS + " buttonBackClick", "wait 1",
                     "click Layer0/HomeRootPanelNew(Clone)/MainUIChat OnClick_OpenChat", "wait 1", "click Layer2/Panel_Chat(Clone) OnClick_OpenMinTV", "wait 1", "show"));
+                // The chat menu's shield waits for a line's head to pick a player: a plain click before that asks nothing.
+                Assert.DoesNotContain("Panel_OKCancelBox", Run(root, "click Layer2/Panel_Chat(Clone)/Btn_ShieldChat", "wait 1", "show"));
 
                 // The operator's 100 exp, extracted from the mail, bring level 2: the level-2 growth row is claimable, the challenge tab lists its quests.
                 Assert.True(server.MailTo("tasker1", "Level gift", "currency#exp#100"));
