@@ -42,7 +42,7 @@ namespace BeginnerGuide
 							__fingerUI.ShowUI(false);
 							FillAttachNode(__popupNode.transform, "mafeng", true);
 							// Stage 2 is skipped on success. Stage 2 does nothing, so an exception
-							// here stops the guide for good.
+							// here also moves on to stage 3.
 							__innerStep = 3;
 						}
 					}
@@ -50,7 +50,7 @@ namespace BeginnerGuide
 					{
 
 						Debug.LogError(e.ToString());
-						__innerStep = 2;
+						__innerStep = 3;
 					}
 
 					break;
