@@ -255,6 +255,7 @@ public class ChatUIPanel : MonoBehaviour
                 if (playerDic.ContainsKey(item.Key))
                 {
                     Destroy(playerDic[item.Key].gameObject);
+                    playerDic.Remove(item.Key);
                 }
             }
             else
