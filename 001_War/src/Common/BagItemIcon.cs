@@ -17,7 +17,7 @@ namespace Common
         [HideInInspector]
         public int index;
         public float showTipsTime;
-        private float __currentTime;
+        private float __currentTime = -1;
 
         public static BagItemIcon Create(BagItemIcon iconFactory, int configIndex)
         {
