@@ -20,7 +20,7 @@ namespace Common
         public DelayClickEvent dealyClickEvent;
 
         public float    delayTime;
-        private float    __currentDealyTime;
+        private float    __currentDealyTime = -3;
 
         public override void OnPointerDown(PointerEventData eventData)
         {
@@ -36,6 +36,7 @@ namespace Common
             // exit or a fired long press.
             if (__currentDealyTime > 0 || __currentDealyTime < -2)
                 base.OnPointerClick(eventData);
+            __currentDealyTime = -3;
         }
 
         public override void OnPointerExit(PointerEventData eventData)
