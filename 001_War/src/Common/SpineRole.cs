@@ -196,6 +196,7 @@ namespace Common
         public void PlayQueue(List<string> animNames, bool isLastLoop = true, float speed = 1)
         {
             if (animNames.Count == 0) return;
+            __currentAnimationName = isLastLoop ? animNames[animNames.Count - 1] : string.Empty;
             __skeletonAnimation.timeScale = speed;
             __skeletonAnimation.AnimationState.SetAnimation(0, animNames[0], false);
             int index = 1;
