@@ -672,6 +672,8 @@ namespace CommonUI
                     if (animator != null)
                         animator.Play("daojusuipian", 0, 1.0f);
                     __txtMeshName.text = languageControll.GetStringById(optionTable.configs[0].propExpName);
+                    __txtMeshName.gameObject.SetActive(true);
+                    __objCount.gameObject.SetActive(true);
                     break;
                 case ComZentaliaMessagePlayer.BalanceMsgType.BUG_EXP:
                     __curPrefabObj = Instantiate(Resources.Load<GameObject>(ClientGlobalConfig.Bug_Fragment_Path));
@@ -680,6 +682,8 @@ namespace CommonUI
                     if (animator != null)
                         animator.Play("yingxiongsuipian", 0, 1.0f);
                     __txtMeshName.text = languageControll.GetStringById(optionTable.configs[0].bugExpName);
+                    __txtMeshName.gameObject.SetActive(true);
+                    __objCount.gameObject.SetActive(true);
                     break;
                 case ComZentaliaMessagePlayer.BalanceMsgType.SKILL_ITEM:
                     SkillItemBalanceInfo skillItemBalanceInfo = __baseBalanceInfo as SkillItemBalanceInfo;
