@@ -407,8 +407,8 @@ public class FriendInfoUIWindow : MonoBehaviour
         }
     }
     /// <summary>
-    /// Orders by quality, then level, then table id, all highest first, and nulls go last. It never
-    /// returns 0, even for the same element.
+    /// Orders by quality, then level, then table id, all highest first, and nulls go last. It
+    /// returns 0 only when all three keys match.
     /// </summary>
     int __SortQualityHero(MemberHeroMsgInfo infoa, MemberHeroMsgInfo infob)
     {
@@ -432,6 +432,7 @@ public class FriendInfoUIWindow : MonoBehaviour
             else if (leveA == leveB)
             {
                 if (itemConfiga.id < itemConfigb.id) return 1;
+                else if (itemConfiga.id == itemConfigb.id) return 0;
                 else return -1;
             }
             else return -1;
@@ -485,6 +486,7 @@ public class FriendInfoUIWindow : MonoBehaviour
             else if (leveA == leveB)
             {
                 if (itemConfiga.id < itemConfigb.id) return 1;
+                else if (itemConfiga.id == itemConfigb.id) return 0;
                 else return -1;
             }
             else return -1;
