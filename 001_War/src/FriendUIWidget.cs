@@ -95,9 +95,12 @@ public class FriendUIWidget : MonoBehaviour
 
     private void OnDestroy()
     {
-        // Only this subscription is removed here; the one-shot handlers remove themselves after
-        // their first call.
+        // All subscriptions are removed here, including one-shot handlers whose reply has not
+        // arrived yet.
         GameRoot.instance.gamePlayer.friendsManager.UpdatePlayerState_Event -= FriendsManager_UpdatePlayerState_Event;
+        GameRoot.instance.gamePlayer.friendsManager.PlayerFriends_Event -= FriendsManager_PlayerFriends_Event;
+        GameRoot.instance.gamePlayer.friendsManager.ApplyFriendList_Event -= FriendsManager_ApplyFriendList_Event;
+        GameRoot.instance.gamePlayer.friendsManager.FindPlayer_Event -= FriendsManager_FindPlayer_Event;
     }
 
     private bool __isTime;
