@@ -9,6 +9,7 @@ namespace GameUtils
 
 
         protected int __maxTryCount;
+        int __initialTryCount;
         NetReconnector.INetConnector __connector;
         public delegate void OnReconnectComplete(bool isSuccessful) ;
         OnReconnectComplete __sinker;
@@ -21,6 +22,7 @@ namespace GameUtils
         {
             __connector = connector;
             __maxTryCount = maxTryCount;
+            __initialTryCount = maxTryCount;
             __sinker = sinker;
             __time = connectTime;
             // A negative elapse means no retry is scheduled, so Run does nothing until a failed
@@ -32,6 +34,8 @@ namespace GameUtils
         {
             __ip = ip;
             __port = port;
+            __maxTryCount = __initialTryCount;
+            __currentElapse = -1.0f;
             __ReConnect();
         }
 
