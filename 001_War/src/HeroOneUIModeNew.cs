@@ -596,7 +596,7 @@ public class HeroOneUIModeNew : MonoBehaviour
     /// <summary>
     /// Green button is two-step, driven by __clickNum. The first click previews the stat gains. The
     /// second click sends the level-up request. The counter is also incremented when gold is short,
-    /// and getRoleDesc resets it to 0 after a successful level-up.
+    /// and getRoleDesc resets it to 0 after the level-up reply.
     /// </summary>
     public void OnClickGreen()
     {
@@ -616,7 +616,7 @@ public class HeroOneUIModeNew : MonoBehaviour
             else if (__clickNum == 1)
             {
                 // The handler is added just before the request, so the reply is caught. The
-                // handler removes itself only when it receives state 0.
+                // handler removes itself when it receives any state.
                 GameRoot.instance.gamePlayer.heroManager.HeroUpLevel_Event += HeroManager_HeroUpLevel_Event;
                 GameRoot.instance.gamePlayer.heroManager.Request_HeroUpLevel(__roleChooseId.ToString());
                 ani.Play("SkillNull", 0, 0);
@@ -641,14 +641,18 @@ public class HeroOneUIModeNew : MonoBehaviour
     /// </summary>
     void HeroManager_HeroUpLevel_Event(int state)
     {
+        GameRoot.instance.gamePlayer.heroManager.HeroUpLevel_Event -= HeroManager_HeroUpLevel_Event;
         if (state == 0)
         {
             Debug.Log("升级成功!!!!");
             ShowUpAni();
             AudioManager.instance.AddSoundEffect("Audio/Common/LvUp");
-            GameRoot.instance.gamePlayer.heroManager.HeroUpLevel_Event -= HeroManager_HeroUpLevel_Event;
             LogicSystem.Single.UpdateGamePlayer_Event += Single_UpdateGamePlayer_Event;
             StartCoroutine(enumerator());
+        }
+        else
+        {
+            getRoleDesc();
         }
     }
 
@@ -1037,6 +1041,7 @@ public class HeroOneUIModeNew : MonoBehaviour
     private void OnDestroy()
     {
         CancelInvoke("ChangeTime");
+        GameRoot.instance.gamePlayer.heroManager.HeroUpLevel_Event -= HeroManager_HeroUpLevel_Event;
     }
 
     /// <summary>
