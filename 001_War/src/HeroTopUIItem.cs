@@ -219,7 +219,7 @@ public class HeroTopUIItem : MonoBehaviour
     void ChangeTeamPos(string id,bool isUp)
 
     {
-        if (id == __playerId)
+        if (id == __playerId && __memberInfos != null)
         {
             if (isUp)
             {
