@@ -45,7 +45,10 @@ namespace Home
                 TaskManager.Single.SetAchievementTaskRedDot();
             }
             else
+            {
                 MessageBox.Instance().ShowMsgBox(CommMethod.GetStrLanguage(state));
+                LogicSystem.Single.UpdateGamePlayer_Event -= this.Single_UpdateGamePlayer_Event;
+            }
             // The handler is removed on success and on failure, so every click adds it exactly
             // once.
             TaskManager.Single.ReceiveAchievement_Event -= this.Single_ReceiveAchievement_Event;
