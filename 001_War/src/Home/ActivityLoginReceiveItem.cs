@@ -202,13 +202,18 @@ namespace Home
         }
 
 
+        void OnDestroy()
+        {
+            ActivityManager.Single.receiveActivity_EventHandler -= Single_receiveActivity_EventHandler;
+        }
+
         /// <summary>
-        /// Subscribes on each click, so repeated clicks add the handler again and it then runs once
-        /// per subscription.
+        /// Subscribes on each click, replacing any earlier subscription so the handler runs once.
         /// </summary>
         public void onButtonRewardClick()
         {
             Debug.Log("领取奖励");
+            ActivityManager.Single.receiveActivity_EventHandler -= Single_receiveActivity_EventHandler;
             ActivityManager.Single.receiveActivity_EventHandler += Single_receiveActivity_EventHandler;
             ActivityManager.Single.ReceiveActivityRequest(int.Parse(info.ActivityItemId));
         }
