@@ -150,9 +150,12 @@ namespace Home
                 lableItem.itemClickHandler +=OnUpLableItemValueClick;
                 __lableToggleTop.Add(lableItem);
             }
-            // Assumes at least one activity; an empty list makes index 0 throw here.
-            __lableToggleTop[0].uiToggle.isOn = true;
-            OnUpLableItemValueClick(__lableList[0]);
+            // The first tab is selected only when at least one activity exists.
+            if (__lableList.Count > 0)
+            {
+                __lableToggleTop[0].uiToggle.isOn = true;
+                OnUpLableItemValueClick(__lableList[0]);
+            }
             uiBtnClose.interactable = true;
             if(msgReceiveFinish != null)
                 msgReceiveFinish();
@@ -171,6 +174,7 @@ namespace Home
                     if(item.Value[i].msgInfo.id == activityId)
                     {
                         CreateLeftPage(item.Key);
+                        __curLefLableId = -1;
                         // i is the position within the label's sorted list, which matches the
                         // index CreateLeftPage gives its tabs.
                         __lableToggleLeft[i].uiToggle.isOn = true;
