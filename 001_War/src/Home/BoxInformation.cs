@@ -83,8 +83,9 @@ namespace Home
         private void OnDestroy()
         {
             // Detaches the pack handler if the view is closed before a reply comes.
-            // UpdateGamePlayer_Event is not detached here.
+            // UpdateGamePlayer_Event is detached here as well.
             PackManager.SinglePack.UsePackBox_EventHandler -= this.SinglePack_UsePackBox_EventHandler;
+            LogicSystem.Single.UpdateGamePlayer_Event -= this.Single_UpdateGamePlayer_Event;
         }
     }
 }
