@@ -73,6 +73,11 @@ namespace Home.CharacterInformation {
 	  Destroy(panelSelectPicture);
 	}
 
+	void OnDestroy()
+	{
+	  system.netMsgMap.UnRegisterMessage(30006, OnModifyHeadResponse);
+	}
+
 	public void onBackClick()
 	{
 	  Destroy(panelSelectPicture);
