@@ -147,9 +147,8 @@ namespace Home
 
         public void OnClick_FastTeam()
         {
-            // This subscribes on every click, and the handler removes itself after the first
-            // reply. Repeated clicks before a reply add more handlers.
-            Logic.RoomManager.Single.EnterRoom_Event += Room_Manager_EnterRoom_Event;
+            // The reply handler is attached only when a request is sent, at most once, and it
+            // removes itself after the first reply.
                 
             PlayerExpTable.Config config = GameTableManager.instance.GetTable<PlayerExpTable>().GetModelPlayerLv(GameRoot.instance.gamePlayer.level);
 
@@ -172,6 +171,8 @@ namespace Home
                 {
                     Logic.RoomManager.Single.Room.RoomID = DataInfo.RoomID;
                     Logic.RoomManager.Single.Room.GameMod = DataInfo.ModeType;
+                    Logic.RoomManager.Single.EnterRoom_Event -= Room_Manager_EnterRoom_Event;
+                    Logic.RoomManager.Single.EnterRoom_Event += Room_Manager_EnterRoom_Event;
                     Logic.RoomManager.Single.Request_EnterRoom(Logic.RoomManager.Single.Room.RoomID);
                 }
             }
@@ -184,6 +185,8 @@ namespace Home
             {
                 Logic.RoomManager.Single.Room.RoomID = DataInfo.RoomID;
                 Logic.RoomManager.Single.Room.GameMod = DataInfo.ModeType;
+                Logic.RoomManager.Single.EnterRoom_Event -= Room_Manager_EnterRoom_Event;
+                Logic.RoomManager.Single.EnterRoom_Event += Room_Manager_EnterRoom_Event;
                 Logic.RoomManager.Single.Request_EnterRoom(Logic.RoomManager.Single.Room.RoomID);
             }
             MessageBox.Instance().BtnBoxOK_Event -= ChatItem_BtnBoxOK_Event;
