@@ -258,8 +258,9 @@ namespace Home
         }
         public void OnReady()
         {
-            // Subscribes once per click and unsubscribes in the handler. Clicking twice before a
-            // reply arrives leaves two subscriptions, and each one flips IsReady.
+            // Removes any earlier subscription before subscribing, and unsubscribes in the
+            // handler, so only one reply flips IsReady even after repeated clicks.
+            RoomManager.Single.Ready_Event -= Single_Ready_Event;
             RoomManager.Single.Ready_Event += Single_Ready_Event;
             for(int i=0;i< RoomManager.Single.Room.PlayerList.Length;i++)
             {
