@@ -16,9 +16,14 @@ namespace Home
         #region 点击加为好友按钮
         public void OnAddFriendClick()
         {
-            // Subscribes only and never unsubscribes, so repeated clicks add the handler again
-            // each time.
+            // Removes any earlier subscription first so repeated clicks keep a single handler.
+            GameRoot.instance.gamePlayer.friendsManager.AddFriend_Event -= FriendsManager_AddFriend_Event;
             GameRoot.instance.gamePlayer.friendsManager.AddFriend_Event += FriendsManager_AddFriend_Event;
+        }
+
+        private void OnDestroy()
+        {
+            GameRoot.instance.gamePlayer.friendsManager.AddFriend_Event -= FriendsManager_AddFriend_Event;
         }
         private void FriendsManager_AddFriend_Event(int state)
         {
