@@ -77,6 +77,11 @@ namespace Home {
             Debug.Log("downloading new image:" + path + url.GetHashCode());
             WWW www = new WWW(url);
             yield return www;
+            if (!string.IsNullOrEmpty(www.error))
+            {
+                Debug.Log("download image failed:" + www.error);
+                yield break;
+            }
             // Saved as PNG after download so later loads read it from disk.
             Texture2D tex2d = www.texture;
             byte[] pngData = tex2d.EncodeToPNG();
