@@ -95,8 +95,9 @@ namespace Home
             RectTransformUtility.ScreenPointToLocalPointInRectangle(GameRoot.instance.uiRoot.GetChild(CommStaticVariable.PopUp_FourthHierarchy) as RectTransform, pos, GameRoot.instance.uiCamera, out localPos);
             // Keeps the tip within 250 units of the left edge and 50 of the right; the arrow moves
             // only when clamped on the left.
-            var leftMax = Screen.width / 2 * -1 + 250;
-            var rightMax = Screen.width / 2 - 50;
+            var layerRect = (GameRoot.instance.uiRoot.GetChild(CommStaticVariable.PopUp_FourthHierarchy) as RectTransform).rect;
+            var leftMax = layerRect.xMin + 250;
+            var rightMax = layerRect.xMax - 50;
             float arrowX = 0;
             if (localPos.x < leftMax)
             {
