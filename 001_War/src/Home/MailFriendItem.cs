@@ -103,6 +103,7 @@ namespace Home
         }
         else
         {
+            mReceive.panelAddItem.gameObject.SetActive(true);
             mReceive.buttonDeltet.gameObject.SetActive(false);
             imgSurplus.gameObject.SetActive(true);
             if (!isLingGold)
