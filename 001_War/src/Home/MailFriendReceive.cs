@@ -60,6 +60,7 @@ namespace Home
                         else
                         {
                             //获取更新玩家数据
+                            LogicSystem.Single.UpdateGamePlayer_Event -= Single_UpdateGamePlayer_Event;
                             LogicSystem.Single.UpdateGamePlayer_Event += Single_UpdateGamePlayer_Event;
                         }
                     }
@@ -108,6 +109,7 @@ namespace Home
         {
             // Same subscribe-then-request pattern as receiving; the handler unsubscribes at the
             // end.
+            MailManager.SingleMail.RemoveMail_Event -= SingleMail_RemoveMail_Event;
             MailManager.SingleMail.RemoveMail_Event += SingleMail_RemoveMail_Event;
             MailManager.SingleMail.Request_RemoveMail(mail.MailId);
 
@@ -132,6 +134,12 @@ namespace Home
                 mailModeUILogic.textNullMail.gameObject.SetActive(true);
                 mailModeUILogic.imgNullMail.gameObject.SetActive(true);
             }
+            MailManager.SingleMail.RemoveMail_Event -= SingleMail_RemoveMail_Event;
+        }
+
+        void OnDestroy()
+        {
+            MailManager.SingleMail.ExtractMail_Event -= SingleMail_ExtractMail_Event;
             MailManager.SingleMail.RemoveMail_Event -= SingleMail_RemoveMail_Event;
         }
     }
