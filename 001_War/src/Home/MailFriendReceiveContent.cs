@@ -68,7 +68,7 @@ namespace Home
                     MailManager.SingleMail.mailFriendItemMap[mail.MailId].GetComponent<MailFriendItem>().imgSurplus.gameObject.SetActive(false);
 
                     // After the claim a gold gift is requested back to the sender. The listener is
-                    // only removed on success, so a failed reply keeps it subscribed.
+                    // removed on any reply.
                     GameRoot.instance.gamePlayer.friendsManager.GiveFriendGold_Event += FriendsManager_GiveFriendGold_Event;
                     GameRoot.instance.gamePlayer.friendsManager.Request_GiveFriendGold(mail.SenderID);
                     //这个时候金币已经发放到仓库多少的提示，告诉用户邮件已经领取成功
@@ -82,9 +82,9 @@ namespace Home
         }
         private void FriendsManager_GiveFriendGold_Event(int state)
         {
+            GameRoot.instance.gamePlayer.friendsManager.GiveFriendGold_Event -= FriendsManager_GiveFriendGold_Event;
             if (state == 0)
             {
-                GameRoot.instance.gamePlayer.friendsManager.GiveFriendGold_Event -= FriendsManager_GiveFriendGold_Event;
                 MessageBox.Instance().ShowMsgBox(CommMethod.GetStrLanguage(140038));
             }
 
@@ -103,6 +103,7 @@ namespace Home
         // 删除邮件方法
         public void OnDeleteClick()
         {
+            MailManager.SingleMail.RemoveMail_Event -= SingleMail_RemoveMail_Event;
             MailManager.SingleMail.RemoveMail_Event += SingleMail_RemoveMail_Event;
             MailManager.SingleMail.Request_RemoveMail(mail.MailId);
             
@@ -136,5 +137,10 @@ namespace Home
 
         }
 
+        void OnDestroy()
+        {
+            MailManager.SingleMail.ExtractMail_Event -= SingleMail_ExtractMail_Event;
+            MailManager.SingleMail.RemoveMail_Event -= SingleMail_RemoveMail_Event;
+        }
     }
 }
