@@ -722,14 +722,17 @@ namespace Home
         }
 
         /// <summary>
-        /// Removes only some of the handlers that can still be pending; handlers added by other
-        /// paths stay on MailManager and LogicSystem.
+        /// Removes the handlers that can still be pending on MailManager and LogicSystem.
         /// </summary>
         void OnDestroy()
         {
             MailManager.SingleMail.mailList_Event -= SingleMail_mailList_Event;
+            MailManager.SingleMail.mailList_Event -= SingleMail_mailList_Event1;
+            MailManager.SingleMail.RemoveMail_Event -= SingleMail_RemoveMail_Event;
             MailManager.SingleMail.RemoveMail_Event -= SingleMail_RemoveMail_Event1;
+            MailManager.SingleMail.ExtractMail_Event -= SingleMail_ExtractMail_Event;
             MailManager.SingleMail.ExtractMail_Event -= SingleMail_ExtractMail_Event1;
+            LogicSystem.Single.UpdateGamePlayer_Event -= Single_UpdateGamePlayer_Event;
             LogicSystem.Single.UpdateGamePlayer_Event -= Single_UpdateGamePlayer_Event1;
         }
     }
