@@ -80,6 +80,7 @@ namespace Home
             if (title[0] == '#')
             {
                 content.mailName.text = mail.SenderName;
+                content.mailTitle.text = mail.MailTitle;
                 string num = title.Remove(0, 1);
                 string str = CommMethod.GetStrLanguage(int.Parse(num));
                 string strText = string.Format(str, mail.SenderName);
