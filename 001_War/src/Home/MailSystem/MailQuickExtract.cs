@@ -21,9 +21,9 @@ namespace Home.MailSystem
         public void quickExtractClick()
         {
             Debug.Log("快速领取");
-            // Destroying a component takes effect at the end of the frame, so the rest of this
+            // Destroying an object takes effect at the end of the frame, so the rest of this
             // method still runs.
-            UnityEngine.Object.Destroy(this);
+            UnityEngine.Object.Destroy(gameObject);
             if (mailIdList.Count <= 0) return;
 
             GameObject extractObject = UnityEngine.Object.Instantiate(Resources.Load("UI/EmailPrefabs/Panel_mailQuickExtract")) as GameObject;
