@@ -124,7 +124,7 @@ namespace Home
                 textSale.gameObject.SetActive(true);
                 textTime.gameObject.SetActive(false);
             }
-            else
+            else if (!isHot && !isNewBox)
             {
                 imgHot.gameObject.SetActive(false);
                 imgNewBox.gameObject.SetActive(false);
