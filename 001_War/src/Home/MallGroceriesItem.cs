@@ -66,9 +66,8 @@ namespace Home
             }
 
             // Dereferences preGroceriesItem without a null check, so one item must already be
-            // selected. Contains is a substring test, so an id like "12" also matches a selection
-            // of "112".
-            if (goodsInfo.id.Contains(mallUI.preGroceriesItem.goodsInfo.id))
+            // selected. The ids are compared whole, so only the selected item itself matches.
+            if (goodsInfo.id == mallUI.preGroceriesItem.goodsInfo.id)
             {
                 // Clicking the selected item disables both buttons and leaves the detail panel
                 // unchanged.
