@@ -94,8 +94,9 @@ namespace Home
                 Tweener.SetAutoKill(false);
             }
             OKCancelBox.Text_Msg.text = TextMsg;
-            // These relays are added again on every call, so after n calls one OK press raises
-            // BtnBoxOK_Event n times.
+            // These relays are removed before being added, so each stays attached once across calls.
+            OKCancelBox.BtnOK_Event -= Box_BtnOK_Event;
+            OKCancelBox.BtnCancel_Event -= Box_BtnCancel_Event;
             OKCancelBox.BtnOK_Event += Box_BtnOK_Event;
             OKCancelBox.BtnCancel_Event += Box_BtnCancel_Event;
 
