@@ -130,9 +130,8 @@ namespace Home
             }
             
            
-            // Clicking the item already shown, or any id containing oldHeroId as a substring,
-            // disables both buttons and stops without refreshing.
-            if (goodsInfo.id.Contains(mallUI.oldHeroId))
+            // Clicking the item already shown disables both buttons and stops without refreshing.
+            if (goodsInfo.id == mallUI.oldHeroId)
             {
                 btnHeroEable.interactable = false;
                 mallUI.preHeroItem.btnHeroEable.interactable = false;
