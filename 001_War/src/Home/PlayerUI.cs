@@ -45,6 +45,8 @@ namespace Home
 				Debug.Log("账号信息");
 				objPlayerInformation.SetActive(true);
 				objInformation.SetActive(true);
+				objPlayerHead.SetActive(false);
+				objPlayerHeadFrame.SetActive(false);
 				objPlayerVIP.SetActive(false);
 			}
 			// The open tab is made non-interactable so it cannot be turned off by tapping it
