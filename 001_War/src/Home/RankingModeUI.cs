@@ -245,10 +245,8 @@ namespace Home
                     Debug.Log("GameRoot.instance.gamePlayer.CurtDan.Level  " +
                               GameRoot.instance.gamePlayer.CurtDan.Level);
                     RankTable rankTable2 = GameTableManager.instance.GetTable<RankTable>();
-                    // Here the config is fetched by display small rank, not by dan level as it is
-                    // for the list rows.
-                    int displaySmallRank = rankTable2.GetDisplaySmallRank(GameRoot.instance.gamePlayer.CurtDan.Level);
-                    RankTable.Config dan = rankTable2.GetModelById(displaySmallRank);
+                    // Here the config is fetched by dan level, as it is for the list rows.
+                    RankTable.Config dan = rankTable2.GetModelById(GameRoot.instance.gamePlayer.CurtDan.Level);
                     string str = CommMethod.GetStrLanguage(dan.name);
                     textDanTypeDesc.text = str;
                     textDanCount.text = GameRoot.instance.gamePlayer.CurtDan.Star.ToString();
