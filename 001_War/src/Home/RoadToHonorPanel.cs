@@ -38,7 +38,7 @@ namespace Home
         /// Threshold in content x; once the content has scrolled further left than half a screen
         /// plus 200, the jump-back button appears.
         /// </summary>
-        private float __leftBtnShowPos = (Screen.width / 2 + 200) * -1;
+        private float __leftBtnShowPos;
         /// <summary>
         /// Set only by SetCurRankPos; until then it stays 0 and the current-rank button shows
         /// whenever the content x is positive.
@@ -56,6 +56,7 @@ namespace Home
 
         void Awake()
         {
+            __leftBtnShowPos = (Screen.width / 2 + 200) * -1;
             __InitCompont();
         }
 
