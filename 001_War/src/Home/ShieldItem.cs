@@ -29,7 +29,9 @@ namespace Home
 
 		private void Single_BtnOK_Event()
 		{
-			// Subscribes per confirmation, so a second confirmation adds another handler.
+			// Subscribes once per confirmation and only until the result arrives.
+			MessageBox.Instance().BtnBoxOK_Event -= Single_BtnOK_Event;
+			GameRoot.instance.gamePlayer.friendsManager.UnShield_Event -= FriendsManager_UnShield_Event;
 			GameRoot.instance.gamePlayer.friendsManager.UnShield_Event += FriendsManager_UnShield_Event;
 
 			GameRoot.instance.gamePlayer.friendsManager.Request_RemoveFeedbackFriend(PlayerID);
@@ -39,6 +41,7 @@ namespace Home
 		{
 			// State 0 removes the entry; any other state is used as a language id for the error
 			// text.
+			GameRoot.instance.gamePlayer.friendsManager.UnShield_Event -= FriendsManager_UnShield_Event;
 			if(state == 0)
 				Destroy(ThisNode);
 			else
