@@ -70,10 +70,10 @@ namespace Home
                 item.SetData(Info);
                 AddChatObjList(item.gameObject);
                 // Our own messages snap to the bottom. For other messages the new-message cue is
-                // set active only while the view is at 0.99 or above.
+                // set active whenever the view is off the bottom.
                 if (Info.PlayerID == GameRoot.instance.gamePlayer.playerId)
                     TeamChat_ScrollView.verticalNormalizedPosition = 0f;
-                else if (TeamChat_ScrollView.verticalNormalizedPosition >= 0.99f)
+                else if (TeamChat_ScrollView.verticalNormalizedPosition > 0.01f)
                     Panel_Chat.BtnNewMsgCue.gameObject.SetActive(true);
 
             }
