@@ -37,11 +37,12 @@ namespace Home
         }
 
         /// <summary>
-        /// The handler is attached for each request and removes itself on the first reply, so
-        /// repeated clicks each add one more subscription.
+        /// The handler is attached for each request and removes itself on the first reply;
+        /// repeated clicks keep a single subscription.
         /// </summary>
         public void OnKick()
         {
+            RoomManager.Single.Gun_Event -= Single_Gun_Event;
             RoomManager.Single.Gun_Event += Single_Gun_Event;
             RoomManager.Single.Request_LeaderKickPlayer(RoomManager.Single.Room.RoomID, PlayerID);
         }
