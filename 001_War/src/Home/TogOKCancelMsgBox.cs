@@ -18,9 +18,9 @@ namespace Home
 
         void Start()
         {
-            // Reads the "Age" key, but the toggle handler writes Task_UpdateTask_IsPrompt. Values
+            // Reads the Task_UpdateTask_IsPrompt key that the toggle handler writes. Values
             // other than 0 and 1 leave the toggle as it is in the prefab.
-            int AutoPrompt = PlayerPrefs.GetInt("Age", 0);
+            int AutoPrompt = PlayerPrefs.GetInt(CommStaticVariable.Task_UpdateTask_IsPrompt, 0);
             if (AutoPrompt == 0)
                 Tog_Prompt.isOn = false;
             if (AutoPrompt == 1)
