@@ -916,7 +916,7 @@ namespace Home
                     {
                         case "gold":
                             //金币
-                            if (goodMsg[3] != "10000")
+                            if (goodMsg.Length > 3 && goodMsg[3] != "10000")
                             {
                                 mallCurr.textSale.gameObject.SetActive(true);
                                 mallCurr.GetBoxSaleCount(goodMsg[3]);
