@@ -98,8 +98,8 @@ namespace Logic
         public List<com.zentalia.message.activity.ActivityPosterMsgInfo> ActivityPosterInfo_List = new List<com.zentalia.message.activity.ActivityPosterMsgInfo>();
       
         /// <summary>
-        /// Gift entries are only ever appended by Response_RechargeList, so repeating that request
-        /// adds the same entries again.
+        /// Gift entries are filled by Response_RechargeList, which replaces the previous contents
+        /// on each response.
         /// </summary>
         public List<ActivityGiftInfo> ActivityGiftInfoList = new List<ActivityGiftInfo>();
        
@@ -310,6 +310,7 @@ namespace Logic
             com.zentalia.message.activity.RechargeListResponse response = Message.ProtoMsgHeader.GetMsg<com.zentalia.message.activity.RechargeListResponse>(memStream, length);
 
             // Entries are appended without de-duplication by id.
+            ActivityGiftInfoList.Clear();
             foreach(var item  in response.infos)
             {
                 ActivityGiftInfo activityGiftInfo = new ActivityGiftInfo();
