@@ -436,6 +436,8 @@ namespace Logic
                         }
                         break;
                 }
+                if (id == null)
+                    continue;
                 // An id seen before replaces the stored entry in place and is not reported again
                 // as new.
                 if (unionSystemInfosId != null && unionSystemInfosId.Contains(id.ToString()))
