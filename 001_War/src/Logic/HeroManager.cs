@@ -139,6 +139,10 @@ namespace Logic
 
                         ownSkinCount++;
                     }
+                    else
+                    {
+                        noBuySkins.Add(skinId);
+                    }
                 }
                 else
                 {
