@@ -104,6 +104,8 @@ namespace Logic
         {
             if (balanceMsgs.boxInfos.Count > 0)
             {
+                bool outerIsBox = __isBox;
+                var outerStackInfo = UpdatePlayerDataModel.Single.curStackInfo;
                 // At the top level the box becomes a new RewardList entry; inside another box it
                 // becomes a child of the current node (line 107).
                 if (__isBox == false)
@@ -134,16 +136,18 @@ namespace Logic
                 __isBox = true;
                 foreach (var item in balanceMsgs.boxInfos)
                 {
-                    // Recursion uses the same flag and curStackInfo. Once a nested box returns,
-                    // curStackInfo stays on the inner node, so later siblings at the outer level
-                    // go into that inner node.
+                    // Recursion uses the same flag and curStackInfo. A nested box restores both
+                    // when it returns.
                     ProcessBalanceMsg(item.msgData);
                 }
 
-                // After a nested box finishes, this clears box mode entirely, even when the caller
-                // is still inside an outer box. Any outer-box rewards processed afterwards go to
-                // the top-level RewardList.
-                __isBox = false;
+                // Restores the caller's box mode and target node, so an outer box keeps
+                // collecting its remaining rewards.
+                __isBox = outerIsBox;
+                if (outerIsBox)
+                {
+                    UpdatePlayerDataModel.Single.curStackInfo = outerStackInfo;
+                }
             }
         }
 
@@ -171,17 +175,15 @@ namespace Logic
             {
                 heroManager.HeroSkinMap.Remove(msg.skinIds[i]);
 
-                // Assumes the selected hero is still in HeroMap. If this response expired the
-                // current hero, the indexer throws KeyNotFoundException.
-                HeroInfo modifyHeroInfo = GameRoot.instance.gamePlayer.heroManager.HeroMap[GameRoot.instance.gamePlayer.heroId];
-                if (msg.skinIds[i] == modifyHeroInfo.Skin)
+                // Skipped when the selected hero is no longer in HeroMap.
+                HeroInfo modifyHeroInfo;
+                if (GameRoot.instance.gamePlayer.heroManager.HeroMap.TryGetValue(GameRoot.instance.gamePlayer.heroId, out modifyHeroInfo) && msg.skinIds[i] == modifyHeroInfo.Skin)
                 {
                     modifyHeroInfo.Skin = GameRoot.instance.gamePlayer.heroId;
 
-                    // Assumes the current game state is HomeSystem. In any other state the cast
-                    // returns null and the next call throws.
+                    // Outside the home state the cast returns null and no panel is refreshed.
                     HomeSystem homeSystem = GameRoot.instance.currentGameState as HomeSystem;
-                    homeSystem.mainPannel.ChangeHero(int.Parse(GameRoot.instance.gamePlayer.heroId));
+                    homeSystem?.mainPannel.ChangeHero(int.Parse(GameRoot.instance.gamePlayer.heroId));
 
                 }
             }
@@ -207,11 +209,10 @@ namespace Logic
                         switch (coinModel.type)
                         {
                             case BalanceMsgType.RARE_MEDAL:
-                                // Unlike the other currencies, rare medals are stored only when
-                                // they increase, so a decrease leaves the local value unchanged.
-                                // No reward entry is added either way.
+                                // Rare medals are stored whenever they change. No reward entry is
+                                // added either way.
                                 changeValue = coinModel.value - GameRoot.instance.gamePlayer.rareMedal;
-                                if (changeValue > 0)
+                                if (changeValue != 0)
                                 {
                                     GameRoot.instance.gamePlayer.rareMedal = coinModel.value;
                                 }
@@ -974,7 +975,7 @@ namespace Logic
                         if (skinModel.heroId.ToString() == GameRoot.instance.gamePlayer.heroId)
                         {
                             HomeSystem homeSystem = GameRoot.instance.currentGameState as HomeSystem;
-                            homeSystem.mainPannel.ChangeHero(int.Parse(GameRoot.instance.gamePlayer.heroId));
+                            homeSystem?.mainPannel.ChangeHero(int.Parse(GameRoot.instance.gamePlayer.heroId));
                         }
                         SkinShop.Config hSkinModel = GameRoot.instance.gamePlayer.heroManager.GetHeroSkinModel(int.Parse(item.dataId));
                         if (__isBox)
