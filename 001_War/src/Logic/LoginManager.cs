@@ -49,6 +49,10 @@ namespace Logic
             // Passing false to DestroyLoading here differs from the task replies, which use the
             // default.
             GameRoot.instance.DestroyLoading(false);
+            if (!string.IsNullOrEmpty(error))
+            {
+                return;
+            }
             LoginResponse response = ProtoMsgHeader.GetMsg<LoginResponse>(mem, length);
             // The login event fires only when the reply carries an ip and a nonzero port. On any
             // other reply, listeners are not called at all.
