@@ -349,13 +349,12 @@ namespace Logic
         }
 
         /// <summary>
-        /// Passes the server's ids to RemoveMails, which sends another remove request, or shows the
-        /// empty-list message when none came back.
+        /// Passes the server's ids to RemoveMails1, which removes them from the local map.
         /// </summary>
         public List<string> Response_RemoveMail1(System.IO.MemoryStream memStream, int length)
         {
             RemoveMailResponse response = Message.ProtoMsgHeader.GetMsg<RemoveMailResponse>(memStream, length);
-            RemoveMails(response.mailIds);
+            RemoveMails1(response.mailIds);
             return response.mailIds;
         }
         #endregion
@@ -479,9 +478,9 @@ namespace Logic
 
         public void ResponseMailInfoList1(System.IO.MemoryStream memStream, int length)
         {
-            // Only mailMap is cleared; mailSystemList keeps its old entries, so re-parsing adds
-            // system mail to it again.
+            // mailMap and mailSystemList are cleared, so re-parsing replaces their old entries.
             mailMap.Clear();
+            mailSystemList.Clear();
             MailListResponse mailListResponse = Message.ProtoMsgHeader.GetMsg<MailListResponse>(memStream, length);
             ParseMainInfoList(mailListResponse.mailInfos);
         }
