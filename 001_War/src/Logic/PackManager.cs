@@ -64,7 +64,7 @@ namespace Logic
         public void SortItemList()
         {
             // Rebuilds the list from the map each time, so entries added only to packInfoList
-            // through AddItem are dropped here.
+            // are dropped here.
             packInfoList.Clear();
             foreach (var info in packItemMap.Values)
             {
@@ -156,8 +156,9 @@ namespace Logic
         {
             if (info != null)
             {
-                // Adds to the list only, not packItemMap, so the item disappears on the next
+                // Adds to packItemMap as well as the list, so the item survives the next
                 // SortItemList.
+                packItemMap[info.itemId] = info;
                 packInfoList.Add(info);
                 if (AddItem_Event != null)
                 {
