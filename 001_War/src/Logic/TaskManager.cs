@@ -113,8 +113,8 @@ namespace Logic
                 {
                     value = x.id.CompareTo(y.id);
                 }
-                if (x.state == 1) value = -1;
-                if (y.state == 1) value = 1;
+                if (x.state == 1 && y.state != 1) value = -1;
+                if (y.state == 1 && x.state != 1) value = 1;
 
                 return value;
 			});
@@ -435,9 +435,9 @@ namespace Logic
         {
             LivenessTaskInfoList.Sort((x, y) =>
             {
-                if (x.state == 1)
+                if (x.state == 1 && y.state != 1)
                     return -1;
-                else if (y.state == 1)
+                else if (y.state == 1 && x.state != 1)
                     return 1;
 
                 int value = -y.state.CompareTo(x.state);
@@ -555,10 +555,11 @@ namespace Logic
             GroupInfo.AchievementInfoList.Find(o => int.Parse(o.ID) == ID).state = 2;
             if (GroupInfo.AchievementInfoList.FindAll(o => o.state == 1).Count == 0) GroupInfo.HasNoReceive = false;
             GroupInfo.Star = GroupInfo.AchievementInfoList.FindAll(o => o.state == 2).Count;
+            if (GroupInfo.Star >= 4) GroupInfo.IsAllComplete = true;
             AchievementGroupInfoList.Sort((x, y) =>
             {
                 int value = y.HasNoReceive.CompareTo(x.HasNoReceive);
-                if (x.IsAllComplete) value = 1;
+                if (x.IsAllComplete != y.IsAllComplete) value = x.IsAllComplete.CompareTo(y.IsAllComplete);
                 return value;
             });
 
