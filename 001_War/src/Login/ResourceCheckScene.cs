@@ -46,15 +46,15 @@ public class ResourceCheckScene
     }
 
     /// <summary>
-    /// Copies the bundled list into persistent storage, then queues every file it names for copying
-    /// from streaming assets.
+    /// Starts an empty local list in persistent storage, then queues every file the bundled list names
+    /// for copying from streaming assets; each copied file adds its own line to the local list.
     /// </summary>
     private void OnResourceListCopyOK(SimpleLoader targetSimpleLoader, string error)
     {
         string clientResourceListTxt = targetSimpleLoader.GetWWWData(0).text;
         string targetPath = Application.persistentDataPath + "/" + RESOURCE_LIST_TXT;
         System.IO.File.Create(targetPath).Close();
-        File.WriteAllText(targetPath, clientResourceListTxt);
+        List<string> clientResourceListLines = new List<string>();
 
         List<string> downloadLines = new List<string>();
 
@@ -80,6 +80,7 @@ public class ResourceCheckScene
             }
 
             downloadLines.Add(resourceData[0]);
+            clientResourceListLines.Add(resourceData[1] + "\n");
         }
 
         targetSimpleLoader.Clear();
@@ -94,7 +95,9 @@ public class ResourceCheckScene
         }
 
         ResourceDownloadData downloadData = new ResourceDownloadData();
+        downloadData.resourceListPath = targetPath;
         downloadData.downloadLines = downloadLines;
+        downloadData.clientResourceListLines = clientResourceListLines;
         targetSimpleLoader.userData = downloadData;
 
         targetSimpleLoader.StartDownload();
@@ -132,6 +135,8 @@ public class ResourceCheckScene
         byte[] wwwByteData = wwwData.bytes;
         resourceData.Write(wwwByteData, 0, wwwByteData.Length);
         resourceData.Close();
+
+        File.AppendAllText(downloadData.resourceListPath, downloadResource + "#" + downloadData.clientResourceListLines[index]);
     }
 
     /// <summary>
