@@ -151,7 +151,8 @@ public class LoginAdPanel : MonoBehaviour
         // The first page has no left neighbour.
         __adLeft = null;
         __SortByScale(__adMain, __adLeft, __adRight);
-        __SetToggle(0);
+        if (__bottomToggleList.Count > 0)
+            __SetToggle(0);
     }
     private GameObject __CreatePrefabByActivityId(int index)
     {
@@ -567,6 +568,8 @@ public class LoginAdPanel : MonoBehaviour
     {
         // Dragging stays locked until ResetPos runs after a page turn; a snap-back unlocks at
         // once.
+        if (!__isCanMove)
+            return;
         __isCanMove = false;
         if (__deltaValue.x < -__moveThreshold && __curPageNum < __maxpageNum)
         {
