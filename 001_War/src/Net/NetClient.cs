@@ -180,11 +180,19 @@ namespace Net
                     }
                 }
 
-                // The receive stream is rewound only when every byte has been used. While a
-                // partial packet stays, the stream keeps growing.
+                // The receive stream is rewound when every byte has been used. While a
+                // partial packet stays, its bytes are moved to the front of the stream.
                 if (__readOffset == __receiveStream.Position)
                 {
                     __receiveStream.Seek(0, SeekOrigin.Begin);
+                    __readOffset = 0;
+                }
+                else if (__readOffset > 0)
+                {
+                    byte[] remainBuffer = __receiveStream.GetBuffer();
+                    int remain = (int)__receiveStream.Position - __readOffset;
+                    Buffer.BlockCopy(remainBuffer, __readOffset, remainBuffer, 0, remain);
+                    __receiveStream.Seek(remain, SeekOrigin.Begin);
                     __readOffset = 0;
                 }
             }
