@@ -49,6 +49,7 @@ namespace ObriMex
 			this.system.mainPannel.playerHeadUI.panelButton1.SetActive(true);
 			Logic.PackManager.SinglePack.SortItemList();
 			this.SinglePack_PackList_Event();
+			Logic.PackManager.SinglePack.PackList_Event += new Logic.PackManager.PackInfo_EventHandler(this.SinglePack_PackList_Event);
 		}
 		private void Update()
 		{
