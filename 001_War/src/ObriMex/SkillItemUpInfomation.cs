@@ -286,7 +286,8 @@ namespace ObriMex
             if ((skillId == GameRoot.instance.gamePlayer.skillGroupId1) || (skillId == GameRoot.instance.gamePlayer.skillGroupId2))//增加刷新出战技能的视图
             {
                 HomeSystem home = GameRoot.instance.currentGameState as HomeSystem;
-                home.mainPannel.UpdateSellectSkill(GameRoot.instance.gamePlayer.skillGroupId1, GameRoot.instance.gamePlayer.skillGroupId2);
+                if (home != null)
+                    home.mainPannel.UpdateSellectSkill(GameRoot.instance.gamePlayer.skillGroupId1, GameRoot.instance.gamePlayer.skillGroupId2);
             }
             SkillItemInfo itemModel = GameRoot.instance.gamePlayer.itemManager.ItemSkillMap[skillId];
             SkillPropsItem tyu = CommView.SkillItemSkillMap[itemModel.GroupItemID].GetComponent<SkillPropsItem>();
