@@ -274,7 +274,7 @@ namespace ObriMex
             if (!string.IsNullOrEmpty(itemSkillId))
             {
                 SkillPropsItem skillPropsItem;
-                if (CommView.SkillItemSkillMap.ContainsKey(itemSkillId))
+                if (CommView.ItemSkillMap.ContainsKey(itemSkillId))
                     skillPropsItem = CommView.ItemSkillMap[itemSkillId].GetComponent<SkillPropsItem>();
                 else
                 {
@@ -477,7 +477,7 @@ namespace ObriMex
                 num = languageDes1.Substring(1);
             }
             parts1 = languageDes1.Substring(0, 1);
-            float max = float.Parse(num);
+            float max = float.Parse(num, System.Globalization.CultureInfo.InvariantCulture);
             float chan = 0;
             // Shows five equal steps of max/5, 0.08 s apart, then writes max exactly, so float
             // rounding in the steps never stays on screen. For "+12%" it shows +2.4%, +4.8%,
