@@ -249,6 +249,18 @@ namespace PELDENO {
         {
             var resourceQuest = Resources.LoadAsync<GameObject>(tmpValue.prefab);
             yield return resourceQuest;
+            if (TUINode<T>.NODE_STORE_INDEX != -1)
+            {
+                UINode existing = __nodePool[TUINode<T>.NODE_STORE_INDEX];
+                tmpValue.state.uiNode = existing;
+                tmpValue.state.complete = true;
+                if (tmpValue.autoShow)
+                    existing.ShowUI(tmpValue.autoShow);
+
+                if (tmpValue.loadCompleteHandler != null)
+                    tmpValue.loadCompleteHandler(existing, tmpValue.userData);
+                yield break;
+            }
             GameObject node = GameObject.Instantiate(resourceQuest.asset as GameObject);
             TUINode<T> uiNode = node.GetComponent<TUINode<T>>();
             tmpValue.state.uiNode = uiNode;
