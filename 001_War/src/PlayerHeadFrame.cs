@@ -127,7 +127,7 @@ public class PlayerHeadFrame : MonoBehaviour
             case 3:
                 break;
             case 4:
-                if (GameRoot.instance.gamePlayer.level == 50)
+                if (GameRoot.instance.gamePlayer.level >= 50)
                 {
                     headFrameItem.imgHave.gameObject.SetActive(false);
                     btnChangeHeadFarme.gameObject.SetActive(true);
