@@ -1,5 +1,6 @@
 using System.Xml;
 using System.IO;
+using System.Globalization;
 using Utils;
 using System.Collections.Generic;
 using System.Collections;
@@ -34,7 +35,7 @@ namespace Table
         /// <summary>
         /// Splits on '|' and treats any part containing '.' as float and every other part as int.
         /// For example "3|0.5" gives int 3 and float 0.5. An empty part makes int.Parse throw.
-        /// float.Parse follows the current culture.
+        /// float.Parse uses the invariant culture.
         /// </summary>
         public static void ParseScriptArguments(string scriptArguments,out ScriptValue[] values)
         {
@@ -44,7 +45,7 @@ namespace Table
             for (int i = 0; i < count; ++i)
             {
                 if(valueStrings[i].Contains("."))
-                    values[i] = new ScriptValue(float.Parse(valueStrings[i]));
+                    values[i] = new ScriptValue(float.Parse(valueStrings[i], CultureInfo.InvariantCulture));
                 else
                     values[i] = new ScriptValue(int.Parse(valueStrings[i]));
             }
@@ -105,7 +106,7 @@ namespace Table
                     if (valueType == "int")
                         values[j] = new ScriptValue(int.Parse(attributeNode.InnerText));
                     else
-                        values[j] = new ScriptValue(float.Parse(attributeNode.InnerText));
+                        values[j] = new ScriptValue(float.Parse(attributeNode.InnerText, CultureInfo.InvariantCulture));
 
                 }
                 
