@@ -366,9 +366,9 @@ namespace Table
                 {
                     strRtl += c.ToString();
                 }
-                // The last run is only added here if it did not just begin; a run that begins on
-                // the final character is never added.
-                if (a == Persian.ToCharArray().Length - 1 && sLast == rtlCharacter)
+                // The last run is added here once its final character is in place, including a
+                // run that begins on the final character.
+                if (a == Persian.ToCharArray().Length - 1)
                 {
                     persianList.Add(strRtl);
                 }
