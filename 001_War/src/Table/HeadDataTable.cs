@@ -32,8 +32,8 @@ namespace Table
             return config;
         }
         /// <summary>
-        /// headMapping is documented as many-to-one, but Add throws if two rows share a
-        /// headMapping.
+        /// headMapping is documented as many-to-one; the first row with a given
+        /// headMapping is kept.
         /// </summary>
         public override void OnReadComplete()
         {
@@ -42,7 +42,8 @@ namespace Table
             for (var i = 0; i < len; i += 1)
             {
                 indexMap.Add(configs[i].id, i);
-                headMap.Add(configs[i].headMapping, i);
+                if (!headMap.ContainsKey(configs[i].headMapping))
+                    headMap.Add(configs[i].headMapping, i);
             }
         }
         //获取到头像的
