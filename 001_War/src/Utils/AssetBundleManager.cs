@@ -165,16 +165,16 @@ namespace Utils {
                     bundleRef = __AddAssetBundleRef(url, _bundleRequest.assetBundle);
                 else
                     bundleRef = __assetBundleRefMap[url];
-                var request = bundleRef.assetBundle.LoadAssetAsync<T>(subName);
+                var request = bundleRef.assetBundle != null ? bundleRef.assetBundle.LoadAssetAsync<T>(subName) : null;
                 yield return request;
                 if(callback != null)
-                    callback(request.asset);
+                    callback(request != null ? request.asset : null);
             } else {
                 // On a cached bundle with no callback, nothing is loaded.
                 if(callback != null) {
-                    var request = bundleRef.assetBundle.LoadAssetAsync<T>(subName);
+                    var request = bundleRef.assetBundle != null ? bundleRef.assetBundle.LoadAssetAsync<T>(subName) : null;
                     yield return request;
-                    callback(request.asset);
+                    callback(request != null ? request.asset : null);
                 }
             }
             // Queued requests run inside this coroutine, so __isLoading stays true until the queue
