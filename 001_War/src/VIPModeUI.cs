@@ -65,9 +65,9 @@ public class VIPModeUI : MonoBehaviour
     {
         PlayerManager.Single.VIPQuestList_Event -= Single_VIPQuestList_Event;
         GameRoot.instance.gamePlayer.VipLevel = PlayerManager.Single.vipLevel;
-        // Above level 5 the text uses row 5 and the raw VipExp. Otherwise it shows the exp still
+        // From level 5 up the text uses row 5 and the raw VipExp. Otherwise it shows the exp still
         // needed for the next level: a row value of 1000 with VipExp 400 shows 600.
-        if (GameRoot.instance.gamePlayer.VipLevel > 5)
+        if (GameRoot.instance.gamePlayer.VipLevel >= 5)
         {
             VIPTable.Config config = GameTableManager.instance.GetTable<VIPTable>().GetModelById(5);
             string descStr = CommMethod.GetStrLanguage(280005);
