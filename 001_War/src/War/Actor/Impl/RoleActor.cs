@@ -187,6 +187,7 @@ namespace War.Actor.Impl
 
             // A private copy, so setting its mainTexture later does not change the shared asset.
             __grassMaterial = GameObject.Instantiate<Material>(Resources.Load<Material>("Materials/SpineTransparent"));
+            __sourceMaterial = null;
             // Recorded so Show(true) can return the role to this layer after it was moved to the
             // hidden layer.
             __sourceLayer = __spineController.gameObject.layer;
@@ -300,7 +301,7 @@ namespace War.Actor.Impl
         //角色设置成半透明材质
         public void SetSpineRoleTransparent()
         {
-            // On the first call the original material is captured and the copied transparent
+            // On the first call after a load the original material is captured and the copied transparent
             // material takes its texture; later calls reuse both.
             if (__sourceMaterial == null)
             {
