@@ -173,7 +173,7 @@ namespace War
                     }
                     else
                     {
-                        // Deactivation plays death on the last owner, resets to the start phase
+                        // Deactivation plays death on the visible colour, resets to the start phase
                         // and drops pending hand-overs, detaching the handler from the role
                         // currently playing.
                         if(__lastOwnerCamp != -1)
@@ -186,6 +186,8 @@ namespace War
                                 HitPlayCampNode node = __hitPlayCampNodes.First.Value;
                                 role = __flowerRoles[GetCampIndex(node.sourceCamp)];
                                 role.skeletonAnimation.AnimationState.Complete -= AnimationState_Complete;
+                                role.ForcePlay(DEAD_ANIMATION_NAME, false);
+                                __lastOwnerCamp = node.sourceCamp;
                             }
                             __hitPlayCampNodes.Clear();
                         }
