@@ -127,6 +127,7 @@ namespace War.GameMode
                 Boss.roleActor.PlayTimeAction(RELIVE_ACTION_INDEX, false, __owner.bossConfig.bossReliveTime);
                 __currentTime = __owner.bossConfig.bossReliveTime;
                 currentState = State.RELIVING;
+                __owner.UpdateShowScore();
                 // A boss summon also starts the big HP pickup refresh.
                 __owner.itemLogic.OnStartRefreshBigHP();
 
@@ -157,6 +158,7 @@ namespace War.GameMode
                 if(bossRoleIndex == roleIndex)
                 {
                     currentState = State.DEAD;
+                    __owner.UpdateShowScore();
                     __aiManager.aiObject.roleIndex = -1;
                     WarRole dieBoss = __owner.mainLogic.warRoles[bossRoleIndex];
                     dieBoss.OnDead();
