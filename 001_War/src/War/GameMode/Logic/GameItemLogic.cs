@@ -127,7 +127,7 @@ namespace War.GameMode.Logic
         }
 
         /// <summary>
-        /// Random comparer used for shuffling: the cast truncates a value in (-2, 2) to -1, 0 or 1.
+        /// Random comparer: the cast truncates a value in (-2, 2) to -1, 0 or 1.
         /// The result is not consistent between calls, so the order comes from the sort's path, and
         /// it repeats only when logicRandom is seeded the same way.
         /// </summary>
@@ -145,7 +145,15 @@ namespace War.GameMode.Logic
                 __skillGroupList[i].SetGroupId(__ownerLogic.modeData.teamCamps[0].teamSkillGroupIdArray[i], __ownerLogic.modeData.teamCamps[1].teamSkillGroupIdArray[i]);
             }
 
-            System.Array.Sort(__skillGroupList, RadomCompare);
+            for (int i = count - 1; i > 0; --i)
+            {
+                int j = (int)__ownerLogic.mainLogic.logicRandom.NextFloat(0, i + 1);
+                if (j > i)
+                    j = i;
+                var tmp = __skillGroupList[i];
+                __skillGroupList[i] = __skillGroupList[j];
+                __skillGroupList[j] = tmp;
+            }
             __currentIndex = 0;
         }
 
