@@ -150,7 +150,7 @@ namespace War.GameMode
             if (player != null)
             {
                 WarPlayer killedPlayer = mainLogic.warRoles[killedRoleIndex] as WarPlayer;
-                // The kill score goes to the victim player passed in, not to the killer.
+                // killedRoleIndex is the last role to hit, so the kill score goes to the killer.
                 if (killedPlayer != null) AddKillPlayerScore(killedPlayer);
             }
         }
