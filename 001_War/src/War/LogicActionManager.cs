@@ -238,6 +238,7 @@ namespace War
                 selfRoleNode.index = selfRoleIndex;
                 selfRoleNode.nodeType = RoleNodeType.PLAYER;
                 roleNodes.Add(selfRoleNode);
+                exceptionRoleIndex = selfRoleIndex;
             }
             GetTargetRoles(position,
                         fRadius,
@@ -495,6 +496,7 @@ namespace War
             // Healing scales from skillAttack and can crit like skill damage. The result goes to
             // OnAddHp rather than a hit.
             int damage = Mathf.RoundToInt(sourceRole.skillAttack * multi.toRoundFloat());
+            sourceRole.OnEndAttack(targetRole);
 
             bool isCrit = false;
             float multip = this.__mainLogic.logicRandom.NextFloat();
