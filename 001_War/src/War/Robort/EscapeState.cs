@@ -219,6 +219,11 @@ namespace War.Robort
                             wpList.Add(wp);
                         }
                     }
+                    if (wpList.Count == 0)
+                    {
+                        __SwithState(Enum_State.FindHome);
+                        return;
+                    }
                     if (wpList.Count == 1)
                     {
                         __firendPlayerIndex = wpList[0].playerIndex;
