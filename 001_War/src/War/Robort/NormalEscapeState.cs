@@ -136,6 +136,11 @@ namespace War.Robort
                 return;
 
             var warPlayer = robort.mainLogic.GetWarPlayerByIndex(__firendPlayerIndex);
+            if (warPlayer == null)
+            {
+                __SwithState(Enum_State.FindHome);
+                return;
+            }
             if (warPlayer.roleStateManager.HasState(Table.ActionDisableTable.ActionType.DIE))
             {
                 __RobatSwithState(NormalRobot.Enum_RobortState.LostTarget);
