@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.AI;
 using Utils;
@@ -397,8 +398,8 @@ namespace War.Robort
             string[] paramsArray = parameters.Split('|');
             __stateMechine.refreshFindEnemyTime =  int.Parse(paramsArray[index++]);
             __stateMechine.refreshFindFriendTime =  int.Parse(paramsArray[index++]);
-            __stateMechine.fireSkillDelayTime = new FFloat( float.Parse(paramsArray[index++]));
-            __stateMechine.hpPercent = new FFloat(float.Parse(paramsArray[index++]));
+            __stateMechine.fireSkillDelayTime = new FFloat( float.Parse(paramsArray[index++], CultureInfo.InvariantCulture));
+            __stateMechine.hpPercent = new FFloat(float.Parse(paramsArray[index++], CultureInfo.InvariantCulture));
             FindFriend findFriend = new FindFriend(__stateMechine);
             FindEnemey findEnemy = new FindEnemey(__stateMechine);
             Fight fight = new Fight(__stateMechine);
@@ -442,12 +443,14 @@ namespace War.Robort
             __currentTalentType = config.OperationType - 1;
             __stateMechine.fightEnemyRaidus = config.aiRadius;
             __stateMechine.SetCurrentNode(__firstNode);
-            // The handler is added on every Attach and never removed in UnAttach.
+            // The handler is added on every Attach and removed in UnAttach.
             bindPlayer.playerTalentCountHandler += OnAddTanlent;
 
         }
         public override void UnAttach()
         {
+            if (bindPlayer != null)
+                bindPlayer.playerTalentCountHandler -= OnAddTanlent;
             base.UnAttach();
             __stateMechine.fightEnemyRaidus = new FFloat( -1);
         }
