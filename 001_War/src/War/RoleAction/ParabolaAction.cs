@@ -35,7 +35,8 @@ namespace War.RoleAction
         protected override void OnEndTime(FFloat elapse)
         {
             base.OnEndTime(elapse);
-            // The last step reuses the normal path; __currentTime stays at its previous value.
+            // The last step reuses the normal path at the full keep time.
+            __currentTime = __keepTime;
             OnNormalTime(elapse);
         }
 
