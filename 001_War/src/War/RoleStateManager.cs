@@ -64,9 +64,9 @@ namespace War
                     switch (disableType)
                     {
                         case ActionDisableTable.DisableType.BREAK_ENABLE:
-                            // This zeroes the count of the incoming action, not of state i, so the
-                            // broken state's own count is left unchanged.
-                            __refCount[(int)actionType] = 0;
+                            // This zeroes the count of state i, so the broken state's own
+                            // count starts fresh.
+                            __refCount[i] = 0;
                             __stateFlag &= ~(1 << i);
                             if (__sinker != null) __sinker.OnActionBreak((ActionDisableTable.ActionType)i);
                             break;
