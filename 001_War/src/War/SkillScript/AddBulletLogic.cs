@@ -19,8 +19,8 @@ namespace War.SkillScript
         protected int __bulletConfigIndex;
         private List<int> __bulletInidces;
         /// <summary>
-        /// Set by Destroy; actual teardown waits until a bullet callback runs, so bullets still in
-        /// flight can report back.
+        /// Set by Destroy; while bullets are still in flight, actual teardown waits until a bullet
+        /// callback runs, so they can report back.
         /// </summary>
         private bool __isDestroy;
 
@@ -91,6 +91,7 @@ namespace War.SkillScript
             var bullet = __mainLogic.skillManager.skillAttackorPool[bulletIndex] as SkillBulletAttackor;
             // Only the cancel handler is removed; the hit handler stays attached.
             bullet.cancelHandler -= OnBulletCanceld;
+            __bulletInidces.Remove(bulletIndex);
             OnBulletCancelEnd(bullet);
             // A cancel that arrives after Destroy finishes the teardown that Destroy put off.
             if (__isDestroy)
@@ -104,6 +105,7 @@ namespace War.SkillScript
             // hit.
             bullet.hitTargetRoleHandler -= OnBulletHitRole;
             bullet.cancelHandler -= OnBulletCanceld;
+            __bulletInidces.Remove(bulletIndex);
             WarRole targetRole = __mainLogic.warRoles[roleIndex];
             if (targetRole != null)
             {
@@ -126,8 +128,10 @@ namespace War.SkillScript
 
         public override void Destroy()
         {
-            // Only marks the object; base.Destroy runs on the next bullet hit or cancel.
+            // Marks the object; with bullets in flight, base.Destroy runs on the next bullet hit or cancel.
             __isDestroy = true;
+            if (__bulletInidces.Count == 0)
+                base.Destroy();
         }
     }
 }
