@@ -86,13 +86,18 @@ namespace War.SkillScript
             switch (__state)
             {
                 case State.EMPTY:
-                    // The result is not checked for -1; a failed add makes the pool lookup below
-                    // fail.
+                    // A failed add (-1) means no flight starts; the base result runs at once.
                     __flyBuffIndex = __mainLogic.bufferManager.AddBuffer(__flyBuffConfigIndex, __bindRole.index, __bindRole.index, true);
+                    if (__flyBuffIndex == -1)
+                    {
+                        base.OnSkillResult();
+                        break;
+                    }
 
                     //飞行技能无视阻隔器限制
                     BeetleFlyScript beetleFlyScript = __mainLogic.bufferManager.bufferPool[__flyBuffIndex].scriptLogic as BeetleFlyScript;
-                    beetleFlyScript.timeEndHandler += OnFlyBuffTimeEnd;
+                    if (beetleFlyScript != null)
+                        beetleFlyScript.timeEndHandler += OnFlyBuffTimeEnd;
 
                     __bindRole.actionBreakHandler += OnFlyBuffBreak;
 
