@@ -105,9 +105,9 @@ namespace War.SkillScript
                 __bindRole.roleEnterFrameHandler += OnRoleEnterFrame;
                 __currentTime = new Utils.FFloat(0);
                 // The number of volleys equals the current layer count. The bullet counter starts
-                // at the same value, which assumes one bullet per volley, that is, one target.
+                // at that value times the target count, one bullet per target in each volley.
                 __currentFireCount = __mainLogic.bufferManager.bufferPool[__buffIndex].currentOverrideIndex;
-                __currentBulletCount = __currentFireCount;
+                __currentBulletCount = __currentFireCount * __skillTargets.Count;
                 // The hit is reported here, once per cast, rather than once per bullet.
                 __bindRole.OnSkillHitTargetRoleCount(1);
             }
