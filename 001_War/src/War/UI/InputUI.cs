@@ -206,8 +206,10 @@ namespace War.UI
         void OnSkillNodeDisableChanged(int index)
         {
             var node = __mainRole.skillBag.skillNodes[index];
-            // Throws if the node was never mapped to a button.
-            var buttonIndex = __indexMap[index];
+            // Nodes that were never mapped to a button are ignored.
+            int buttonIndex;
+            if (!__indexMap.TryGetValue(index, out buttonIndex))
+                return;
             if (node.isDisable)
                 forbiddenImages[buttonIndex].SetActive(true);
             else
