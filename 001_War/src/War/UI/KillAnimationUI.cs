@@ -61,9 +61,9 @@ namespace War.UI
             // it reads "x3".
             uiText.text = killPrefix + xNum.ToString();
 
-            // Play restarts Kill_A from its current state, so a new kill replaces a banner that is
+            // Play restarts Kill_A from its first frame, so a new kill replaces a banner that is
             // still showing.
-            __animator.Play("Kill_A");
+            __animator.Play("Kill_A", -1, 0f);
         }
 
         //播放完成回调，由动画Event回调
