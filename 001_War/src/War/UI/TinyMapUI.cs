@@ -112,7 +112,16 @@ namespace War.UI
                 bossMode.bossStartHandler -= this.OnBossStart;
                 bossMode.bossDeadHandler -= this.OnBossDead;
                 bossMode.flowerStartEventHandler -= this.OnFlowerStart;
+                bossMode.flowerHideEventHandler -= this.OnFlowerEnd;
                 bossMode.flowerCampOccCompleteEventHandler -= this.OnFlowerCampComplete;
+            }
+            var flagMode = this.__mainLogic.warGameMode as TakeFlagGameMode;
+            if (flagMode != null)
+            {
+                flagMode.flagLogic.flagDropDownHandler -= this.OnFlagDropDown;
+                flagMode.flagLogic.takeFlagPlayerHandler -= this.OnTakeFlagPlayer;
+                flagMode.flagLogic.flagWinHandler -= this.OnFlagWin;
+                flagMode.flagLogic.flagGoHomeHandler -= this.OnFlagGoHome;
             }
             // Only friendly and client player nodes are looked up here, using node.index as a
             // warRoles index.
