@@ -161,7 +161,7 @@ namespace War.UI
             PushNode(7);
         }
         /// <summary>
-        /// Playback starts only when this is the only item; otherwise the item waits for
+        /// Playback starts only when the panel is hidden; otherwise the item waits for
         /// OnHidePlayComplete.
         /// </summary>
         void PushNode(int index)
@@ -169,7 +169,7 @@ namespace War.UI
             TypeConfig config = typeConfigs[index];
             if(!__currentEventItems.ContainsKey(index))
                 __currentEventItems.Add(index, index);
-			if (__currentEventItems.Count == 1)
+			if (!showObject.activeSelf)
             {
                 showObject.SetActive(true);
                 PlayFirst();
@@ -196,8 +196,8 @@ namespace War.UI
         {
             int getKey = __currentEventItems.Keys[0];
             
-            // Removing the item first makes the count 0 while the last item plays, so a new
-            // PushNode may restart playback at once.
+            // Removing the item first makes the count 0 while the last item plays; a new
+            // PushNode waits while the panel is shown.
             __currentEventItems.RemoveAt(0);
             TypeConfig config = typeConfigs[getKey];
 			if (getKey == 0)
