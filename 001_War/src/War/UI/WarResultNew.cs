@@ -318,6 +318,7 @@ namespace War.UI
         // 播放消除show win 播放详细信息
         private void Btn_ContinueClick()
         {
+            __btnContinue.interactable = false;
             StartCoroutine(PlayContinue());
         }
 
@@ -714,9 +715,9 @@ namespace War.UI
                 int curLv = GameWarSystem.GetWarSystem().clientMode.gameMode.modeData.playerOldLv;
                 curExp = curExp < 0 ? 0 : curExp;
                 int addExp = __battleFinishResponse.balanceMsgInfo.addExp;
-                // curLevel is 1-based; the table row curLevel-1 holds the exp needed for that
+                // Levels are 1-based; the table row curLv-1 holds the exp needed for that
                 // level.
-                int totoleExp = tempPlayerExpTable.configs[__battleFinishResponse.balanceMsgInfo.curLevel - 1].exp;
+                int totoleExp = tempPlayerExpTable.configs[curLv - 1].exp;
                 __txtMeshLv.text = curLv.ToString();
                 __txtMeshAddPlayerExp.text = addExp.ToString();
                 __txtMeshLvProgress.text = string.Format("{0}/{1}", curExp, totoleExp);
@@ -740,14 +741,13 @@ namespace War.UI
                     __txtMeshLvProgress.text = string.Format("{0}/{1}", curExp, totoleExp);
                     yield return new WaitForSeconds(tempTime);
                     // On a level-up the display wraps to 0 and switches to the next row's
-                    // requirement. It reads the row at curLevel (not curLv), so only one level-up
-                    // is shown correctly.
+                    // requirement. It reads the row for the new level curLv.
                     if (curExp >= totoleExp)
                     {
                         curExp = 0;
                         curLv += 1;
                         __txtMeshLv.text = curLv.ToString();
-                        totoleExp = tempPlayerExpTable.configs[__battleFinishResponse.balanceMsgInfo.curLevel].exp;
+                        totoleExp = tempPlayerExpTable.configs[curLv - 1].exp;
                         __txtMeshLvProgress.text = string.Format("{0}/{1}", curExp, totoleExp);
                         __sldLevel.value = (curExp * 1.0f) / totoleExp;
                     }
@@ -1128,9 +1128,8 @@ namespace War.UI
                 playerRankDamages.Add(msg.finishReq.groupInfo1.playerInfos[i].damageRank);
                 playerRankExposes.Add(msg.finishReq.groupInfo1.playerInfos[i].bearDamageRank);
             }
-            // Reuses the group-1 count for group 2, which assumes both groups list the same number
-            // of players. The combined list is indexed by total player index, group 1 first.
-            for (i = 0; i < length; i++)
+            // The combined list is indexed by total player index, group 1 first.
+            for (i = 0; i < msg.finishReq.groupInfo2.playerInfos.Count; i++)
             {
                 playerRankDamages.Add(msg.finishReq.groupInfo2.playerInfos[i].damageRank);
                 playerRankExposes.Add(msg.finishReq.groupInfo2.playerInfos[i].bearDamageRank);
