@@ -268,7 +268,7 @@ namespace War.UI
                 damageBearSort.Add(msg.finishReq.groupInfo1.playerInfos[i].damageRank);
                 bearSort.Add(msg.finishReq.groupInfo1.playerInfos[i].bearDamageRank);
             }
-            for (int i = 0; i < mPlayerCount; ++i)
+            for (int i = 0; i < msg.finishReq.groupInfo2.playerInfos.Count; ++i)
             {
                 damageBearSort.Add(msg.finishReq.groupInfo2.playerInfos[i].damageRank);
                 bearSort.Add(msg.finishReq.groupInfo2.playerInfos[i].bearDamageRank);
