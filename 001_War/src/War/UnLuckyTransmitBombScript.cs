@@ -63,7 +63,7 @@ namespace War
                         // RoundToInt of a value in 0..1 gives 0 or 1, so only the first or last
                         // list position is chosen.
                         int teammateRoleIndex = UnityEngine.Mathf.RoundToInt(value) * (teammateIndices.Count - 1);
-                        destWarPlayer = __mainLogic.GetWarPlayerByIndex(teammateRoleIndex);
+                        destWarPlayer = __mainLogic.warRoles[teammateIndices[teammateRoleIndex]] as WarPlayer;
 
                         //找到已经死亡的队友，不能传送过去
                         if (destWarPlayer.roleStateManager.HasState(ActionDisableTable.ActionType.DIE))
