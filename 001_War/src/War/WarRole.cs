@@ -1100,14 +1100,15 @@ namespace War
             // Damage is added to the mode total only while the role is still alive, so hits on a
             // dead role are not counted. The full lostHP is counted, not just the part that took
             // HP to zero.
-            if (hp > 0)
+            bool wasAlive = hp > 0;
+            if (wasAlive)
             {
                 OnCheckLoseHP(lostHP, sourceRoleIndex);
             }
-            // The hp setter clamps to [0, maxHP]. The death path runs on every call that leaves hp
-            // at 0, and OnDead guards against a repeat through the DIE state check.
+            // The hp setter clamps to [0, maxHP]. The death path runs only on the call that takes
+            // hp from above 0 to 0, and OnDead also guards against a repeat through the DIE state check.
             hp -= lostHP;
-            if (hp <= 0)
+            if (wasAlive && hp <= 0)
             {
                 hp = 0;
                 OnDead();
