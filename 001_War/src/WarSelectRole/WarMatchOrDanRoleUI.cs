@@ -304,6 +304,7 @@ namespace WarSelectRole
             if (msg.state == (com.zentalia.message.ErrorCode)0)
             {
                 __currentTime = msg.time;
+                __lastTime = __currentTime + 1;
                 // Rounds up, so 4.2 seconds shows as 5.
                 uiLastTime.text = Mathf.CeilToInt(__currentTime).ToString();
                 // Empty id strings in the message mean nothing chosen and map to -1; this pattern
@@ -566,7 +567,7 @@ namespace WarSelectRole
                     if (__currentTime <= lastTimePlaySound)
                     {
                         // __lastTime is never set higher here, so at least 1 second must pass
-                        // between sounds; if it starts below the threshold, no sound plays.
+                        // between sounds; it starts one second above the received time.
                         if (__lastTime - __currentTime >= 1)
                         {
                             __lastTime = __currentTime;
