@@ -316,9 +316,9 @@ namespace WarSelectRole{
                 if(spendTimeSpan.TotalSeconds < 0) {
                     spendTimeSpan = new TimeSpan(0, 0, 0);
                 }
-                // The hh format shows only the hours within a day. For example, 1 day 2 h 3 m
-                // shows as 02:03:00.
-                uiExpireTime.text = spendTimeSpan.ToString(@"hh\:mm\:ss");
+                // Hours are shown in total, including whole days. For example, 1 day 2 h 3 m
+                // shows as 26:03:00.
+                uiExpireTime.text = string.Format("{0:00}:{1:00}:{2:00}", (int)spendTimeSpan.TotalHours, spendTimeSpan.Minutes, spendTimeSpan.Seconds);
             }
         }
 
