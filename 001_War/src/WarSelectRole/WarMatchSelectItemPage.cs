@@ -35,6 +35,12 @@ namespace WarSelectRole
                 __lastSkillGroupId = -1;
                 __currentIndex = -1;
                 __groupId2ChildMap = new Dictionary<int, int>();
+                for (int c = itemContent.childCount - 1; c >= 0; --c)
+                {
+                    var old = itemContent.GetChild(c);
+                    old.SetParent(null, false);
+                    UnityEngine.Object.Destroy(old.gameObject);
+                }
                 {
                     var group = itemContent.GetComponent<ToggleGroup>();
                     int groupId;
@@ -91,6 +97,14 @@ namespace WarSelectRole
 
         void OnItemClick(int skillGroupId)
         {
+            int slot = Array.IndexOf(__currentSelectSkillGroupId, skillGroupId);
+            if (slot != -1) __currentSelectSkillGroupId[slot] = -1;
+            else
+            {
+                slot = Array.IndexOf(__currentSelectSkillGroupId, -1);
+                if (slot != -1) __currentSelectSkillGroupId[slot] = skillGroupId;
+            }
+            SetItemViewClickEnable(__currentSelectSkillGroupId[0] == -1 || __currentSelectSkillGroupId[1] == -1);
             uiLockButton.enabled = (__currentSelectSkillGroupId[0] != -1 && __currentSelectSkillGroupId[1] != -1);
         }
 
