@@ -199,6 +199,7 @@ namespace Home
                     {
                         case 1:
                             ChatManager.Single.SendChat_Complete_Event += Single_SendChat_Complete_Event;
+                            ChatManager.Single.Request_Chat(com.zentalia.message.chat.ChatType.WORLD, Input_ChatText.text);
                             break;
                         case 2:
                             ChatManager.Single.SendChat_Complete_Event += Single_SendChat_Complete_Event;
