@@ -238,6 +238,10 @@ namespace War.Tests
                 Assert.Contains(WORLD + "/Panel_ChatItem(Clone)/Text_ChatContent  text=\"and me\"", shielded);
                 Assert.DoesNotContain("once more", shielded);
                 Assert.Contains(third, msg => (msg as com.zentalia.message.chat.BroadcastChatResponse)?.content == "once more");
+                // The menu's world tab sends a line: the player's own row shows it, and talker2 hears it.
+                string sent = Run(root, "set Layer2/Panel_Chat(Clone)/Input_ChatText from the menu", "click Layer2/Panel_Chat(Clone) OnClickSend", "wait 1", "show");
+                Assert.Contains(WORLD + "/Panel_ChatItem_Self(Clone)/Text_ChatContent  text=\"from the menu\"", sent);
+                Assert.Contains(third, msg => (msg as com.zentalia.message.chat.BroadcastChatResponse)?.content == "from the menu");
 
                 // A private line to the player.
                 Act(server, "talker1", new com.zentalia.message.chat.SecretChatRequest { playerId = IdOf(server, "talker1", "listener1"), content = "psst" });
