@@ -35,6 +35,7 @@ namespace Home
         private LivenessBoxInfo Box5;
         public Text CurLivenessNumText;
         private List<LivenessTaskItem> ItemList = new List<LivenessTaskItem>();
+        private Tweener SliderTween;
         HomeSystem system;
         void Awake()
         {
@@ -66,7 +67,8 @@ namespace Home
 
                 // The bar tweens from its current value to the new liveness over half a second,
                 // and UpdateNum runs each frame so the number and chest animations follow the bar.
-                DOTween.To((() => LivenessSlider.value), (x => LivenessSlider.value = x), TaskManager.Single.CurLiveness, 0.5f).OnUpdate(() => UpdateNum(LivenessSlider.value)).SetAutoKill(false);
+                SliderTween.Kill();
+                SliderTween = DOTween.To((() => LivenessSlider.value), (x => LivenessSlider.value = x), TaskManager.Single.CurLiveness, 0.5f).OnUpdate(() => UpdateNum(LivenessSlider.value)).SetAutoKill(false);
             }
             HomeCommMethod.CreateCommonReceiveUI();
         }
@@ -80,7 +82,8 @@ namespace Home
             Box5 = TaskManager.Single.LivenessBoxList[4];
 
             CurLivenessNumText.text = TaskManager.Single.CurLiveness.ToString();
-            DOTween.To((() => LivenessSlider.value), (x => LivenessSlider.value = x), TaskManager.Single.CurLiveness, 0.5f).OnUpdate(() => UpdateNum(LivenessSlider.value)).SetAutoKill(false);
+            SliderTween.Kill();
+            SliderTween = DOTween.To((() => LivenessSlider.value), (x => LivenessSlider.value = x), TaskManager.Single.CurLiveness, 0.5f).OnUpdate(() => UpdateNum(LivenessSlider.value)).SetAutoKill(false);
             StartCoroutine("ShowList");
         }
         /// <summary>
@@ -137,6 +140,7 @@ namespace Home
         {
             TaskManager.Single.LivenessTaskData_Event -= Single_LivenessTaskData_Event;
             LogicSystem.Single.UpdateGamePlayer_Event -= Single_UpdateGamePlayer_Event;
+            SliderTween.Kill();
 
             for (int i = 0; i < ItemList.Count; i++)
             {
