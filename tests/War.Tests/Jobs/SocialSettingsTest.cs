@@ -94,6 +94,16 @@ namespace War.Tests
                     "click " + MAILS + " QuickCollectClick", "wait 1", "show");
                 Assert.Contains(HEAD + "/gold  text=\"1800\"", all);
                 Assert.True(GameRoot.instance.gamePlayer.heroManager.HeroMap.ContainsKey("2"));
+
+                // A mail of two currencies, claimed from its page, opens one reward panel.
+                Assert.True(server.MailTo("mailer1", "Double gift", "currency#gold#100", "currency#diamond#10"));
+                string listed = Run(root, "click Layer3/Panel_CommReceiveUI(Clone) OnClick_Close", "click " + MAILS + " OnBack", "wait 1",
+                    "click " + HEAD + " onButtonMailClick", "wait 1", "show");
+                int row = Array.FindIndex(Array.FindAll(listed.Split('\n'), l => l.StartsWith(SYSTEM + "/title")), l => l.Contains("Double gift"));
+                string claimed = Run(root, "click " + SYSTEM + "[" + row + "] OnClick", "wait 1", "click " + MAILS + "/objReceiveContent receiveRewards",
+                    "wait 5", "show");
+                Assert.Contains(HEAD + "/gold  text=\"1900\"", claimed);
+                Assert.Single(Array.FindAll(claimed.Split('\n'), l => l == "Layer3/Panel_CommReceiveUI(Clone)"));
             });
         }
 
