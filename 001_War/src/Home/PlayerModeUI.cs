@@ -67,8 +67,9 @@ namespace Home
         {
             UnityEngine.Debug.Log("组队模式");
             TalkingDataGA.OnEvent("点击人机模式", null);
-            // Only subscribes to the AI room reply; no create request is sent here.
+            // Subscribes to the AI room reply and sends the create request.
             RoomManager.Single.CreateRoom_Event += new RoomManager.CreateRoom_EventHandler(Room_Manager_CreateRoom_AI_Event);
+            RoomManager.Single.Request_CreateRoom(com.zentalia.message.GameMode.MATCH);
         }
 
         /// <summary>
