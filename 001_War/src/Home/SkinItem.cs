@@ -136,7 +136,7 @@ namespace Home
             int currskinTicket = GameRoot.instance.gamePlayer.skinTicket;
             //魔法钥匙
             int currseekKey = GameRoot.instance.gamePlayer.seekKey;
-            // Costs are comma-separated, each as "currency#type#price#rate", where rate is in
+            // Costs are comma-separated, each as "currency#type#price[#rate]", where rate is in
             // units of 1/10000 and 10000 means no discount.
             string[] consumeDatas = data.consumeDatas.Split(',');
             for (int c = 0; c < consumeDatas.Length; c++)
@@ -150,7 +150,7 @@ namespace Home
                         case "gold":
                             // A discounted gold price shows in the left slot but takes the center
                             // icons; an undiscounted gold price uses the center buttons and count.
-                            if (tipsdata[3] != "10000")
+                            if (tipsdata.Length > 3 && tipsdata[3] != "10000")
                             {
                                 mallCurr.textSale.gameObject.SetActive(true);
                                 mallCurr.GetBoxSaleCount(tipsdata[3]);
@@ -200,7 +200,7 @@ namespace Home
                         case "diamond":
                             // Diamond prices always use the left slot; only the undiscounted
                             // branch hides the sale label.
-                            if (tipsdata[3] != "10000")
+                            if (tipsdata.Length > 3 && tipsdata[3] != "10000")
                             {
                                 mallCurr.textSale.gameObject.SetActive(true);
                                 mallCurr.GetBoxSaleCount(tipsdata[3]);
