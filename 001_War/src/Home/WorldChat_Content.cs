@@ -55,13 +55,13 @@ namespace Home
             else
                 Item.Btn_HeadFrame.interactable = true;
 
-            // A position at or above 0.99 means the view is parked near the top, away from the new
-            // row, so the new-message prompt is shown.
-            if (WorldChat_ScrollView.verticalNormalizedPosition >= 0.99f)
+            // A position above 0.01 means the view is off the bottom, away from the new row, so the
+            // new-message prompt is shown.
+            if (WorldChat_ScrollView.verticalNormalizedPosition > 0.01f)
             {
                 Panel_Chat.BtnNewMsgCue.gameObject.SetActive(true);
 
-                // Only an exact 1 jumps straight to the newest row; values between 0.99 and 1 keep
+                // Only an exact 1 jumps straight to the newest row; values between 0.01 and 1 keep
                 // the prompt instead.
                 if (WorldChat_ScrollView.verticalNormalizedPosition == 1)
                     WorldChat_ScrollView.verticalNormalizedPosition = 0;
