@@ -180,6 +180,22 @@ namespace War.Tests
                 Assert.Contains(WIDGET + "/tog_List  toggle=True", details);
                 Assert.Contains(WIDGET + "/tog_Request  toggle=False", details);
                 Assert.DoesNotContain(Logic.CommMethod.GetStrLanguage(130526), details);
+                // pal1 comes online, goes offline and comes back: the chat menu's friends tab, asking every 5 seconds, drops
+                // pal1's row and shows it again.
+                Action palLogsIn = () =>
+                {
+                    var palAccount = Account(server, "pal1");
+                    var palLogin = new com.zentalia.message.general.LoginGameRequest { userId = palAccount.userId, token = palAccount.token };
+                    server.Answer(new Server.GameServer.Session { push = _ => { } }, (int)palLogin.cmd, Server.GameServer.Write((int)palLogin.cmd, palLogin));
+                };
+                const string INVITE = "Layer4/ChatUIPanel(Clone)/obj_Friend/obj_FriendParent/FriendInvideUIItem(Clone)";
+                palLogsIn();
+                Assert.Contains(INVITE, Run(root, "click " + HEAD + " OnClickTalk", "wait 1", "click Layer4/ChatUIPanel(Clone)/tog_Friend", "wait 1", "show"));
+                Act(server, "pal1", new com.zentalia.message.friend.PlayerFriendListRequest());
+                Assert.DoesNotContain(INVITE, Run(root, "wait 6", "show"));
+                palLogsIn();
+                Assert.Contains(INVITE, Run(root, "wait 6", "show"));
+                Run(root, "click Layer4/ChatUIPanel(Clone) OnClickClose", "wait 1");
 
                 Assert.Contains("Layer2/FriendRemoveUIWindow(Clone)/txt_Desc  text=\"确定删除好友pal1吗？\"",
                     Run(root, "click " + ROW + " OnClick", "wait 1", "click Layer3/FriendClickUIWindow(Clone) OnClickRemove", "wait 1", "show"));
