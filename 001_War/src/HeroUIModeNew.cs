@@ -267,6 +267,10 @@ public class HeroUIModeNew : MonoBehaviour
                 {
                     return 1;
                 }
+                else if (a.id == b.id)
+                {
+                    return 0;
+                }
                 else
                 {
                     return -1;
@@ -345,6 +349,10 @@ public class HeroUIModeNew : MonoBehaviour
                     if (a.id < b.id)
                     {
                         return 1;
+                    }
+                    else if (a.id == b.id)
+                    {
+                        return 0;
                     }
                     else
                     {
