@@ -104,8 +104,8 @@ namespace Home
         }
         public void OnSkinClick()
         {
-            // Contains does a substring check, so ID "1" also matches "12".
-            if (goodsInfo.id.Contains(mallUI.preSkinItem.goodsInfo.id))
+            // Clicking the item already shown disables both buttons and stops without refreshing.
+            if (goodsInfo.id == mallUI.preSkinItem.goodsInfo.id)
             {
                 btnSkinEable.interactable = false;
                 mallUI.preSkinItem.btnSkinEable.interactable = false;
