@@ -156,6 +156,9 @@ namespace War.Tests
                 foreach (var (tab, page) in new[] { (1, "Six"), (2, "Month"), (3, "VIP"), (0, "One") })
                     Assert.Equal("objActivity" + page + ",ArrayList" + tab + "  toggle=True", shown(Run(root, "click " + RECHARGE + "ArrayList" + tab, "wait 1", "show")));
                 Assert.Contains("Layer4/PanelBuyShop(Clone)/textShopName  text=\"钻石商店\"", Run(root, "click " + RECHARGE + "objActivityOne OnBtnRechargeClick", "wait 1", "show"));
+                // Back from the gem shop the gift list is asked again: it holds the RechargeData gifts once each.
+                Run(root, "click Layer4/PanelBuyShop(Clone) OnBackClick", "wait 1");
+                Assert.Equal(4, Logic.ActivityManager.Single.ActivityGiftInfoList.Count);
             });
         }
     
