@@ -220,18 +220,25 @@ namespace Home
                             getCurrency(boxItem, int.Parse(item.id), item.isOnSale);
                         }
                     }
-                    // These lines index objList[0] and objList[1] directly, so BoxList must yield
-                    // at least two "item" entries. The second chest starts selected. The first two
+                    // With a single chest that chest starts selected. With two or more, the
+                    // second chest starts selected. The first two
                     // get swapped background and shadow sprites and the red and purple name
                     // materials.
-                    MallManager.Single.objList[1].GetComponent<PanelBoxItem>().OnBoxClick();
-                    MallManager.Single.objList[0].GetComponent<PanelBoxItem>().imgBJ.sprite = HomeCommMethod.GetMallBoxTypeSprite(1);
-                    MallManager.Single.objList[1].GetComponent<PanelBoxItem>().imgBJ.sprite = HomeCommMethod.GetMallBoxTypeSprite(0);
-                    MallManager.Single.objList[0].GetComponent<PanelBoxItem>().imgShad.sprite = HomeCommMethod.GetMallBoxShadTypeSprite(1);
-                    MallManager.Single.objList[1].GetComponent<PanelBoxItem>().imgShad.sprite = HomeCommMethod.GetMallBoxShadTypeSprite(0);
-                    MallManager.Single.objList[0].GetComponent<PanelBoxItem>().imgShad.color = boxColorBj;
-                    MallManager.Single.objList[1].GetComponent<PanelBoxItem>().textBoxName.fontMaterial = materPurple;
-                    MallManager.Single.objList[0].GetComponent<PanelBoxItem>().textBoxName.fontMaterial = materRed;
+                    if (MallManager.Single.objList.Count == 1)
+                    {
+                        MallManager.Single.objList[0].GetComponent<PanelBoxItem>().OnBoxClick();
+                    }
+                    else if (MallManager.Single.objList.Count > 1)
+                    {
+                        MallManager.Single.objList[1].GetComponent<PanelBoxItem>().OnBoxClick();
+                        MallManager.Single.objList[0].GetComponent<PanelBoxItem>().imgBJ.sprite = HomeCommMethod.GetMallBoxTypeSprite(1);
+                        MallManager.Single.objList[1].GetComponent<PanelBoxItem>().imgBJ.sprite = HomeCommMethod.GetMallBoxTypeSprite(0);
+                        MallManager.Single.objList[0].GetComponent<PanelBoxItem>().imgShad.sprite = HomeCommMethod.GetMallBoxShadTypeSprite(1);
+                        MallManager.Single.objList[1].GetComponent<PanelBoxItem>().imgShad.sprite = HomeCommMethod.GetMallBoxShadTypeSprite(0);
+                        MallManager.Single.objList[0].GetComponent<PanelBoxItem>().imgShad.color = boxColorBj;
+                        MallManager.Single.objList[1].GetComponent<PanelBoxItem>().textBoxName.fontMaterial = materPurple;
+                        MallManager.Single.objList[0].GetComponent<PanelBoxItem>().textBoxName.fontMaterial = materRed;
+                    }
                 }
             }
             ArrayList[1].interactable = !Check;
@@ -254,6 +261,7 @@ namespace Home
                 oldHeroId = "1002";
                 isHeroClick = true;
                 GetScrollTransform();
+                StopCoroutine("ShowHeroList");
                 StartCoroutine("ShowHeroList");
             }
             ArrayList[2].interactable = !Check;
