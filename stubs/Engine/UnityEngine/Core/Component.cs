@@ -60,13 +60,19 @@ namespace UnityEngine
         {
             var m = EngineHost.FindMethod(GetType(), methodName, 0);
             if (m == null) { Debug.LogError("Coroutine '" + methodName + "' couldn't be started!"); return null; }
-            return StartCoroutine((IEnumerator)m.Invoke(this, null));
+            var c = StartCoroutine((IEnumerator)m.Invoke(this, null));
+            if (c != null) c.m_MethodName = methodName;
+            return c;
         }
         public void StopCoroutine(IEnumerator routine)
         {
             foreach (var c in m_Coroutines.ToArray()) if (c.m_Root == routine) c.Stop();
         }
         public void StopCoroutine(Coroutine routine) { routine?.Stop(); }
+        public void StopCoroutine(string methodName)
+        {
+            foreach (var c in m_Coroutines.ToArray()) if (c.m_MethodName == methodName) c.Stop();
+        }
         public void StopAllCoroutines() { foreach (var c in m_Coroutines.ToArray()) c.Stop(); }
 
         public void Invoke(string methodName, float time) => EngineHost.AddInvoke(this, methodName, time, -1f);

@@ -16,6 +16,7 @@ namespace UnityEngine
         internal int m_WaitFrame;
         internal float m_WaitUntil;
         internal bool m_Done;
+        internal string m_MethodName;
         internal Coroutine(MonoBehaviour owner, IEnumerator root)
         {
             m_Owner = owner; m_Root = root;
