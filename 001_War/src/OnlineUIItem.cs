@@ -125,7 +125,7 @@ public class OnlineUIItem : MonoBehaviour
         {
             pauseTime = DateTime.Now.Ticks / TimeSpan.TicksPerSecond;
         }
-        else if (pauseTime > 0)
+        else if (pauseTime > 0 && IsInvoking("OnlineTime"))
         {
             __OnlineTime += (DateTime.Now.Ticks / TimeSpan.TicksPerSecond - pauseTime) * 1000;
             GameRoot.instance.gamePlayer.rewardInfosDic[__index].time = __OnlineTime;
