@@ -135,10 +135,10 @@ namespace ObriMex
                         if (values2.Contains("."))
                         {
                             // Formatting a string with {0:F} returns it unchanged, so "1.5" is
-                            // parsed as 1.5 directly. float.Parse uses the current culture's
-                            // decimal separator.
+                            // parsed as 1.5 directly, with the invariant culture's decimal
+                            // separator.
                             string value3 = string.Format("{0:F}", values2);
-                            float newValue = float.Parse(value3);
+                            float newValue = float.Parse(value3, System.Globalization.CultureInfo.InvariantCulture);
                             this.GetSkillDesc(component, newValue, 0f, strLanguage, value2);
                         }
                         if (!values2.Contains("."))
