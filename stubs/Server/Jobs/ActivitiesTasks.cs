@@ -97,7 +97,7 @@ namespace Server
         }
         #endregion
 
-        #region Job 11: seven days, posters
+        #region Seven days, posters
         /// <summary>The SevenDaysReward days: claimed 2; due (one a day from the account's first day) 1; the rest 0.</summary>
         internal static SevenDayListResponse SevenDays(Player player)
         {
@@ -156,7 +156,7 @@ namespace Server
         }
         #endregion
 
-        #region Job 11: limit activities
+        #region Limit activities
         /// <summary>
         /// The Activity table, one row a task (kind 1: its condition's reward) or an exchange (kind 2: consume for reward,
         /// total times), grouped by activity; the activity's own columns are read from its first row.
@@ -227,7 +227,7 @@ namespace Server
         });
         #endregion
 
-        #region Job 12: challenge slots
+        #region Challenge slots
         /// <summary>The ChallengeTask quest after this one (after the last, the first).</summary>
         private static string NextChallenge(string id)
         {
@@ -275,7 +275,7 @@ namespace Server
         });
         #endregion
 
-        #region Job 12: liveness, growth, achievements
+        #region Liveness, growth, achievements
         /// <summary>The LivenessQuest tasks and the LivenessBox chests, which open at their liveness.</summary>
         static readonly bool livenessListRegistered = On<LivenessQuestListRequest>(ProtobufMessageCommand.LivenessQuestListRequest, (player, request, answers) =>
         {

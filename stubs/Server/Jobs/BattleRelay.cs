@@ -1,4 +1,4 @@
-// Stand-in for the game's battle frame relay (job 18, 22): one battle on its own UDP port of 127.0.0.1. Each datagram is one
+// Stand-in for the game's battle frame relay: one battle on its own UDP port of 127.0.0.1. Each datagram is one
 // KCP stand-in segment [uint conv = 1][uint length][message], each message starts with its ushort id (Message.MessageId),
 // little-endian, laid out as the client's SMessage structs. Players are known by their sid (the uid of NotifyWarInfoResponse,
 // 1 .. count); a player's index in each frame is sid - 1. Every logic step the inputs received since the last step go out

@@ -1,4 +1,4 @@
-// Stand-in for the game server, job 20 (the beginner guide): the guide step the player is on, sent with the player's data,
+// Stand-in for the game server, the beginner guide: the guide step the player is on, sent with the player's data,
 // each step the client reports done, and what a player led through it owns for its home steps.
 using System.Collections.Generic;
 using com.zentalia.message;

@@ -1,4 +1,4 @@
-// Stand-in for the game server, job 7 (mall and shops) past the purchases in ShopsActivitiesTasks.cs: the refresh shop,
+// Stand-in for the game server, the mall and shops past the purchases in ShopsActivitiesTasks.cs: the refresh shop,
 // the skin try, the month card, first charge, VIP gifts and recharge gifts, computed from the player and the
 // client's own tables (001_War/Resources/Temp: Mall, ShopActivity, SkinShop, Option, MonthCard, MonthCardLevel, FirstCharge,
 // VipData, RechargeData). What is bought for real money stays unpaid, so what it would unlock stays locked.

@@ -105,7 +105,7 @@ namespace Server
         }
         #endregion
 
-        #region Job 7: shops
+        #region Shops
         /// <summary>
         /// Takes a price written as "currency#diamond#10" when the player has it; else the error the client shows.
         /// </summary>
@@ -252,7 +252,7 @@ namespace Server
         });
         #endregion
 
-        #region Job 11: sign-in
+        #region Sign-in
         /// <summary>
         /// The SignReward days: claimed ones are 2, the first unclaimed one is 1 (claimable, one a day), the rest 0.
         /// </summary>
@@ -297,7 +297,7 @@ namespace Server
         });
         #endregion
 
-        #region Job 11: online reward
+        #region Online reward
         /// <summary>
         /// Each RewardOnline row comes due receiveTime seconds after the player came online (time, in ms):
         /// claimed ones are 2, due ones 1, the rest 0.
@@ -337,7 +337,7 @@ namespace Server
         });
         #endregion
     
-        #region Job 12: challenge tasks
+        #region Challenge tasks
         /// <summary>
         /// The first time, the ChallengeTask rows fill the slots. A quest is finished (state 1) once its progress reaches
         /// the ComplicatedCondition value that its finishCondition names; progress comes from battles.
@@ -392,7 +392,7 @@ namespace Server
         });
         #endregion
     
-        #region Job 13: ranking
+        #region Ranking
         /// <summary>
         /// The cup ranking (the players by cups) and a hero's (the players who own it, by its cups), most first, with this
         /// player's place (1-based; 0 when not listed); the team ranking: the teams kept (Teams.cs) by their members' cups,

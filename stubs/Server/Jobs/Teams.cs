@@ -1,4 +1,4 @@
-// Stand-in for the game server, job 14 (teams, unions): the teams as the server keeps them (name, description, icon, join
+// Stand-in for the game server, teams (unions): the teams as the server keeps them (name, description, icon, join
 // type, cup limit, members with their titles, applies waiting for an answer) and the answers computed from them. What
 // happens in a team reaches its members as team notices (NotifyUnionSystemMsgResponse: JSON entries that the client's
 // ChatManager reads by their type, Logic.SystemMsgType), through player.push (null while offline).

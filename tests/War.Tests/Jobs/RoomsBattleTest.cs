@@ -32,7 +32,7 @@ namespace War.Tests
             });
         }
 
-        /// <summary>Job 18 from the start: the host's player matches a waiting account, enters the battle and loads on the relay.</summary>
+        /// <summary>From the start: the host's player matches a waiting account, enters the battle and loads on the relay.</summary>
         [Fact]
         public void HomeMatchEntersRelayedBattle()
         {
@@ -48,7 +48,7 @@ namespace War.Tests
             });
         }
 
-        /// <summary>Job 18 from the start: the host's player picks up the item beside its start and uses its skill once the
+        /// <summary>From the start: the host's player picks up the item beside its start and uses its skill once the
         /// robots come and hit the relayed player; its attacks reach the other player through the relay, it wins, the result
         /// shows the balance and the player is back home with it, counted on the road of honor and the hero ranking.</summary>
         [Fact]
@@ -101,7 +101,7 @@ namespace War.Tests
             });
         }
 
-        /// <summary>Job 12 from the start: the challenge tasks wait on a battle (ChallengeTask 1, ComplicatedCondition type 1)
+        /// <summary>From the start: the challenge tasks wait on a battle (ChallengeTask 1, ComplicatedCondition type 1)
         /// and a win (2); one claimed before is refused, a battle won counts both; the second is claimed in the challenge tab
         /// (its slot empties at once), then the first (the right side's blank shows).</summary>
         [Fact]
@@ -115,7 +115,7 @@ namespace War.Tests
                 Assert.Contains("数据不匹配", Run(root, "click Layer0/HomeRootPanelNew(Clone)/Btn_Chanage", "wait 1", "click " + SLOT + " OnClike_Reward", "wait 1", "show"));
                 Run(root, "click Layer1/TaskUIPanel(Clone) onBackClick");
                 using UdpClient udpA = Match(server, root, a, pushedA);
-                // Job 21: the hero skill, fired once the robots are near, is counted by the battle's quest (ComplicatedCondition 4).
+                // The hero skill, fired once the robots are near, is counted by the battle's quest (ComplicatedCondition 4).
                 RobotsHit(root);
                 string shown = "";
                 for (int i = 0; i < 10 && !shown.Contains("Skill1/skillButton1/uiCDNumber"); i++)
@@ -158,7 +158,7 @@ namespace War.Tests
             });
         }
 
-        /// <summary>Job 15 from the start: the host's player takes a waiting player's invite, gets ready once the leader goes
+        /// <summary>From the start: the host's player takes a waiting player's invite, gets ready once the leader goes
         /// with another hero, the room matches as a team, then the player leaves the room and asks to join it again.</summary>
         [Fact]
         public void HomeAcceptsInviteReadiesMatchesAndLeaves()
@@ -250,7 +250,7 @@ namespace War.Tests
             });
         }
 
-        /// <summary>Job 15 from the start: the host's player invites a friend, who turns it down: the player is told and invites
+        /// <summary>From the start: the host's player invites a friend, who turns it down: the player is told and invites
         /// again, then takes the invite back with the row's close; a liveness task of a battle goes to a room of the player's own,
         /// whose friend row invites the friend in.</summary>
         [Fact]
@@ -472,7 +472,7 @@ namespace War.Tests
                 do frame = Receive(udpA, 1002); while (frame[2] == 0);
                 Assert.Equal(new byte[] { 1, 1, 6, 1, 0x10, 0x27, 0, 0, 0 }, frame.AsSpan(2).ToArray());
 
-                // Job 22: a player that reconnects after running no frames gets all frames sent so far, in one INIT_FRAME.
+                // A player that reconnects after running no frames gets all frames sent so far, in one INIT_FRAME.
                 udpA.Send(Segment(new SC2SReconnectMsg(1, 0), Marshal.SizeOf<SC2SReconnectMsg>()));
                 byte[] missed = Receive(udpA, 1101);
                 Assert.True(BitConverter.ToUInt16(missed, 2) >= 1);

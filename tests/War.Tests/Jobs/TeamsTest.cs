@@ -1,4 +1,4 @@
-// Job 14 from the start: the host's GameRoot logs in and reaches home, opens the friend panel's team tab, finds another
+// From the start: the host's GameRoot logs in and reaches home, opens the friend panel's team tab, finds another
 // player's team and joins it, and is put out of it by the leader's notice; a team name already taken is refused.
 using System;
 using com.zentalia.message.friend;

@@ -12,7 +12,7 @@ namespace War.Tests
     {
         const string HOME = "Layer0/HomeRootPanelNew(Clone)";
 
-        /// <summary>Job 19: a trial from the skill pack, whose robots find and hit the player and, past a minute, take its item; exit home;
+        /// <summary>A trial from the skill pack, whose robots find and hit the player and, past a minute, take its item; exit home;
         /// then one from hero info.</summary>
         [Fact]
         public void TrialsFightRobotsAndExitHome()
@@ -66,7 +66,7 @@ namespace War.Tests
             }
         }
 
-        /// <summary>Job 20: a guest names itself on the name panel, its login data start the guide battle, where it darts, fires its
+        /// <summary>A guest names itself on the name panel, its login data start the guide battle, where it darts, fires its
         /// hero skill, picks up the item and hits the ant with it, beats the ant, calls the boss from two flowers and goes home; there
         /// it is led through the home steps to the guide's end (logged out at the item step, another account's home clean, resumed
         /// there), which takes its talk and finger down and a second login doesn't start again.</summary>

@@ -1,4 +1,4 @@
-// Job 3 from the start: the host's GameRoot logs in against the server stand-in (in-process, free loopback ports)
+// From the start: the host's GameRoot logs in against the server stand-in (in-process, free loopback ports)
 // and reaches home showing the player that the server keeps.
 using Xunit;
 using static War.Tests.Game;

@@ -1,4 +1,4 @@
-// Job 21: a battle quest node counts what its condition names. HeroSkillLKillNode counts hero-skill kills in a row:
+// A battle quest node counts what its condition names. HeroSkillLKillNode counts hero-skill kills in a row:
 // from the second such kill since the player's last death each one adds 1; other kills don't count.
 using System.IO;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-// Job 18: datagrams that the battle socket's receive thread pushes reach the main thread (KCPProxy) through
+// Datagrams that the battle socket's receive thread pushes reach the main thread (KCPProxy) through
 // SwitchQueue only after a Switch, in arrival order, and a batch still being read is finished first.
 using WELRARIO.Network.KCP;
 using Xunit;

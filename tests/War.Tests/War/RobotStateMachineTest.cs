@@ -1,4 +1,4 @@
-// Job 19: a robot's state machine (War.Robort.StateMachine) moves on only when the running state finishes,
+// A robot's state machine (War.Robort.StateMachine) moves on only when the running state finishes,
 // and then to the first follower that accepts entry.
 using System.Collections.Generic;
 using Utils;
