@@ -94,7 +94,7 @@ using Message;
         com.zentalia.message.player.IAPPayCancelResponse msg = ProtoMsgHeader.GetMsg<com.zentalia.message.player.IAPPayCancelResponse>(memStream, length);
         if (msg.state == com.zentalia.message.ErrorCode.OK)
         {
-            MessageBox.Instance().ShowMsgBox(CommMethod.GetStrLanguage((int)214));
+            MessageBox.Instance().ShowMsgBox(CommMethod.GetStrLanguage(214));
             TDGAMission.OnCompleted(iapid + "支付失败");
         }
         else
@@ -120,7 +120,7 @@ using Message;
         }
         else
         {
-	        MessageBox.Instance().ShowMsgBox(CommMethod.GetStrLanguage((int)214));
+	        MessageBox.Instance().ShowMsgBox(CommMethod.GetStrLanguage(214));
 	        return;
         }
         Request_PayFinish(payload, result);

@@ -23,7 +23,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         {
             // The header goes out before the value is checked, so an unknown code throws with the
             // header already written and the writer should not be reused for this message.
-            ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             var __key_subset_cmd = (__key_cmd);
             // This list is the set of known ProtobufMessageCommand values; a value added to the
             // enum must also be added here or writing it throws.
@@ -88,7 +88,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             // packed.
             foreach (global::com.zentalia.message.activity.ActivityPosterMsgInfo __key_subset_posterInfos in __val_posterInfos)
             {
-                ProtoWriter.WriteFieldHeader((int)10, WireType.String, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
                 // The sub-item token frames the nested message with its length prefix, so
                 // StartSubItem and EndSubItem must stay paired around the nested Write.
                 SubItemToken __token_posterInfos = ProtoWriter.StartSubItem(__key_subset_posterInfos, writer);

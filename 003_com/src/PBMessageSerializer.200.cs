@@ -664,278 +664,278 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 			// wire comes from this table and not from the enum's own value, so this table and the
 			// reader's table must agree.
 			if (subTypedProp == com.zentalia.message.ErrorCode.SUCCESS) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.CLIENT_INVALID_PARAM) {
 				// Negative statuses are written through WriteInt32, which the protobuf varint
 				// format sign-extends to 64 bits. For example, -10 takes ten bytes on the wire,
 				// while 120 takes one.
-				ProtoBuf.ProtoWriter.WriteInt32((int)-10, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(-10, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.SERVICE_OPERATION_FAILED) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)-100, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(-100, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.SERVICE_QUEUE_IS_FULL) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)-101, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(-101, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.QQ_NUMBER_NOT_EXIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)-201, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(-201, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.STATE_OK) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.STATE_UNFINISHED) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.STATE_OPERATE_ILLEGAL) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_ERROR_FRIEND_NUMBER_EXCEED_LIMIT) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)80, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(80, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_ERROR_USER_GROUP_NUMBER_EXCEED_LIMIT) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)81, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(81, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_ERROR_QING_FRIEND_ADD_FRIEND_FORBID) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)82, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(82, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_ERROR_QING_FRIEND_ALREADY_BEEN_ADDED) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)83, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(83, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_ERROR_USR_SELF_DESTROYED) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)84, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(84, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_ERROR_USR_OPPOSITE_DESTROYED) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)85, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(85, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_ERROR_USR_OPPOSITE_IN_BLACK) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)86, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(86, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_ERROR_USR_IN_OPPOSITE_BLACK) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)87, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(87, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_ERROR_WRONG_PARAM) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)88, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(88, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_ERROR_DB_OPER) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(100, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_ERROR_LIST_NO_CHANGE) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(101, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_ERROR_LIST_NEED_COMPLETE) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(102, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_ERROR_ALREADY_IN_BLACK) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(103, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_STATE_FRIEND_EXIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(104, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_STATE_USER_GROUP_EXIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)105, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(105, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_STATE_VERIFY_REQUEST_HAS_SEND) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)106, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(106, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_STATE_FRIEND_NOT_EXIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)107, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(107, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_STATE_BLACK_NOT_EXIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)108, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(108, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_STATE_NO_NEED_REPORT) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)109, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(109, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_STATE_URCHAT_DATA_NOT_UPDATE) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)110, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(110, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_STATE_URCHAT_DATA_NOT_REFRESH) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)111, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(111, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_STATE_USER_GROUP_STATUS_IS_SELF) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)112, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(112, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_STATE_URCHAT_DATA_LIST_NOT_UPDATE) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)113, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(113, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_STATE_USER_NOT_ADD_THIS_QING_FRIEND) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)114, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(114, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_STATE_QING_USER_ADD_MSG_INTERVAL_TIME_LIMIT) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)115, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(115, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_STATE_SEARCH_FRIEND_NUM_IS_ILLEGAL) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)116, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(116, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_STATE_GRAY_USER_NOT_INVITE_JOIN_QUN) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)117, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(117, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_STATE_GRAY_USER_NOT_ALLOW_JOIN_QUN) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)118, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(118, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_STATE_GRAY_USER_PRIVATE_QUN_MSG_CALL_FUNCTION_TOP_LIMIT) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)119, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(119, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_STATE_DO_NOT_DISTURB_LIST_NO_CHANGE) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)120, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(120, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.DO_NOT_DISTURB_ERROR_LIST_NEED_COMPLETE) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)130, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(130, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.DO_NOT_DISTURB_ERROR_DB_OPER) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)131, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(131, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.DO_NOT_DISTURB_ERROR_FRIEND_LIST_FULL) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)132, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(132, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.DO_NOT_DISTURB_SERVICE_DB_OPER_FAILED) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)140, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(140, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.DO_NOT_DISTURB_SERVICE_DB_FRIEND_LIST_FULL) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)141, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(141, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.DO_NOT_DISTURB_SERVICE_DB_FRIEND_NOT_EXIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)142, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(142, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.DO_NOT_DISTURB_SERVICE_DB_MESSAGE_RECORD_LIST_FULL) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)143, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(143, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.DO_NOT_DISTURB_SERVICE_DB_NO_DATA) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)144, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(144, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.RECEIVE_DO_NOT_DISTURB_SERVICE_DB_OPER_FAILED) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)145, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(145, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.RECEIVE_DO_NOT_DISTURB_SERVICE_DB_FRIEND_LIST_FULL) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)146, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(146, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.RECEIVE_DO_NOT_DISTURB_SERVICE_DB_FRIEND_NOT_EXIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)147, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(147, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.RECEIVE_DO_NOT_DISTURB_SERVICE_DB_MESSAGE_RECORD_LIST_FULL) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)148, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(148, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.RECEIVE_DO_NOT_DISTURB_SERVICE_DB_NO_DATA) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)149, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(149, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.EMAIL_FRIEND_ERROR_ADD_FRIEND_NUMBER_EXCEED_LIMIT) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)150, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(150, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.EMAIL_FRIEND_ERROR_IS_FRIEND) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)151, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(151, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.EMAIL_FRIEND_ERROR_IN_BLACKLIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)152, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(152, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.EMAIL_FRIEND_ERROR_IS_ADD) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)153, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(153, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.EMAIL_FRIEND_ERROR_HAS_ADD) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)154, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(154, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.EMAIL_FRIEND_ERROR_NOT_BUSINESS_EMAIL) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)155, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(155, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.EMAIL_FRIEND_ERROR_EMAIL_NOT_EXSIT) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)156, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(156, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_DB_OPER_FAILED) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)159, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(159, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_DB_LIST_FULL) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)160, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(160, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_DB_LIST_NO_CHANGE) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)161, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(161, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_DB_ALREADY_IN_BLACK) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)162, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(162, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_DB_LIST_NEED_COMPLETE) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)163, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(163, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_DB_NOT_EXIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)164, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(164, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_DB_EXIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)165, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(165, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_DB_NO_NEED_REPORT) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)166, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(166, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_USR_STATUS_IS_SELF_BUILT_QING_USR) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)167, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(167, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_VERIFY_REQUEST_HAS_SENDED) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)168, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(168, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_ALREADY_BEEN_VERIFIED) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)169, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(169, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_IN_OPPOSITE_BLACK) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)170, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(170, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_OPPOSITE_IN_BLACK) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)171, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(171, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_QING_ACCEPT_FORBBIDEN) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)172, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(172, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_DESTROYED) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)173, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(173, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_ADD_FRIEND_FORBIDDEN) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)174, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(174, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_WRONG_PARAM) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)175, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(175, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_GROUP_NUM_EXCEED_LIMIT) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)176, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(176, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_OFFCCTV_CONTACT_NUM_EXCEED_LIMIT) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)177, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(177, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_GROUP_NAME_EXCEED_LIMIT) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)178, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(178, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_EMAIL_NUMBER_PARAM_ERROR) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)179, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(179, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_EMAIL_USER_IS_FRIEND) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)180, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(180, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_EMAIL_IN_BLACKLIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)181, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(181, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_EMAIL_USR_STATUS_IS_SELF_BUILT_QING_USR) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)182, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(182, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_EMAIL_SERVICE_IS_ADD) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)183, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(183, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_EMAIL_USER_HAS_ADD) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)184, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(184, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_EMAIL_USR_OPPOSITE_NOT_BUSINESS_EMAIL) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)185, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(185, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_EMAIL_OPPOSITE_IN_BLACK) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)186, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(186, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_EMAIL_APPLY_FORBBIDEN) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)187, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(187, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_EMAIL_REQUEST_GOT) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)188, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(188, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_EMAIL_REPORT_INVITATION) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)189, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(189, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_EMAIL_ADD_FRIEND_FORBIDDEN) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)190, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(190, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_QUN_NOT_INVITE) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)191, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(191, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_NOT_ALLOW_JOIN_QUN) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)192, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(192, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_PRIVATE_QUN_MSG_CALL_FUNCTION_TOP_LIMIT) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)193, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(193, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_DO_NOT_DISTURB_DB_OPER_FAILED) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)194, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(194, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_DO_NOT_DISTURB_LIST_NO_CHANGE) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)195, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(195, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_DO_NOT_DISTURB_LIST_NEED_COMPLETE) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)196, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(196, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_DO_NOT_DISTURB_FRIEND_LIST_FULL) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)197, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(197, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_DO_NOT_DISTURB_FRIEND_NOT_EXIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)198, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(198, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_DO_NOT_DISTURB_MESSAGE_RECORD_LIST_FULL) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)199, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(199, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_DO_NOT_DISTURB_NO_DATA) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)200, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(200, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_RECEIVE_DO_NOT_DISTURB_DB_OPER_FAILED) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)201, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(201, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_RECEIVE_DO_NOT_DISTURB_LIST_NO_CHANGE) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)202, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(202, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_RECEIVE_DO_NOT_DISTURB_LIST_NEED_COMPLETE) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)203, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(203, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_RECEIVE_DO_NOT_DISTURB_FRIEND_LIST_FULL) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)204, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(204, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_RECEIVE_DO_NOT_DISTURB_FRIEND_NOT_EXIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)205, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(205, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_RECEIVE_DO_NOT_DISTURB_MESSAGE_RECORD_LIST_FULL) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)206, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(206, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_RECEIVE_DO_NOT_DISTURB_NO_DATA) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)207, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(207, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_RECEIVE_DO_NOT_DISTURB_NO_CHAIN) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)208, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(208, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_RECEIVE_DO_NOT_DISTURB_RECEIVED) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)209, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(209, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_RECEIVE_DO_NOT_DISTURB_REJECTED) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)210, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(210, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_RECEIVE_DO_NOT_DISTURB_WRONG) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)211, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(211, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_RECEIVE_DO_NOT_DISTURB_INVALID) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)212, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(212, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_WIND_CALL_SUPER_TOP_LIMIT) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)213, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(213, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.FRIEND_SERVICE_WIND_FRIEND_LIST_FULL) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)214, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(214, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_ERROR_DB_OPER) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)240, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(240, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_ERROR_HAS_SET) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)241, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(241, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_SERVICE_ERROR_NOT_EXIST_IN_USR_LIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)242, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(242, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_SERVICE_ERROR_ALREADY_IN_USR_LIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)243, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(243, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_SERVICE_ERROR_EXCEED_LIMIT) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)244, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(244, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_SERVICE_ERROR_FRIEND_NOT_EXIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)245, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(245, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_SERVICE_ERROR_FRIEND_ALREADY_IN) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)246, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(246, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_SERVICE_ERROR_CATE_EXIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)247, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(247, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_SERVICE_ERROR_OPENED_ALREADY) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)250, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(250, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_SERVICE_ERROR_CLOSED_ALREADY) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)251, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(251, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_SERVICE_ERROR_CATE_NOT_EXIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)252, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(252, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_SERVICE_ERROR_INVALIT_STATE) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)253, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(253, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_SERVICE_ERROR_CATE_EMPTY) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)254, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(254, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_SERVICE_ERROR_CATE_NAME_CONFLICT) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)255, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(255, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_SERVICE_ERROR_CATE_NAME_EXCEED_LIMIT) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)256, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(256, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_SERVICE_ERROR_FRIEND_EXCEED_LIMIT) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)257, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(257, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_SERVICE_ERROR_EXIST) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)258, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(258, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_SERVICE_ERROR_INVALIT_OPERATION) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)259, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(259, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.ONLINE_PUSH_SERVICE_ERROR_PARAM_ILLEGAL) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)260, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(260, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.CITY_SERVICE_ERROR_LIST_NO_CHANGE) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)270, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(270, dest);
 			} else if (subTypedProp == com.zentalia.message.ErrorCode.CITY_SERVICE_ERROR_LIST_NEED_COMPLETE) {
-				ProtoBuf.ProtoWriter.WriteInt32((int)271, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(271, dest);
 			} else {
 				// Any ErrorCode with no branch here throws. A new status therefore needs a branch
 				// with its wire number before it can be sent in this reply.

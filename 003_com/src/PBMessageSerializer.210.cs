@@ -38,7 +38,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// that default.
 		if ((int)c != UnionExitRequestDefaultCommand)
 		{
-			ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			int value = (int)c;
 			// Only listed command values are written; any other value throws.
 			if (UnionExitRequestCommands.Contains(value))

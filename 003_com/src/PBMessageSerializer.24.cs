@@ -461,7 +461,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     }
         // Zero is the default for num, so an amount of zero writes nothing and the reader sees 0
         // because the field is absent.
-        if(obj.num != (int)0)
+        if(obj.num != 0)
         {
             // Written as a two's-complement varint, as declared on the property. A negative amount
             // is therefore sign-extended and takes the full ten-byte varint; for example, -1

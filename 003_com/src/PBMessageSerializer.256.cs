@@ -47,10 +47,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			global::com.zentalia.message.mail.MailMsgType tmp = val4;
 			if(tmp == (global::com.zentalia.message.mail.MailMsgType)(1)) {
-				ProtoWriter.WriteInt32((int)1, writer);
+				ProtoWriter.WriteInt32(1, writer);
 			}
 			else if(tmp == (global::com.zentalia.message.mail.MailMsgType)(2)) {
-				ProtoWriter.WriteInt32((int)2, writer);
+				ProtoWriter.WriteInt32(2, writer);
 			}
 			else ProtoWriter.ThrowEnumException(writer, tmp);
 		}
@@ -93,13 +93,13 @@ public sealed partial class PBMessageSerializer : TypeModel
 		bool val9 = obj.isRead;
 		// False and zero are never written, matching proto3-style defaults; a missing field 9–12
 		// means false or 0.
-		if (val9 != (bool)false)
+		if (val9 != false)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(val9, writer);
 		}
 		bool val10 = obj.isExtract;
-		if (val10 != (bool)false)
+		if (val10 != false)
 		{
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(val10, writer);
@@ -304,10 +304,10 @@ public sealed partial class PBMessageSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		global::com.zentalia.message.mail.MailMsgType tmp = val15;
 		if(tmp == (global::com.zentalia.message.mail.MailMsgType)(1)) {
-			ProtoWriter.WriteInt32((int)1, writer);
+			ProtoWriter.WriteInt32(1, writer);
 		}
 		else if(tmp == (global::com.zentalia.message.mail.MailMsgType)(2)) {
-			ProtoWriter.WriteInt32((int)2, writer);
+			ProtoWriter.WriteInt32(2, writer);
 		}
 		else ProtoWriter.ThrowEnumException(writer, tmp);
 	}

@@ -36,7 +36,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
           source.AppendExtensionData(instance);
           break;
         // Field 1 is the command code, sent as a varint and checked against the known enum values.
-        case (int) 1:
+        case 1:
           {
             if (instance == null)
               global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.zentalia.message.activity.FirstChargeInfoResponse(), source);
@@ -362,7 +362,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
             }
             break;
         // Field 2 is the offer id as a string.
-        case (int) 2:
+        case 2:
           if (instance == null)
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.zentalia.message.activity.FirstChargeInfoResponse(), source);
           {
@@ -373,7 +373,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
           }
           break;
         // Field 8 is the state.
-        case (int) 8:
+        case 8:
           if (instance == null)
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.zentalia.message.activity.FirstChargeInfoResponse(), source);
           {

@@ -18,7 +18,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 		// 33001 is treated as the default value for this field and is left off the wire entirely.
 		// A reader that applies the same default gets 33001 back when field 1 is absent, so this
 		// number must match the default on the reading side or a round trip changes the value.
-		if(((int)(c)) != ((int)33001)) {
+		if(((int)(c)) != (33001)) {
 			// The header is written before the value is known to be valid. If the switch reaches
 			// its default case, the exception leaves a header with no value behind it, so the
 			// writer's output must not be used after that exception.
@@ -27,59 +27,59 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 			// enum's integer value. A code is accepted only when it has a case here; adding an
 			// enum member without adding a case makes serialization of that member throw.
 			switch (((int)(c))) {
-				case ((int)2003):
+				case (2003):
 				{
 					// WriteInt32 under a Variant header writes the value as a varint; for 2003
 					// that takes two bytes.
 					global::ProtoBuf.ProtoWriter.WriteInt32(2003, b);
 					break;
 				}
-				case ((int)2004):
+				case (2004):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(2004, b);
 					break;
 				}
-				case ((int)20001):
+				case (20001):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(20001, b);
 					break;
 				}
-				case ((int)20002):
+				case (20002):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(20002, b);
 					break;
 				}
-				case ((int)21001):
+				case (21001):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(21001, b);
 					break;
 				}
-				case ((int)21002):
+				case (21002):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(21002, b);
 					break;
 				}
-				case ((int)21003):
+				case (21003):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(21003, b);
 					break;
 				}
-				case ((int)21004):
+				case (21004):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(21004, b);
 					break;
 				}
-				case ((int)21111):
+				case (21111):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(21111, b);
 					break;
 				}
-				case ((int)22222):
+				case (22222):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(22222, b);
 					break;
 				}
-				case ((int)30001):
+				case (30001):
 				{
 					// Codes in the 30000 range take three varint bytes each; 30001 fits because it
 					// is below 2,097,152, the largest value plus one that three 7-bit groups can
@@ -87,669 +87,669 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 					global::ProtoBuf.ProtoWriter.WriteInt32(30001, b);
 					break;
 				}
-				case ((int)30002):
+				case (30002):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30002, b);
 					break;
 				}
-				case ((int)30003):
+				case (30003):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30003, b);
 					break;
 				}
-				case ((int)30004):
+				case (30004):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30004, b);
 					break;
 				}
-				case ((int)30005):
+				case (30005):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30005, b);
 					break;
 				}
-				case ((int)30006):
+				case (30006):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30006, b);
 					break;
 				}
-				case ((int)30007):
+				case (30007):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30007, b);
 					break;
 				}
-				case ((int)30008):
+				case (30008):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30008, b);
 					break;
 				}
-				case ((int)30009):
+				case (30009):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30009, b);
 					break;
 				}
-				case ((int)30010):
+				case (30010):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30010, b);
 					break;
 				}
-				case ((int)30011):
+				case (30011):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30011, b);
 					break;
 				}
-				case ((int)30012):
+				case (30012):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30012, b);
 					break;
 				}
-				case ((int)30013):
+				case (30013):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30013, b);
 					break;
 				}
-				case ((int)30014):
+				case (30014):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30014, b);
 					break;
 				}
-				case ((int)30015):
+				case (30015):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30015, b);
 					break;
 				}
-				case ((int)30016):
+				case (30016):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30016, b);
 					break;
 				}
-				case ((int)30017):
+				case (30017):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30017, b);
 					break;
 				}
-				case ((int)30018):
+				case (30018):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30018, b);
 					break;
 				}
-				case ((int)30019):
+				case (30019):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30019, b);
 					break;
 				}
-				case ((int)30020):
+				case (30020):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30020, b);
 					break;
 				}
-				case ((int)30021):
+				case (30021):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30021, b);
 					break;
 				}
-				case ((int)30022):
+				case (30022):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30022, b);
 					break;
 				}
-				case ((int)30023):
+				case (30023):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30023, b);
 					break;
 				}
-				case ((int)30024):
+				case (30024):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30024, b);
 					break;
 				}
-				case ((int)30025):
+				case (30025):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30025, b);
 					break;
 				}
-				case ((int)30026):
+				case (30026):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30026, b);
 					break;
 				}
-				case ((int)30027):
+				case (30027):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30027, b);
 					break;
 				}
-				case ((int)30028):
+				case (30028):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30028, b);
 					break;
 				}
-				case ((int)30029):
+				case (30029):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30029, b);
 					break;
 				}
-				case ((int)30030):
+				case (30030):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30030, b);
 					break;
 				}
-				case ((int)30031):
+				case (30031):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30031, b);
 					break;
 				}
-				case ((int)30032):
+				case (30032):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30032, b);
 					break;
 				}
-				case ((int)30033):
+				case (30033):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30033, b);
 					break;
 				}
-				case ((int)30034):
+				case (30034):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30034, b);
 					break;
 				}
-				case ((int)30035):
+				case (30035):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30035, b);
 					break;
 				}
-				case ((int)30036):
+				case (30036):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30036, b);
 					break;
 				}
-				case ((int)30037):
+				case (30037):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30037, b);
 					break;
 				}
-				case ((int)30038):
+				case (30038):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30038, b);
 					break;
 				}
-				case ((int)30039):
+				case (30039):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30039, b);
 					break;
 				}
-				case ((int)30040):
+				case (30040):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30040, b);
 					break;
 				}
-				case ((int)30041):
+				case (30041):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30041, b);
 					break;
 				}
-				case ((int)30042):
+				case (30042):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30042, b);
 					break;
 				}
-				case ((int)30043):
+				case (30043):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30043, b);
 					break;
 				}
-				case ((int)30044):
+				case (30044):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30044, b);
 					break;
 				}
-				case ((int)30045):
+				case (30045):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30045, b);
 					break;
 				}
-				case ((int)30046):
+				case (30046):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30046, b);
 					break;
 				}
-				case ((int)30047):
+				case (30047):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30047, b);
 					break;
 				}
-				case ((int)30048):
+				case (30048):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30048, b);
 					break;
 				}
-				case ((int)30049):
+				case (30049):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30049, b);
 					break;
 				}
-				case ((int)30050):
+				case (30050):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30050, b);
 					break;
 				}
 				// The run of cases jumps from 30050 to 30054 and again from 30089 to 30099 below,
 				// so 30051 to 30053 and 30090 to 30098 fall through to the default case and throw.
-				case ((int)30054):
+				case (30054):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30054, b);
 					break;
 				}
-				case ((int)30055):
+				case (30055):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30055, b);
 					break;
 				}
-				case ((int)30056):
+				case (30056):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30056, b);
 					break;
 				}
-				case ((int)30057):
+				case (30057):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30057, b);
 					break;
 				}
-				case ((int)30058):
+				case (30058):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30058, b);
 					break;
 				}
-				case ((int)30059):
+				case (30059):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30059, b);
 					break;
 				}
-				case ((int)30060):
+				case (30060):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30060, b);
 					break;
 				}
-				case ((int)30061):
+				case (30061):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30061, b);
 					break;
 				}
-				case ((int)30062):
+				case (30062):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30062, b);
 					break;
 				}
-				case ((int)30063):
+				case (30063):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30063, b);
 					break;
 				}
-				case ((int)30064):
+				case (30064):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30064, b);
 					break;
 				}
-				case ((int)30065):
+				case (30065):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30065, b);
 					break;
 				}
-				case ((int)30066):
+				case (30066):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30066, b);
 					break;
 				}
-				case ((int)30067):
+				case (30067):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30067, b);
 					break;
 				}
-				case ((int)30068):
+				case (30068):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30068, b);
 					break;
 				}
-				case ((int)30069):
+				case (30069):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30069, b);
 					break;
 				}
-				case ((int)30070):
+				case (30070):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30070, b);
 					break;
 				}
-				case ((int)30071):
+				case (30071):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30071, b);
 					break;
 				}
-				case ((int)30072):
+				case (30072):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30072, b);
 					break;
 				}
-				case ((int)30073):
+				case (30073):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30073, b);
 					break;
 				}
-				case ((int)30074):
+				case (30074):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30074, b);
 					break;
 				}
-				case ((int)30075):
+				case (30075):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30075, b);
 					break;
 				}
-				case ((int)30076):
+				case (30076):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30076, b);
 					break;
 				}
-				case ((int)30077):
+				case (30077):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30077, b);
 					break;
 				}
-				case ((int)30078):
+				case (30078):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30078, b);
 					break;
 				}
-				case ((int)30079):
+				case (30079):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30079, b);
 					break;
 				}
-				case ((int)30080):
+				case (30080):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30080, b);
 					break;
 				}
-				case ((int)30081):
+				case (30081):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30081, b);
 					break;
 				}
-				case ((int)30082):
+				case (30082):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30082, b);
 					break;
 				}
-				case ((int)30083):
+				case (30083):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30083, b);
 					break;
 				}
-				case ((int)30084):
+				case (30084):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30084, b);
 					break;
 				}
-				case ((int)30085):
+				case (30085):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30085, b);
 					break;
 				}
-				case ((int)30086):
+				case (30086):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30086, b);
 					break;
 				}
-				case ((int)30087):
+				case (30087):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30087, b);
 					break;
 				}
-				case ((int)30088):
+				case (30088):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30088, b);
 					break;
 				}
-				case ((int)30089):
+				case (30089):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30089, b);
 					break;
 				}
-				case ((int)30099):
+				case (30099):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30099, b);
 					break;
 				}
-				case ((int)30100):
+				case (30100):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30100, b);
 					break;
 				}
-				case ((int)30101):
+				case (30101):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30101, b);
 					break;
 				}
-				case ((int)30102):
+				case (30102):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30102, b);
 					break;
 				}
-				case ((int)30103):
+				case (30103):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30103, b);
 					break;
 				}
-				case ((int)30104):
+				case (30104):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(30104, b);
 					break;
 				}
-				case ((int)31001):
+				case (31001):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31001, b);
 					break;
 				}
-				case ((int)31002):
+				case (31002):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31002, b);
 					break;
 				}
-				case ((int)31003):
+				case (31003):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31003, b);
 					break;
 				}
-				case ((int)31004):
+				case (31004):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31004, b);
 					break;
 				}
-				case ((int)31005):
+				case (31005):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31005, b);
 					break;
 				}
-				case ((int)31006):
+				case (31006):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31006, b);
 					break;
 				}
-				case ((int)31007):
+				case (31007):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31007, b);
 					break;
 				}
-				case ((int)31008):
+				case (31008):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31008, b);
 					break;
 				}
-				case ((int)31009):
+				case (31009):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31009, b);
 					break;
 				}
-				case ((int)31010):
+				case (31010):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31010, b);
 					break;
 				}
-				case ((int)31011):
+				case (31011):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31011, b);
 					break;
 				}
-				case ((int)31012):
+				case (31012):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31012, b);
 					break;
 				}
-				case ((int)31013):
+				case (31013):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31013, b);
 					break;
 				}
-				case ((int)31014):
+				case (31014):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31014, b);
 					break;
 				}
-				case ((int)31015):
+				case (31015):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31015, b);
 					break;
 				}
-				case ((int)31016):
+				case (31016):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31016, b);
 					break;
 				}
-				case ((int)31017):
+				case (31017):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31017, b);
 					break;
 				}
-				case ((int)31018):
+				case (31018):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31018, b);
 					break;
 				}
-				case ((int)31019):
+				case (31019):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31019, b);
 					break;
 				}
-				case ((int)31020):
+				case (31020):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31020, b);
 					break;
 				}
-				case ((int)31021):
+				case (31021):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31021, b);
 					break;
 				}
-				case ((int)31022):
+				case (31022):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31022, b);
 					break;
 				}
-				case ((int)31023):
+				case (31023):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31023, b);
 					break;
 				}
-				case ((int)31024):
+				case (31024):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31024, b);
 					break;
 				}
-				case ((int)31025):
+				case (31025):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31025, b);
 					break;
 				}
-				case ((int)31026):
+				case (31026):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31026, b);
 					break;
 				}
-				case ((int)31027):
+				case (31027):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31027, b);
 					break;
 				}
-				case ((int)31028):
+				case (31028):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31028, b);
 					break;
 				}
-				case ((int)31029):
+				case (31029):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31029, b);
 					break;
 				}
-				case ((int)31030):
+				case (31030):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31030, b);
 					break;
 				}
-				case ((int)31031):
+				case (31031):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31031, b);
 					break;
 				}
-				case ((int)31032):
+				case (31032):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31032, b);
 					break;
 				}
-				case ((int)31033):
+				case (31033):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31033, b);
 					break;
 				}
-				case ((int)31034):
+				case (31034):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31034, b);
 					break;
 				}
-				case ((int)31035):
+				case (31035):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31035, b);
 					break;
 				}
-				case ((int)31036):
+				case (31036):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31036, b);
 					break;
 				}
-				case ((int)31037):
+				case (31037):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31037, b);
 					break;
 				}
-				case ((int)31038):
+				case (31038):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31038, b);
 					break;
 				}
-				case ((int)31039):
+				case (31039):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31039, b);
 					break;
 				}
-				case ((int)31040):
+				case (31040):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31040, b);
 					break;
 				}
-				case ((int)31041):
+				case (31041):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31041, b);
 					break;
 				}
-				case ((int)31042):
+				case (31042):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31042, b);
 					break;
@@ -757,823 +757,823 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 				// This case value is 310043, not 31043, so an enum value of 31043 has no case and
 				// throws, while 310043 is written as given. It still fits in three varint bytes,
 				// since 310043 is below 2,097,152.
-				case ((int)310043):
+				case (310043):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(310043, b);
 					break;
 				}
-				case ((int)31044):
+				case (31044):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31044, b);
 					break;
 				}
-				case ((int)31045):
+				case (31045):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(31045, b);
 					break;
 				}
-				case ((int)32001):
+				case (32001):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(32001, b);
 					break;
 				}
-				case ((int)32002):
+				case (32002):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(32002, b);
 					break;
 				}
-				case ((int)32003):
+				case (32003):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(32003, b);
 					break;
 				}
-				case ((int)32004):
+				case (32004):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(32004, b);
 					break;
 				}
-				case ((int)32005):
+				case (32005):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(32005, b);
 					break;
 				}
-				case ((int)32006):
+				case (32006):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(32006, b);
 					break;
 				}
-				case ((int)32007):
+				case (32007):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(32007, b);
 					break;
 				}
-				case ((int)32008):
+				case (32008):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(32008, b);
 					break;
 				}
-				case ((int)32009):
+				case (32009):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(32009, b);
 					break;
 				}
-				case ((int)32010):
+				case (32010):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(32010, b);
 					break;
 				}
-				case ((int)32011):
+				case (32011):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(32011, b);
 					break;
 				}
-				case ((int)32012):
+				case (32012):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(32012, b);
 					break;
 				}
-				case ((int)32013):
+				case (32013):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(32013, b);
 					break;
 				}
-				case ((int)32014):
+				case (32014):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(32014, b);
 					break;
 				}
 				// This case is never reached, because the outer check already skips 33001 before
 				// the switch; the value is encoded only by its absence.
-				case ((int)33001):
+				case (33001):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(33001, b);
 					break;
 				}
-				case ((int)33002):
+				case (33002):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(33002, b);
 					break;
 				}
-				case ((int)33003):
+				case (33003):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(33003, b);
 					break;
 				}
-				case ((int)33004):
+				case (33004):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(33004, b);
 					break;
 				}
-				case ((int)33005):
+				case (33005):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(33005, b);
 					break;
 				}
-				case ((int)33006):
+				case (33006):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(33006, b);
 					break;
 				}
-				case ((int)34001):
+				case (34001):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34001, b);
 					break;
 				}
-				case ((int)34002):
+				case (34002):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34002, b);
 					break;
 				}
-				case ((int)34003):
+				case (34003):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34003, b);
 					break;
 				}
-				case ((int)34004):
+				case (34004):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34004, b);
 					break;
 				}
-				case ((int)34005):
+				case (34005):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34005, b);
 					break;
 				}
-				case ((int)34006):
+				case (34006):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34006, b);
 					break;
 				}
-				case ((int)34007):
+				case (34007):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34007, b);
 					break;
 				}
-				case ((int)34008):
+				case (34008):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34008, b);
 					break;
 				}
-				case ((int)34009):
+				case (34009):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34009, b);
 					break;
 				}
-				case ((int)34010):
+				case (34010):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34010, b);
 					break;
 				}
-				case ((int)34011):
+				case (34011):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34011, b);
 					break;
 				}
-				case ((int)34012):
+				case (34012):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34012, b);
 					break;
 				}
-				case ((int)34013):
+				case (34013):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34013, b);
 					break;
 				}
-				case ((int)34014):
+				case (34014):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34014, b);
 					break;
 				}
-				case ((int)34015):
+				case (34015):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34015, b);
 					break;
 				}
-				case ((int)34016):
+				case (34016):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34016, b);
 					break;
 				}
-				case ((int)34017):
+				case (34017):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34017, b);
 					break;
 				}
-				case ((int)34018):
+				case (34018):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34018, b);
 					break;
 				}
-				case ((int)34019):
+				case (34019):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34019, b);
 					break;
 				}
-				case ((int)34020):
+				case (34020):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34020, b);
 					break;
 				}
-				case ((int)34021):
+				case (34021):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34021, b);
 					break;
 				}
-				case ((int)34022):
+				case (34022):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34022, b);
 					break;
 				}
-				case ((int)34023):
+				case (34023):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34023, b);
 					break;
 				}
-				case ((int)34024):
+				case (34024):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34024, b);
 					break;
 				}
-				case ((int)34025):
+				case (34025):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34025, b);
 					break;
 				}
-				case ((int)34026):
+				case (34026):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34026, b);
 					break;
 				}
-				case ((int)34027):
+				case (34027):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34027, b);
 					break;
 				}
-				case ((int)34028):
+				case (34028):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34028, b);
 					break;
 				}
-				case ((int)34029):
+				case (34029):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34029, b);
 					break;
 				}
-				case ((int)34030):
+				case (34030):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34030, b);
 					break;
 				}
-				case ((int)34031):
+				case (34031):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34031, b);
 					break;
 				}
-				case ((int)34032):
+				case (34032):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34032, b);
 					break;
 				}
-				case ((int)34033):
+				case (34033):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34033, b);
 					break;
 				}
-				case ((int)34034):
+				case (34034):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34034, b);
 					break;
 				}
-				case ((int)34035):
+				case (34035):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34035, b);
 					break;
 				}
-				case ((int)34036):
+				case (34036):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34036, b);
 					break;
 				}
-				case ((int)34037):
+				case (34037):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34037, b);
 					break;
 				}
-				case ((int)34038):
+				case (34038):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34038, b);
 					break;
 				}
-				case ((int)34039):
+				case (34039):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34039, b);
 					break;
 				}
-				case ((int)34040):
+				case (34040):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34040, b);
 					break;
 				}
-				case ((int)34041):
+				case (34041):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34041, b);
 					break;
 				}
-				case ((int)34042):
+				case (34042):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34042, b);
 					break;
 				}
-				case ((int)34043):
+				case (34043):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34043, b);
 					break;
 				}
-				case ((int)34044):
+				case (34044):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34044, b);
 					break;
 				}
-				case ((int)34045):
+				case (34045):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34045, b);
 					break;
 				}
-				case ((int)34046):
+				case (34046):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34046, b);
 					break;
 				}
-				case ((int)34047):
+				case (34047):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34047, b);
 					break;
 				}
-				case ((int)34048):
+				case (34048):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34048, b);
 					break;
 				}
-				case ((int)34049):
+				case (34049):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34049, b);
 					break;
 				}
-				case ((int)34050):
+				case (34050):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34050, b);
 					break;
 				}
-				case ((int)34051):
+				case (34051):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34051, b);
 					break;
 				}
-				case ((int)34052):
+				case (34052):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34052, b);
 					break;
 				}
-				case ((int)34053):
+				case (34053):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34053, b);
 					break;
 				}
-				case ((int)34054):
+				case (34054):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34054, b);
 					break;
 				}
-				case ((int)34055):
+				case (34055):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34055, b);
 					break;
 				}
-				case ((int)34056):
+				case (34056):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34056, b);
 					break;
 				}
-				case ((int)34057):
+				case (34057):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34057, b);
 					break;
 				}
-				case ((int)34058):
+				case (34058):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34058, b);
 					break;
 				}
-				case ((int)34059):
+				case (34059):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(34059, b);
 					break;
 				}
-				case ((int)35001):
+				case (35001):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(35001, b);
 					break;
 				}
-				case ((int)35002):
+				case (35002):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(35002, b);
 					break;
 				}
-				case ((int)35003):
+				case (35003):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(35003, b);
 					break;
 				}
-				case ((int)35004):
+				case (35004):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(35004, b);
 					break;
 				}
 				// The cases jump from 35004 to 35008, so 35005 to 35007 reach the default case and
 				// throw.
-				case ((int)35008):
+				case (35008):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(35008, b);
 					break;
 				}
-				case ((int)35009):
+				case (35009):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(35009, b);
 					break;
 				}
 				// The values 350010, 350011 and 350012 are written exactly as they stand, each as
 				// a three-byte varint, while 35010 to 35012 have no case and throw.
-				case ((int)350010):
+				case (350010):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(350010, b);
 					break;
 				}
-				case ((int)350011):
+				case (350011):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(350011, b);
 					break;
 				}
-				case ((int)350012):
+				case (350012):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(350012, b);
 					break;
 				}
-				case ((int)36001):
+				case (36001):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(36001, b);
 					break;
 				}
-				case ((int)36002):
+				case (36002):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(36002, b);
 					break;
 				}
-				case ((int)36003):
+				case (36003):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(36003, b);
 					break;
 				}
-				case ((int)36004):
+				case (36004):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(36004, b);
 					break;
 				}
-				case ((int)36005):
+				case (36005):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(36005, b);
 					break;
 				}
-				case ((int)36006):
+				case (36006):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(36006, b);
 					break;
 				}
-				case ((int)36007):
+				case (36007):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(36007, b);
 					break;
 				}
-				case ((int)36008):
+				case (36008):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(36008, b);
 					break;
 				}
-				case ((int)36009):
+				case (36009):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(36009, b);
 					break;
 				}
-				case ((int)36010):
+				case (36010):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(36010, b);
 					break;
 				}
-				case ((int)36011):
+				case (36011):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(36011, b);
 					break;
 				}
-				case ((int)36012):
+				case (36012):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(36012, b);
 					break;
 				}
-				case ((int)36013):
+				case (36013):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(36013, b);
 					break;
 				}
-				case ((int)36014):
+				case (36014):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(36014, b);
 					break;
 				}
-				case ((int)40001):
+				case (40001):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40001, b);
 					break;
 				}
-				case ((int)40002):
+				case (40002):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40002, b);
 					break;
 				}
-				case ((int)40003):
+				case (40003):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40003, b);
 					break;
 				}
-				case ((int)40004):
+				case (40004):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40004, b);
 					break;
 				}
-				case ((int)40005):
+				case (40005):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40005, b);
 					break;
 				}
-				case ((int)40006):
+				case (40006):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40006, b);
 					break;
 				}
-				case ((int)40007):
+				case (40007):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40007, b);
 					break;
 				}
-				case ((int)40008):
+				case (40008):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40008, b);
 					break;
 				}
-				case ((int)40009):
+				case (40009):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40009, b);
 					break;
 				}
-				case ((int)40010):
+				case (40010):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40010, b);
 					break;
 				}
-				case ((int)40011):
+				case (40011):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40011, b);
 					break;
 				}
-				case ((int)40012):
+				case (40012):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40012, b);
 					break;
 				}
-				case ((int)40013):
+				case (40013):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40013, b);
 					break;
 				}
-				case ((int)40014):
+				case (40014):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40014, b);
 					break;
 				}
-				case ((int)40015):
+				case (40015):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40015, b);
 					break;
 				}
-				case ((int)40016):
+				case (40016):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40016, b);
 					break;
 				}
-				case ((int)40017):
+				case (40017):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40017, b);
 					break;
 				}
-				case ((int)40018):
+				case (40018):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40018, b);
 					break;
 				}
-				case ((int)40019):
+				case (40019):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40019, b);
 					break;
 				}
-				case ((int)40020):
+				case (40020):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40020, b);
 					break;
 				}
-				case ((int)40021):
+				case (40021):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40021, b);
 					break;
 				}
-				case ((int)40022):
+				case (40022):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40022, b);
 					break;
 				}
-				case ((int)40023):
+				case (40023):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40023, b);
 					break;
 				}
-				case ((int)40024):
+				case (40024):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40024, b);
 					break;
 				}
-				case ((int)40025):
+				case (40025):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40025, b);
 					break;
 				}
-				case ((int)40026):
+				case (40026):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40026, b);
 					break;
 				}
-				case ((int)40027):
+				case (40027):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40027, b);
 					break;
 				}
-				case ((int)40028):
+				case (40028):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40028, b);
 					break;
 				}
-				case ((int)40029):
+				case (40029):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40029, b);
 					break;
 				}
-				case ((int)40030):
+				case (40030):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40030, b);
 					break;
 				}
-				case ((int)40031):
+				case (40031):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40031, b);
 					break;
 				}
-				case ((int)40032):
+				case (40032):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40032, b);
 					break;
 				}
-				case ((int)40033):
+				case (40033):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40033, b);
 					break;
 				}
-				case ((int)40034):
+				case (40034):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40034, b);
 					break;
 				}
-				case ((int)40035):
+				case (40035):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40035, b);
 					break;
 				}
-				case ((int)40036):
+				case (40036):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40036, b);
 					break;
 				}
-				case ((int)40037):
+				case (40037):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40037, b);
 					break;
 				}
-				case ((int)40038):
+				case (40038):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40038, b);
 					break;
 				}
-				case ((int)40039):
+				case (40039):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40039, b);
 					break;
 				}
-				case ((int)40040):
+				case (40040):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40040, b);
 					break;
 				}
-				case ((int)40041):
+				case (40041):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40041, b);
 					break;
 				}
-				case ((int)40042):
+				case (40042):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40042, b);
 					break;
 				}
-				case ((int)40043):
+				case (40043):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40043, b);
 					break;
 				}
-				case ((int)40044):
+				case (40044):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40044, b);
 					break;
 				}
-				case ((int)40045):
+				case (40045):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40045, b);
 					break;
 				}
-				case ((int)40046):
+				case (40046):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40046, b);
 					break;
 				}
-				case ((int)40047):
+				case (40047):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40047, b);
 					break;
 				}
-				case ((int)40048):
+				case (40048):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40048, b);
 					break;
 				}
-				case ((int)40049):
+				case (40049):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40049, b);
 					break;
 				}
-				case ((int)40050):
+				case (40050):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40050, b);
 					break;
 				}
-				case ((int)40051):
+				case (40051):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40051, b);
 					break;
 				}
-				case ((int)40052):
+				case (40052):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40052, b);
 					break;
 				}
-				case ((int)40053):
+				case (40053):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40053, b);
 					break;
 				}
-				case ((int)40054):
+				case (40054):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40054, b);
 					break;
 				}
-				case ((int)40055):
+				case (40055):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40055, b);
 					break;
 				}
-				case ((int)40056):
+				case (40056):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40056, b);
 					break;
 				}
-				case ((int)40057):
+				case (40057):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40057, b);
 					break;
 				}
-				case ((int)40058):
+				case (40058):
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(40058, b);
 					break;

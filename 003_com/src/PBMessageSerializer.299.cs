@@ -307,47 +307,47 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// after the header is already in the stream.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_ROLE_INFO) {
-			ProtoWriter.WriteInt32((int)1, writer);
+			ProtoWriter.WriteInt32(1, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_ROLE_NAME_CHANGE) {
-			ProtoWriter.WriteInt32((int)2, writer);
+			ProtoWriter.WriteInt32(2, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_VIP_UPDATE) {
-			ProtoWriter.WriteInt32((int)3, writer);
+			ProtoWriter.WriteInt32(3, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_ROLE_LEVEL) {
-			ProtoWriter.WriteInt32((int)4, writer);
+			ProtoWriter.WriteInt32(4, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_ROLE_EXP) {
-			ProtoWriter.WriteInt32((int)5, writer);
+			ProtoWriter.WriteInt32(5, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_ROLE_POWER) {
-			ProtoWriter.WriteInt32((int)6, writer);
+			ProtoWriter.WriteInt32(6, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_CURRENCY) {
-			ProtoWriter.WriteInt32((int)7, writer);
+			ProtoWriter.WriteInt32(7, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_ITEM_ADD) {
-			ProtoWriter.WriteInt32((int)8, writer);
+			ProtoWriter.WriteInt32(8, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_ITEM_REMOVE) {
-			ProtoWriter.WriteInt32((int)9, writer);
+			ProtoWriter.WriteInt32(9, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_SKILL_LIST) {
-			ProtoWriter.WriteInt32((int)10, writer);
+			ProtoWriter.WriteInt32(10, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_SKILL_ADD) {
-			ProtoWriter.WriteInt32((int)11, writer);
+			ProtoWriter.WriteInt32(11, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_SKILL_REMOVE) {
-			ProtoWriter.WriteInt32((int)12, writer);
+			ProtoWriter.WriteInt32(12, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_EXP) {
-			ProtoWriter.WriteInt32((int)13, writer);
+			ProtoWriter.WriteInt32(13, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_DATA) {
-			ProtoWriter.WriteInt32((int)14, writer);
+			ProtoWriter.WriteInt32(14, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_LIMIT_DATA) {
-			ProtoWriter.WriteInt32((int)15, writer);
+			ProtoWriter.WriteInt32(15, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_HERO_INFO) {
-			ProtoWriter.WriteInt32((int)16, writer);
+			ProtoWriter.WriteInt32(16, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_BOX_INFO) {
-			ProtoWriter.WriteInt32((int)17, writer);
+			ProtoWriter.WriteInt32(17, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_BOX_INFO_NTF) {
-			ProtoWriter.WriteInt32((int)18, writer);
+			ProtoWriter.WriteInt32(18, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_BOX_INFO_OPT_NTF) {
-			ProtoWriter.WriteInt32((int)19, writer);
+			ProtoWriter.WriteInt32(19, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_SKILL_CUR_NTF) {
-			ProtoWriter.WriteInt32((int)20, writer);
+			ProtoWriter.WriteInt32(20, writer);
 		} else if (obj == global::com.zentalia.message.player.BalanceMsgType.E_BALANCE_TYPE_ROLE_LOAD_BOX) {
-			ProtoWriter.WriteInt32((int)21, writer);
+			ProtoWriter.WriteInt32(21, writer);
 		} else {
 			// Any value outside the listed members, for example an integer cast to the enum, ends
 			// serialization with an exception.

@@ -22,7 +22,7 @@ public sealed partial class PBMessageSerializer : TypeModel
          // to it.
          if (val != com.zentalia.message.ProtobufMessageCommand.CL_EnterPlayerSlotGameRequest)
          {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // An undefined enum value throws after the field header has already been written,
             // leaving the output incomplete.
             if (Enum.IsDefined(typeof(com.zentalia.message.ProtobufMessageCommand), val))
@@ -38,7 +38,7 @@ public sealed partial class PBMessageSerializer : TypeModel
       // reached.
       if (state != com.zentalia.message.FriendState.FRIEND_STATE_COMEBACK_FRIEND)
       {
-         ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, dest);
+         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
          switch (state)
          {
             case com.zentalia.message.FriendState.FRIEND_STATE_COMEBACK_FRIEND: ProtoBuf.ProtoWriter.WriteInt32((int)com.zentalia.message.FriendState.FRIEND_STATE_COMEBACK_FRIEND, dest); break;

@@ -26,27 +26,27 @@ public sealed partial class PBMessageSerializer : TypeModel
             // always goes out as 21.
             switch(typedObj.type)
             {
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_CHANGE: ProtoWriter.WriteInt32((int)1, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_USE: ProtoWriter.WriteInt32((int)2, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_EXCHANGE: ProtoWriter.WriteInt32((int)3, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_FEE: ProtoWriter.WriteInt32((int)4, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_OUT: ProtoWriter.WriteInt32((int)5, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_IN: ProtoWriter.WriteInt32((int)6, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_LUCKY: ProtoWriter.WriteInt32((int)7, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_LOGIN: ProtoWriter.WriteInt32((int)8, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_COMPLETE_TASK: ProtoWriter.WriteInt32((int)9, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_COIN_RECHARGE: ProtoWriter.WriteInt32((int)10, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_COIN_BONUS: ProtoWriter.WriteInt32((int)11, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_COIN_SPECIAL: ProtoWriter.WriteInt32((int)12, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_CHARGE_BONUS: ProtoWriter.WriteInt32((int)13, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_COIN_IN: ProtoWriter.WriteInt32((int)14, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_COIN_OUT: ProtoWriter.WriteInt32((int)15, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_MAILBOX: ProtoWriter.WriteInt32((int)16, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_ALMS_CHANGE: ProtoWriter.WriteInt32((int)17, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_BOX: ProtoWriter.WriteInt32((int)18, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_EXCHANGE_AUTO: ProtoWriter.WriteInt32((int)19, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_MONEY_TREE: ProtoWriter.WriteInt32((int)20, writer); break;
-                case global::com.zentalia.message.player.BalanceMsgType.EXP_MONKEY: ProtoWriter.WriteInt32((int)21, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_CHANGE: ProtoWriter.WriteInt32(1, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_USE: ProtoWriter.WriteInt32(2, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_EXCHANGE: ProtoWriter.WriteInt32(3, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_FEE: ProtoWriter.WriteInt32(4, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_OUT: ProtoWriter.WriteInt32(5, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_IN: ProtoWriter.WriteInt32(6, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_LUCKY: ProtoWriter.WriteInt32(7, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_LOGIN: ProtoWriter.WriteInt32(8, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_COMPLETE_TASK: ProtoWriter.WriteInt32(9, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_COIN_RECHARGE: ProtoWriter.WriteInt32(10, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_COIN_BONUS: ProtoWriter.WriteInt32(11, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_COIN_SPECIAL: ProtoWriter.WriteInt32(12, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_CHARGE_BONUS: ProtoWriter.WriteInt32(13, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_COIN_IN: ProtoWriter.WriteInt32(14, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_COIN_OUT: ProtoWriter.WriteInt32(15, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_MAILBOX: ProtoWriter.WriteInt32(16, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_ALMS_CHANGE: ProtoWriter.WriteInt32(17, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_BOX: ProtoWriter.WriteInt32(18, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_EXCHANGE_AUTO: ProtoWriter.WriteInt32(19, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_MONEY_TREE: ProtoWriter.WriteInt32(20, writer); break;
+                case global::com.zentalia.message.player.BalanceMsgType.EXP_MONKEY: ProtoWriter.WriteInt32(21, writer); break;
                 // A value outside the listed members cannot be encoded and makes the write fail
                 // instead of sending an unknown number.
                 default: ProtoWriter.ThrowEnumException(writer, typedObj.type); break;

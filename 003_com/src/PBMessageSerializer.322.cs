@@ -25,18 +25,18 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 			// Zero is the protocol default and is not sent. A reader that finds field 2 missing
 			// leaves gold at its current or constructed value. For example, merging gold = 0 into
 			// an object holding 50 keeps 50.
-			if (save_gold != (int)0) {
+			if (save_gold != 0) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				// Negative amounts are allowed, but as int32 varints they take ten bytes each.
 				ProtoBuf.ProtoWriter.WriteInt32(save_gold, writer);
 			}
 			int save_diamond = obj.diamond;
-			if (save_diamond != (int)0) {
+			if (save_diamond != 0) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(save_diamond, writer);
 			}
 			int save_give = obj.give;
-			if (save_give != (int)0) {
+			if (save_give != 0) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(save_give, writer);
 			}
@@ -194,12 +194,12 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 			int save_level = obj.level;
 			// A level and exp of 0 are omitted, just like the shop amounts, so zero values only
 			// come back if the object's defaults are zero.
-			if (save_level != (int)0) {
+			if (save_level != 0) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(save_level, writer);
 			}
 			int save_exp = obj.exp;
-			if (save_exp != (int)0) {
+			if (save_exp != 0) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(save_exp, writer);
 			}

@@ -37,7 +37,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             // Field 1 as a varint gives a one-byte header of (1 << 3) | 0 = 8. The header goes out
             // before the switch checks the value, so when the default branch throws, the output
             // already holds a header with no value and should be discarded.
-            ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Each listed value is written unchanged as its number. Varint length grows with the
             // value: 2003 fits in two bytes, while 30001 and above, being at least 16384, take
             // three. A new command value needs its own case here, or writing it will throw below.
@@ -1284,7 +1284,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         {
             // Field 2 is length-delimited, with a header byte of (2 << 3) | 2 = 18, followed by
             // the string's length and its UTF-8 bytes.
-            ProtoWriter.WriteFieldHeader((int)2, WireType.String, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             // Reached only with a non-empty string, so the written length is always at least 1.
             ProtoWriter.WriteString(instance.leaderId, dest);
         }

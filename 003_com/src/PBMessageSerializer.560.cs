@@ -371,7 +371,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         }
         // A type of 0 is never written. A reader sees it as absent and gets 0 back. Negative
         // values do get written and take the full ten-byte varint.
-        if (instance.type != (int)0)
+        if (instance.type != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(instance.type, dest);

@@ -22,7 +22,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 			// side only would make every request that carries it decode with the wrong command.
 			switch (num)
 			{
-			case (int)34024:
+			case 34024:
 				break;
 			default:
 				// The field header is written before the value is checked. If the inner switch
@@ -38,926 +38,926 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 				{
 				// Each case writes its matched number as a varint int32 under field 1. Reordering
 				// the cases does not change the output, because every case ends in its own break.
-				case (int)2003:
-					ProtoBuf.ProtoWriter.WriteInt32((int)2003, b);
+				case 2003:
+					ProtoBuf.ProtoWriter.WriteInt32(2003, b);
 					break;
-				case (int)2004:
-					ProtoBuf.ProtoWriter.WriteInt32((int)2004, b);
+				case 2004:
+					ProtoBuf.ProtoWriter.WriteInt32(2004, b);
 					break;
-				case (int)20001:
-					ProtoBuf.ProtoWriter.WriteInt32((int)20001, b);
+				case 20001:
+					ProtoBuf.ProtoWriter.WriteInt32(20001, b);
 					break;
-				case (int)20002:
-					ProtoBuf.ProtoWriter.WriteInt32((int)20002, b);
+				case 20002:
+					ProtoBuf.ProtoWriter.WriteInt32(20002, b);
 					break;
-				case (int)21001:
-					ProtoBuf.ProtoWriter.WriteInt32((int)21001, b);
+				case 21001:
+					ProtoBuf.ProtoWriter.WriteInt32(21001, b);
 					break;
-				case (int)21002:
-					ProtoBuf.ProtoWriter.WriteInt32((int)21002, b);
+				case 21002:
+					ProtoBuf.ProtoWriter.WriteInt32(21002, b);
 					break;
-				case (int)21003:
-					ProtoBuf.ProtoWriter.WriteInt32((int)21003, b);
+				case 21003:
+					ProtoBuf.ProtoWriter.WriteInt32(21003, b);
 					break;
-				case (int)21004:
-					ProtoBuf.ProtoWriter.WriteInt32((int)21004, b);
+				case 21004:
+					ProtoBuf.ProtoWriter.WriteInt32(21004, b);
 					break;
-				case (int)21111:
-					ProtoBuf.ProtoWriter.WriteInt32((int)21111, b);
+				case 21111:
+					ProtoBuf.ProtoWriter.WriteInt32(21111, b);
 					break;
-				case (int)22222:
-					ProtoBuf.ProtoWriter.WriteInt32((int)22222, b);
+				case 22222:
+					ProtoBuf.ProtoWriter.WriteInt32(22222, b);
 					break;
-				case (int)30001:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30001, b);
+				case 30001:
+					ProtoBuf.ProtoWriter.WriteInt32(30001, b);
 					break;
-				case (int)30002:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30002, b);
+				case 30002:
+					ProtoBuf.ProtoWriter.WriteInt32(30002, b);
 					break;
-				case (int)30003:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30003, b);
+				case 30003:
+					ProtoBuf.ProtoWriter.WriteInt32(30003, b);
 					break;
-				case (int)30004:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30004, b);
+				case 30004:
+					ProtoBuf.ProtoWriter.WriteInt32(30004, b);
 					break;
-				case (int)30005:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30005, b);
+				case 30005:
+					ProtoBuf.ProtoWriter.WriteInt32(30005, b);
 					break;
-				case (int)30006:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30006, b);
+				case 30006:
+					ProtoBuf.ProtoWriter.WriteInt32(30006, b);
 					break;
-				case (int)30007:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30007, b);
+				case 30007:
+					ProtoBuf.ProtoWriter.WriteInt32(30007, b);
 					break;
-				case (int)30008:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30008, b);
+				case 30008:
+					ProtoBuf.ProtoWriter.WriteInt32(30008, b);
 					break;
-				case (int)30009:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30009, b);
+				case 30009:
+					ProtoBuf.ProtoWriter.WriteInt32(30009, b);
 					break;
-				case (int)30010:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30010, b);
+				case 30010:
+					ProtoBuf.ProtoWriter.WriteInt32(30010, b);
 					break;
-				case (int)30011:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30011, b);
+				case 30011:
+					ProtoBuf.ProtoWriter.WriteInt32(30011, b);
 					break;
-				case (int)30012:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30012, b);
+				case 30012:
+					ProtoBuf.ProtoWriter.WriteInt32(30012, b);
 					break;
-				case (int)30013:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30013, b);
+				case 30013:
+					ProtoBuf.ProtoWriter.WriteInt32(30013, b);
 					break;
-				case (int)30014:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30014, b);
+				case 30014:
+					ProtoBuf.ProtoWriter.WriteInt32(30014, b);
 					break;
-				case (int)30015:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30015, b);
+				case 30015:
+					ProtoBuf.ProtoWriter.WriteInt32(30015, b);
 					break;
-				case (int)30016:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30016, b);
+				case 30016:
+					ProtoBuf.ProtoWriter.WriteInt32(30016, b);
 					break;
-				case (int)30017:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30017, b);
+				case 30017:
+					ProtoBuf.ProtoWriter.WriteInt32(30017, b);
 					break;
-				case (int)30018:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30018, b);
+				case 30018:
+					ProtoBuf.ProtoWriter.WriteInt32(30018, b);
 					break;
-				case (int)30019:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30019, b);
+				case 30019:
+					ProtoBuf.ProtoWriter.WriteInt32(30019, b);
 					break;
-				case (int)30020:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30020, b);
+				case 30020:
+					ProtoBuf.ProtoWriter.WriteInt32(30020, b);
 					break;
-				case (int)30021:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30021, b);
+				case 30021:
+					ProtoBuf.ProtoWriter.WriteInt32(30021, b);
 					break;
-				case (int)30022:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30022, b);
+				case 30022:
+					ProtoBuf.ProtoWriter.WriteInt32(30022, b);
 					break;
-				case (int)30023:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30023, b);
+				case 30023:
+					ProtoBuf.ProtoWriter.WriteInt32(30023, b);
 					break;
-				case (int)30024:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30024, b);
+				case 30024:
+					ProtoBuf.ProtoWriter.WriteInt32(30024, b);
 					break;
-				case (int)30025:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30025, b);
+				case 30025:
+					ProtoBuf.ProtoWriter.WriteInt32(30025, b);
 					break;
-				case (int)30026:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30026, b);
+				case 30026:
+					ProtoBuf.ProtoWriter.WriteInt32(30026, b);
 					break;
-				case (int)30027:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30027, b);
+				case 30027:
+					ProtoBuf.ProtoWriter.WriteInt32(30027, b);
 					break;
-				case (int)30028:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30028, b);
+				case 30028:
+					ProtoBuf.ProtoWriter.WriteInt32(30028, b);
 					break;
-				case (int)30029:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30029, b);
+				case 30029:
+					ProtoBuf.ProtoWriter.WriteInt32(30029, b);
 					break;
-				case (int)30030:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30030, b);
+				case 30030:
+					ProtoBuf.ProtoWriter.WriteInt32(30030, b);
 					break;
-				case (int)30031:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30031, b);
+				case 30031:
+					ProtoBuf.ProtoWriter.WriteInt32(30031, b);
 					break;
-				case (int)30032:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30032, b);
+				case 30032:
+					ProtoBuf.ProtoWriter.WriteInt32(30032, b);
 					break;
-				case (int)30033:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30033, b);
+				case 30033:
+					ProtoBuf.ProtoWriter.WriteInt32(30033, b);
 					break;
-				case (int)30034:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30034, b);
+				case 30034:
+					ProtoBuf.ProtoWriter.WriteInt32(30034, b);
 					break;
-				case (int)30035:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30035, b);
+				case 30035:
+					ProtoBuf.ProtoWriter.WriteInt32(30035, b);
 					break;
-				case (int)30036:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30036, b);
+				case 30036:
+					ProtoBuf.ProtoWriter.WriteInt32(30036, b);
 					break;
-				case (int)30037:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30037, b);
+				case 30037:
+					ProtoBuf.ProtoWriter.WriteInt32(30037, b);
 					break;
-				case (int)30038:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30038, b);
+				case 30038:
+					ProtoBuf.ProtoWriter.WriteInt32(30038, b);
 					break;
-				case (int)30039:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30039, b);
+				case 30039:
+					ProtoBuf.ProtoWriter.WriteInt32(30039, b);
 					break;
-				case (int)30040:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30040, b);
+				case 30040:
+					ProtoBuf.ProtoWriter.WriteInt32(30040, b);
 					break;
-				case (int)30041:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30041, b);
+				case 30041:
+					ProtoBuf.ProtoWriter.WriteInt32(30041, b);
 					break;
-				case (int)30042:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30042, b);
+				case 30042:
+					ProtoBuf.ProtoWriter.WriteInt32(30042, b);
 					break;
-				case (int)30043:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30043, b);
+				case 30043:
+					ProtoBuf.ProtoWriter.WriteInt32(30043, b);
 					break;
-				case (int)30044:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30044, b);
+				case 30044:
+					ProtoBuf.ProtoWriter.WriteInt32(30044, b);
 					break;
-				case (int)30045:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30045, b);
+				case 30045:
+					ProtoBuf.ProtoWriter.WriteInt32(30045, b);
 					break;
-				case (int)30046:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30046, b);
+				case 30046:
+					ProtoBuf.ProtoWriter.WriteInt32(30046, b);
 					break;
-				case (int)30047:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30047, b);
+				case 30047:
+					ProtoBuf.ProtoWriter.WriteInt32(30047, b);
 					break;
-				case (int)30048:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30048, b);
+				case 30048:
+					ProtoBuf.ProtoWriter.WriteInt32(30048, b);
 					break;
-				case (int)30049:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30049, b);
+				case 30049:
+					ProtoBuf.ProtoWriter.WriteInt32(30049, b);
 					break;
-				case (int)30050:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30050, b);
+				case 30050:
+					ProtoBuf.ProtoWriter.WriteInt32(30050, b);
 					break;
-				case (int)30054:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30054, b);
+				case 30054:
+					ProtoBuf.ProtoWriter.WriteInt32(30054, b);
 					break;
-				case (int)30055:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30055, b);
+				case 30055:
+					ProtoBuf.ProtoWriter.WriteInt32(30055, b);
 					break;
-				case (int)30056:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30056, b);
+				case 30056:
+					ProtoBuf.ProtoWriter.WriteInt32(30056, b);
 					break;
-				case (int)30057:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30057, b);
+				case 30057:
+					ProtoBuf.ProtoWriter.WriteInt32(30057, b);
 					break;
-				case (int)30058:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30058, b);
+				case 30058:
+					ProtoBuf.ProtoWriter.WriteInt32(30058, b);
 					break;
-				case (int)30059:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30059, b);
+				case 30059:
+					ProtoBuf.ProtoWriter.WriteInt32(30059, b);
 					break;
-				case (int)30060:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30060, b);
+				case 30060:
+					ProtoBuf.ProtoWriter.WriteInt32(30060, b);
 					break;
-				case (int)30061:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30061, b);
+				case 30061:
+					ProtoBuf.ProtoWriter.WriteInt32(30061, b);
 					break;
-				case (int)30062:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30062, b);
+				case 30062:
+					ProtoBuf.ProtoWriter.WriteInt32(30062, b);
 					break;
-				case (int)30063:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30063, b);
+				case 30063:
+					ProtoBuf.ProtoWriter.WriteInt32(30063, b);
 					break;
-				case (int)30064:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30064, b);
+				case 30064:
+					ProtoBuf.ProtoWriter.WriteInt32(30064, b);
 					break;
-				case (int)30065:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30065, b);
+				case 30065:
+					ProtoBuf.ProtoWriter.WriteInt32(30065, b);
 					break;
-				case (int)30066:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30066, b);
+				case 30066:
+					ProtoBuf.ProtoWriter.WriteInt32(30066, b);
 					break;
-				case (int)30067:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30067, b);
+				case 30067:
+					ProtoBuf.ProtoWriter.WriteInt32(30067, b);
 					break;
-				case (int)30068:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30068, b);
+				case 30068:
+					ProtoBuf.ProtoWriter.WriteInt32(30068, b);
 					break;
-				case (int)30069:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30069, b);
+				case 30069:
+					ProtoBuf.ProtoWriter.WriteInt32(30069, b);
 					break;
-				case (int)30070:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30070, b);
+				case 30070:
+					ProtoBuf.ProtoWriter.WriteInt32(30070, b);
 					break;
-				case (int)30071:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30071, b);
+				case 30071:
+					ProtoBuf.ProtoWriter.WriteInt32(30071, b);
 					break;
-				case (int)30072:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30072, b);
+				case 30072:
+					ProtoBuf.ProtoWriter.WriteInt32(30072, b);
 					break;
-				case (int)30073:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30073, b);
+				case 30073:
+					ProtoBuf.ProtoWriter.WriteInt32(30073, b);
 					break;
-				case (int)30074:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30074, b);
+				case 30074:
+					ProtoBuf.ProtoWriter.WriteInt32(30074, b);
 					break;
-				case (int)30075:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30075, b);
+				case 30075:
+					ProtoBuf.ProtoWriter.WriteInt32(30075, b);
 					break;
-				case (int)30076:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30076, b);
+				case 30076:
+					ProtoBuf.ProtoWriter.WriteInt32(30076, b);
 					break;
-				case (int)30077:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30077, b);
+				case 30077:
+					ProtoBuf.ProtoWriter.WriteInt32(30077, b);
 					break;
-				case (int)30078:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30078, b);
+				case 30078:
+					ProtoBuf.ProtoWriter.WriteInt32(30078, b);
 					break;
-				case (int)30079:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30079, b);
+				case 30079:
+					ProtoBuf.ProtoWriter.WriteInt32(30079, b);
 					break;
-				case (int)30080:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30080, b);
+				case 30080:
+					ProtoBuf.ProtoWriter.WriteInt32(30080, b);
 					break;
-				case (int)30081:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30081, b);
+				case 30081:
+					ProtoBuf.ProtoWriter.WriteInt32(30081, b);
 					break;
-				case (int)30082:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30082, b);
+				case 30082:
+					ProtoBuf.ProtoWriter.WriteInt32(30082, b);
 					break;
-				case (int)30083:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30083, b);
+				case 30083:
+					ProtoBuf.ProtoWriter.WriteInt32(30083, b);
 					break;
-				case (int)30084:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30084, b);
+				case 30084:
+					ProtoBuf.ProtoWriter.WriteInt32(30084, b);
 					break;
-				case (int)30085:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30085, b);
+				case 30085:
+					ProtoBuf.ProtoWriter.WriteInt32(30085, b);
 					break;
-				case (int)30086:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30086, b);
+				case 30086:
+					ProtoBuf.ProtoWriter.WriteInt32(30086, b);
 					break;
-				case (int)30087:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30087, b);
+				case 30087:
+					ProtoBuf.ProtoWriter.WriteInt32(30087, b);
 					break;
-				case (int)30088:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30088, b);
+				case 30088:
+					ProtoBuf.ProtoWriter.WriteInt32(30088, b);
 					break;
-				case (int)30089:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30089, b);
+				case 30089:
+					ProtoBuf.ProtoWriter.WriteInt32(30089, b);
 					break;
-				case (int)30099:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30099, b);
+				case 30099:
+					ProtoBuf.ProtoWriter.WriteInt32(30099, b);
 					break;
-				case (int)30100:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30100, b);
+				case 30100:
+					ProtoBuf.ProtoWriter.WriteInt32(30100, b);
 					break;
-				case (int)30101:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30101, b);
+				case 30101:
+					ProtoBuf.ProtoWriter.WriteInt32(30101, b);
 					break;
-				case (int)30102:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30102, b);
+				case 30102:
+					ProtoBuf.ProtoWriter.WriteInt32(30102, b);
 					break;
-				case (int)30103:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30103, b);
+				case 30103:
+					ProtoBuf.ProtoWriter.WriteInt32(30103, b);
 					break;
-				case (int)30104:
-					ProtoBuf.ProtoWriter.WriteInt32((int)30104, b);
+				case 30104:
+					ProtoBuf.ProtoWriter.WriteInt32(30104, b);
 					break;
-				case (int)31001:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31001, b);
+				case 31001:
+					ProtoBuf.ProtoWriter.WriteInt32(31001, b);
 					break;
-				case (int)31002:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31002, b);
+				case 31002:
+					ProtoBuf.ProtoWriter.WriteInt32(31002, b);
 					break;
-				case (int)31003:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31003, b);
+				case 31003:
+					ProtoBuf.ProtoWriter.WriteInt32(31003, b);
 					break;
-				case (int)31004:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31004, b);
+				case 31004:
+					ProtoBuf.ProtoWriter.WriteInt32(31004, b);
 					break;
-				case (int)31005:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31005, b);
+				case 31005:
+					ProtoBuf.ProtoWriter.WriteInt32(31005, b);
 					break;
-				case (int)31006:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31006, b);
+				case 31006:
+					ProtoBuf.ProtoWriter.WriteInt32(31006, b);
 					break;
-				case (int)31007:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31007, b);
+				case 31007:
+					ProtoBuf.ProtoWriter.WriteInt32(31007, b);
 					break;
-				case (int)31008:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31008, b);
+				case 31008:
+					ProtoBuf.ProtoWriter.WriteInt32(31008, b);
 					break;
-				case (int)31009:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31009, b);
+				case 31009:
+					ProtoBuf.ProtoWriter.WriteInt32(31009, b);
 					break;
-				case (int)31010:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31010, b);
+				case 31010:
+					ProtoBuf.ProtoWriter.WriteInt32(31010, b);
 					break;
-				case (int)31011:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31011, b);
+				case 31011:
+					ProtoBuf.ProtoWriter.WriteInt32(31011, b);
 					break;
-				case (int)31012:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31012, b);
+				case 31012:
+					ProtoBuf.ProtoWriter.WriteInt32(31012, b);
 					break;
-				case (int)31013:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31013, b);
+				case 31013:
+					ProtoBuf.ProtoWriter.WriteInt32(31013, b);
 					break;
-				case (int)31014:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31014, b);
+				case 31014:
+					ProtoBuf.ProtoWriter.WriteInt32(31014, b);
 					break;
-				case (int)31015:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31015, b);
+				case 31015:
+					ProtoBuf.ProtoWriter.WriteInt32(31015, b);
 					break;
-				case (int)31016:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31016, b);
+				case 31016:
+					ProtoBuf.ProtoWriter.WriteInt32(31016, b);
 					break;
-				case (int)31017:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31017, b);
+				case 31017:
+					ProtoBuf.ProtoWriter.WriteInt32(31017, b);
 					break;
-				case (int)31018:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31018, b);
+				case 31018:
+					ProtoBuf.ProtoWriter.WriteInt32(31018, b);
 					break;
-				case (int)31019:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31019, b);
+				case 31019:
+					ProtoBuf.ProtoWriter.WriteInt32(31019, b);
 					break;
-				case (int)31020:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31020, b);
+				case 31020:
+					ProtoBuf.ProtoWriter.WriteInt32(31020, b);
 					break;
-				case (int)31021:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31021, b);
+				case 31021:
+					ProtoBuf.ProtoWriter.WriteInt32(31021, b);
 					break;
-				case (int)31022:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31022, b);
+				case 31022:
+					ProtoBuf.ProtoWriter.WriteInt32(31022, b);
 					break;
-				case (int)31023:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31023, b);
+				case 31023:
+					ProtoBuf.ProtoWriter.WriteInt32(31023, b);
 					break;
-				case (int)31024:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31024, b);
+				case 31024:
+					ProtoBuf.ProtoWriter.WriteInt32(31024, b);
 					break;
-				case (int)31025:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31025, b);
+				case 31025:
+					ProtoBuf.ProtoWriter.WriteInt32(31025, b);
 					break;
-				case (int)31026:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31026, b);
+				case 31026:
+					ProtoBuf.ProtoWriter.WriteInt32(31026, b);
 					break;
-				case (int)31027:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31027, b);
+				case 31027:
+					ProtoBuf.ProtoWriter.WriteInt32(31027, b);
 					break;
-				case (int)31028:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31028, b);
+				case 31028:
+					ProtoBuf.ProtoWriter.WriteInt32(31028, b);
 					break;
-				case (int)31029:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31029, b);
+				case 31029:
+					ProtoBuf.ProtoWriter.WriteInt32(31029, b);
 					break;
-				case (int)31030:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31030, b);
+				case 31030:
+					ProtoBuf.ProtoWriter.WriteInt32(31030, b);
 					break;
-				case (int)31031:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31031, b);
+				case 31031:
+					ProtoBuf.ProtoWriter.WriteInt32(31031, b);
 					break;
-				case (int)31032:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31032, b);
+				case 31032:
+					ProtoBuf.ProtoWriter.WriteInt32(31032, b);
 					break;
-				case (int)31033:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31033, b);
+				case 31033:
+					ProtoBuf.ProtoWriter.WriteInt32(31033, b);
 					break;
-				case (int)31034:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31034, b);
+				case 31034:
+					ProtoBuf.ProtoWriter.WriteInt32(31034, b);
 					break;
-				case (int)31035:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31035, b);
+				case 31035:
+					ProtoBuf.ProtoWriter.WriteInt32(31035, b);
 					break;
-				case (int)31036:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31036, b);
+				case 31036:
+					ProtoBuf.ProtoWriter.WriteInt32(31036, b);
 					break;
-				case (int)31037:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31037, b);
+				case 31037:
+					ProtoBuf.ProtoWriter.WriteInt32(31037, b);
 					break;
-				case (int)31038:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31038, b);
+				case 31038:
+					ProtoBuf.ProtoWriter.WriteInt32(31038, b);
 					break;
-				case (int)31039:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31039, b);
+				case 31039:
+					ProtoBuf.ProtoWriter.WriteInt32(31039, b);
 					break;
-				case (int)31040:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31040, b);
+				case 31040:
+					ProtoBuf.ProtoWriter.WriteInt32(31040, b);
 					break;
-				case (int)31041:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31041, b);
+				case 31041:
+					ProtoBuf.ProtoWriter.WriteInt32(31041, b);
 					break;
-				case (int)31042:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31042, b);
+				case 31042:
+					ProtoBuf.ProtoWriter.WriteInt32(31042, b);
 					break;
-				case (int)310043:
-					ProtoBuf.ProtoWriter.WriteInt32((int)310043, b);
+				case 310043:
+					ProtoBuf.ProtoWriter.WriteInt32(310043, b);
 					break;
-				case (int)31044:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31044, b);
+				case 31044:
+					ProtoBuf.ProtoWriter.WriteInt32(31044, b);
 					break;
-				case (int)31045:
-					ProtoBuf.ProtoWriter.WriteInt32((int)31045, b);
+				case 31045:
+					ProtoBuf.ProtoWriter.WriteInt32(31045, b);
 					break;
-				case (int)32001:
-					ProtoBuf.ProtoWriter.WriteInt32((int)32001, b);
+				case 32001:
+					ProtoBuf.ProtoWriter.WriteInt32(32001, b);
 					break;
-				case (int)32002:
-					ProtoBuf.ProtoWriter.WriteInt32((int)32002, b);
+				case 32002:
+					ProtoBuf.ProtoWriter.WriteInt32(32002, b);
 					break;
-				case (int)32003:
-					ProtoBuf.ProtoWriter.WriteInt32((int)32003, b);
+				case 32003:
+					ProtoBuf.ProtoWriter.WriteInt32(32003, b);
 					break;
-				case (int)32004:
-					ProtoBuf.ProtoWriter.WriteInt32((int)32004, b);
+				case 32004:
+					ProtoBuf.ProtoWriter.WriteInt32(32004, b);
 					break;
-				case (int)32005:
-					ProtoBuf.ProtoWriter.WriteInt32((int)32005, b);
+				case 32005:
+					ProtoBuf.ProtoWriter.WriteInt32(32005, b);
 					break;
-				case (int)32006:
-					ProtoBuf.ProtoWriter.WriteInt32((int)32006, b);
+				case 32006:
+					ProtoBuf.ProtoWriter.WriteInt32(32006, b);
 					break;
-				case (int)32007:
-					ProtoBuf.ProtoWriter.WriteInt32((int)32007, b);
+				case 32007:
+					ProtoBuf.ProtoWriter.WriteInt32(32007, b);
 					break;
-				case (int)32008:
-					ProtoBuf.ProtoWriter.WriteInt32((int)32008, b);
+				case 32008:
+					ProtoBuf.ProtoWriter.WriteInt32(32008, b);
 					break;
-				case (int)32009:
-					ProtoBuf.ProtoWriter.WriteInt32((int)32009, b);
+				case 32009:
+					ProtoBuf.ProtoWriter.WriteInt32(32009, b);
 					break;
-				case (int)32010:
-					ProtoBuf.ProtoWriter.WriteInt32((int)32010, b);
+				case 32010:
+					ProtoBuf.ProtoWriter.WriteInt32(32010, b);
 					break;
-				case (int)32011:
-					ProtoBuf.ProtoWriter.WriteInt32((int)32011, b);
+				case 32011:
+					ProtoBuf.ProtoWriter.WriteInt32(32011, b);
 					break;
-				case (int)32012:
-					ProtoBuf.ProtoWriter.WriteInt32((int)32012, b);
+				case 32012:
+					ProtoBuf.ProtoWriter.WriteInt32(32012, b);
 					break;
-				case (int)32013:
-					ProtoBuf.ProtoWriter.WriteInt32((int)32013, b);
+				case 32013:
+					ProtoBuf.ProtoWriter.WriteInt32(32013, b);
 					break;
-				case (int)32014:
-					ProtoBuf.ProtoWriter.WriteInt32((int)32014, b);
+				case 32014:
+					ProtoBuf.ProtoWriter.WriteInt32(32014, b);
 					break;
-				case (int)33001:
-					ProtoBuf.ProtoWriter.WriteInt32((int)33001, b);
+				case 33001:
+					ProtoBuf.ProtoWriter.WriteInt32(33001, b);
 					break;
-				case (int)33002:
-					ProtoBuf.ProtoWriter.WriteInt32((int)33002, b);
+				case 33002:
+					ProtoBuf.ProtoWriter.WriteInt32(33002, b);
 					break;
-				case (int)33003:
-					ProtoBuf.ProtoWriter.WriteInt32((int)33003, b);
+				case 33003:
+					ProtoBuf.ProtoWriter.WriteInt32(33003, b);
 					break;
-				case (int)33004:
-					ProtoBuf.ProtoWriter.WriteInt32((int)33004, b);
+				case 33004:
+					ProtoBuf.ProtoWriter.WriteInt32(33004, b);
 					break;
-				case (int)33005:
-					ProtoBuf.ProtoWriter.WriteInt32((int)33005, b);
+				case 33005:
+					ProtoBuf.ProtoWriter.WriteInt32(33005, b);
 					break;
-				case (int)33006:
-					ProtoBuf.ProtoWriter.WriteInt32((int)33006, b);
+				case 33006:
+					ProtoBuf.ProtoWriter.WriteInt32(33006, b);
 					break;
-				case (int)34001:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34001, b);
+				case 34001:
+					ProtoBuf.ProtoWriter.WriteInt32(34001, b);
 					break;
-				case (int)34002:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34002, b);
+				case 34002:
+					ProtoBuf.ProtoWriter.WriteInt32(34002, b);
 					break;
-				case (int)34003:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34003, b);
+				case 34003:
+					ProtoBuf.ProtoWriter.WriteInt32(34003, b);
 					break;
-				case (int)34004:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34004, b);
+				case 34004:
+					ProtoBuf.ProtoWriter.WriteInt32(34004, b);
 					break;
-				case (int)34005:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34005, b);
+				case 34005:
+					ProtoBuf.ProtoWriter.WriteInt32(34005, b);
 					break;
-				case (int)34006:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34006, b);
+				case 34006:
+					ProtoBuf.ProtoWriter.WriteInt32(34006, b);
 					break;
-				case (int)34007:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34007, b);
+				case 34007:
+					ProtoBuf.ProtoWriter.WriteInt32(34007, b);
 					break;
-				case (int)34008:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34008, b);
+				case 34008:
+					ProtoBuf.ProtoWriter.WriteInt32(34008, b);
 					break;
-				case (int)34009:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34009, b);
+				case 34009:
+					ProtoBuf.ProtoWriter.WriteInt32(34009, b);
 					break;
-				case (int)34010:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34010, b);
+				case 34010:
+					ProtoBuf.ProtoWriter.WriteInt32(34010, b);
 					break;
-				case (int)34011:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34011, b);
+				case 34011:
+					ProtoBuf.ProtoWriter.WriteInt32(34011, b);
 					break;
-				case (int)34012:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34012, b);
+				case 34012:
+					ProtoBuf.ProtoWriter.WriteInt32(34012, b);
 					break;
-				case (int)34013:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34013, b);
+				case 34013:
+					ProtoBuf.ProtoWriter.WriteInt32(34013, b);
 					break;
-				case (int)34014:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34014, b);
+				case 34014:
+					ProtoBuf.ProtoWriter.WriteInt32(34014, b);
 					break;
-				case (int)34015:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34015, b);
+				case 34015:
+					ProtoBuf.ProtoWriter.WriteInt32(34015, b);
 					break;
-				case (int)34016:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34016, b);
+				case 34016:
+					ProtoBuf.ProtoWriter.WriteInt32(34016, b);
 					break;
-				case (int)34017:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34017, b);
+				case 34017:
+					ProtoBuf.ProtoWriter.WriteInt32(34017, b);
 					break;
-				case (int)34018:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34018, b);
+				case 34018:
+					ProtoBuf.ProtoWriter.WriteInt32(34018, b);
 					break;
-				case (int)34019:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34019, b);
+				case 34019:
+					ProtoBuf.ProtoWriter.WriteInt32(34019, b);
 					break;
-				case (int)34020:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34020, b);
+				case 34020:
+					ProtoBuf.ProtoWriter.WriteInt32(34020, b);
 					break;
-				case (int)34021:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34021, b);
+				case 34021:
+					ProtoBuf.ProtoWriter.WriteInt32(34021, b);
 					break;
-				case (int)34022:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34022, b);
+				case 34022:
+					ProtoBuf.ProtoWriter.WriteInt32(34022, b);
 					break;
-				case (int)34023:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34023, b);
+				case 34023:
+					ProtoBuf.ProtoWriter.WriteInt32(34023, b);
 					break;
-				case (int)34024:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34024, b);
+				case 34024:
+					ProtoBuf.ProtoWriter.WriteInt32(34024, b);
 					break;
-				case (int)34025:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34025, b);
+				case 34025:
+					ProtoBuf.ProtoWriter.WriteInt32(34025, b);
 					break;
-				case (int)34026:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34026, b);
+				case 34026:
+					ProtoBuf.ProtoWriter.WriteInt32(34026, b);
 					break;
-				case (int)34027:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34027, b);
+				case 34027:
+					ProtoBuf.ProtoWriter.WriteInt32(34027, b);
 					break;
-				case (int)34028:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34028, b);
+				case 34028:
+					ProtoBuf.ProtoWriter.WriteInt32(34028, b);
 					break;
-				case (int)34029:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34029, b);
+				case 34029:
+					ProtoBuf.ProtoWriter.WriteInt32(34029, b);
 					break;
-				case (int)34030:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34030, b);
+				case 34030:
+					ProtoBuf.ProtoWriter.WriteInt32(34030, b);
 					break;
-				case (int)34031:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34031, b);
+				case 34031:
+					ProtoBuf.ProtoWriter.WriteInt32(34031, b);
 					break;
-				case (int)34032:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34032, b);
+				case 34032:
+					ProtoBuf.ProtoWriter.WriteInt32(34032, b);
 					break;
-				case (int)34033:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34033, b);
+				case 34033:
+					ProtoBuf.ProtoWriter.WriteInt32(34033, b);
 					break;
-				case (int)34034:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34034, b);
+				case 34034:
+					ProtoBuf.ProtoWriter.WriteInt32(34034, b);
 					break;
-				case (int)34035:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34035, b);
+				case 34035:
+					ProtoBuf.ProtoWriter.WriteInt32(34035, b);
 					break;
-				case (int)34036:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34036, b);
+				case 34036:
+					ProtoBuf.ProtoWriter.WriteInt32(34036, b);
 					break;
-				case (int)34037:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34037, b);
+				case 34037:
+					ProtoBuf.ProtoWriter.WriteInt32(34037, b);
 					break;
-				case (int)34038:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34038, b);
+				case 34038:
+					ProtoBuf.ProtoWriter.WriteInt32(34038, b);
 					break;
-				case (int)34039:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34039, b);
+				case 34039:
+					ProtoBuf.ProtoWriter.WriteInt32(34039, b);
 					break;
-				case (int)34040:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34040, b);
+				case 34040:
+					ProtoBuf.ProtoWriter.WriteInt32(34040, b);
 					break;
-				case (int)34041:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34041, b);
+				case 34041:
+					ProtoBuf.ProtoWriter.WriteInt32(34041, b);
 					break;
-				case (int)34042:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34042, b);
+				case 34042:
+					ProtoBuf.ProtoWriter.WriteInt32(34042, b);
 					break;
-				case (int)34043:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34043, b);
+				case 34043:
+					ProtoBuf.ProtoWriter.WriteInt32(34043, b);
 					break;
-				case (int)34044:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34044, b);
+				case 34044:
+					ProtoBuf.ProtoWriter.WriteInt32(34044, b);
 					break;
-				case (int)34045:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34045, b);
+				case 34045:
+					ProtoBuf.ProtoWriter.WriteInt32(34045, b);
 					break;
-				case (int)34046:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34046, b);
+				case 34046:
+					ProtoBuf.ProtoWriter.WriteInt32(34046, b);
 					break;
-				case (int)34047:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34047, b);
+				case 34047:
+					ProtoBuf.ProtoWriter.WriteInt32(34047, b);
 					break;
-				case (int)34048:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34048, b);
+				case 34048:
+					ProtoBuf.ProtoWriter.WriteInt32(34048, b);
 					break;
-				case (int)34049:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34049, b);
+				case 34049:
+					ProtoBuf.ProtoWriter.WriteInt32(34049, b);
 					break;
-				case (int)34050:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34050, b);
+				case 34050:
+					ProtoBuf.ProtoWriter.WriteInt32(34050, b);
 					break;
-				case (int)34051:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34051, b);
+				case 34051:
+					ProtoBuf.ProtoWriter.WriteInt32(34051, b);
 					break;
-				case (int)34052:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34052, b);
+				case 34052:
+					ProtoBuf.ProtoWriter.WriteInt32(34052, b);
 					break;
-				case (int)34053:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34053, b);
+				case 34053:
+					ProtoBuf.ProtoWriter.WriteInt32(34053, b);
 					break;
-				case (int)34054:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34054, b);
+				case 34054:
+					ProtoBuf.ProtoWriter.WriteInt32(34054, b);
 					break;
-				case (int)34055:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34055, b);
+				case 34055:
+					ProtoBuf.ProtoWriter.WriteInt32(34055, b);
 					break;
-				case (int)34056:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34056, b);
+				case 34056:
+					ProtoBuf.ProtoWriter.WriteInt32(34056, b);
 					break;
-				case (int)34057:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34057, b);
+				case 34057:
+					ProtoBuf.ProtoWriter.WriteInt32(34057, b);
 					break;
-				case (int)34058:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34058, b);
+				case 34058:
+					ProtoBuf.ProtoWriter.WriteInt32(34058, b);
 					break;
-				case (int)34059:
-					ProtoBuf.ProtoWriter.WriteInt32((int)34059, b);
+				case 34059:
+					ProtoBuf.ProtoWriter.WriteInt32(34059, b);
 					break;
-				case (int)35001:
-					ProtoBuf.ProtoWriter.WriteInt32((int)35001, b);
+				case 35001:
+					ProtoBuf.ProtoWriter.WriteInt32(35001, b);
 					break;
-				case (int)35002:
-					ProtoBuf.ProtoWriter.WriteInt32((int)35002, b);
+				case 35002:
+					ProtoBuf.ProtoWriter.WriteInt32(35002, b);
 					break;
-				case (int)35003:
-					ProtoBuf.ProtoWriter.WriteInt32((int)35003, b);
+				case 35003:
+					ProtoBuf.ProtoWriter.WriteInt32(35003, b);
 					break;
-				case (int)35004:
-					ProtoBuf.ProtoWriter.WriteInt32((int)35004, b);
+				case 35004:
+					ProtoBuf.ProtoWriter.WriteInt32(35004, b);
 					break;
-				case (int)35008:
-					ProtoBuf.ProtoWriter.WriteInt32((int)35008, b);
+				case 35008:
+					ProtoBuf.ProtoWriter.WriteInt32(35008, b);
 					break;
-				case (int)35009:
-					ProtoBuf.ProtoWriter.WriteInt32((int)35009, b);
+				case 35009:
+					ProtoBuf.ProtoWriter.WriteInt32(35009, b);
 					break;
-				case (int)350010:
-					ProtoBuf.ProtoWriter.WriteInt32((int)350010, b);
+				case 350010:
+					ProtoBuf.ProtoWriter.WriteInt32(350010, b);
 					break;
-				case (int)350011:
-					ProtoBuf.ProtoWriter.WriteInt32((int)350011, b);
+				case 350011:
+					ProtoBuf.ProtoWriter.WriteInt32(350011, b);
 					break;
-				case (int)350012:
-					ProtoBuf.ProtoWriter.WriteInt32((int)350012, b);
+				case 350012:
+					ProtoBuf.ProtoWriter.WriteInt32(350012, b);
 					break;
-				case (int)36001:
-					ProtoBuf.ProtoWriter.WriteInt32((int)36001, b);
+				case 36001:
+					ProtoBuf.ProtoWriter.WriteInt32(36001, b);
 					break;
-				case (int)36002:
-					ProtoBuf.ProtoWriter.WriteInt32((int)36002, b);
+				case 36002:
+					ProtoBuf.ProtoWriter.WriteInt32(36002, b);
 					break;
-				case (int)36003:
-					ProtoBuf.ProtoWriter.WriteInt32((int)36003, b);
+				case 36003:
+					ProtoBuf.ProtoWriter.WriteInt32(36003, b);
 					break;
-				case (int)36004:
-					ProtoBuf.ProtoWriter.WriteInt32((int)36004, b);
+				case 36004:
+					ProtoBuf.ProtoWriter.WriteInt32(36004, b);
 					break;
-				case (int)36005:
-					ProtoBuf.ProtoWriter.WriteInt32((int)36005, b);
+				case 36005:
+					ProtoBuf.ProtoWriter.WriteInt32(36005, b);
 					break;
-				case (int)36006:
-					ProtoBuf.ProtoWriter.WriteInt32((int)36006, b);
+				case 36006:
+					ProtoBuf.ProtoWriter.WriteInt32(36006, b);
 					break;
-				case (int)36007:
-					ProtoBuf.ProtoWriter.WriteInt32((int)36007, b);
+				case 36007:
+					ProtoBuf.ProtoWriter.WriteInt32(36007, b);
 					break;
-				case (int)36008:
-					ProtoBuf.ProtoWriter.WriteInt32((int)36008, b);
+				case 36008:
+					ProtoBuf.ProtoWriter.WriteInt32(36008, b);
 					break;
-				case (int)36009:
-					ProtoBuf.ProtoWriter.WriteInt32((int)36009, b);
+				case 36009:
+					ProtoBuf.ProtoWriter.WriteInt32(36009, b);
 					break;
-				case (int)36010:
-					ProtoBuf.ProtoWriter.WriteInt32((int)36010, b);
+				case 36010:
+					ProtoBuf.ProtoWriter.WriteInt32(36010, b);
 					break;
-				case (int)36011:
-					ProtoBuf.ProtoWriter.WriteInt32((int)36011, b);
+				case 36011:
+					ProtoBuf.ProtoWriter.WriteInt32(36011, b);
 					break;
-				case (int)36012:
-					ProtoBuf.ProtoWriter.WriteInt32((int)36012, b);
+				case 36012:
+					ProtoBuf.ProtoWriter.WriteInt32(36012, b);
 					break;
-				case (int)36013:
-					ProtoBuf.ProtoWriter.WriteInt32((int)36013, b);
+				case 36013:
+					ProtoBuf.ProtoWriter.WriteInt32(36013, b);
 					break;
-				case (int)36014:
-					ProtoBuf.ProtoWriter.WriteInt32((int)36014, b);
+				case 36014:
+					ProtoBuf.ProtoWriter.WriteInt32(36014, b);
 					break;
-				case (int)40001:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40001, b);
+				case 40001:
+					ProtoBuf.ProtoWriter.WriteInt32(40001, b);
 					break;
-				case (int)40002:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40002, b);
+				case 40002:
+					ProtoBuf.ProtoWriter.WriteInt32(40002, b);
 					break;
-				case (int)40003:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40003, b);
+				case 40003:
+					ProtoBuf.ProtoWriter.WriteInt32(40003, b);
 					break;
-				case (int)40004:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40004, b);
+				case 40004:
+					ProtoBuf.ProtoWriter.WriteInt32(40004, b);
 					break;
-				case (int)40005:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40005, b);
+				case 40005:
+					ProtoBuf.ProtoWriter.WriteInt32(40005, b);
 					break;
-				case (int)40006:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40006, b);
+				case 40006:
+					ProtoBuf.ProtoWriter.WriteInt32(40006, b);
 					break;
-				case (int)40007:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40007, b);
+				case 40007:
+					ProtoBuf.ProtoWriter.WriteInt32(40007, b);
 					break;
-				case (int)40008:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40008, b);
+				case 40008:
+					ProtoBuf.ProtoWriter.WriteInt32(40008, b);
 					break;
-				case (int)40009:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40009, b);
+				case 40009:
+					ProtoBuf.ProtoWriter.WriteInt32(40009, b);
 					break;
-				case (int)40010:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40010, b);
+				case 40010:
+					ProtoBuf.ProtoWriter.WriteInt32(40010, b);
 					break;
-				case (int)40011:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40011, b);
+				case 40011:
+					ProtoBuf.ProtoWriter.WriteInt32(40011, b);
 					break;
-				case (int)40012:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40012, b);
+				case 40012:
+					ProtoBuf.ProtoWriter.WriteInt32(40012, b);
 					break;
-				case (int)40013:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40013, b);
+				case 40013:
+					ProtoBuf.ProtoWriter.WriteInt32(40013, b);
 					break;
-				case (int)40014:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40014, b);
+				case 40014:
+					ProtoBuf.ProtoWriter.WriteInt32(40014, b);
 					break;
-				case (int)40015:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40015, b);
+				case 40015:
+					ProtoBuf.ProtoWriter.WriteInt32(40015, b);
 					break;
-				case (int)40016:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40016, b);
+				case 40016:
+					ProtoBuf.ProtoWriter.WriteInt32(40016, b);
 					break;
-				case (int)40017:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40017, b);
+				case 40017:
+					ProtoBuf.ProtoWriter.WriteInt32(40017, b);
 					break;
-				case (int)40018:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40018, b);
+				case 40018:
+					ProtoBuf.ProtoWriter.WriteInt32(40018, b);
 					break;
-				case (int)40019:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40019, b);
+				case 40019:
+					ProtoBuf.ProtoWriter.WriteInt32(40019, b);
 					break;
-				case (int)40020:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40020, b);
+				case 40020:
+					ProtoBuf.ProtoWriter.WriteInt32(40020, b);
 					break;
-				case (int)40021:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40021, b);
+				case 40021:
+					ProtoBuf.ProtoWriter.WriteInt32(40021, b);
 					break;
-				case (int)40022:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40022, b);
+				case 40022:
+					ProtoBuf.ProtoWriter.WriteInt32(40022, b);
 					break;
-				case (int)40023:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40023, b);
+				case 40023:
+					ProtoBuf.ProtoWriter.WriteInt32(40023, b);
 					break;
-				case (int)40024:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40024, b);
+				case 40024:
+					ProtoBuf.ProtoWriter.WriteInt32(40024, b);
 					break;
-				case (int)40025:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40025, b);
+				case 40025:
+					ProtoBuf.ProtoWriter.WriteInt32(40025, b);
 					break;
-				case (int)40026:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40026, b);
+				case 40026:
+					ProtoBuf.ProtoWriter.WriteInt32(40026, b);
 					break;
-				case (int)40027:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40027, b);
+				case 40027:
+					ProtoBuf.ProtoWriter.WriteInt32(40027, b);
 					break;
-				case (int)40028:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40028, b);
+				case 40028:
+					ProtoBuf.ProtoWriter.WriteInt32(40028, b);
 					break;
-				case (int)40029:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40029, b);
+				case 40029:
+					ProtoBuf.ProtoWriter.WriteInt32(40029, b);
 					break;
-				case (int)40030:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40030, b);
+				case 40030:
+					ProtoBuf.ProtoWriter.WriteInt32(40030, b);
 					break;
-				case (int)40031:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40031, b);
+				case 40031:
+					ProtoBuf.ProtoWriter.WriteInt32(40031, b);
 					break;
-				case (int)40032:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40032, b);
+				case 40032:
+					ProtoBuf.ProtoWriter.WriteInt32(40032, b);
 					break;
-				case (int)40033:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40033, b);
+				case 40033:
+					ProtoBuf.ProtoWriter.WriteInt32(40033, b);
 					break;
-				case (int)40034:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40034, b);
+				case 40034:
+					ProtoBuf.ProtoWriter.WriteInt32(40034, b);
 					break;
-				case (int)40035:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40035, b);
+				case 40035:
+					ProtoBuf.ProtoWriter.WriteInt32(40035, b);
 					break;
-				case (int)40036:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40036, b);
+				case 40036:
+					ProtoBuf.ProtoWriter.WriteInt32(40036, b);
 					break;
-				case (int)40037:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40037, b);
+				case 40037:
+					ProtoBuf.ProtoWriter.WriteInt32(40037, b);
 					break;
-				case (int)40038:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40038, b);
+				case 40038:
+					ProtoBuf.ProtoWriter.WriteInt32(40038, b);
 					break;
-				case (int)40039:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40039, b);
+				case 40039:
+					ProtoBuf.ProtoWriter.WriteInt32(40039, b);
 					break;
-				case (int)40040:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40040, b);
+				case 40040:
+					ProtoBuf.ProtoWriter.WriteInt32(40040, b);
 					break;
-				case (int)40041:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40041, b);
+				case 40041:
+					ProtoBuf.ProtoWriter.WriteInt32(40041, b);
 					break;
-				case (int)40042:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40042, b);
+				case 40042:
+					ProtoBuf.ProtoWriter.WriteInt32(40042, b);
 					break;
-				case (int)40043:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40043, b);
+				case 40043:
+					ProtoBuf.ProtoWriter.WriteInt32(40043, b);
 					break;
-				case (int)40044:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40044, b);
+				case 40044:
+					ProtoBuf.ProtoWriter.WriteInt32(40044, b);
 					break;
-				case (int)40045:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40045, b);
+				case 40045:
+					ProtoBuf.ProtoWriter.WriteInt32(40045, b);
 					break;
-				case (int)40046:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40046, b);
+				case 40046:
+					ProtoBuf.ProtoWriter.WriteInt32(40046, b);
 					break;
-				case (int)40047:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40047, b);
+				case 40047:
+					ProtoBuf.ProtoWriter.WriteInt32(40047, b);
 					break;
-				case (int)40048:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40048, b);
+				case 40048:
+					ProtoBuf.ProtoWriter.WriteInt32(40048, b);
 					break;
-				case (int)40049:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40049, b);
+				case 40049:
+					ProtoBuf.ProtoWriter.WriteInt32(40049, b);
 					break;
-				case (int)40050:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40050, b);
+				case 40050:
+					ProtoBuf.ProtoWriter.WriteInt32(40050, b);
 					break;
-				case (int)40051:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40051, b);
+				case 40051:
+					ProtoBuf.ProtoWriter.WriteInt32(40051, b);
 					break;
-				case (int)40052:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40052, b);
+				case 40052:
+					ProtoBuf.ProtoWriter.WriteInt32(40052, b);
 					break;
-				case (int)40053:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40053, b);
+				case 40053:
+					ProtoBuf.ProtoWriter.WriteInt32(40053, b);
 					break;
-				case (int)40054:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40054, b);
+				case 40054:
+					ProtoBuf.ProtoWriter.WriteInt32(40054, b);
 					break;
-				case (int)40055:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40055, b);
+				case 40055:
+					ProtoBuf.ProtoWriter.WriteInt32(40055, b);
 					break;
-				case (int)40056:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40056, b);
+				case 40056:
+					ProtoBuf.ProtoWriter.WriteInt32(40056, b);
 					break;
-				case (int)40057:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40057, b);
+				case 40057:
+					ProtoBuf.ProtoWriter.WriteInt32(40057, b);
 					break;
-				case (int)40058:
-					ProtoBuf.ProtoWriter.WriteInt32((int)40058, b);
+				case 40058:
+					ProtoBuf.ProtoWriter.WriteInt32(40058, b);
 					break;
 				// Any value that is not listed, including an int cast to the enum that has no
 				// named member, is reported through ThrowEnumException with the original enum

@@ -33,16 +33,16 @@ namespace Utils {
         /// still addressable.
         /// </summary>
         public bool CheckBit(int bitIndex) {
-            return (__bitArray[bitIndex >> (5)] & ((int)1 << (bitIndex & 0x1F))) != 0;
+            return (__bitArray[bitIndex >> (5)] & (1 << (bitIndex & 0x1F))) != 0;
         }
 
         public void SetBit(int bitIndex, bool enable) {
             int index = (bitIndex >> (5));
             int val = __bitArray[index];
             if(enable)
-                val |= ((int)1 << (bitIndex & 0x1F));
+                val |= (1 << (bitIndex & 0x1F));
             else
-                val &= ~((int)1 << (bitIndex & 0x1F));
+                val &= ~(1 << (bitIndex & 0x1F));
             __bitArray[index] = val;
         }
 

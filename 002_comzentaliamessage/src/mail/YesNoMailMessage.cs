@@ -19,7 +19,7 @@ namespace com.zentalia.message.mail{
 		private ProtobufMessageCommand _cmd = ProtobufMessageCommand.YesNoMailRequest;
 		private string _mailId = "";
 		private bool _isYes = false;
-		private int _reason = (int)0;
+		private int _reason = 0;
 		/// <summary>
 		/// DefaultValue matches the field initializer; protobuf-net skips writing a member that
 		/// equals its DefaultValue, so a receiver that leaves the field unset still reads the same
@@ -47,7 +47,7 @@ namespace com.zentalia.message.mail{
 			set { _isYes = value; }
 		}
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"reason", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		public int reason
 		{
 			get { return _reason; }

@@ -116,18 +116,18 @@ namespace com.zentalia.message.mall{
 	{
 		
 		private string _goodsId = "";
-		private int _buyCount = (int)0;
+		private int _buyCount = 0;
 		/// <summary>
 		/// endTime and adCDTime are plain 32-bit ints; their units and reference point are not set
 		/// in this file.
 		/// </summary>
-		private int _endTime = (int)0;
-		private int _adCount = (int)0;
+		private int _endTime = 0;
+		private int _adCount = 0;
 		/// <summary>
 		/// Same field numbers 2, 4 and 5 as buyCount, adCount and adCDTime in
 		/// ShopActivityADGoodsResponse, so that reply can refresh one entry field for field.
 		/// </summary>
-		private int _adCDTime = (int)0;
+		private int _adCDTime = 0;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"goodsId", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[DefaultValue("")]
 		public string goodsId
@@ -136,20 +136,20 @@ namespace com.zentalia.message.mall{
 			set { _goodsId = value; }
 		}
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"buyCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		public int buyCount
 		{
 			get { return _buyCount; }
 			set { _buyCount = value; }
 		}
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int endTime
 		{
 			get { return _endTime; }
 			set { _endTime = value; }
 		}
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"adCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int adCount
 		{
@@ -157,7 +157,7 @@ namespace com.zentalia.message.mall{
 			set { _adCount = value; }
 		}
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"adCDTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		public int adCDTime
 		{
 			get { return _adCDTime; }
@@ -175,14 +175,14 @@ namespace com.zentalia.message.mall{
 	public class ShopRefreshMessage : ProtoBuf.IExtensible
 	{
 		
-		private int _refreshTime = (int)0;
+		private int _refreshTime = 0;
 		private readonly List<ShopRefreshMsgInfo> _goodsInfos = new List<ShopRefreshMsgInfo>();
 		/// <summary>
 		/// Field numbers 3 and 10 leave gaps; new members must not reuse a number the peer may
 		/// still send with another meaning.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"refreshTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		public int refreshTime
 		{
 			get { return _refreshTime; }
@@ -214,16 +214,16 @@ namespace com.zentalia.message.mall{
 		/// </summary>
 		private string _price = "";
 		private string _rewardIcon = "";
-		private int _buyCount = (int)0;
+		private int _buyCount = 0;
 		/// <summary>
 		/// buyCount and maxCount arrive together, so remaining purchases can be worked out on the
 		/// client, e.g. maxCount 5 and buyCount 2 leave 3.
 		/// </summary>
-		private int _maxCount = (int)0;
+		private int _maxCount = 0;
 		/// <summary>
 		/// sale is an int whose scale is not defined in this file.
 		/// </summary>
-		private int _sale = (int)0;
+		private int _sale = 0;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"goodsId", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[DefaultValue("")]
 		public string goodsId
@@ -253,20 +253,20 @@ namespace com.zentalia.message.mall{
 			set { _rewardIcon = value; }
 		}
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"buyCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		public int buyCount
 		{
 			get { return _buyCount; }
 			set { _buyCount = value; }
 		}
 		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"maxCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		public int maxCount
 		{
 			get { return _maxCount; }
 			set { _maxCount = value; }
 		}
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"sale", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int sale
 		{
@@ -365,7 +365,7 @@ namespace com.zentalia.message.mall{
 		
 		private ProtobufMessageCommand _cmd = ProtobufMessageCommand.ShopActivityBuyGoodsResponse;
 		private ErrorCode _state = ErrorCode.SUCCESS;
-		private int _buyCount = (int)0;
+		private int _buyCount = 0;
 		[DefaultValue(ProtobufMessageCommand.ShopActivityBuyGoodsResponse)]
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public ProtobufMessageCommand cmd
@@ -380,7 +380,7 @@ namespace com.zentalia.message.mall{
 			get { return _state; }
 			set { _state = value; }
 		}
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"buyCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int buyCount
 		{
@@ -430,9 +430,9 @@ namespace com.zentalia.message.mall{
 		
 		private ProtobufMessageCommand _cmd = ProtobufMessageCommand.ShopActivityADGoodsResponse;
 		private ErrorCode _state = ErrorCode.SUCCESS;
-		private int _buyCount = (int)0;
-		private int _adCount = (int)0;
-		private int _adCDTime = (int)0;
+		private int _buyCount = 0;
+		private int _adCount = 0;
+		private int _adCDTime = 0;
 		[DefaultValue(ProtobufMessageCommand.ShopActivityADGoodsResponse)]
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public ProtobufMessageCommand cmd
@@ -448,13 +448,13 @@ namespace com.zentalia.message.mall{
 			set { _state = value; }
 		}
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"buyCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		public int buyCount
 		{
 			get { return _buyCount; }
 			set { _buyCount = value; }
 		}
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"adCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int adCount
 		{
@@ -462,7 +462,7 @@ namespace com.zentalia.message.mall{
 			set { _adCount = value; }
 		}
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"adCDTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		public int adCDTime
 		{
 			get { return _adCDTime; }
@@ -486,7 +486,7 @@ namespace com.zentalia.message.mall{
 		/// buyNum starts at 1 and its DefaultValue is 1, so a one-item purchase sends no buyNum
 		/// field; both must change together or a peer reads a missing field as the wrong amount.
 		/// </summary>
-		private int _buyNum = (int)1;
+		private int _buyNum = 1;
 		[DefaultValue(ProtobufMessageCommand.ShopRefreshBuyGoodsRequest)]
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public ProtobufMessageCommand cmd
@@ -502,7 +502,7 @@ namespace com.zentalia.message.mall{
 			set { _goodsId = value; }
 		}
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"buyNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[DefaultValue((int)1)]
+		[DefaultValue(1)]
 		public int buyNum
 		{
 			get { return _buyNum; }
@@ -522,7 +522,7 @@ namespace com.zentalia.message.mall{
 		
 		private ProtobufMessageCommand _cmd = ProtobufMessageCommand.ShopRefreshBuyGoodsResponse;
 		private ErrorCode _state = ErrorCode.SUCCESS;
-		private int _buyCount = (int)0;
+		private int _buyCount = 0;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(ProtobufMessageCommand.ShopRefreshBuyGoodsResponse)]
 		public ProtobufMessageCommand cmd
@@ -538,7 +538,7 @@ namespace com.zentalia.message.mall{
 			set { _state = value; }
 		}
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"buyCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[DefaultValue((int)0)]
+		[DefaultValue(0)]
 		public int buyCount
 		{
 			get { return _buyCount; }
@@ -559,7 +559,7 @@ namespace com.zentalia.message.mall{
 		
 		private ProtobufMessageCommand _cmd = ProtobufMessageCommand.ShopResourceBuyGoodsRequest;
 		private string _goodsId = "";
-		private int _buyNum = (int)1;
+		private int _buyNum = 1;
 		[DefaultValue(ProtobufMessageCommand.ShopResourceBuyGoodsRequest)]
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public ProtobufMessageCommand cmd
@@ -574,7 +574,7 @@ namespace com.zentalia.message.mall{
 			get { return _goodsId; }
 			set { _goodsId = value; }
 		}
-		[DefaultValue((int)1)]
+		[DefaultValue(1)]
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"buyNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int buyNum
 		{

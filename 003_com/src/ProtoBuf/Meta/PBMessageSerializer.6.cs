@@ -70,953 +70,953 @@ using ProtoBuf; using ProtoBuf.Meta;
                     
                     // The 2000s block covers player build info. The request and response codes sit
                     // next to each other.
-                    case (int) 2003:
+                    case 2003:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_PLAYER_BUILD_INFO_REQUEST;
                         break;
-                    case (int) 2004:
+                    case 2004:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_PLAYER_BUILD_INFO_RESPONSE;
                         break;
                     // The 20000s block covers login, roles and system time. 21111 and 22222 are
                     // not adjacent, so ranges cannot be inferred from neighbours.
-                    case (int) 20001:
+                    case 20001:
                         cmd = com.zentalia.message.ProtobufMessageCommand.LOCAL_LOGIN_REQUEST;
                         break;
-                    case (int) 20002:
+                    case 20002:
                         cmd = com.zentalia.message.ProtobufMessageCommand.LOCAL_LOGIN_RESPONSE;
                         break;
-                    case (int) 21001:
+                    case 21001:
                         cmd = com.zentalia.message.ProtobufMessageCommand.LoginGameRequest;
                         break;
-                    case (int) 21002:
+                    case 21002:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CREATE_ROLE_RESPONSE;
                         break;
-                    case (int) 21003:
+                    case 21003:
                         cmd = com.zentalia.message.ProtobufMessageCommand.ENTER_GAME_GET_ROLE_LIST_REQUEST;
                         break;
-                    case (int) 21004:
+                    case 21004:
                         cmd = com.zentalia.message.ProtobufMessageCommand.ENTER_GAME_GET_ROLE_LIST_RESPONSE;
                         break;
-                    case (int) 21111:
+                    case 21111:
                         cmd = com.zentalia.message.ProtobufMessageCommand.SYSTEM_TIME_REQUEST;
                         break;
-                    case (int) 22222:
+                    case 22222:
                         cmd = com.zentalia.message.ProtobufMessageCommand.SYSTEM_TIME_RESPONSE;
                         break;
                     // The 30000s block covers equipment, laboratory and worktable commands. The
                     // numbers are not strictly request-odd and response-even (for example 30072
                     // and 30073 below), so each label has to be read on its own.
-                    case (int) 30001:
+                    case 30001:
                         cmd = com.zentalia.message.ProtobufMessageCommand.EQUIPMENT_WAREHOUSE_LIST_REQUEST;
                         break;
-                    case (int) 30002:
+                    case 30002:
                         cmd = com.zentalia.message.ProtobufMessageCommand.EQUIPMENT_WAREHOUSE_LIST_RESPONSE;
                         break;
-                    case (int) 30003:
+                    case 30003:
                         cmd = com.zentalia.message.ProtobufMessageCommand.LABORATORY_ITEM_LIST_REQUEST;
                         break;
-                    case (int) 30004:
+                    case 30004:
                         cmd = com.zentalia.message.ProtobufMessageCommand.LABORATORY_ITEM_LIST_RESPONSE;
                         break;
-                    case (int) 30005:
+                    case 30005:
                         cmd = com.zentalia.message.ProtobufMessageCommand.LABORATORY_ITEM_RUN_REQUEST;
                         break;
-                    case (int) 30006:
+                    case 30006:
                         cmd = com.zentalia.message.ProtobufMessageCommand.LABORATORY_ITEM_RUN_RESPONSE;
                         break;
-                    case (int) 30007:
+                    case 30007:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_LABORATORY_REWARD_REQUEST;
                         break;
-                    case (int) 30008:
+                    case 30008:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_LABORATORY_REWARD_RESPONSE;
                         break;
-                    case (int) 30009:
+                    case 30009:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_ALL_LABORATORY_REWARD_REQUEST;
                         break;
-                    case (int) 30010:
+                    case 30010:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_ALL_LABORATORY_REWARD_RESPONSE;
                         break;
-                    case (int) 30011:
+                    case 30011:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CHEAT_EXECUTE_LABORATORY_REQUEST;
                         break;
-                    case (int) 30012:
+                    case 30012:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CHEAT_EXECUTE_LABORATORY_RESPONSE;
                         break;
-                    case (int) 30013:
+                    case 30013:
                         cmd = com.zentalia.message.ProtobufMessageCommand.LABORATORY_PANEL_UPDATE_REQUEST;
                         break;
-                    case (int) 30014:
+                    case 30014:
                         cmd = com.zentalia.message.ProtobufMessageCommand.LABORATORY_PANEL_UPDATE_RESPONSE;
                         break;
-                    case (int) 30015:
+                    case 30015:
                         cmd = com.zentalia.message.ProtobufMessageCommand.WORKTABLE_OPERATION_REQUEST;
                         break;
-                    case (int) 30016:
+                    case 30016:
                         cmd = com.zentalia.message.ProtobufMessageCommand.WORKTABLE_OPERATION_RESPONSE;
                         break;
-                    case (int) 30017:
+                    case 30017:
                         cmd = com.zentalia.message.ProtobufMessageCommand.WORKTABLE_STATUS_UPDATE_REQUEST;
                         break;
-                    case (int) 30018:
+                    case 30018:
                         cmd = com.zentalia.message.ProtobufMessageCommand.WORKTABLE_STATUS_UPDATE_RESPONSE;
                         break;
-                    case (int) 30019:
+                    case 30019:
                         cmd = com.zentalia.message.ProtobufMessageCommand.ENHANCE_MATERIAL_ITEM_OPERATION_REQUEST;
                         break;
-                    case (int) 30020:
+                    case 30020:
                         cmd = com.zentalia.message.ProtobufMessageCommand.ENHANCE_MATERIAL_ITEM_OPERATION_RESPONSE;
                         break;
-                    case (int) 30021:
+                    case 30021:
                         cmd = com.zentalia.message.ProtobufMessageCommand.ENHANCE_EQUIPMENT_OPERATION_REQUEST;
                         break;
-                    case (int) 30022:
+                    case 30022:
                         cmd = com.zentalia.message.ProtobufMessageCommand.ENHANCE_EQUIPMENT_OPERATION_RESPONSE;
                         break;
-                    case (int) 30023:
+                    case 30023:
                         cmd = com.zentalia.message.ProtobufMessageCommand.SPLIT_EQUIPMENT_OPERATION_REQUEST;
                         break;
-                    case (int) 30024:
+                    case 30024:
                         cmd = com.zentalia.message.ProtobufMessageCommand.SPLIT_EQUIPMENT_OPERATION_RESPONSE;
                         break;
-                    case (int) 30025:
+                    case 30025:
                         cmd = com.zentalia.message.ProtobufMessageCommand.RECAST_EQUIPMENT_OPERATION_REQUEST;
                         break;
-                    case (int) 30026:
+                    case 30026:
                         cmd = com.zentalia.message.ProtobufMessageCommand.RECAST_EQUIPMENT_OPERATION_RESPONSE;
                         break;
-                    case (int) 30027:
+                    case 30027:
                         cmd = com.zentalia.message.ProtobufMessageCommand.MODIFY_EQUIPMENT_EFFECT_READY_REQUEST;
                         break;
-                    case (int) 30028:
+                    case 30028:
                         cmd = com.zentalia.message.ProtobufMessageCommand.MODIFY_EQUIPMENT_EFFECT_READY_RESPONSE;
                         break;
-                    case (int) 30029:
+                    case 30029:
                         cmd = com.zentalia.message.ProtobufMessageCommand.REMOVE_EQUIPMENT_EFFECT_READY_REQUEST;
                         break;
-                    case (int) 30030:
+                    case 30030:
                         cmd = com.zentalia.message.ProtobufMessageCommand.REMOVE_EQUIPMENT_EFFECT_READY_RESPONSE;
                         break;
-                    case (int) 30031:
+                    case 30031:
                         cmd = com.zentalia.message.ProtobufMessageCommand.MODIFY_EQUIPMENT_EFFECT_REQUEST;
                         break;
-                    case (int) 30032:
+                    case 30032:
                         cmd = com.zentalia.message.ProtobufMessageCommand.MODIFY_EQUIPMENT_EFFECT_RESPONSE;
                         break;
-                    case (int) 30033:
+                    case 30033:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CANCEL_SOLD_EQUIPMENT_REQUEST;
                         break;
-                    case (int) 30034:
+                    case 30034:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CANCEL_SOLD_EQUIPMENT_RESPONSE;
                         break;
-                    case (int) 30035:
+                    case 30035:
                         cmd = com.zentalia.message.ProtobufMessageCommand.DELETE_SOLD_PANEL_EQUIPMENT_REQUEST;
                         break;
-                    case (int) 30036:
+                    case 30036:
                         cmd = com.zentalia.message.ProtobufMessageCommand.DELETE_SOLD_PANEL_EQUIPMENT_RESPONSE;
                         break;
-                    case (int) 30037:
+                    case 30037:
                         cmd = com.zentalia.message.ProtobufMessageCommand.WORKTABLE_OPERATION_LEFT_REQUEST;
                         break;
-                    case (int) 30038:
+                    case 30038:
                         cmd = com.zentalia.message.ProtobufMessageCommand.WORKTABLE_OPERATION_LEFT_RESPONSE;
                         break;
-                    case (int) 30039:
+                    case 30039:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CHECK_EQUIPMENT_STATUS_REQUEST;
                         break;
-                    case (int) 30040:
+                    case 30040:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CHECK_EQUIPMENT_STATUS_RESPONSE;
                         break;
-                    case (int) 30041:
+                    case 30041:
                         cmd = com.zentalia.message.ProtobufMessageCommand.SELL_EQUIPMENT_REQUEST;
                         break;
-                    case (int) 30042:
+                    case 30042:
                         cmd = com.zentalia.message.ProtobufMessageCommand.SELL_EQUIPMENT_RESPONSE;
                         break;
-                    case (int) 30043:
+                    case 30043:
                         cmd = com.zentalia.message.ProtobufMessageCommand.UPGRATE_LEVEL_EQUIPMENT_REQUEST;
                         break;
-                    case (int) 30044:
+                    case 30044:
                         cmd = com.zentalia.message.ProtobufMessageCommand.UPGRATE_LEVEL_EQUIPMENT_RESPONSE;
                         break;
-                    case (int) 30045:
+                    case 30045:
                         cmd = com.zentalia.message.ProtobufMessageCommand.EQUIPMENT_INFO_UPDATE_REQUEST;
                         break;
-                    case (int) 30046:
+                    case 30046:
                         cmd = com.zentalia.message.ProtobufMessageCommand.EQUIPMENT_INFO_UPDATE_RESPONSE;
                         break;
-                    case (int) 30047:
+                    case 30047:
                         cmd = com.zentalia.message.ProtobufMessageCommand.EQUIPMENT_CONFIRM_EXCHANGE_MATERIAL_ITEM_REQUEST;
                         break;
-                    case (int) 30048:
+                    case 30048:
                         cmd = com.zentalia.message.ProtobufMessageCommand.EQUIPMENT_CONFIRM_EXCHANGE_MATERIAL_ITEM_RESPONSE;
                         break;
-                    case (int) 30049:
+                    case 30049:
                         cmd = com.zentalia.message.ProtobufMessageCommand.LIST_EQUIPMENT_REQUEST;
                         break;
-                    case (int) 30050:
+                    case 30050:
                         cmd = com.zentalia.message.ProtobufMessageCommand.LIST_EQUIPMENT_RESPONSE;
                         break;
                     // The numbering jumps from 30050 to 30054, so 30051 to 30053 fall through to
                     // the default case and are rejected.
-                    case (int) 30054:
+                    case 30054:
                         cmd = com.zentalia.message.ProtobufMessageCommand.OPEN_EQUIPMENT_WAREHOUSE_LIST_REQUEST;
                         break;
-                    case (int) 30055:
+                    case 30055:
                         cmd = com.zentalia.message.ProtobufMessageCommand.OPEN_EQUIPMENT_WAREHOUSE_LIST_RESPONSE;
                         break;
-                    case (int) 30056:
+                    case 30056:
                         cmd = com.zentalia.message.ProtobufMessageCommand.FISH_EQUIPMENT_INFO_REQUEST;
                         break;
-                    case (int) 30057:
+                    case 30057:
                         cmd = com.zentalia.message.ProtobufMessageCommand.FISH_EQUIPMENT_INFO_RESPONSE;
                         break;
-                    case (int) 30058:
+                    case 30058:
                         cmd = com.zentalia.message.ProtobufMessageCommand.FISH_EQUIPMENT_COMPOSE_POSSIBLE_REQUEST;
                         break;
-                    case (int) 30059:
+                    case 30059:
                         cmd = com.zentalia.message.ProtobufMessageCommand.FISH_EQUIPMENT_COMPOSE_POSSIBLE_RESPONSE;
                         break;
-                    case (int) 30060:
+                    case 30060:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CHANGE_EQUIPMENT_POSITION_REQUEST;
                         break;
-                    case (int) 30061:
+                    case 30061:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CHANGE_EQUIPMENT_POSITION_RESPONSE;
                         break;
-                    case (int) 30062:
+                    case 30062:
                         cmd = com.zentalia.message.ProtobufMessageCommand.SELL_EQUIPMENT_PANEL_UPDATE_REQUEST;
                         break;
-                    case (int) 30063:
+                    case 30063:
                         cmd = com.zentalia.message.ProtobufMessageCommand.SELL_EQUIPMENT_PANEL_UPDATE_RESPONSE;
                         break;
-                    case (int) 30064:
+                    case 30064:
                         cmd = com.zentalia.message.ProtobufMessageCommand.UPDATE_ENHANCE_MATERIAL_REQUEST;
                         break;
-                    case (int) 30065:
+                    case 30065:
                         cmd = com.zentalia.message.ProtobufMessageCommand.UPDATE_ENHANCE_MATERIAL_RESPONSE;
                         break;
-                    case (int) 30066:
+                    case 30066:
                         cmd = com.zentalia.message.ProtobufMessageCommand.EQUIPMENT_INFO_OPERATION_RECEIVE_REQUEST;
                         break;
-                    case (int) 30067:
+                    case 30067:
                         cmd = com.zentalia.message.ProtobufMessageCommand.EQUIPMENT_INFO_OPERATION_RECEIVE_RESPONSE;
                         break;
-                    case (int) 30068:
+                    case 30068:
                         cmd = com.zentalia.message.ProtobufMessageCommand.UPDATE_ENHANCE_MATERIAL2_REQUEST;
                         break;
-                    case (int) 30069:
+                    case 30069:
                         cmd = com.zentalia.message.ProtobufMessageCommand.UPDATE_ENHANCE_MATERIAL2_RESPONSE;
                         break;
-                    case (int) 30070:
+                    case 30070:
                         cmd = com.zentalia.message.ProtobufMessageCommand.ENTER_LABORATORY_REQUEST;
                         break;
-                    case (int) 30071:
+                    case 30071:
                         cmd = com.zentalia.message.ProtobufMessageCommand.ENTER_LABORATORY_RESPONSE;
                         break;
                     // In this pair the response code comes before the request code, which is the
                     // reverse of most pairs around it.
-                    case (int) 30072:
+                    case 30072:
                         cmd = com.zentalia.message.ProtobufMessageCommand.ENTER_EQUIPMENT_RESPONSE;
                         break;
-                    case (int) 30073:
+                    case 30073:
                         cmd = com.zentalia.message.ProtobufMessageCommand.ENTER_EQUIPMENT_REQUEST;
                         break;
                     // The response-before-request order also applies to this pair.
-                    case (int) 30074:
+                    case 30074:
                         cmd = com.zentalia.message.ProtobufMessageCommand.ENTER_FIGHT_PANEL_RESPONSE;
                         break;
-                    case (int) 30075:
+                    case 30075:
                         cmd = com.zentalia.message.ProtobufMessageCommand.ENTER_FIGHT_PANEL_REQUEST;
                         break;
-                    case (int) 30076:
+                    case 30076:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CHEAT_ADD_EQUIPMENT_REQUEST;
                         break;
-                    case (int) 30077:
+                    case 30077:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CHEAT_ADD_EQUIPMENT_RESPONSE;
                         break;
-                    case (int) 30078:
+                    case 30078:
                         cmd = com.zentalia.message.ProtobufMessageCommand.USE_EQUIPMENT_RESET_CARD_REQUEST;
                         break;
-                    case (int) 30079:
+                    case 30079:
                         cmd = com.zentalia.message.ProtobufMessageCommand.USE_EQUIPMENT_RESET_CARD_RESPONSE;
                         break;
-                    case (int) 30080:
+                    case 30080:
                         cmd = com.zentalia.message.ProtobufMessageCommand.OPEN_EQUIPMENT_SELECTED_EFFECT_REQUEST;
                         break;
-                    case (int) 30081:
+                    case 30081:
                         cmd = com.zentalia.message.ProtobufMessageCommand.OPEN_EQUIPMENT_SELECTED_EFFECT_RESPONSE;
                         break;
-                    case (int) 30082:
+                    case 30082:
                         cmd = com.zentalia.message.ProtobufMessageCommand.OPEN_EQUIPMENT_OTHER_EFFECT_REQUEST;
                         break;
-                    case (int) 30083:
+                    case 30083:
                         cmd = com.zentalia.message.ProtobufMessageCommand.OPEN_EQUIPMENT_OTHER_EFFECT_RESPONSE;
                         break;
-                    case (int) 30084:
+                    case 30084:
                         cmd = com.zentalia.message.ProtobufMessageCommand.USE_EQUIPMENT_RESET_CARD_PANEL_UPDATE_REQUEST;
                         break;
-                    case (int) 30085:
+                    case 30085:
                         cmd = com.zentalia.message.ProtobufMessageCommand.USE_EQUIPMENT_RESET_CARD_PANEL_UPDATE_RESPONSE;
                         break;
-                    case (int) 30086:
+                    case 30086:
                         cmd = com.zentalia.message.ProtobufMessageCommand.LAB_QUICK_DETACH_EQUIPMENT_REQUEST;
                         break;
-                    case (int) 30087:
+                    case 30087:
                         cmd = com.zentalia.message.ProtobufMessageCommand.LAB_QUICK_DETACH_EQUIPMENT_RESPONSE;
                         break;
-                    case (int) 30088:
+                    case 30088:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLICK_PICKUP_CANCEL_SELECT_UPDATE_REQUEST;
                         break;
-                    case (int) 30089:
+                    case 30089:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLICK_PICKUP_CANCEL_SELECT_UPDATE_RESPONSE;
                         break;
                     // The numbering jumps from 30089 to 30099, so 30090 to 30098 are rejected by
                     // the default case.
-                    case (int) 30099:
+                    case 30099:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CHANGE_EQUIPMENT_WAREHOUSE_STATUS_REQUEST;
                         break;
-                    case (int) 30100:
+                    case 30100:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CHANGE_EQUIPMENT_WAREHOUSE_STATUS_RESPONSE;
                         break;
-                    case (int) 30101:
+                    case 30101:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CHANGE_EQUIPMENT_WAREHOUSE_BATCH_STATUS_REQUEST;
                         break;
-                    case (int) 30102:
+                    case 30102:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CHANGE_EQUIPMENT_WAREHOUSE_BATCH_STATUS_RESPONSE;
                         break;
-                    case (int) 30103:
+                    case 30103:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CREATE_PLAN_EQUIPMENT_REQUEST;
                         break;
-                    case (int) 30104:
+                    case 30104:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CREATE_PLAN_EQUIPMENT_RESPONSE;
                         break;
                     // The 31000s block covers clone and expedition commands.
-                    case (int) 31001:
+                    case 31001:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_LIST_REQUEST;
                         break;
-                    case (int) 31002:
+                    case 31002:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_LIST_RESPONSE;
                         break;
-                    case (int) 31003:
+                    case 31003:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_EXPEDITION_START_REQUEST;
                         break;
-                    case (int) 31004:
+                    case 31004:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_EXPEDITION_START_RESPONSE;
                         break;
-                    case (int) 31005:
+                    case 31005:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_REWARDED_REQUEST;
                         break;
-                    case (int) 31006:
+                    case 31006:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_REWARDED_RESPONSE;
                         break;
-                    case (int) 31007:
+                    case 31007:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_LIST_UPDATE_REQUEST;
                         break;
-                    case (int) 31008:
+                    case 31008:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_LIST_UPDATE_RESPONSE;
                         break;
-                    case (int) 31009:
+                    case 31009:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_EXPEDITION_GIVEUP_REQUEST;
                         break;
-                    case (int) 31010:
+                    case 31010:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_EXPEDITION_GIVEUP_RESPONSE;
                         break;
-                    case (int) 31011:
+                    case 31011:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_EXPEDITION_GIVE_ACK_REQUEST;
                         break;
-                    case (int) 31012:
+                    case 31012:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_EXPEDITION_GIVE_ACK_RESPONSE;
                         break;
-                    case (int) 31013:
+                    case 31013:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_EXPEDITION_DATA_LIST_REQUEST;
                         break;
-                    case (int) 31014:
+                    case 31014:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_EXPEDITION_DATA_LIST_RESPONSE;
                         break;
-                    case (int) 31015:
+                    case 31015:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_SEND_AWARD_REQUEST;
                         break;
-                    case (int) 31016:
+                    case 31016:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_SEND_AWARD_RESPONSE;
                         break;
-                    case (int) 31017:
+                    case 31017:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_OWNED_EXPEDITION_LIST_REQUEST;
                         break;
-                    case (int) 31018:
+                    case 31018:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_OWNED_EXPEDITION_LIST_RESPONSE;
                         break;
-                    case (int) 31019:
+                    case 31019:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_SCAN_EXPEDITION_COMPLETED_REQUEST;
                         break;
-                    case (int) 31020:
+                    case 31020:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_SCAN_EXPEDITION_COMPLETED_RESPONSE;
                         break;
-                    case (int) 31021:
+                    case 31021:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_SCAN_CLONE_REWARDED_REQUEST;
                         break;
-                    case (int) 31022:
+                    case 31022:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_SCAN_CLONE_REWARDED_RESPONSE;
                         break;
-                    case (int) 31023:
+                    case 31023:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_UPDATE_AWARD_RECEIVED_STATE_REQUEST;
                         break;
-                    case (int) 31024:
+                    case 31024:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_UPDATE_AWARD_RECEIVED_STATE_RESPONSE;
                         break;
-                    case (int) 31025:
+                    case 31025:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_WORLD_CLONE_EXPEDITION_LIST_REQUEST;
                         break;
-                    case (int) 31026:
+                    case 31026:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_WORLD_CLONE_EXPEDITION_LIST_RESPONSE;
                         break;
-                    case (int) 31027:
+                    case 31027:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_WORLD_CLONE_EXPEDITION_CLONE_INFO_REQUEST;
                         break;
-                    case (int) 31028:
+                    case 31028:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_WORLD_CLONE_EXPEDITION_CLONE_INFO_RESPONSE;
                         break;
-                    case (int) 31029:
+                    case 31029:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_AVAILABLE_CLONE_EXPEDITION_LIST_REQUEST;
                         break;
-                    case (int) 31030:
+                    case 31030:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_AVAILABLE_CLONE_EXPEDITION_LIST_RESPONSE;
                         break;
-                    case (int) 31031:
+                    case 31031:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_TAKE_OFF_REQUEST;
                         break;
-                    case (int) 31032:
+                    case 31032:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_TAKE_OFF_RESPONSE;
                         break;
-                    case (int) 31033:
+                    case 31033:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_REFRESH_LIST_REQUEST;
                         break;
-                    case (int) 31034:
+                    case 31034:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_REFRESH_LIST_RESPONSE;
                         break;
-                    case (int) 31035:
+                    case 31035:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_FILTER_LIST_REQUEST;
                         break;
-                    case (int) 31036:
+                    case 31036:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_FILTER_LIST_RESPONSE;
                         break;
-                    case (int) 31037:
+                    case 31037:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_AUTO_TAKE_OFF_STATUS_REQUEST;
                         break;
-                    case (int) 31038:
+                    case 31038:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_AUTO_TAKE_OFF_STATUS_RESPONSE;
                         break;
                     // The response precedes the request in this pair as well.
-                    case (int) 31039:
+                    case 31039:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_TEAM_ENTER_ROLE_SELECT_RESPONSE;
                         break;
-                    case (int) 31040:
+                    case 31040:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_TEAM_ENTER_ROLE_SELECT_REQUEST;
                         break;
-                    case (int) 31041:
+                    case 31041:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLOSE_CLON_TEAM_PANEL_REQUEST;
                         break;
-                    case (int) 31042:
+                    case 31042:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLOSE_CLON_TEAM_PANEL_RESPONSE;
                         break;
                     // This label is a six-digit literal, so the five-digit code 31043 is not
                     // matched and falls to the default case. The value on the wire must equal this
                     // literal exactly.
-                    case (int) 310043:
+                    case 310043:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_TEAM_INFO_UPDATE_RESPONSE;
                         break;
-                    case (int) 31044:
+                    case 31044:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_TEAM_INFO_UPDATE_REQUEST;
                         break;
-                    case (int) 31045:
+                    case 31045:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CLONE_FILTER_LIST_REQUEST_NEW;
                         break;
                     // The 32000s block covers discover commands.
-                    case (int) 32001:
+                    case 32001:
                         cmd = com.zentalia.message.ProtobufMessageCommand.DISCOVER_REQUEST;
                         break;
-                    case (int) 32002:
+                    case 32002:
                         cmd = com.zentalia.message.ProtobufMessageCommand.DISCOVER_RESPONSE;
                         break;
-                    case (int) 32003:
+                    case 32003:
                         cmd = com.zentalia.message.ProtobufMessageCommand.DISCOVER_START_REQUEST;
                         break;
-                    case (int) 32004:
+                    case 32004:
                         cmd = com.zentalia.message.ProtobufMessageCommand.DISCOVER_START_RESPONSE;
                         break;
-                    case (int) 32005:
+                    case 32005:
                         cmd = com.zentalia.message.ProtobufMessageCommand.DISCOVER_POINT_ENENT_EXECUTE_REQUEST;
                         break;
-                    case (int) 32006:
+                    case 32006:
                         cmd = com.zentalia.message.ProtobufMessageCommand.DISCOVER_POINT_ENENT_EXECUTE_RESPONSE;
                         break;
-                    case (int) 32007:
+                    case 32007:
                         cmd = com.zentalia.message.ProtobufMessageCommand.DISCOVER_STARTING_POINT_SCAN_REQUEST;
                         break;
-                    case (int) 32008:
+                    case 32008:
                         cmd = com.zentalia.message.ProtobufMessageCommand.DISCOVER_STARTING_POINT_SCAN_RESPONSE;
                         break;
-                    case (int) 32009:
+                    case 32009:
                         cmd = com.zentalia.message.ProtobufMessageCommand.DISCOVER_RECORD_POTENTIALS_INFO_REQUEST;
                         break;
-                    case (int) 32010:
+                    case 32010:
                         cmd = com.zentalia.message.ProtobufMessageCommand.DISCOVER_RECORD_POTENTIALS_INFO_RESPONSE;
                         break;
-                    case (int) 32011:
+                    case 32011:
                         cmd = com.zentalia.message.ProtobufMessageCommand.DISCOVER_MOVE_FIGHT_EVENT_COMPLETE_REQUEST;
                         break;
-                    case (int) 32012:
+                    case 32012:
                         cmd = com.zentalia.message.ProtobufMessageCommand.DISCOVER_MOVE_FIGHT_EVENT_COMPLETE_RESPONSE;
                         break;
-                    case (int) 32013:
+                    case 32013:
                         cmd = com.zentalia.message.ProtobufMessageCommand.DISCOVER_CLEAR_POTENTIALS_INFO_REQUEST;
                         break;
-                    case (int) 32014:
+                    case 32014:
                         cmd = com.zentalia.message.ProtobufMessageCommand.DISCOVER_CLEAR_POTENTIALS_INFO_RESPONSE;
                         break;
                     // The 33000s block covers storage and gate commands.
-                    case (int) 33001:
+                    case 33001:
                         cmd = com.zentalia.message.ProtobufMessageCommand.STORAGE_LIST_REQUEST;
                         break;
-                    case (int) 33002:
+                    case 33002:
                         cmd = com.zentalia.message.ProtobufMessageCommand.STORAGE_LIST_RESPONSE;
                         break;
-                    case (int) 33003:
+                    case 33003:
                         cmd = com.zentalia.message.ProtobufMessageCommand.STORAGE_ITEM_OPERATION_REQUEST;
                         break;
-                    case (int) 33004:
+                    case 33004:
                         cmd = com.zentalia.message.ProtobufMessageCommand.STORAGE_ITEM_OPERATION_RESPONSE;
                         break;
-                    case (int) 33005:
+                    case 33005:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CRATE_GATE_TYPE_REQUEST;
                         break;
-                    case (int) 33006:
+                    case 33006:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CRATE_GATE_TYPE_RESPONSE;
                         break;
                     // The 34000s block covers quest commands. Some members here are notifies
                     // rather than request and response pairs.
-                    case (int) 34001:
+                    case 34001:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_LIST_REQUEST;
                         break;
-                    case (int) 34002:
+                    case 34002:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_LIST_RESPONSE;
                         break;
-                    case (int) 34003:
+                    case 34003:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_SUBMIT_REQUEST;
                         break;
-                    case (int) 34004:
+                    case 34004:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_SUBMIT_RESPONSE;
                         break;
-                    case (int) 34005:
+                    case 34005:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_GIVEUP_REQUEST;
                         break;
-                    case (int) 34006:
+                    case 34006:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_GIVEUP_RESPONSE;
                         break;
-                    case (int) 34007:
+                    case 34007:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_QUERY_REQUEST;
                         break;
-                    case (int) 34008:
+                    case 34008:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_QUERY_RESPONSE;
                         break;
-                    case (int) 34009:
+                    case 34009:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_HOME_WRITE_REQUEST;
                         break;
-                    case (int) 34010:
+                    case 34010:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_HOME_WRITE_RESPONSE;
                         break;
-                    case (int) 34011:
+                    case 34011:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_SUBMIT_NOTIFY;
                         break;
-                    case (int) 34012:
+                    case 34012:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_ELITE_COUNT_REQUEST;
                         break;
-                    case (int) 34013:
+                    case 34013:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_ELITE_COUNT_RESPONSE;
                         break;
-                    case (int) 34014:
+                    case 34014:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_FORCEUPDATE_NOTIFY;
                         break;
-                    case (int) 34015:
+                    case 34015:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_BRANCH_LINE_INFO_REQUEST;
                         break;
-                    case (int) 34016:
+                    case 34016:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_BRANCH_LINE_INFO_RESPONSE;
                         break;
-                    case (int) 34017:
+                    case 34017:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_SWITCH_TARCK_REQUEST;
                         break;
-                    case (int) 34018:
+                    case 34018:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_SWITCH_TARCK_RESPONSE;
                         break;
-                    case (int) 34019:
+                    case 34019:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_BRANCH_LINE_COMMIT_REQUEST;
                         break;
-                    case (int) 34020:
+                    case 34020:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_BRANCH_LINE_COMMIT_RESPONSE;
                         break;
-                    case (int) 34021:
+                    case 34021:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_CREATE_NOTIFY;
                         break;
-                    case (int) 34022:
+                    case 34022:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_ELITE_CREATE_NOTIFY;
                         break;
-                    case (int) 34023:
+                    case 34023:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_FINISH_RESPONSE;
                         break;
-                    case (int) 34024:
+                    case 34024:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_TERMINATING_POINT_INFO_REQUEST;
                         break;
-                    case (int) 34025:
+                    case 34025:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_TERMINATING_POINT_INFO_RESPONSE;
                         break;
-                    case (int) 34026:
+                    case 34026:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_HIDDEN_QUEST_LIST_INFO_REQUEST;
                         break;
-                    case (int) 34027:
+                    case 34027:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_HIDDEN_QUEST_LIST_INFO_RESPONSE;
                         break;
-                    case (int) 34028:
+                    case 34028:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_SIMPLE_INFO_REQUEST;
                         break;
-                    case (int) 34029:
+                    case 34029:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_SIMPLE_INFO_RESPONSE;
                         break;
-                    case (int) 34030:
+                    case 34030:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_MAIN_FIRST_UNLOCK_NOTIFY;
                         break;
-                    case (int) 34031:
+                    case 34031:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_UPDATE_CHAPTER_BTN_STATUS_NOTIFY;
                         break;
-                    case (int) 34032:
+                    case 34032:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_GET_CHAPTERER_INTRODUCTION_REQUEST;
                         break;
-                    case (int) 34033:
+                    case 34033:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_GET_CHAPTERER_INTRODUCTION_RESPONSE;
                         break;
-                    case (int) 34034:
+                    case 34034:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_QUEST_TARGET_POINT_REQUEST;
                         break;
-                    case (int) 34035:
+                    case 34035:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_QUEST_TARGET_POINT_RESPONSE;
                         break;
-                    case (int) 34036:
+                    case 34036:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_POINT_TARGET_LIST_REQUEST;
                         break;
-                    case (int) 34037:
+                    case 34037:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_POINT_TARGET_LIST_RESPONSE;
                         break;
-                    case (int) 34038:
+                    case 34038:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_INITIAL_LINE_OF_CITY_REQUEST;
                         break;
-                    case (int) 34039:
+                    case 34039:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_INITIAL_LINE_OF_CITY_RESPONSE;
                         break;
                     // The response precedes the request in this pair as well.
-                    case (int) 34040:
+                    case 34040:
                         cmd = com.zentalia.message.ProtobufMessageCommand.BATTLE_RIGHT_OPERATE_RESPONSE;
                         break;
-                    case (int) 34041:
+                    case 34041:
                         cmd = com.zentalia.message.ProtobufMessageCommand.BATTLE_RIGHT_OPERATE_REQUEST;
                         break;
-                    case (int) 34042:
+                    case 34042:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_PROCEED_INFO_REQUEST;
                         break;
-                    case (int) 34043:
+                    case 34043:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_PROCEED_INFO_RESPONSE;
                         break;
-                    case (int) 34044:
+                    case 34044:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CREATE_TARGET_POINT_EVENT_REQUEST;
                         break;
-                    case (int) 34045:
+                    case 34045:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CREATE_TARGET_POINT_EVENT_RESPONSE;
                         break;
-                    case (int) 34046:
+                    case 34046:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_LINE_SCENE_ID_REQUEST;
                         break;
-                    case (int) 34047:
+                    case 34047:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_LINE_SCENE_ID_RESPONSE;
                         break;
-                    case (int) 34048:
+                    case 34048:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_ANTRIEB_INFO_REQUEST;
                         break;
-                    case (int) 34049:
+                    case 34049:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_ANTRIEB_INFO_RESPONSE;
                         break;
-                    case (int) 34050:
+                    case 34050:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_TRIGGER_USE_QUEST_CHAPTER_INFO_REQUEST;
                         break;
-                    case (int) 34051:
+                    case 34051:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_TRIGGER_USE_QUEST_CHAPTER_INFO_RESPONSE;
                         break;
-                    case (int) 34052:
+                    case 34052:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_ANYONE_ONLINE_TEAM_CODE_REQUEST;
                         break;
-                    case (int) 34053:
+                    case 34053:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_ANYONE_ONLINE_TEAM_CODE_RESPONSE;
                         break;
-                    case (int) 34054:
+                    case 34054:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_FORCE_UPDATE_NOTIFY_CLIENT_REQUEST;
                         break;
-                    case (int) 34055:
+                    case 34055:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_FORCE_UPDATE_NOTIFY_CLIENT_RESPONSE;
                         break;
-                    case (int) 34056:
+                    case 34056:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_CHECK_CLIENT_QUEST_REQUEST;
                         break;
-                    case (int) 34057:
+                    case 34057:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_CHECK_CLIENT_QUEST_RESPONSE;
                         break;
-                    case (int) 34058:
+                    case 34058:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_QUEST_TARGET_POINT_SCENE_REQUEST;
                         break;
-                    case (int) 34059:
+                    case 34059:
                         cmd = com.zentalia.message.ProtobufMessageCommand.GET_QUEST_TARGET_POINT_SCENE_RESPONSE;
                         break;
                     // The 35000s block covers battle commands. 35005 to 35007 have no label and
                     // are rejected.
-                    case (int) 35001:
+                    case 35001:
                         cmd = com.zentalia.message.ProtobufMessageCommand.BATTLE_START_PREPARE_REQUEST;
                         break;
-                    case (int) 35002:
+                    case 35002:
                         cmd = com.zentalia.message.ProtobufMessageCommand.BATTLE_START_PREPARE_RESPONSE;
                         break;
-                    case (int) 35003:
+                    case 35003:
                         cmd = com.zentalia.message.ProtobufMessageCommand.BATTLE_REINFORCE_PREPARE_REQUEST;
                         break;
-                    case (int) 35004:
+                    case 35004:
                         cmd = com.zentalia.message.ProtobufMessageCommand.BATTLE_REINFORCE_PREPARE_RESPONSE;
                         break;
-                    case (int) 35008:
+                    case 35008:
                         cmd = com.zentalia.message.ProtobufMessageCommand.BATTLE_REPLAY_START_REQUEST;
                         break;
-                    case (int) 35009:
+                    case 35009:
                         cmd = com.zentalia.message.ProtobufMessageCommand.BATTLE_REPLAY_START_RESPONSE;
                         break;
                     // These three labels are six-digit literals, so only those exact values match.
                     // The five-digit codes 35010 to 35012 fall to the default case.
-                    case (int) 350010:
+                    case 350010:
                         cmd = com.zentalia.message.ProtobufMessageCommand.BATTLE_SMALL_TIREDNESS_PANEL_REQUEST;
                         break;
-                    case (int) 350011:
+                    case 350011:
                         cmd = com.zentalia.message.ProtobufMessageCommand.BATTLE_SMALL_TIREDNESS_PANEL_RESPONSE;
                         break;
-                    case (int) 350012:
+                    case 350012:
                         cmd = com.zentalia.message.ProtobufMessageCommand.BATTLE_CLOSE_TIREDNESS_PANEL_USE_ITEM_REQUEST;
                         break;
                     // The 36000s block covers UI panel update commands.
-                    case (int) 36001:
+                    case 36001:
                         cmd = com.zentalia.message.ProtobufMessageCommand.BASE_UI_MODEL_UPDATE_REQUEST;
                         break;
-                    case (int) 36002:
+                    case 36002:
                         cmd = com.zentalia.message.ProtobufMessageCommand.BASE_UI_MODEL_UPDATE_RESPONSE;
                         break;
-                    case (int) 36003:
+                    case 36003:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CRITICAL_FAILURE_PANEL_UPDATE_REQUEST;
                         break;
-                    case (int) 36004:
+                    case 36004:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CRITICAL_FAILURE_PANEL_UPDATE_RESPONSE;
                         break;
-                    case (int) 36005:
+                    case 36005:
                         cmd = com.zentalia.message.ProtobufMessageCommand.DISCOVER_PANEL_UPDATE_REQUEST;
                         break;
-                    case (int) 36006:
+                    case 36006:
                         cmd = com.zentalia.message.ProtobufMessageCommand.DISCOVER_PANEL_UPDATE_RESPONSE;
                         break;
-                    case (int) 36007:
+                    case 36007:
                         cmd = com.zentalia.message.ProtobufMessageCommand.STAMINA_PANEL_UPDATE_REQUEST;
                         break;
-                    case (int) 36008:
+                    case 36008:
                         cmd = com.zentalia.message.ProtobufMessageCommand.STAMINA_PANEL_UPDATE_RESPONSE;
                         break;
-                    case (int) 36009:
+                    case 36009:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_PANEL_UPDATE_REQUEST;
                         break;
-                    case (int) 36010:
+                    case 36010:
                         cmd = com.zentalia.message.ProtobufMessageCommand.QUEST_PANEL_UPDATE_RESPONSE;
                         break;
-                    case (int) 36011:
+                    case 36011:
                         cmd = com.zentalia.message.ProtobufMessageCommand.UPDATE_MAP_POSITION_REQUEST;
                         break;
-                    case (int) 36012:
+                    case 36012:
                         cmd = com.zentalia.message.ProtobufMessageCommand.UPDATE_MAP_POSITION_RESPONSE;
                         break;
-                    case (int) 36013:
+                    case 36013:
                         cmd = com.zentalia.message.ProtobufMessageCommand.OPEN_UI_MODEL_UPDATE_REQUEST;
                         break;
-                    case (int) 36014:
+                    case 36014:
                         cmd = com.zentalia.message.ProtobufMessageCommand.OPEN_UI_MODEL_UPDATE_RESPONSE;
                         break;
                     // The 40000s block covers team commands, from 40001 to 40058 without gaps.
-                    case (int) 40001:
+                    case 40001:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_CREATE_REQUEST;
                         break;
-                    case (int) 40002:
+                    case 40002:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_CREATE_RESPONSE;
                         break;
-                    case (int) 40003:
+                    case 40003:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_CLOSE_REQUEST;
                         break;
-                    case (int) 40004:
+                    case 40004:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_CLOSE_RESPONSE;
                         break;
-                    case (int) 40005:
+                    case 40005:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_JOIN_REQUEST;
                         break;
-                    case (int) 40006:
+                    case 40006:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_JOIN_RESPONSE;
                         break;
-                    case (int) 40007:
+                    case 40007:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_QUIT_REQUEST;
                         break;
-                    case (int) 40008:
+                    case 40008:
                         cmd = com.zentalia.message.ProtobufMessageCommand.BattleInviteRequest;
                         break;
-                    case (int) 40009:
+                    case 40009:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_DETAIL_UPDATE_REQUEST;
                         break;
-                    case (int) 40010:
+                    case 40010:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_DETAIL_UPDATE_RESPONSE;
                         break;
-                    case (int) 40011:
+                    case 40011:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_KICK_REQUEST;
                         break;
-                    case (int) 40012:
+                    case 40012:
                         cmd = com.zentalia.message.ProtobufMessageCommand.FeedbackInviteResponse;
                         break;
-                    case (int) 40013:
+                    case 40013:
                         cmd = com.zentalia.message.ProtobufMessageCommand.NotifyRejectInviteResponse;
                         break;
-                    case (int) 40014:
+                    case 40014:
                         cmd = com.zentalia.message.ProtobufMessageCommand.CreateRoomRequest;
                         break;
-                    case (int) 40015:
+                    case 40015:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_TRANSFERT_REQUEST;
                         break;
-                    case (int) 40016:
+                    case 40016:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_TRANSFERT_RESPONSE;
                         break;
-                    case (int) 40017:
+                    case 40017:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_SETDETAIL_REQUEST;
                         break;
-                    case (int) 40018:
+                    case 40018:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_SETDETAIL_RESPONSE;
                         break;
-                    case (int) 40019:
+                    case 40019:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_IGNORE_REQUEST;
                         break;
-                    case (int) 40020:
+                    case 40020:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_IGNORE_RESPONSE;
                         break;
-                    case (int) 40021:
+                    case 40021:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_BROADCAST_REQUEST;
                         break;
-                    case (int) 40022:
+                    case 40022:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_BROADCAST_RESPONSE;
                         break;
-                    case (int) 40023:
+                    case 40023:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_AGREE_INVITE_REQUEST;
                         break;
-                    case (int) 40024:
+                    case 40024:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_AGREE_INVITE_RESPONSE;
                         break;
-                    case (int) 40025:
+                    case 40025:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_AGREE_APPLY_REQUEST;
                         break;
-                    case (int) 40026:
+                    case 40026:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_AGREE_APPLY_RESPONSE;
                         break;
-                    case (int) 40027:
+                    case 40027:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_APPLY_REQUEST;
                         break;
-                    case (int) 40028:
+                    case 40028:
                         cmd = com.zentalia.message.ProtobufMessageCommand.NotifyBattleSelectHeroResponse;
                         break;
-                    case (int) 40029:
+                    case 40029:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_INFO_REQUEST;
                         break;
-                    case (int) 40030:
+                    case 40030:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_INFO_RESPONSE;
                         break;
-                    case (int) 40031:
+                    case 40031:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_SEARCH_NAME_MEMBER_NEW_REQUEST;
                         break;
-                    case (int) 40032:
+                    case 40032:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_SEARCH_NAME_MEMBER_NEW_RESPONSE;
                         break;
-                    case (int) 40033:
+                    case 40033:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_VIEW_INFO_REQUEST;
                         break;
-                    case (int) 40034:
+                    case 40034:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_VIEW_INFO_RESPONSE;
                         break;
-                    case (int) 40035:
+                    case 40035:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_AGREE_INVITE_NEW_REQUEST;
                         break;
-                    case (int) 40036:
+                    case 40036:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_AGREE_INVITE_NEW_RESPONSE;
                         break;
-                    case (int) 40037:
+                    case 40037:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_AGREE_APPLY_NEW_REQUEST;
                         break;
-                    case (int) 40038:
+                    case 40038:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_AGREE_APPLY_NEW_RESPONSE;
                         break;
-                    case (int) 40039:
+                    case 40039:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_APPLY_NEW_REQUEST;
                         break;
-                    case (int) 40040:
+                    case 40040:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_APPLY_NEW_RESPONSE;
                         break;
-                    case (int) 40041:
+                    case 40041:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_DISSOLVE_NEW_REQUEST;
                         break;
-                    case (int) 40042:
+                    case 40042:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_DISSOLVE_NEW_RESPONSE;
                         break;
-                    case (int) 40043:
+                    case 40043:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_KICK_NEW_REQUEST;
                         break;
-                    case (int) 40044:
+                    case 40044:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_KICK_NEW_RESPONSE;
                         break;
-                    case (int) 40045:
+                    case 40045:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_INVITE_NEW_REQUEST;
                         break;
-                    case (int) 40046:
+                    case 40046:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_INVITE_NEW_RESPONSE;
                         break;
-                    case (int) 40047:
+                    case 40047:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_QUIT_NEW_REQUEST;
                         break;
-                    case (int) 40048:
+                    case 40048:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_QUIT_NEW_RESPONSE;
                         break;
-                    case (int) 40049:
+                    case 40049:
                         cmd = com.zentalia.message.ProtobufMessageCommand.IGNONE_NEW_MESSAGE_REQUEST;
                         break;
-                    case (int) 40050:
+                    case 40050:
                         cmd = com.zentalia.message.ProtobufMessageCommand.IGNONE_NEW_MESSAGE_RESPONSE;
                         break;
-                    case (int) 40051:
+                    case 40051:
                         cmd = com.zentalia.message.ProtobufMessageCommand.LEAD_NEW_REQUEST;
                         break;
-                    case (int) 40052:
+                    case 40052:
                         cmd = com.zentalia.message.ProtobufMessageCommand.LEAD_NEW_RESPONSE;
                         break;
-                    case (int) 40053:
+                    case 40053:
                         cmd = com.zentalia.message.ProtobufMessageCommand.APPLY_LIST_REQUEST;
                         break;
-                    case (int) 40054:
+                    case 40054:
                         cmd = com.zentalia.message.ProtobufMessageCommand.APPLY_LIST_RESPONSE;
                         break;
-                    case (int) 40055:
+                    case 40055:
                         cmd = com.zentalia.message.ProtobufMessageCommand.INVIT_LIST_REQUEST;
                         break;
-                    case (int) 40056:
+                    case 40056:
                         cmd = com.zentalia.message.ProtobufMessageCommand.INVIT_LIST_RESPONSE;
                         break;
-                    case (int) 40057:
+                    case 40057:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_SEARCH_RESULT_REQUEST;
                         break;
-                    case (int) 40058:
+                    case 40058:
                         cmd = com.zentalia.message.ProtobufMessageCommand.TEAM_SEARCH_RESULT_RESPONSE;
                         break;
                     // Any code without a label ends decoding here. ThrowEnumException raises an

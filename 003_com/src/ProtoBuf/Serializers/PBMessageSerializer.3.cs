@@ -21,7 +21,7 @@ using ProtoBuf; using ProtoBuf.Meta;
       }
 	  
 	// Null and empty both skip field 2, so a reader cannot tell them apart.
-	if(obj.warModeId != null && obj.warModeId != ((string)"")) {
+	if(obj.warModeId != null && obj.warModeId != "") {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(((string)obj.warModeId), dest);
       }

@@ -1010,559 +1010,559 @@ using com.zentalia.message;
                         break;
 
                     case 0:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
 
                     // Negative int32 values are sign-extended to 64 bits in a protobuf varint, so
                     // each negative state takes ten bytes. For -10 that is F6 FF FF FF FF FF FF FF
                     // FF 01, eleven bytes with the header.
                     case (com.zentalia.message.ErrorCode)(-10):
-                        ProtoBuf.ProtoWriter.WriteInt32((int)-10, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(-10, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)(-100):
-                        ProtoBuf.ProtoWriter.WriteInt32((int)-100, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(-100, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)(-101):
-                        ProtoBuf.ProtoWriter.WriteInt32((int)-101, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(-101, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)(-201):
-                        ProtoBuf.ProtoWriter.WriteInt32((int)-201, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(-201, writer);
                         break;
 
                     // Values 1 through 127 fit in one varint byte. State 1 is written as 10 01.
                     case (com.zentalia.message.ErrorCode)1:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)2:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)3:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
 
                     // State 80 is one byte, so the field is 10 50. Together with the cmd example,
                     // cmd 30065 and state 80 encode as 08 F1 EA 01 10 50, six bytes in all.
                     case (com.zentalia.message.ErrorCode)80:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(80, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)81:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(81, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)82:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(82, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)83:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(83, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)84:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(84, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)85:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(85, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)86:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(86, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)87:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(87, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)88:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(88, writer);
                         break;
 
                     // 100 is still below 128, so it takes one byte: 10 64.
                     case (com.zentalia.message.ErrorCode)100:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)101:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)102:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)103:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(103, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)104:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(104, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)105:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)105, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(105, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)106:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)106, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(106, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)107:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)107, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(107, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)108:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)108, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(108, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)109:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)109, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(109, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)110:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)110, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(110, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)111:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)111, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(111, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)112:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)112, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(112, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)113:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)113, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(113, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)114:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)114, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(114, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)115:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)115, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(115, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)116:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)116, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(116, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)117:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)117, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(117, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)118:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)118, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(118, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)119:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)119, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(119, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)120:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)120, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(120, writer);
                         break;
 
                     // 130 is the first listed value at or above 128, so it and every later value
                     // take two varint bytes. 130 is 1 * 128 + 2, which gives 0x82 0x01, and the
                     // field is 10 82 01.
                     case (com.zentalia.message.ErrorCode)130:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)130, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(130, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)131:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)131, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(131, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)132:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)132, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(132, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)140:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)140, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(140, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)141:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)141, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(141, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)142:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)142, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(142, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)143:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)143, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(143, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)144:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)144, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(144, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)145:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)145, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(145, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)146:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)146, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(146, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)147:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)147, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(147, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)148:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)148, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(148, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)149:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)149, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(149, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)150:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)150, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(150, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)151:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)151, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(151, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)152:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)152, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(152, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)153:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)153, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(153, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)154:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)154, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(154, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)155:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)155, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(155, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)156:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)156, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(156, writer);
                         break;
 
                     // 157 and 158 have no case and throw.
                     case (com.zentalia.message.ErrorCode)159:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)159, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(159, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)160:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)160, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(160, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)161:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)161, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(161, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)162:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)162, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(162, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)163:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)163, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(163, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)164:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)164, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(164, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)165:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)165, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(165, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)166:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)166, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(166, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)167:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)167, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(167, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)168:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)168, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(168, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)169:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)169, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(169, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)170:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)170, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(170, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)171:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)171, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(171, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)172:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)172, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(172, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)173:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)173, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(173, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)174:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)174, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(174, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)175:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)175, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(175, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)176:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)176, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(176, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)177:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)177, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(177, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)178:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)178, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(178, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)179:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)179, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(179, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)180:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)180, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(180, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)181:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)181, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(181, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)182:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)182, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(182, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)183:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)183, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(183, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)184:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)184, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(184, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)185:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)185, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(185, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)186:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)186, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(186, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)187:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)187, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(187, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)188:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)188, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(188, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)189:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)189, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(189, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)190:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)190, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(190, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)191:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)191, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(191, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)192:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)192, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(192, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)193:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)193, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(193, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)194:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)194, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(194, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)195:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)195, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(195, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)196:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)196, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(196, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)197:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)197, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(197, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)198:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)198, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(198, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)199:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)199, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(199, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)200:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)200, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(200, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)201:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)201, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(201, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)202:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)202, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(202, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)203:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)203, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(203, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)204:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)204, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(204, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)205:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)205, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(205, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)206:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)206, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(206, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)207:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)207, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(207, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)208:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)208, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(208, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)209:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)209, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(209, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)210:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)210, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(210, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)211:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)211, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(211, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)212:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)212, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(212, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)213:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)213, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(213, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)214:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)214, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(214, writer);
                         break;
 
                     // Values 215 through 239 have no case and throw.
                     case (com.zentalia.message.ErrorCode)240:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)240, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(240, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)241:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)241, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(241, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)242:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)242, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(242, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)243:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)243, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(243, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)244:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)244, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(244, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)245:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)245, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(245, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)246:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)246, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(246, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)247:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)247, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(247, writer);
                         break;
 
                     // 248 and 249 have no case and throw.
                     case (com.zentalia.message.ErrorCode)250:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)250, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(250, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)251:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)251, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(251, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)252:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)252, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(252, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)253:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)253, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(253, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)254:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)254, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(254, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)255:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)255, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(255, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)256:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)256, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(256, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)257:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)257, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(257, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)258:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)258, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(258, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)259:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)259, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(259, writer);
                         break;
 
                     case (com.zentalia.message.ErrorCode)260:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)260, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(260, writer);
                         break;
 
                     // Values 261 through 269 have no case and throw.
                     case (com.zentalia.message.ErrorCode)270:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)270, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(270, writer);
                         break;
 
                     // 271 is the largest accepted state. It is 2 * 128 + 15, so the field is 10 8F
                     // 02. Anything larger throws.
                     case (com.zentalia.message.ErrorCode)271:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)271, writer);
+                        ProtoBuf.ProtoWriter.WriteInt32(271, writer);
                         break;
                 }
             }
