@@ -13,7 +13,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 	/// given, only the fields present on the wire are overwritten, and cmd and name keep their old
 	/// values when absent. The result is never null.
 	/// </summary>
-	private static com.zentalia.message.friend.FindFriendRequest Read(com.zentalia.message.friend.FindFriendRequest a, ProtoReader b)
+	private static com.zentalia.message.friend.FindFriendRequest Read(com.zentalia.message.friend.FindFriendRequest obj, ProtoReader reader)
 	{
 		// Holds the decoded command until it is stored in a.cmd. It starts at the enum default
 		// because the compiler needs it assigned. Every code that is not listed goes to
@@ -23,24 +23,24 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// ReadFieldHeader returns a positive field number for each field and zero at the end of
 		// the message, so fields may arrive in any order. A field that is repeated overwrites the
 		// value read before it, so the last one wins.
-		while ((c = b.ReadFieldHeader()) > 0)
+		while ((c = reader.ReadFieldHeader()) > 0)
 		{
 			if (c == 1)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					var g = new com.zentalia.message.friend.FindFriendRequest();
 					// NoteObject registers the new instance with the reader before any field is
 					// stored. Objects read later with reference tracking can then point back to
 					// it. Keep this call right after construction and before any assignment.
-					ProtoReader.NoteObject(g, b);
-					a = g;
+					ProtoReader.NoteObject(g, reader);
+					obj = g;
 				}
 
 				// Field 1 is read as a 32-bit varint. Negative numbers and codes missing from the
 				// chain below are not clamped or mapped to a fallback. They reach the final else
 				// and abort the read.
-				int e = b.ReadInt32();
+				int e = reader.ReadInt32();
 				// Wire codes map one to one onto ProtobufMessageCommand members. Most come in
 				// pairs, such as 30023 and 30024 for CS_FIND_FRIEND and SC_FIND_FRIEND, but some
 				// are single and the ranges have gaps. A code added to the enum must also get a
@@ -352,61 +352,61 @@ public sealed partial class PBMessageSerializer : TypeModel
 				else if (e == 40056) d = com.zentalia.message.ProtobufMessageCommand.SR_CAMP_BATTLE_NOW;
 				else if (e == 40057) d = com.zentalia.message.ProtobufMessageCommand.RS_CAMP_BATTLE_MYDATA;
 				else if (e == 40058) d = com.zentalia.message.ProtobufMessageCommand.SR_CAMP_BATTLE_MYDATA;
-				else b.ThrowEnumException(typeof(com.zentalia.message.ProtobufMessageCommand), e);
+				else reader.ThrowEnumException(typeof(com.zentalia.message.ProtobufMessageCommand), e);
 				// Runs only after a code has matched, because an unmatched code throws first. A
 				// message that fails partway keeps any earlier fields already written into a
 				// caller-supplied instance.
-				a.cmd = d;
+				obj.cmd = d;
 			}
 			else if (c == 2)
 			{
 				// Same lazy creation as for field 1. Whichever field comes first creates and
 				// registers the instance, so each of the three branches needs its own copy of this
 				// check.
-				if (a == null)
+				if (obj == null)
 				{
 					var h = new com.zentalia.message.friend.FindFriendRequest();
-					ProtoReader.NoteObject(h, b);
-					a = h;
+					ProtoReader.NoteObject(h, reader);
+					obj = h;
 				}
 
 				// For a length-delimited string field, ReadString returns an empty string when the
 				// length is zero. It is stored like any other value.
-				string f = b.ReadString();
+				string f = reader.ReadString();
 
 				// A null result leaves any name already set on a unchanged, so merging into an
 				// existing instance does not clear it.
 				if (f != null)
 				{
-					a.name = f;
+					obj.name = f;
 				}
 			}
 			else
 			{
 				// Field numbers other than 1 and 2 still need an instance, because their raw bytes
 				// are attached to it below.
-				if (a == null)
+				if (obj == null)
 				{
 					var i = new com.zentalia.message.friend.FindFriendRequest();
-					ProtoReader.NoteObject(i, b);
-					a = i;
+					ProtoReader.NoteObject(i, reader);
+					obj = i;
 				}
 
 				// Unknown fields are copied into the object's extension data instead of being
 				// skipped. They can then be written back out unchanged, and a newer sender's
 				// fields survive a round trip through this reader.
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(obj);
 			}
 		}
 
 		// An empty message never enters the loop. An empty instance is created and registered
 		// here, so callers that pass null always get an object back.
-		if (a == null)
+		if (obj == null)
 		{
 			var j = new com.zentalia.message.friend.FindFriendRequest();
-			ProtoReader.NoteObject(j, b);
-			a = j;
+			ProtoReader.NoteObject(j, reader);
+			obj = j;
 		}
-		return a;
+		return obj;
 	}
 }

@@ -8,18 +8,18 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         /// varint and each omitted when at its default, then any unknown fields kept from an
         /// earlier read.
         /// </summary>
-        private static void Write(com.zentalia.message.friend.GiveFriendGoldResponse a, ProtoBuf.ProtoWriter b) {
+        private static void Write(com.zentalia.message.friend.GiveFriendGoldResponse obj, ProtoBuf.ProtoWriter writer) {
             // Only the exact type is accepted; a derived instance is rejected, because this writer
             // emits only the fields declared here and would silently drop anything a subtype adds.
-            if ((object) ((object) a).GetType() != (object) typeof(com.zentalia.message.friend.GiveFriendGoldResponse)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.friend.GiveFriendGoldResponse), ((object) a).GetType());
+            if ((object) ((object) obj).GetType() != (object) typeof(com.zentalia.message.friend.GiveFriendGoldResponse)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.friend.GiveFriendGoldResponse), ((object) obj).GetType());
             }
-            global::com.zentalia.message.ProtobufMessageCommand e = a.cmd;
+            global::com.zentalia.message.ProtobufMessageCommand e = obj.cmd;
             // 31022 is treated as the default for cmd, so a reply carrying exactly that command
             // writes no field 1 at all and a reader falls back to the same default. Changing the
             // default on either side makes the two disagree about what an absent field means.
             if ((int) e != 31022) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType) ProtoBuf.WireType.Variant, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType) ProtoBuf.WireType.Variant, writer);
                 // Only the listed values can be written; any other number cast into the enum
                 // throws rather than reaching the wire. Adding a member to the enum therefore also
                 // needs a case here, or writing it fails.
@@ -102,18 +102,18 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                     case 40056: case 40057: case 40058:
                         // Written as a plain varint, not zigzag, so a value like 30001 costs three
                         // bytes after the one-byte header for field 1.
-                        ProtoBuf.ProtoWriter.WriteInt32((int) e, b);
+                        ProtoBuf.ProtoWriter.WriteInt32((int) e, writer);
                         break;
                     default:
-                        ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) e);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) e);
                         break;
                 }
             }
-            global::com.zentalia.message.ErrorCode f = a.state;
+            global::com.zentalia.message.ErrorCode f = obj.state;
             // Zero is the default state and is skipped, so a result code of 0 writes nothing for
             // field 2; the case 0 in the switch below is never reached from here.
             if ((int) f != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType) ProtoBuf.WireType.Variant, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType) ProtoBuf.WireType.Variant, writer);
                 // Negative codes (-10, -100, -101, -201) are accepted. Through WriteInt32 a
                 // negative value is sign-extended to a ten-byte varint, so these cost more on the
                 // wire than the small positive codes.
@@ -151,18 +151,18 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                     case 255: case 256: case 257: case 258: case 259:
                     case 260:
                     case 270: case 271:
-                        ProtoBuf.ProtoWriter.WriteInt32((int) f, b);
+                        ProtoBuf.ProtoWriter.WriteInt32((int) f, writer);
                         break;
                     default:
                         // An undefined result code throws here, after the field 2 header has
                         // already gone to the writer, so the output stream must be discarded on
                         // failure.
-                        ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) f);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) f);
                         break;
                 }
             }
             // Runs last so that unknown fields captured when the message was read are written back
             // after the known ones and survive a read-then-write round trip.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
         }
 }

@@ -29,28 +29,28 @@ public sealed partial class PBMessageSerializer : TypeModel
         return commands;
     }
 
-    private static void Write(global::com.zentalia.message.friend.UnionExitRequest a, ProtoWriter b)
+    private static void Write(global::com.zentalia.message.friend.UnionExitRequest obj, ProtoWriter writer)
 	{
 		// Subtypes are rejected because this writer emits only this type's fields.
-		if (a.GetType() != typeof(global::com.zentalia.message.friend.UnionExitRequest)) ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.friend.UnionExitRequest), a.GetType());
-		global::com.zentalia.message.ProtobufMessageCommand c = a.cmd;
+		if (obj.GetType() != typeof(global::com.zentalia.message.friend.UnionExitRequest)) ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.friend.UnionExitRequest), obj.GetType());
+		global::com.zentalia.message.ProtobufMessageCommand c = obj.cmd;
 		// Field 1 is omitted when it equals 31037, so a reader that finds no field 1 falls back to
 		// that default.
 		if ((int)c != UnionExitRequestDefaultCommand)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			int value = (int)c;
 			// Only listed command values are written; any other value throws.
 			if (UnionExitRequestCommands.Contains(value))
 			{
-				ProtoWriter.WriteInt32(value, b);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 			else
 			{
-				ProtoWriter.ThrowEnumException(b, c);
+				ProtoWriter.ThrowEnumException(writer, c);
 			}
 		}
 		// Extra data carried on the message is written back so it is not lost.
-		ProtoWriter.AppendExtensionData((IExtensible)a, b);
+		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 	}
 }

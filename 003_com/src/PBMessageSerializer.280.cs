@@ -14,7 +14,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     /// Fills x when it is given, otherwise creates one lazily; an empty stream still yields a new
     /// default instance.
     /// </summary>
-    private static ShopRefreshBuyGoodsResponse Read(ShopRefreshBuyGoodsResponse x, ProtoReader source)
+    private static ShopRefreshBuyGoodsResponse Read(ShopRefreshBuyGoodsResponse obj, ProtoReader source)
     {
         ProtobufMessageCommand cmd = default(ProtobufMessageCommand);
         ErrorCode state = default(ErrorCode);
@@ -24,12 +24,12 @@ public sealed partial class PBMessageSerializer : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if (x == null)
+                    if (obj == null)
                     {
-                        x = new ShopRefreshBuyGoodsResponse();
+                        obj = new ShopRefreshBuyGoodsResponse();
                         // Registers the new object with the reader so reference tracking sees it
                         // before any field is stored.
-                        ProtoReader.NoteObject(x, source);
+                        ProtoReader.NoteObject(obj, source);
                     }
                     int enumValue = source.ReadInt32();
                     // Only named enum members are accepted; any other number throws instead of
@@ -43,13 +43,13 @@ public sealed partial class PBMessageSerializer : TypeModel
                         source.ThrowEnumException(typeof(ProtobufMessageCommand), enumValue);
                     }
                     // On a repeated field the last value read wins.
-                    x.cmd = cmd;
+                    obj.cmd = cmd;
                     break;
                 case 2:
-                    if (x == null)
+                    if (obj == null)
                     {
-                        x = new ShopRefreshBuyGoodsResponse();
-                        ProtoReader.NoteObject(x, source);
+                        obj = new ShopRefreshBuyGoodsResponse();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     int enumValue2 = source.ReadInt32();
                     if (Enum.IsDefined(typeof(ErrorCode), enumValue2))
@@ -60,33 +60,33 @@ public sealed partial class PBMessageSerializer : TypeModel
                     {
                         source.ThrowEnumException(typeof(ErrorCode), enumValue2);
                     }
-                    x.state = state;
+                    obj.state = state;
                     break;
                 case 3:
-                    if (x == null)
+                    if (obj == null)
                     {
-                        x = new ShopRefreshBuyGoodsResponse();
-                        ProtoReader.NoteObject(x, source);
+                        obj = new ShopRefreshBuyGoodsResponse();
+                        ProtoReader.NoteObject(obj, source);
                     }
-                    x.buyCount = source.ReadInt32();
+                    obj.buyCount = source.ReadInt32();
                     break;
                 default:
-                    if (x == null)
+                    if (obj == null)
                     {
-                        x = new ShopRefreshBuyGoodsResponse();
-                        ProtoReader.NoteObject(x, source);
+                        obj = new ShopRefreshBuyGoodsResponse();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     // Unknown field numbers are kept on the object as extension data rather than
                     // skipped.
-                    source.AppendExtensionData(x);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
-        if (x == null)
+        if (obj == null)
         {
-            x = new ShopRefreshBuyGoodsResponse();
-            ProtoReader.NoteObject(x, source);
+            obj = new ShopRefreshBuyGoodsResponse();
+            ProtoReader.NoteObject(obj, source);
         }
-        return x;
+        return obj;
     }
 }

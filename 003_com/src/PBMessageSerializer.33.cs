@@ -4,25 +4,25 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     /// given and creating one only when it is null. An empty stream still yields a new, default
     /// instance.
     /// </summary>
-    private static com.zentalia.message.activity.LimitActivityDataRequest Read(com.zentalia.message.activity.LimitActivityDataRequest a, ProtoBuf.ProtoReader b) {
+    private static com.zentalia.message.activity.LimitActivityDataRequest Read(com.zentalia.message.activity.LimitActivityDataRequest obj, ProtoBuf.ProtoReader reader) {
         // Holds the last accepted command code. Because it is only assigned on an accepted value,
         // a rejected code never reaches the object as long as ThrowEnumException throws.
         com.zentalia.message.ProtobufMessageCommand d = default(com.zentalia.message.ProtobufMessageCommand);
         int c;
         // A field header of zero or less ends the message, so the loop reads fields until the end
         // of the current message.
-        while ((c = b.ReadFieldHeader()) > 0) {
+        while ((c = reader.ReadFieldHeader()) > 0) {
             switch (c) {
                 case 1:
                     // The object is created lazily and registered with NoteObject right away, so
                     // that reference tracking sees it before any of its fields are filled in.
-                    if (a == null) {
-                        a = new com.zentalia.message.activity.LimitActivityDataRequest();
-                        ProtoBuf.ProtoReader.NoteObject(a, b);
+                    if (obj == null) {
+                        obj = new com.zentalia.message.activity.LimitActivityDataRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // The command code travels as a plain Int32 and is checked against the list of
                     // defined values before it is cast.
-                    int e = b.ReadInt32();
+                    int e = reader.ReadInt32();
                     // Only the values listed here are accepted. Any number outside the list,
                     // including zero, goes to ThrowEnumException. Ranges have gaps, for example
                     // 30051 to 30053 and 30090 to 30098 are absent, so a new code must be added
@@ -97,31 +97,31 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                             d = (com.zentalia.message.ProtobufMessageCommand)e;
                             break;
                         default:
-                            b.ThrowEnumException(typeof(com.zentalia.message.ProtobufMessageCommand), e);
+                            reader.ThrowEnumException(typeof(com.zentalia.message.ProtobufMessageCommand), e);
                             break;
                     }
                     // If field 1 appears more than once, each occurrence overwrites cmd, so the
                     // last one wins.
-                    a.cmd = d;
+                    obj.cmd = d;
                     break;
                 default:
                     // Unknown fields still create the object, so a message holding only unknown
                     // fields does not come back null.
-                    if (a == null) {
-                        a = new com.zentalia.message.activity.LimitActivityDataRequest();
-                        ProtoBuf.ProtoReader.NoteObject(a, b);
+                    if (obj == null) {
+                        obj = new com.zentalia.message.activity.LimitActivityDataRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // Unrecognised fields are stored as extension data on the object instead of
                     // being skipped, which lets them be written out again unchanged.
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
         // Covers a stream with no fields at all, so the method never returns null.
-        if (a == null) {
-            a = new com.zentalia.message.activity.LimitActivityDataRequest();
-            ProtoBuf.ProtoReader.NoteObject(a, b);
+        if (obj == null) {
+            obj = new com.zentalia.message.activity.LimitActivityDataRequest();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        return a;
+        return obj;
     }
 }

@@ -11,17 +11,17 @@ public sealed partial class PBMessageSerializer : TypeModel
 	/// and any extension data is appended last. Fields are written straight to the writer as they
 	/// are reached, so an exception partway through leaves the earlier fields already written.
 	/// </summary>
-	private static void Write(com.zentalia.message.player.ModifyHeroTalentRequest transmuteMessage, ProtoWriter writer)
+	private static void Write(com.zentalia.message.player.ModifyHeroTalentRequest obj, ProtoWriter writer)
 	{
 		// Only the exact type is accepted. A derived instance is rejected here, because this
 		// method would write only the base fields and silently drop anything the subclass adds.
-		if (transmuteMessage.GetType() != typeof(com.zentalia.message.player.ModifyHeroTalentRequest))
+		if (obj.GetType() != typeof(com.zentalia.message.player.ModifyHeroTalentRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.player.ModifyHeroTalentRequest), transmuteMessage.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.player.ModifyHeroTalentRequest), obj.GetType());
 		}
 		// The enum is read once into a local, so the comparison on the next line and the mapping
 		// below both use the same value.
-		com.zentalia.message.ProtobufMessageCommand cmd = transmuteMessage.cmd;
+		com.zentalia.message.ProtobufMessageCommand cmd = obj.cmd;
 		// When cmd equals this member, field 1 is left out of the output entirely, so the message
 		// carries no command code. For every other member, the header and a value are written
 		// together.
@@ -1286,7 +1286,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		
 		// The hero identifier is optional on the wire. Both null and the empty string are skipped,
 		// so a reader cannot tell those two apart from this output.
-		string heroId = transmuteMessage.heroId;
+		string heroId = obj.heroId;
 		if (heroId != null)
 		{
 			if (heroId != "")
@@ -1299,7 +1299,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 		}
 		// A null list writes nothing, and an empty list also writes nothing. Both decode as no
 		// talents.
-		List<string> talentList = transmuteMessage.talentList;
+		List<string> talentList = obj.talentList;
 		if (talentList != null)
 		{
 			// The struct enumerator of List<T> is used directly, so the loop does not box.
@@ -1319,6 +1319,6 @@ public sealed partial class PBMessageSerializer : TypeModel
 		}
 		// Unknown fields that were kept from an earlier deserialization are written back after the
 		// known fields, so they survive a read-then-write round trip.
-		ProtoWriter.AppendExtensionData(transmuteMessage, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }

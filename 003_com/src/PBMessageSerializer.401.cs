@@ -8,16 +8,16 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     /// data. A field whose value equals its default is left out entirely, so a reader must supply
     /// that default itself when the field is missing.
     /// </summary>
-    private static void Write(com.zentalia.message.player.PayMysteryShopResponse person, ProtoBuf.ProtoWriter dest) {
+    private static void Write(com.zentalia.message.player.PayMysteryShopResponse obj, ProtoBuf.ProtoWriter dest) {
         // The type must match exactly, not just be assignable. A subclass could carry members this
         // method knows nothing about, so it is rejected instead of being written partly.
-        if (ReferenceEquals(((object)(person)).GetType(), typeof(com.zentalia.message.player.PayMysteryShopResponse))) { } else {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.player.PayMysteryShopResponse), ((object)(person)).GetType());
+        if (ReferenceEquals(((object)(obj)).GetType(), typeof(com.zentalia.message.player.PayMysteryShopResponse))) { } else {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.player.PayMysteryShopResponse), ((object)(obj)).GetType());
         }
         {
             // The enum is compared and written through its int value. The wire format carries only
             // the number, never the member name.
-            com.zentalia.message.ProtobufMessageCommand obj0 = person.cmd;
+            com.zentalia.message.ProtobufMessageCommand obj0 = obj.cmd;
             // A cmd of 30029 is treated as this field's default and is not written. A reader that
             // finds no field 1 must therefore assume 30029, not 0.
             if (!(((int)(obj0)) == 30029)) {
@@ -342,7 +342,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         }
         {
             // This field follows the same pattern as cmd, but its default is 0.
-            com.zentalia.message.ErrorCode obj0 = person.state;
+            com.zentalia.message.ErrorCode obj0 = obj.state;
             // A state of 0 is never written. A reader that sees no field 2 takes the state to be
             // 0.
             if (!(((int)(obj0)) == 0)) {
@@ -495,7 +495,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         }
         {
             // groupId is the only length-delimited field in this message.
-            string obj0 = person.groupId;
+            string obj0 = obj.groupId;
             // null and "" are both left out, so after a round trip a reader cannot tell them
             // apart. It sees whatever its own default for field 3 is.
             if ((obj0 != null) && !(obj0 == "")) {
@@ -508,7 +508,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         {
             // gold, freeNum and totalGold share one rule: a value of 0 is not written, and a
             // missing field reads back as 0.
-            int obj0 = person.gold;
+            int obj0 = obj.gold;
             if (obj0 != 0) {
                 // The key byte is (4 << 3) | 0 = 32. For example, gold = 300 becomes 20 AC 02: the
                 // key, then the varint bytes for 300 (0x2C | 0x80, then 300 >> 7 = 2).
@@ -518,7 +518,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         {
-            int obj0 = person.freeNum;
+            int obj0 = obj.freeNum;
             if (obj0 != 0) {
                 // The key byte is (5 << 3) | 0 = 40.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
@@ -526,7 +526,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         {
-            int obj0 = person.totalGold;
+            int obj0 = obj.totalGold;
             if (obj0 != 0) {
                 // The key byte is (6 << 3) | 0 = 48.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
@@ -536,6 +536,6 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         // This call comes last, so fields kept from an earlier read come after the known fields.
         // The cast requires PayMysteryShopResponse to implement IExtensible; if it does not, this
         // line throws.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)person, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
     }
 }

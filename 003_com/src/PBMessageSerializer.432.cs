@@ -3,19 +3,19 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 	/// Serializes a RedDotRequest to the protobuf stream; a must not be null, since GetType is
 	/// called on it first.
 	/// </summary>
-	private static void Write(com.zentalia.message.player.RedDotRequest a, ProtoBuf.ProtoWriter b) {
+	private static void Write(com.zentalia.message.player.RedDotRequest obj, ProtoBuf.ProtoWriter writer) {
 		// Only the exact type is accepted, because this writer knows only RedDotRequest's own
 		// fields and a subclass's extra state would be lost.
-		if ((object) ((object) a).GetType() != (object) typeof(global::com.zentalia.message.player.RedDotRequest)) {
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.player.RedDotRequest), ((object) a).GetType());
+		if ((object) ((object) obj).GetType() != (object) typeof(global::com.zentalia.message.player.RedDotRequest)) {
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.player.RedDotRequest), ((object) obj).GetType());
 		}
-		global::com.zentalia.message.ProtobufMessageCommand d = a.cmd;
+		global::com.zentalia.message.ProtobufMessageCommand d = obj.cmd;
 		// 30047 is the default and is left off the wire, so a reader must assume 30047 whenever
 		// field 1 is absent.
 		if ((int) d != 30047) {
 			// Field 1 is written as a varint, and its header goes out before the value is checked
 			// below.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::com.zentalia.message.ProtobufMessageCommand c = d;
 			// Only the values listed here may be sent. A new command value must be added as a
 			// case, or writing it will throw.
@@ -88,17 +88,17 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 				case 40046: case 40047: case 40048: case 40049: case 40050:
 				case 40051: case 40052: case 40053: case 40054: case 40055:
 				case 40056: case 40057: case 40058:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int) c, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32((int) c, writer);
 					break;
 				default:
 					// Any other value, including an integer cast to the enum that has no member,
 					// is rejected instead of being written.
-					global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) c);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) c);
 					break;
 			}
 		}
 		// Extension data is appended after the known fields, so unrecognized fields kept on the
 		// object are written back out.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
 	}
 }

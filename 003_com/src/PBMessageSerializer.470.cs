@@ -10,7 +10,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 	/// is never read; only the stream decides the result. Any code that no branch lists goes to the
 	/// final else and raises the serializer's enum error instead of returning a value.
 	/// </summary>
-	private static ProtobufMessageCommand Read(ProtobufMessageCommand x, ProtoReader source)
+	private static ProtobufMessageCommand Read(ProtobufMessageCommand obj, ProtoReader source)
 	{
 		// The default is only there so the compiler sees result as assigned on every path. Every
 		// branch that does not throw sets result before the return.

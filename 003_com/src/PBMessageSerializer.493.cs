@@ -6,19 +6,19 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 /// Writes a BattleMatchResponse as field 1 (cmd) and field 2 (state), each as a varint, followed by
 /// any stored extension data.
 /// </summary>
-private static void Write(com.zentalia.message.pvp.BattleMatchResponse r, ProtoBuf.ProtoWriter r__pw) {
+private static void Write(com.zentalia.message.pvp.BattleMatchResponse obj, ProtoBuf.ProtoWriter writer) {
 // Only the exact type is accepted, because this writer emits just this type's fields and would
 // silently drop a subclass's extra members.
-if (r.GetType() != typeof(BattleMatchResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BattleMatchResponse), r.GetType());
+if (obj.GetType() != typeof(BattleMatchResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BattleMatchResponse), obj.GetType());
 // A cmd of 40002 is treated as the default and field 1 is omitted, so that value produces no bytes
 // at all.
-if ((int)r.cmd != 40002) {
+if ((int)obj.cmd != 40002) {
 // The header is written before the value is checked, so an unlisted cmd throws with field 1
 // already started and the output left incomplete.
-pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, r__pw);
+pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
 // This list alone decides which cmd values can be written; a new code must be added here or
 // writing it will throw. 40002 is listed but never reaches this switch.
-switch((int)r.cmd) {
+switch((int)obj.cmd) {
 case 2003: case 2004: case 20001: case 20002: case 21001: case 21002: case 21003: case 21004: case 21111: case 22222:
 case 30001: case 30002: case 30003: case 30004: case 30005: case 30006: case 30007: case 30008: case 30009: case 30010:
 case 30011: case 30012: case 30013: case 30014: case 30015: case 30016: case 30017: case 30018: case 30019: case 30020:
@@ -53,17 +53,17 @@ case 40021: case 40022: case 40023: case 40024: case 40025: case 40026: case 400
 case 40031: case 40032: case 40033: case 40034: case 40035: case 40036: case 40037: case 40038: case 40039: case 40040:
 case 40041: case 40042: case 40043: case 40044: case 40045: case 40046: case 40047: case 40048: case 40049: case 40050:
 case 40051: case 40052: case 40053: case 40054: case 40055: case 40056: case 40057: case 40058:
-pb::ProtoWriter.WriteInt32((int)r.cmd, r__pw);
+pb::ProtoWriter.WriteInt32((int)obj.cmd, writer);
 break;
 default:
-pb::ProtoWriter.ThrowEnumException(r__pw, r.cmd);
+pb::ProtoWriter.ThrowEnumException(writer, obj.cmd);
 break;
 }
 }
 // A state of 0 is omitted, so the 0 entry in the list below is never reached.
-if (r.state != 0) {
-pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, r__pw);
-switch((int)r.state) {
+if (obj.state != 0) {
+pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
+switch((int)obj.state) {
 // Negative states are written as 32-bit varints sign-extended to 64 bits, so -10 takes ten bytes
 // on the wire instead of one.
 case 0: case -10: case -100: case -101: case -201: case 1: case 2: case 3:
@@ -82,16 +82,16 @@ case 209: case 210: case 211: case 212: case 213: case 214:
 case 240: case 241: case 242: case 243: case 244: case 245: case 246: case 247:
 case 250: case 251: case 252: case 253: case 254: case 255: case 256: case 257: case 258: case 259:
 case 260: case 270: case 271:
-pb::ProtoWriter.WriteInt32((int)r.state, r__pw);
+pb::ProtoWriter.WriteInt32((int)obj.state, writer);
 break;
 default:
-pb::ProtoWriter.ThrowEnumException(r__pw, r.state);
+pb::ProtoWriter.ThrowEnumException(writer, obj.state);
 break;
 }
 }
 // Unknown fields kept from an earlier read are appended after the known fields so they survive a
 // round trip.
-pb::ProtoWriter.AppendExtensionData(r, r__pw);
+pb::ProtoWriter.AppendExtensionData(obj, writer);
 }
 }
 #pragma warning restore CS1591, CS0612, CS3021

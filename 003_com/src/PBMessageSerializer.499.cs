@@ -1,34 +1,34 @@
 public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeModel
 {
-  private static void Write(global::com.zentalia.message.pvp.BegEnterRoomRequest a, global::ProtoBuf.ProtoWriter b)
+  private static void Write(global::com.zentalia.message.pvp.BegEnterRoomRequest obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if (a.GetType() != typeof(global::com.zentalia.message.pvp.BegEnterRoomRequest))
+    if (obj.GetType() != typeof(global::com.zentalia.message.pvp.BegEnterRoomRequest))
     {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.pvp.BegEnterRoomRequest), a.GetType());
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.pvp.BegEnterRoomRequest), obj.GetType());
     }
-    global::com.zentalia.message.ProtobufMessageCommand command = a.cmd;
+    global::com.zentalia.message.ProtobufMessageCommand command = obj.cmd;
     // 40038 is treated as the default and left out of the output, so a reader must assume it when
     // field 1 is absent.
     if ((int) command != 40038)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // Checked after the field header is written, so an unknown command throws with a header
       // already in the writer.
       if (KnownProtobufMessageCommands.Contains((int) command))
       {
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) command, b);
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) command, writer);
       }
       else
       {
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, command);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, command);
       }
     }
     // Null and empty ids are both omitted, so a reader cannot tell them apart.
-    if (a.playerId != null && a.playerId != "")
+    if (obj.playerId != null && obj.playerId != "")
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.ProtoWriter.WriteString(a.playerId, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(obj.playerId, writer);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
   }
 }

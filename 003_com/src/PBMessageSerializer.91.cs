@@ -9,24 +9,24 @@ public sealed partial class PBMessageSerializer : TypeModel
     /// Writes one ReceiveSevenDayRequest as protobuf fields in field-number order: cmd as field 1,
     /// id as field 2, then any extension data carried over from an earlier read.
     /// </summary>
-    private static void Write(com.zentalia.message.activity.ReceiveSevenDayRequest a, ProtoWriter b)
+    private static void Write(com.zentalia.message.activity.ReceiveSevenDayRequest obj, ProtoWriter writer)
     {
         // Only the exact type is accepted; a subclass would carry members this writer never emits,
         // so it is rejected rather than silently truncated.
-        if ((object) a.GetType() != typeof(com.zentalia.message.activity.ReceiveSevenDayRequest))
+        if ((object) obj.GetType() != typeof(com.zentalia.message.activity.ReceiveSevenDayRequest))
         {
             TypeModel.ThrowUnexpectedSubtype(
-                typeof(com.zentalia.message.activity.ReceiveSevenDayRequest), a.GetType());
+                typeof(com.zentalia.message.activity.ReceiveSevenDayRequest), obj.GetType());
         }
 
-        var d = a.cmd;
+        var d = obj.cmd;
         // DEFAULT_MESSAGE is the implicit default and is left off the wire, so a reader that sees
         // no field 1 falls back to it; writing it would only cost bytes.
         if (d != com.zentalia.message.ProtobufMessageCommand.DEFAULT_MESSAGE)
         {
             // The header goes out before the value is checked, so an unknown command throws after
             // field 1's header is already in the writer's output.
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             var c = d;
             // Only the listed command values are written as a varint; any other value, including
             // one cast from an arbitrary int, throws through ThrowEnumException. A new command
@@ -102,25 +102,25 @@ public sealed partial class PBMessageSerializer : TypeModel
                 case 40056: case 40057: case 40058:
                     // Written as a plain Int32 varint, so a value such as 30001 takes three bytes
                     // after the header.
-                    ProtoWriter.WriteInt32((int) c, b);
+                    ProtoWriter.WriteInt32((int) c, writer);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(b, c);
+                    ProtoWriter.ThrowEnumException(writer, c);
                     break;
             }
         }
 
-        var e = a.id;
+        var e = obj.id;
         // Both null and empty strings are skipped, so a reader cannot tell an empty id from a
         // missing one; either comes back with the field unset.
         if (e != null && e != "")
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(e, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(e, writer);
         }
         
         // Appended last so unknown fields kept from a previous deserialisation travel unchanged
         // after the known ones.
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
