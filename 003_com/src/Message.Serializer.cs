@@ -12,9 +12,9 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted. A subclass instance is rejected here, before any byte
         // is written, because this method writes only the four fields declared on
         // RareMedalInfoResponse.
-        if (((object)message).GetType() != typeof(com.zentalia.message.player.RareMedalInfoResponse))
+        if (message.GetType() != typeof(com.zentalia.message.player.RareMedalInfoResponse))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.player.RareMedalInfoResponse), ((object)message).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.player.RareMedalInfoResponse), message.GetType());
         }
         // The enum is read once into a local so that the skip check and the switch see the same
         // value.

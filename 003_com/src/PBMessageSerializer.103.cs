@@ -2,8 +2,8 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(com.zentalia.message.activity.RechargeMsgInfo obj, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is written; a subclass would carry members this writer never emits,
         // so it throws instead of silently dropping them.
-        if (((object)obj).GetType() != (object)typeof(com.zentalia.message.activity.RechargeMsgInfo)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.activity.RechargeMsgInfo), ((object)obj).GetType());
+        if (obj.GetType() != (object)typeof(com.zentalia.message.activity.RechargeMsgInfo)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.activity.RechargeMsgInfo), obj.GetType());
         }
         string valueFromId = obj.id;
         // Null and empty ids are both left off the wire, so on reading they come back as whatever
@@ -36,7 +36,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                 // before any value is set.
                 if ((object)obj == null) {
                     com.zentalia.message.activity.RechargeMsgInfo newObj = new com.zentalia.message.activity.RechargeMsgInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)newObj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(newObj, reader);
                     obj = newObj;
                 }
                 string value = reader.ReadString();
@@ -48,7 +48,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
             case 20: {
                 if ((object)obj == null) {
                     com.zentalia.message.activity.RechargeMsgInfo newObj = new com.zentalia.message.activity.RechargeMsgInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)newObj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(newObj, reader);
                     obj = newObj;
                 }
                 int value = reader.ReadInt32();
@@ -58,7 +58,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
             default: {
                 if ((object)obj == null) {
                     com.zentalia.message.activity.RechargeMsgInfo newObj = new com.zentalia.message.activity.RechargeMsgInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)newObj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(newObj, reader);
                     obj = newObj;
                 }
                 reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
@@ -68,7 +68,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         // An empty message (no fields at all) still yields a fresh instance rather than null.
         if ((object)obj == null) {
             com.zentalia.message.activity.RechargeMsgInfo newObj = new com.zentalia.message.activity.RechargeMsgInfo();
-            ProtoBuf.ProtoReader.NoteObject((object)newObj, reader);
+            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
         }
         return obj;

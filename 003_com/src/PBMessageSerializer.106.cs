@@ -57,7 +57,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         com.zentalia.message.activity.RemoveChallengeQuestResponse newValue = new com.zentalia.message.activity.RemoveChallengeQuestResponse();
         // Registers the new object with the reader before any field is set, so references met
         // later in the same stream can resolve to it.
-        ProtoBuf.ProtoReader.NoteObject((object)newValue, source);
+        ProtoBuf.ProtoReader.NoteObject(newValue, source);
         return newValue;
     }
 

@@ -7,8 +7,8 @@ public sealed partial class PBMessageSerializer : TypeModel {
     private static void Write(com.zentalia.message.activity.SevenDayListResponse response, ProtoWriter writer) {
 	// Only the exact type is accepted; a subclass would have fields this writer does not know, so
 	// it throws instead of writing a partial message.
-	if ((object)((object)response).GetType() != (object)typeof(com.zentalia.message.activity.SevenDayListResponse)) {
-	    ThrowUnexpectedSubtype(typeof(com.zentalia.message.activity.SevenDayListResponse), ((object)response).GetType());
+	if ((object)response.GetType() != (object)typeof(com.zentalia.message.activity.SevenDayListResponse)) {
+	    ThrowUnexpectedSubtype(typeof(com.zentalia.message.activity.SevenDayListResponse), response.GetType());
 	}
 	com.zentalia.message.ProtobufMessageCommand command = response.cmd;
 	// 34031 is treated as the default and is never written, so a reader that assumes the same

@@ -5,7 +5,7 @@ public sealed partial class PBMessageSerializer:global::ProtoBuf.Meta.TypeModel 
 	private static void Write(global::com.zentalia.message.activity.SevenDayMsgInfo obj, global::ProtoBuf.ProtoWriter writer) {
 		// Only the exact type is accepted; a subclass throws here instead of being written without
 		// its extra members.
-		if(((object)obj).GetType() != (object)typeof(global::com.zentalia.message.activity.SevenDayMsgInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.activity.SevenDayMsgInfo), ((object)obj).GetType());
+		if(obj.GetType() != (object)typeof(global::com.zentalia.message.activity.SevenDayMsgInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.activity.SevenDayMsgInfo), obj.GetType());
 		{
 			string val = obj.id;
 			if(val != null) {

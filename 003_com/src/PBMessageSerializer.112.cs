@@ -12,10 +12,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(com.zentalia.message.activity.SignInListRequest obj, ProtoBuf.ProtoWriter writer) {
         // Only the exact type passes, not subclasses. This writer knows only this type's fields,
         // so a derived object would silently lose its own fields.
-        if((object) ((object) obj).GetType() != (object) typeof(com.zentalia.message.activity.SignInListRequest))
+        if((object) obj.GetType() != (object) typeof(com.zentalia.message.activity.SignInListRequest))
         {
             // Throws, so nothing reaches the writer for an unexpected subtype.
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.activity.SignInListRequest), ((object) obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.activity.SignInListRequest), obj.GetType());
         }
 
         // CS_FIGHT_PVPCOUNT is treated as the field's default and is left off the wire. A reader

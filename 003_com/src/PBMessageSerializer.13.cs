@@ -7,7 +7,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is handled here; a derived instance would lose its extra members, so
         // subtypes are refused rather than written partially.
-        if (((object) message).GetType() != typeof(ActivityPosterMsgInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ActivityPosterMsgInfo), ((object) message).GetType());
+        if (message.GetType() != typeof(ActivityPosterMsgInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ActivityPosterMsgInfo), message.GetType());
         string id;
         // Null and empty strings are both omitted, so a reader cannot tell them apart.
         if ((id = message.id) != null && id != "")

@@ -7,9 +7,9 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     {
         // Only the exact type is accepted; a subclass would carry members this writer never emits,
         // so it throws rather than silently dropping them.
-        if (((object) message).GetType() != typeof(com.zentalia.message.chat.SecretChatResponse))
+        if (message.GetType() != typeof(com.zentalia.message.chat.SecretChatResponse))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.chat.SecretChatResponse), ((object) message).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.chat.SecretChatResponse), message.GetType());
         }
         com.zentalia.message.ProtobufMessageCommand cmd = message.cmd;
         if (cmd != com.zentalia.message.ProtobufMessageCommand.UnknownCommand)

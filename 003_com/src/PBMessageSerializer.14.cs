@@ -9,7 +9,7 @@ private static void Write(global::com.zentalia.message.activity.BuyMedalHonorReq
 {
 	// Only the exact type is accepted, since this writer emits only this message's own fields; a
 	// derived object throws instead of being written short.
-	if (((object) obj.GetType()) != typeof(global::com.zentalia.message.activity.BuyMedalHonorRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.activity.BuyMedalHonorRequest), ((object) obj).GetType());
+	if (((object) obj.GetType()) != typeof(global::com.zentalia.message.activity.BuyMedalHonorRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.activity.BuyMedalHonorRequest), obj.GetType());
 	global::com.zentalia.message.ProtobufMessageCommand val = obj.cmd;
 	// Skipping the default value keeps the encoding minimal; a reader that omits field 1 gets the
 	// same default back.

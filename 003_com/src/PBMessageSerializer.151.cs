@@ -42,8 +42,8 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(com.zentalia.message.friend.AddUnionRequest request, ProtoBuf.ProtoWriter writer){
         // Only the exact type is accepted. A subclass instance throws, because its extra members
         // would not be written.
-        if (((object) request).GetType() != typeof(com.zentalia.message.friend.AddUnionRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.zentalia.message.friend.AddUnionRequest), ((object) request).GetType());
+        if (request.GetType() != typeof(com.zentalia.message.friend.AddUnionRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.zentalia.message.friend.AddUnionRequest), request.GetType());
         com.zentalia.message.ProtobufMessageCommand cmd = request.cmd;
         int command = (int) cmd;
         if (command != DefaultAddUnionRequestCommand)

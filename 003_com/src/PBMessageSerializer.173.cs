@@ -11,8 +11,8 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         private static void Write(com.zentalia.message.friend.GiveFriendGoldResponse obj, ProtoBuf.ProtoWriter writer) {
             // Only the exact type is accepted; a derived instance is rejected, because this writer
             // emits only the fields declared here and would silently drop anything a subtype adds.
-            if ((object) ((object) obj).GetType() != (object) typeof(com.zentalia.message.friend.GiveFriendGoldResponse)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.friend.GiveFriendGoldResponse), ((object) obj).GetType());
+            if ((object) obj.GetType() != (object) typeof(com.zentalia.message.friend.GiveFriendGoldResponse)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.friend.GiveFriendGoldResponse), obj.GetType());
             }
             global::com.zentalia.message.ProtobufMessageCommand e = obj.cmd;
             // 31022 is treated as the default for cmd, so a reply carrying exactly that command

@@ -12,7 +12,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
     // Only the exact type is accepted. A derived instance could carry members this writer does not
     // know about, so it is rejected through ThrowUnexpectedSubtype rather than being written in
     // truncated form.
-    if (((object)obj).GetType() != typeof(global::com.zentalia.message.friend.ModifyUnionTitleRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.zentalia.message.friend.ModifyUnionTitleRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::com.zentalia.message.friend.ModifyUnionTitleRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.zentalia.message.friend.ModifyUnionTitleRequest), obj.GetType());
     // The enum is copied to a local once so that both switches below test the same value.
     global::com.zentalia.message.ProtobufMessageCommand val = obj.cmd;
     switch((global::com.zentalia.message.ProtobufMessageCommand) val) {

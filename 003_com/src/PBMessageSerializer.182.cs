@@ -22,8 +22,8 @@ using com.zentalia.message;
 			// adds. Throwing here surfaces that loss instead of producing a truncated message. The
 			// check calls GetType on obj, so a null obj throws a NullReferenceException at this
 			// point, before anything has been written.
-			if (((object) obj).GetType() != typeof(com.zentalia.message.friend.PlayerDetailsRequest))
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.zentalia.message.friend.PlayerDetailsRequest), ((object) obj).GetType());
+			if (obj.GetType() != typeof(com.zentalia.message.friend.PlayerDetailsRequest))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.zentalia.message.friend.PlayerDetailsRequest), obj.GetType());
 			// TABLE_ZP_ROB_BANKER_ACK is treated as the field's default value. When cmd equals it,
 			// field 1 is left out entirely, and a reader that shares the same default restores it
 			// on decode. Changing either this comparison or the reader's default breaks the round

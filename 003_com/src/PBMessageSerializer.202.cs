@@ -22,11 +22,11 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// The comparison is exact, so a subclass of ShieldAddListRequest does not match and is
 		// rejected. This layout knows only the base type's fields, so a subtype's extra members
 		// would be silently dropped if it were written here.
-		if (((object)obj).GetType() != typeof(ShieldAddListRequest))
+		if (obj.GetType() != typeof(ShieldAddListRequest))
 		{
 			// ThrowUnexpectedSubtype raises an exception, so nothing is written to the stream for
 			// a mismatched type.
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ShieldAddListRequest), ((object)obj).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ShieldAddListRequest), obj.GetType());
 		}
 		// The enum value is read once into a local, so the default check and the switch below see
 		// the same value.

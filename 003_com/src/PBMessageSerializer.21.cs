@@ -5,7 +5,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     // Only the exact type is accepted; a derived instance is rejected rather than written without
     // its extra members.
     if (obj.GetType() != typeof (com.zentalia.message.activity.ChallengeQuestMsgInfo))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.zentalia.message.activity.ChallengeQuestMsgInfo), ((object) obj).GetType());
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.zentalia.message.activity.ChallengeQuestMsgInfo), obj.GetType());
     string str = obj.id;
     // Null and empty ids are both omitted, so a reader cannot tell them apart; a missing field 1
     // leaves id at its default.
@@ -61,7 +61,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             com.zentalia.message.activity.ChallengeQuestMsgInfo questMsgInfo = new com.zentalia.message.activity.ChallengeQuestMsgInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) questMsgInfo, source);
+            ProtoBuf.ProtoReader.NoteObject(questMsgInfo, source);
             obj = questMsgInfo;
           }
           string str = source.ReadString();
@@ -76,7 +76,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             com.zentalia.message.activity.ChallengeQuestMsgInfo questMsgInfo = new com.zentalia.message.activity.ChallengeQuestMsgInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) questMsgInfo, source);
+            ProtoBuf.ProtoReader.NoteObject(questMsgInfo, source);
             obj = questMsgInfo;
           }
           int num2 = source.ReadInt32();
@@ -86,7 +86,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             com.zentalia.message.activity.ChallengeQuestMsgInfo questMsgInfo = new com.zentalia.message.activity.ChallengeQuestMsgInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) questMsgInfo, source);
+            ProtoBuf.ProtoReader.NoteObject(questMsgInfo, source);
             obj = questMsgInfo;
           }
           int num3 = source.ReadInt32();
@@ -96,7 +96,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             com.zentalia.message.activity.ChallengeQuestMsgInfo questMsgInfo = new com.zentalia.message.activity.ChallengeQuestMsgInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) questMsgInfo, source);
+            ProtoBuf.ProtoReader.NoteObject(questMsgInfo, source);
             obj = questMsgInfo;
           }
           int num4 = source.ReadInt32();
@@ -106,7 +106,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             com.zentalia.message.activity.ChallengeQuestMsgInfo questMsgInfo = new com.zentalia.message.activity.ChallengeQuestMsgInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) questMsgInfo, source);
+            ProtoBuf.ProtoReader.NoteObject(questMsgInfo, source);
             obj = questMsgInfo;
           }
           bool flag = source.ReadBoolean();
@@ -117,7 +117,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             com.zentalia.message.activity.ChallengeQuestMsgInfo questMsgInfo = new com.zentalia.message.activity.ChallengeQuestMsgInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) questMsgInfo, source);
+            ProtoBuf.ProtoReader.NoteObject(questMsgInfo, source);
             obj = questMsgInfo;
           }
           source.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -128,7 +128,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     if (obj == null)
     {
       com.zentalia.message.activity.ChallengeQuestMsgInfo questMsgInfo = new com.zentalia.message.activity.ChallengeQuestMsgInfo();
-      ProtoBuf.ProtoReader.NoteObject((object) questMsgInfo, source);
+      ProtoBuf.ProtoReader.NoteObject(questMsgInfo, source);
       obj = questMsgInfo;
     }
     return obj;

@@ -6,7 +6,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A subclass would lose its extra members, because only
 		// the fields listed here are written.
-		if (((object)obj).GetType() != typeof(global::com.zentalia.message.friend.UnionMemberMsgInfo)) ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.friend.UnionMemberMsgInfo), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.zentalia.message.friend.UnionMemberMsgInfo)) ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.friend.UnionMemberMsgInfo), obj.GetType());
 		// field com.zentalia.message.friend.UnionMemberMsgInfo.playerId: 1 string
 		{
 			string pb = obj.playerId;
@@ -267,7 +267,7 @@ public sealed partial class PBMessageSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A subclass would lose its extra members, because only
 		// the fields listed here are written.
-		if (((object)obj).GetType() != typeof(global::com.zentalia.message.friend.UnionMsgInfo)) ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.friend.UnionMsgInfo), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::com.zentalia.message.friend.UnionMsgInfo)) ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.friend.UnionMsgInfo), obj.GetType());
 		// field com.zentalia.message.friend.UnionMsgInfo.unionId: 1 string
 		{
 			string pb = obj.unionId;

@@ -22,7 +22,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null)
             {
               com.zentalia.message.friend.UnionPublishMailResponse created = new com.zentalia.message.friend.UnionPublishMailResponse();
-              ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+              ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
             raw = reader.ReadInt32();
@@ -58,7 +58,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null)
             {
               com.zentalia.message.friend.UnionPublishMailResponse target = new com.zentalia.message.friend.UnionPublishMailResponse();
-              ProtoBuf.ProtoReader.NoteObject((object) target, reader);
+              ProtoBuf.ProtoReader.NoteObject(target, reader);
               obj = target;
             }
             raw = reader.ReadInt32();
@@ -87,7 +87,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null)
             {
               com.zentalia.message.friend.UnionPublishMailResponse message = new com.zentalia.message.friend.UnionPublishMailResponse();
-              ProtoBuf.ProtoReader.NoteObject((object) message, reader);
+              ProtoBuf.ProtoReader.NoteObject(message, reader);
               obj = message;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -97,7 +97,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
       if (obj == null)
       {
         com.zentalia.message.friend.UnionPublishMailResponse target = new com.zentalia.message.friend.UnionPublishMailResponse();
-        ProtoBuf.ProtoReader.NoteObject((object) target, reader);
+        ProtoBuf.ProtoReader.NoteObject(target, reader);
         obj = target;
       }
       return obj;

@@ -10,9 +10,9 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact type is accepted. A derived instance raises an error instead of being
 		// written without its extra fields.
-		if (((object)Value).GetType() != typeof(com.zentalia.message.general.HeartbeatResponse))
+		if (Value.GetType() != typeof(com.zentalia.message.general.HeartbeatResponse))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.general.HeartbeatResponse), ((object)Value).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.general.HeartbeatResponse), Value.GetType());
 		}
 		com.zentalia.message.ProtobufMessageCommand command = Value.cmd;
 		int commandValue = (int)command;

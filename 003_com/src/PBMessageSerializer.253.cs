@@ -18,7 +18,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           // it as the object being built.
           if (instance == null) {
             global::com.zentalia.message.mail.GiveMailResponse _instance = new global::com.zentalia.message.mail.GiveMailResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object)_instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(_instance, source);
             instance = _instance;
           }
           token = source.ReadInt32();
@@ -34,7 +34,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         case 2:
           if (instance == null) {
             global::com.zentalia.message.mail.GiveMailResponse _instance = new global::com.zentalia.message.mail.GiveMailResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object)_instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(_instance, source);
             instance = _instance;
           }
           token = source.ReadInt32();
@@ -49,7 +49,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         default:
           if (instance == null) {
             global::com.zentalia.message.mail.GiveMailResponse _instance = new global::com.zentalia.message.mail.GiveMailResponse();
-            global::ProtoBuf.ProtoReader.NoteObject((object)_instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(_instance, source);
             instance = _instance;
           }
           // Unknown field numbers are kept on the instance as extension data instead of being
@@ -60,7 +60,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     }
     if (instance == null) {
       global::com.zentalia.message.mail.GiveMailResponse _instance = new global::com.zentalia.message.mail.GiveMailResponse();
-      global::ProtoBuf.ProtoReader.NoteObject((object)_instance, source);
+      global::ProtoBuf.ProtoReader.NoteObject(_instance, source);
       instance = _instance;
     }
     return instance;

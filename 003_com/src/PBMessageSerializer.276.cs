@@ -8,9 +8,9 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     {
         // The exact type is required because this writer only knows the fields of this class, so a
         // subclass's extra state would be silently lost.
-        if ((object)((object)message).GetType() != (object)typeof(global::com.zentalia.message.mall.ShopActivityMessage))
+        if ((object)message.GetType() != (object)typeof(global::com.zentalia.message.mall.ShopActivityMessage))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.mall.ShopActivityMessage), ((object)message).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.mall.ShopActivityMessage), message.GetType());
         }
         { // goodsInfos
             // A null list and an empty list both write nothing, so a reader cannot tell them
@@ -104,9 +104,9 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::com.zentalia.message.mall.ShopActivityMsgInfo info, ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)info).GetType() != (object)typeof(global::com.zentalia.message.mall.ShopActivityMsgInfo))
+        if ((object)info.GetType() != (object)typeof(global::com.zentalia.message.mall.ShopActivityMsgInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.mall.ShopActivityMsgInfo), ((object)info).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.mall.ShopActivityMsgInfo), info.GetType());
         }
         { // goodsId
             global::System.String goodsId = info.goodsId;

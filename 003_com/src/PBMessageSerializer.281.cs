@@ -59,7 +59,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 if (instance == null)
                 {
                     com.zentalia.message.mall.ShopRefreshMessage ref_p_this3 = new com.zentalia.message.mall.ShopRefreshMessage();
-                    ProtoReader.NoteObject((object)ref_p_this3, reader);
+                    ProtoReader.NoteObject(ref_p_this3, reader);
                     instance = ref_p_this3;
                 }
                 int refreshTime = reader.ReadInt32();
@@ -69,7 +69,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 if (instance == null)
                 {
                     com.zentalia.message.mall.ShopRefreshMessage ref_p_this4 = new com.zentalia.message.mall.ShopRefreshMessage();
-                    ProtoReader.NoteObject((object)ref_p_this4, reader);
+                    ProtoReader.NoteObject(ref_p_this4, reader);
                     instance = ref_p_this4;
                 }
                 global::System.Collections.Generic.List<com.zentalia.message.mall.ShopRefreshMsgInfo> goodsInfos = instance.goodsInfos;
@@ -101,7 +101,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 if (instance == null)
                 {
                     com.zentalia.message.mall.ShopRefreshMessage ref_p_this21 = new com.zentalia.message.mall.ShopRefreshMessage();
-                    ProtoReader.NoteObject((object)ref_p_this21, reader);
+                    ProtoReader.NoteObject(ref_p_this21, reader);
                     instance = ref_p_this21;
                 }
                 // Field numbers other than 3 and 10 are kept as extension data and written back by
@@ -115,7 +115,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         if (instance == null)
         {
             com.zentalia.message.mall.ShopRefreshMessage ref_p_this22 = new com.zentalia.message.mall.ShopRefreshMessage();
-            ProtoReader.NoteObject((object)ref_p_this22, reader);
+            ProtoReader.NoteObject(ref_p_this22, reader);
             instance = ref_p_this22;
         }
         return instance;
@@ -206,7 +206,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 if (obj == null)
                 {
                     com.zentalia.message.mall.ShopRefreshMsgInfo ref_p_this8 = new com.zentalia.message.mall.ShopRefreshMsgInfo();
-                    ProtoReader.NoteObject((object)ref_p_this8, reader);
+                    ProtoReader.NoteObject(ref_p_this8, reader);
                     obj = ref_p_this8;
                 }
                 string text = reader.ReadString();
@@ -221,7 +221,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 if (obj == null)
                 {
                     com.zentalia.message.mall.ShopRefreshMsgInfo ref_p_this2 = new com.zentalia.message.mall.ShopRefreshMsgInfo();
-                    ProtoReader.NoteObject((object)ref_p_this2, reader);
+                    ProtoReader.NoteObject(ref_p_this2, reader);
                     obj = ref_p_this2;
                 }
                 text = reader.ReadString();
@@ -234,7 +234,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 if (obj == null)
                 {
                     com.zentalia.message.mall.ShopRefreshMsgInfo ref_p_this3 = new com.zentalia.message.mall.ShopRefreshMsgInfo();
-                    ProtoReader.NoteObject((object)ref_p_this3, reader);
+                    ProtoReader.NoteObject(ref_p_this3, reader);
                     obj = ref_p_this3;
                 }
                 text = reader.ReadString();
@@ -247,7 +247,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 if (obj == null)
                 {
                     com.zentalia.message.mall.ShopRefreshMsgInfo ref_p_this5 = new com.zentalia.message.mall.ShopRefreshMsgInfo();
-                    ProtoReader.NoteObject((object)ref_p_this5, reader);
+                    ProtoReader.NoteObject(ref_p_this5, reader);
                     obj = ref_p_this5;
                 }
                 text = reader.ReadString();
@@ -261,7 +261,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 if (obj == null)
                 {
                     com.zentalia.message.mall.ShopRefreshMsgInfo ref_p_this6 = new com.zentalia.message.mall.ShopRefreshMsgInfo();
-                    ProtoReader.NoteObject((object)ref_p_this6, reader);
+                    ProtoReader.NoteObject(ref_p_this6, reader);
                     obj = ref_p_this6;
                 }
                 // A second field 6 in the same good replaces the first; counts are not summed.
@@ -274,7 +274,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 if (obj == null)
                 {
                     com.zentalia.message.mall.ShopRefreshMsgInfo ref_p_this7 = new com.zentalia.message.mall.ShopRefreshMsgInfo();
-                    ProtoReader.NoteObject((object)ref_p_this7, reader);
+                    ProtoReader.NoteObject(ref_p_this7, reader);
                     obj = ref_p_this7;
                 }
                 int maxCount = reader.ReadInt32();
@@ -286,7 +286,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 if (obj == null)
                 {
                     com.zentalia.message.mall.ShopRefreshMsgInfo ref_p_this4 = new com.zentalia.message.mall.ShopRefreshMsgInfo();
-                    ProtoReader.NoteObject((object)ref_p_this4, reader);
+                    ProtoReader.NoteObject(ref_p_this4, reader);
                     obj = ref_p_this4;
                 }
                 int sale = reader.ReadInt32();
@@ -297,7 +297,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 if (obj == null)
                 {
                     com.zentalia.message.mall.ShopRefreshMsgInfo ref_p_this9 = new com.zentalia.message.mall.ShopRefreshMsgInfo();
-                    ProtoReader.NoteObject((object)ref_p_this9, reader);
+                    ProtoReader.NoteObject(ref_p_this9, reader);
                     obj = ref_p_this9;
                 }
                 // Any field number outside 1, 2 and 4 to 8, including 3, is stored as extension
@@ -309,7 +309,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         if (obj == null)
         {
             com.zentalia.message.mall.ShopRefreshMsgInfo ref_p_this10 = new com.zentalia.message.mall.ShopRefreshMsgInfo();
-            ProtoReader.NoteObject((object)ref_p_this10, reader);
+            ProtoReader.NoteObject(ref_p_this10, reader);
             obj = ref_p_this10;
         }
         return obj;

@@ -37,7 +37,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             // Registers the new instance with the reader before any value is stored on it, so the
             // reader can track it as the object currently being built. Keep it immediately after
             // construction and before obj is filled.
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           // Field 1 is read as a plain 32-bit integer and only then checked, so the wire value is
@@ -991,7 +991,7 @@ public sealed partial class PBMessageSerializer : TypeModel
           if (obj == null)
           {
             com.zentalia.message.player.HeroUpLevelResponse instance = new com.zentalia.message.player.HeroUpLevelResponse();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           // Field 2 uses the same signed 32-bit read, so the negative status codes below arrive as
@@ -1429,7 +1429,7 @@ public sealed partial class PBMessageSerializer : TypeModel
           if (obj == null)
           {
             com.zentalia.message.player.HeroUpLevelResponse instance = new com.zentalia.message.player.HeroUpLevelResponse();
-            ProtoReader.NoteObject((object) instance, source);
+            ProtoReader.NoteObject(instance, source);
             obj = instance;
           }
           // This call also consumes the field's data from source. Every branch of the loop must
@@ -1445,7 +1445,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     if (obj == null)
     {
       com.zentalia.message.player.HeroUpLevelResponse instance = new com.zentalia.message.player.HeroUpLevelResponse();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
       obj = instance;
     }
     // When obj was not null, this is the same instance the caller passed in, now updated in place.

@@ -34,7 +34,7 @@ public sealed partial class PBMessageSerializer : TypeModel
           // The new instance is registered with the reader before any more data is consumed. This
           // lets reference-tracked data later in the stream resolve back to this object. Keep this
           // call ahead of the assignment to obj and ahead of any reads.
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
           obj = instance;
         }
         // The command arrives as a 32-bit integer on the wire. The wire number is the contract,
@@ -996,7 +996,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         if (obj == null)
         {
           com.zentalia.message.player.HomeADRewardRequest instance = new com.zentalia.message.player.HomeADRewardRequest();
-          ProtoReader.NoteObject((object) instance, source);
+          ProtoReader.NoteObject(instance, source);
           obj = instance;
         }
         // Unrecognised fields are copied into the object's extension store instead of being
@@ -1011,7 +1011,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     if (obj == null)
     {
       com.zentalia.message.player.HomeADRewardRequest instance = new com.zentalia.message.player.HomeADRewardRequest();
-      ProtoReader.NoteObject((object) instance, source);
+      ProtoReader.NoteObject(instance, source);
       obj = instance;
     }
     // Either the caller's instance or the one created above is returned, with cmd set to the last

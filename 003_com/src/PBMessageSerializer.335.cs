@@ -23,8 +23,8 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
         // than being written as the base type, because this method only knows the base type's
         // fields. The check runs before any bytes reach dest, so a rejected instance leaves the
         // stream untouched.
-        if (((object)instance).GetType() != typeof(global::com.zentalia.message.player.IAPPayCancelRequest))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.player.IAPPayCancelRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::com.zentalia.message.player.IAPPayCancelRequest))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.player.IAPPayCancelRequest), instance.GetType());
         // The command field follows the usual default-value rule. The member handled in the first
         // case is treated as the default and produces no bytes at all. Every other member writes
         // field 1 as a varint, with the number chosen by the inner switch.

@@ -13,7 +13,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 					com.zentalia.message.player.MysteryShopInfoResponse val = new com.zentalia.message.player.MysteryShopInfoResponse();
 					// Registers the new object with the reader before any field is stored. This
 					// keeps the reader's object tracking in step with the instance being filled.
-					ProtoBuf.ProtoReader.NoteObject((object)val, source);
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 					instance = val;
 				}
 				num = source.ReadInt32();
@@ -69,7 +69,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 			if (fieldNumber == 2) {
 				if ((object)instance == null) {
 					com.zentalia.message.player.MysteryShopInfoResponse val = new com.zentalia.message.player.MysteryShopInfoResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)val, source);
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 					instance = val;
 				}
 				num = source.ReadInt32();
@@ -80,7 +80,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 			if (fieldNumber == 10) {
 				if ((object)instance == null) {
 					com.zentalia.message.player.MysteryShopInfoResponse val = new com.zentalia.message.player.MysteryShopInfoResponse();
-					ProtoBuf.ProtoReader.NoteObject((object)val, source);
+					ProtoBuf.ProtoReader.NoteObject(val, source);
 					instance = val;
 				}
 				System.Collections.Generic.List<com.zentalia.message.player.PlayerMysteryShopItem> items = instance.itemInfos;
@@ -106,7 +106,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			if ((object)instance == null) {
 				com.zentalia.message.player.MysteryShopInfoResponse val = new com.zentalia.message.player.MysteryShopInfoResponse();
-				ProtoBuf.ProtoReader.NoteObject((object)val, source);
+				ProtoBuf.ProtoReader.NoteObject(val, source);
 				instance = val;
 			}
 			// Unknown field numbers are kept as extension data instead of being dropped. This
@@ -117,7 +117,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 		// registered instance rather than returning null.
 		if ((object)instance == null) {
 			com.zentalia.message.player.MysteryShopInfoResponse val = new com.zentalia.message.player.MysteryShopInfoResponse();
-			ProtoBuf.ProtoReader.NoteObject((object)val, source);
+			ProtoBuf.ProtoReader.NoteObject(val, source);
 			instance = val;
 		}
 		return instance;

@@ -34,7 +34,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                     // assigned. protobuf-net's reference tracking needs the object known to the
                     // reader at the point it comes into existence. Calling it after the
                     // assignments would leave any back-reference seen in the meantime unresolved.
-                    ProtoReader.NoteObject((object)localinstance, source);
+                    ProtoReader.NoteObject(localinstance, source);
                     instance = localinstance;
                 }
                 // The command code travels as a plain int32 varint and is translated case by case
@@ -1003,7 +1003,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                     // may be the first field on the wire, so it cannot assume field 1 already
                     // created the instance.
                     com.zentalia.message.player.NotifyUserOtherLoginResponse localinstance = new com.zentalia.message.player.NotifyUserOtherLoginResponse();
-                    ProtoReader.NoteObject((object)localinstance, source);
+                    ProtoReader.NoteObject(localinstance, source);
                     instance = localinstance;
                 }
                 // The status is also read as an int32 varint. Negative codes such as -10, -100,
@@ -1444,7 +1444,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 if((object)instance == null)
                 {
                     com.zentalia.message.player.NotifyUserOtherLoginResponse localinstance = new com.zentalia.message.player.NotifyUserOtherLoginResponse();
-                    ProtoReader.NoteObject((object)localinstance, source);
+                    ProtoReader.NoteObject(localinstance, source);
                     instance = localinstance;
                 }
                 // AppendExtensionData consumes the field's payload from the reader and stores it
@@ -1466,7 +1466,7 @@ public sealed partial class PBMessageSerializer : TypeModel
             com.zentalia.message.player.NotifyUserOtherLoginResponse localinstance = new com.zentalia.message.player.NotifyUserOtherLoginResponse();
             // Registered with the reader for the same reason as in the field branches. An object
             // first created here is still tracked like one created mid-message.
-            ProtoReader.NoteObject((object)localinstance, source);
+            ProtoReader.NoteObject(localinstance, source);
             instance = localinstance;
         }
         // Either the instance the caller supplied, now merged with the fields read, or the one

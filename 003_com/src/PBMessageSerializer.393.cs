@@ -10,7 +10,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
           com.zentalia.message.player.PayGoldRequest obj = new com.zentalia.message.player.PayGoldRequest();
           // Registers the new object with the reader before any field is stored, so references met
           // later in the stream resolve to it.
-          ProtoBuf.ProtoReader.NoteObject((object) obj, source);
+          ProtoBuf.ProtoReader.NoteObject(obj, source);
           value = obj;
         }
         int n = source.ReadInt32();
@@ -24,7 +24,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
       if (source.FieldNumber == 2) {
         if ((object)value == null) {
           com.zentalia.message.player.PayGoldRequest obj = new com.zentalia.message.player.PayGoldRequest();
-          ProtoBuf.ProtoReader.NoteObject((object) obj, source);
+          ProtoBuf.ProtoReader.NoteObject(obj, source);
           value = obj;
         }
         string str = source.ReadString();
@@ -35,7 +35,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
       }
       if ((object)value == null) {
         com.zentalia.message.player.PayGoldRequest obj = new com.zentalia.message.player.PayGoldRequest();
-        ProtoBuf.ProtoReader.NoteObject((object) obj, source);
+        ProtoBuf.ProtoReader.NoteObject(obj, source);
         value = obj;
       }
       // Unrecognised field numbers are kept as extension data, so they survive a round trip.
@@ -43,7 +43,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
     }
     if ((object)value == null) {
       com.zentalia.message.player.PayGoldRequest obj = new com.zentalia.message.player.PayGoldRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) obj, source);
+      ProtoBuf.ProtoReader.NoteObject(obj, source);
       value = obj;
     }
     return value;

@@ -21,7 +21,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                 PayMysteryShopResponse created = new PayMysteryShopResponse();
                 // The new object is registered with the reader before its fields are read, so
                 // reference tracking can resolve it.
-                ProtoReader.NoteObject((object) created, reader);
+                ProtoReader.NoteObject(created, reader);
                 response = created;
             }
             switch (field)
@@ -70,7 +70,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         if (response == null)
         {
             PayMysteryShopResponse created = new PayMysteryShopResponse();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             response = created;
         }
         return response;

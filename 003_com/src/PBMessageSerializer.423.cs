@@ -15,7 +15,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
         // ReceiveMyWayResponse is rejected here rather than written with only the base fields.
         // This check runs before any bytes reach dest, so a rejected object leaves the stream
         // untouched.
-        if (((object)obj).GetType() != typeof(com.zentalia.message.player.ReceiveMyWayResponse)) ThrowUnexpectedSubtype(typeof(com.zentalia.message.player.ReceiveMyWayResponse), ((object)obj).GetType());
+        if (obj.GetType() != typeof(com.zentalia.message.player.ReceiveMyWayResponse)) ThrowUnexpectedSubtype(typeof(com.zentalia.message.player.ReceiveMyWayResponse), obj.GetType());
         {
             // cmd is cast to the enum and then back to int in each test below. The switch
             // therefore compares raw integer values, and any integer stored in cmd reaches the

@@ -6,8 +6,8 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(com.zentalia.message.player.RedDotRequest obj, ProtoBuf.ProtoWriter writer) {
 		// Only the exact type is accepted, because this writer knows only RedDotRequest's own
 		// fields and a subclass's extra state would be lost.
-		if ((object) ((object) obj).GetType() != (object) typeof(global::com.zentalia.message.player.RedDotRequest)) {
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.player.RedDotRequest), ((object) obj).GetType());
+		if ((object) obj.GetType() != (object) typeof(global::com.zentalia.message.player.RedDotRequest)) {
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.player.RedDotRequest), obj.GetType());
 		}
 		global::com.zentalia.message.ProtobufMessageCommand d = obj.cmd;
 		// 30047 is the default and is left off the wire, so a reader must assume 30047 whenever

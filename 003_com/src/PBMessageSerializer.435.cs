@@ -18,9 +18,9 @@ public sealed partial class PBMessageSerializer : TypeModel
 		// The check is an exact type comparison, so a subclass of ReWarInfoResponse is rejected
 		// here even though it could be assigned to the parameter. This stops a derived type's
 		// extra members from being silently dropped.
-		if (!object.ReferenceEquals(((object)instance).GetType(), typeof(ReWarInfoResponse)))
+		if (!object.ReferenceEquals(instance.GetType(), typeof(ReWarInfoResponse)))
 		{
-			ThrowUnexpectedSubtype(typeof(ReWarInfoResponse), ((object)instance).GetType());
+			ThrowUnexpectedSubtype(typeof(ReWarInfoResponse), instance.GetType());
 		}
 		// The enum is switched on as an int, so a value outside the declared members still reaches
 		// the checks below rather than failing at the cast.

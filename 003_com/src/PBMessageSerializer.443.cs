@@ -2,8 +2,8 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(com.zentalia.message.player.SelectSkillRequest value, ProtoBuf.ProtoWriter dest) {
 		// Only the exact type is accepted; a subclass would carry fields this method never writes,
 		// so it is rejected instead of being serialized partially.
-		if((object)((object)value).GetType() != (object)typeof(com.zentalia.message.player.SelectSkillRequest)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.player.SelectSkillRequest), ((object)value).GetType());
+		if((object)value.GetType() != (object)typeof(com.zentalia.message.player.SelectSkillRequest)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.player.SelectSkillRequest), value.GetType());
 		}
 		com.zentalia.message.ProtobufMessageCommand __pb__com_zentalia_message_player_SelectSkillRequest__cmd = value.cmd;
 		// A cmd equal to CMD_PLAYER_SELECT_SKILL_REQUEST is omitted, so a reader must supply that

@@ -18,7 +18,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                     instance = new com.zentalia.message.player.ShareResponse();
                     // NoteObject registers the new object with the reader before any field is
                     // stored, so reference tracking sees it as the current object.
-                    global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 switch (num) {
                     case 1: {
@@ -126,7 +126,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
             // state left at their defaults.
             if ((object)instance == null) {
                 instance = new com.zentalia.message.player.ShareResponse();
-                global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }

@@ -33,7 +33,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                         // The new instance is registered with the reader as soon as it is created
                         // and before any field is stored. The same registration is repeated at
                         // every creation point in this method.
-                        ProtoBuf.ProtoReader.NoteObject((object) val, reader);
+                        ProtoBuf.ProtoReader.NoteObject(val, reader);
                         obj = val;
                     }
                     // The value is decoded according to the wire type given in the header just
@@ -1311,7 +1311,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                     if (obj == null)
                     {
                         com.zentalia.message.player.SkillUpLevelResponse val = new com.zentalia.message.player.SkillUpLevelResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) val, reader);
+                        ProtoBuf.ProtoReader.NoteObject(val, reader);
                         obj = val;
                     }
                     // num is declared in the case 1 section, but C# scopes a variable declared in
@@ -1901,7 +1901,7 @@ public sealed partial class PBMessageSerializer : TypeModel
                     if (obj == null)
                     {
                         com.zentalia.message.player.SkillUpLevelResponse val = new com.zentalia.message.player.SkillUpLevelResponse();
-                        ProtoBuf.ProtoReader.NoteObject((object) val, reader);
+                        ProtoBuf.ProtoReader.NoteObject(val, reader);
                         obj = val;
                     }
                     // The raw bytes of the unrecognised field are appended to the object's
@@ -1918,7 +1918,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         if (obj == null)
         {
             com.zentalia.message.player.SkillUpLevelResponse val = new com.zentalia.message.player.SkillUpLevelResponse();
-            ProtoBuf.ProtoReader.NoteObject((object) val, reader);
+            ProtoBuf.ProtoReader.NoteObject(val, reader);
             obj = val;
         }
         return obj;

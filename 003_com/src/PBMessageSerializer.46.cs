@@ -8,7 +8,7 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
     private static void Write(global::com.zentalia.message.activity.OnlineRewardInfoRequest obj, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is serialized; a derived instance throws rather than losing its
         // extra members.
-        if ((object)((object)obj).GetType() != (object)typeof(global::com.zentalia.message.activity.OnlineRewardInfoRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.activity.OnlineRewardInfoRequest), ((object)obj).GetType());
+        if ((object)obj.GetType() != (object)typeof(global::com.zentalia.message.activity.OnlineRewardInfoRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.activity.OnlineRewardInfoRequest), obj.GetType());
         global::com.zentalia.message.ProtobufMessageCommand val = obj.cmd;
         // The default command is never written, so readers fall back to 36011 when field 1 is
         // absent; this keeps the default message shorter.

@@ -5,7 +5,7 @@
 		private static void Write(com.zentalia.message.player.UnionRankMsgInfo obj, global::ProtoBuf.ProtoWriter writer) {
 			// Only the exact type is handled here; a subclass is rejected because its extra
 			// members would be silently lost by this field list.
-			if((object)((object)obj).GetType() != (object)typeof(com.zentalia.message.player.UnionRankMsgInfo)) { ThrowUnexpectedSubtype(typeof(com.zentalia.message.player.UnionRankMsgInfo), ((object)obj).GetType()); }
+			if((object)obj.GetType() != (object)typeof(com.zentalia.message.player.UnionRankMsgInfo)) { ThrowUnexpectedSubtype(typeof(com.zentalia.message.player.UnionRankMsgInfo), obj.GetType()); }
 			string val = obj.unionId;
 			// Null and empty strings are both left off the wire, so a reader sees either as absent
 			// and keeps its own default.

@@ -27,7 +27,7 @@ public sealed partial class PBMessageSerializer: ProtoBuf.Meta.TypeModel
                     global::com.zentalia.message.player.UpdateGuideRequest objB = new global::com.zentalia.message.player.UpdateGuideRequest();
                     // NoteObject registers the new object with the reader before any field is set,
                     // as each creation point here does.
-                    global::ProtoBuf.ProtoReader.NoteObject((object) objB, source);
+                    global::ProtoBuf.ProtoReader.NoteObject(objB, source);
                     instance = objB;
                 }
                 int value = source.ReadInt32();
@@ -44,7 +44,7 @@ public sealed partial class PBMessageSerializer: ProtoBuf.Meta.TypeModel
                 if (instance == null)
                 {
                     global::com.zentalia.message.player.UpdateGuideRequest objA = new global::com.zentalia.message.player.UpdateGuideRequest();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) objA, source);
+                    global::ProtoBuf.ProtoReader.NoteObject(objA, source);
                     instance = objA;
                 }
                 // Reusing num is fine because the loop reads the next field header before testing
@@ -57,7 +57,7 @@ public sealed partial class PBMessageSerializer: ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             global::com.zentalia.message.player.UpdateGuideRequest objA = new global::com.zentalia.message.player.UpdateGuideRequest();
-            global::ProtoBuf.ProtoReader.NoteObject((object) objA, source);
+            global::ProtoBuf.ProtoReader.NoteObject(objA, source);
             instance = objA;
         }
         // Fields other than 1 and 2 are kept as extension data on the instance instead of being
@@ -67,7 +67,7 @@ public sealed partial class PBMessageSerializer: ProtoBuf.Meta.TypeModel
         if (instance == null)
         {
             global::com.zentalia.message.player.UpdateGuideRequest objA = new global::com.zentalia.message.player.UpdateGuideRequest();
-            global::ProtoBuf.ProtoReader.NoteObject((object) objA, source);
+            global::ProtoBuf.ProtoReader.NoteObject(objA, source);
             instance = objA;
         }
         return instance;

@@ -44,9 +44,9 @@ public sealed partial class PBMessageSerializer : global::ProtoBuf.Meta.TypeMode
 	private static void Write(com.zentalia.message.pvp.BattleAgainResponse response, global::ProtoBuf.ProtoWriter dest)
 	{
 		// Only the exact type is handled; a derived instance is rejected.
-		if (!object.ReferenceEquals(((object)response).GetType(), typeof(com.zentalia.message.pvp.BattleAgainResponse)))
+		if (!object.ReferenceEquals(response.GetType(), typeof(com.zentalia.message.pvp.BattleAgainResponse)))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.pvp.BattleAgainResponse), ((object)response).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.pvp.BattleAgainResponse), response.GetType());
 		}
 		com.zentalia.message.ProtobufMessageCommand command = response.cmd;
 		// 40048 is the default command and is never written; a reader falls back to it when field

@@ -16,8 +16,8 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A derived instance is rejected, because this writer
         // emits just the base fields and would silently drop anything a subtype adds.
-        if(((object)obj).GetType() != typeof(com.zentalia.message.pvp.BattleInviteSettingRequest))
-            ThrowUnexpectedSubtype(typeof(com.zentalia.message.pvp.BattleInviteSettingRequest), ((object)obj).GetType());
+        if(obj.GetType() != typeof(com.zentalia.message.pvp.BattleInviteSettingRequest))
+            ThrowUnexpectedSubtype(typeof(com.zentalia.message.pvp.BattleInviteSettingRequest), obj.GetType());
 
         // The command is left off the wire entirely when it equals this value, so a reader that
         // finds no field 1 must fall back to this same value. If the two defaults ever differ, a

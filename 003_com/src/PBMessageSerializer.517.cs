@@ -40,7 +40,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.zentalia.message.pvp.FeedbackBegEnterRequest instance1 = new com.zentalia.message.pvp.FeedbackBegEnterRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance1, source);
+            ProtoBuf.ProtoReader.NoteObject(instance1, source);
             instance = instance1;
           }
           int commandValue = source.ReadInt32();
@@ -54,7 +54,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.zentalia.message.pvp.FeedbackBegEnterRequest instance2 = new com.zentalia.message.pvp.FeedbackBegEnterRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance2, source);
+            ProtoBuf.ProtoReader.NoteObject(instance2, source);
             instance = instance2;
           }
           string str1 = source.ReadString();
@@ -70,7 +70,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.zentalia.message.pvp.FeedbackBegEnterRequest instance3 = new com.zentalia.message.pvp.FeedbackBegEnterRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance3, source);
+            ProtoBuf.ProtoReader.NoteObject(instance3, source);
             instance = instance3;
           }
           bool flag3 = source.ReadBoolean();
@@ -80,7 +80,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.zentalia.message.pvp.FeedbackBegEnterRequest instance4 = new com.zentalia.message.pvp.FeedbackBegEnterRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance4, source);
+            ProtoBuf.ProtoReader.NoteObject(instance4, source);
             instance = instance4;
           }
           bool flag4 = source.ReadBoolean();
@@ -90,7 +90,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             com.zentalia.message.pvp.FeedbackBegEnterRequest instance5 = new com.zentalia.message.pvp.FeedbackBegEnterRequest();
-            ProtoBuf.ProtoReader.NoteObject((object) instance5, source);
+            ProtoBuf.ProtoReader.NoteObject(instance5, source);
             instance = instance5;
           }
           // The cast needs the message type to implement IExtensible. Unknown fields are kept
@@ -104,7 +104,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       com.zentalia.message.pvp.FeedbackBegEnterRequest instance6 = new com.zentalia.message.pvp.FeedbackBegEnterRequest();
-      ProtoBuf.ProtoReader.NoteObject((object) instance6, source);
+      ProtoBuf.ProtoReader.NoteObject(instance6, source);
       instance = instance6;
     }
     return instance;

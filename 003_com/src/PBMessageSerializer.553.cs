@@ -11,9 +11,9 @@ public sealed partial class PBMessageSerializer : TypeModel
     {
         // Only the exact type is accepted; a subclass throws here because this writer would drop
         // any fields it adds.
-        if (((object) message).GetType() != typeof(NotifyInviteSettingResponse))
+        if (message.GetType() != typeof(NotifyInviteSettingResponse))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(NotifyInviteSettingResponse), ((object) message).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(NotifyInviteSettingResponse), message.GetType());
         }
         com.zentalia.message.ProtobufMessageCommand cmd = message.cmd;
         // 40056 is skipped as the default value, so a message carrying it writes nothing for field

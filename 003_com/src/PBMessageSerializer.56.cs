@@ -43,7 +43,7 @@ public sealed partial class PBMessageSerializer: TypeModel
                         // NoteObject registers the new instance with the reader before any of its
                         // content is read. This keeps protobuf-net's reference tracking consistent
                         // for this object.
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         response = created;
                     }
                     // Copies the current field, header and payload, into the IExtensible store.
@@ -59,7 +59,7 @@ public sealed partial class PBMessageSerializer: TypeModel
                 if (response == null)
                 {
                     com.zentalia.message.activity.PayLimitActivityResponse created = new com.zentalia.message.activity.PayLimitActivityResponse();
-                    ProtoReader.NoteObject((object) created, reader);
+                    ProtoReader.NoteObject(created, reader);
                     response = created;
                 }
                 // The result code is read as a plain int32 varint and mapped by explicit wire
@@ -499,7 +499,7 @@ public sealed partial class PBMessageSerializer: TypeModel
             if (response == null)
             {
                 com.zentalia.message.activity.PayLimitActivityResponse created = new com.zentalia.message.activity.PayLimitActivityResponse();
-                ProtoReader.NoteObject((object) created, reader);
+                ProtoReader.NoteObject(created, reader);
                 response = created;
             }
             // The command number is mapped explicitly, like the result code. Only the listed wire
@@ -1450,7 +1450,7 @@ public sealed partial class PBMessageSerializer: TypeModel
         if (response == null)
         {
             com.zentalia.message.activity.PayLimitActivityResponse created = new com.zentalia.message.activity.PayLimitActivityResponse();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             response = created;
         }
         // Returns the same instance that was passed in when it was non-null. Otherwise it returns

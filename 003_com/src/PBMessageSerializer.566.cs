@@ -22,9 +22,9 @@ public sealed partial class PBMessageSerializer : TypeModel
         // An exact type match is required, not just assignability. The field layout below only
         // covers this class, so a derived instance would silently lose the fields it adds. Such an
         // instance is refused with a thrown error before anything is written.
-        if (((object)obj).GetType() != (object)typeof(com.zentalia.message.pvp.NotifyRejectBegEnterResponse))
+        if (obj.GetType() != (object)typeof(com.zentalia.message.pvp.NotifyRejectBegEnterResponse))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.pvp.NotifyRejectBegEnterResponse), ((object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.pvp.NotifyRejectBegEnterResponse), obj.GetType());
         }
         // Read once into a local so that the guard and the switch both test the same value.
         com.zentalia.message.ProtobufMessageCommand cmd = obj.cmd;

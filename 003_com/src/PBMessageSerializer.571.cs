@@ -13,9 +13,9 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact type is written here. A derived instance would need its own serializer,
 		// so it is rejected rather than written with missing fields.
-		if (((object)instance).GetType() != typeof(global::com.zentalia.message.pvp.PraisePlayerRequest))
+		if (instance.GetType() != typeof(global::com.zentalia.message.pvp.PraisePlayerRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.pvp.PraisePlayerRequest), ((object)instance).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.pvp.PraisePlayerRequest), instance.GetType());
 		}
 		global::com.zentalia.message.ProtobufMessageCommand cmd = instance.cmd;
 		// 40025 is treated as the default value and is never written, so a reader that sees no

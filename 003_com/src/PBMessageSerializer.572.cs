@@ -30,7 +30,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					com.zentalia.message.pvp.PraisePlayerRequest newInstance = new com.zentalia.message.pvp.PraisePlayerRequest();
-					ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
+					ProtoBuf.ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
 				// The command arrives as a varint-encoded Int32. It is checked against the
@@ -982,7 +982,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					com.zentalia.message.pvp.PraisePlayerRequest newInstance = new com.zentalia.message.pvp.PraisePlayerRequest();
-					ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
+					ProtoBuf.ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
 				// Reads one length-delimited string for the praised player's id.
@@ -1000,7 +1000,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					com.zentalia.message.pvp.PraisePlayerRequest newInstance = new com.zentalia.message.pvp.PraisePlayerRequest();
-					ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
+					ProtoBuf.ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
 				// Any items already in playerIds are kept. Strings read here are appended after
@@ -1036,7 +1036,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 				if (instance == null)
 				{
 					com.zentalia.message.pvp.PraisePlayerRequest newInstance = new com.zentalia.message.pvp.PraisePlayerRequest();
-					ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
+					ProtoBuf.ProtoReader.NoteObject(newInstance, source);
 					instance = newInstance;
 				}
 				// Unrecognised fields are stored as extension data instead of being skipped. This
@@ -1052,7 +1052,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 		if (instance == null)
 		{
 			com.zentalia.message.pvp.PraisePlayerRequest newInstance = new com.zentalia.message.pvp.PraisePlayerRequest();
-			ProtoBuf.ProtoReader.NoteObject((object)newInstance, source);
+			ProtoBuf.ProtoReader.NoteObject(newInstance, source);
 			instance = newInstance;
 		}
 		return instance;

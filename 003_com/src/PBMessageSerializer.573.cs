@@ -10,7 +10,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
     private static void Write(global::com.zentalia.message.pvp.RoomChangeReadyRequest obj, ProtoWriter writer) {
         // Only the exact type is accepted; a derived instance throws here rather than being
         // written with this type's field layout.
-        if(((object)obj).GetType()!=typeof(global::com.zentalia.message.pvp.RoomChangeReadyRequest))ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.pvp.RoomChangeReadyRequest), ((object)obj).GetType());
+        if(obj.GetType()!=typeof(global::com.zentalia.message.pvp.RoomChangeReadyRequest))ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.pvp.RoomChangeReadyRequest), obj.GetType());
 
         var __a = obj.cmd;
         // 40030 is treated as the default for cmd, so a request carrying it writes no field 1 and

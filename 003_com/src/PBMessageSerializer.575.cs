@@ -14,7 +14,7 @@ public sealed partial class PBMessageSerializer : TypeModel
         // The check is on the exact runtime type, so a derived class is rejected instead of being
         // written with only its base fields. If value is null, the GetType call throws before
         // anything is written to dest.
-        if (((object)value).GetType() != typeof(com.zentalia.message.pvp.RoomChangeReadyResponse)) ThrowUnexpectedSubtype(typeof(com.zentalia.message.pvp.RoomChangeReadyResponse), ((object)value).GetType());
+        if (value.GetType() != typeof(com.zentalia.message.pvp.RoomChangeReadyResponse)) ThrowUnexpectedSubtype(typeof(com.zentalia.message.pvp.RoomChangeReadyResponse), value.GetType());
         // The value is read into a local once, so the default check, the switch and the write all
         // see the same value.
         com.zentalia.message.ProtobufMessageCommand val = value.cmd;

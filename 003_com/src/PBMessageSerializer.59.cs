@@ -13,7 +13,7 @@ public sealed partial class PBMessageSerializer : TypeModel
     {
         // Only the exact type is accepted, and a derived instance throws. This method writes only
         // these two fields, so a subtype's extra members would otherwise be lost without notice.
-        if (((object)instance).GetType() != typeof(com.zentalia.message.activity.ReceiveAchievementResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.activity.ReceiveAchievementResponse), ((object)instance).GetType());
+        if (instance.GetType() != typeof(com.zentalia.message.activity.ReceiveAchievementResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(com.zentalia.message.activity.ReceiveAchievementResponse), instance.GetType());
         // A cmd equal to 34012 writes nothing. A reader that takes 34012 as its default gets the
         // same value back, so the default here and the reader's default must stay equal.
         const int defaultCmd = 34012;

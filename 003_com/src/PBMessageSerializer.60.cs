@@ -14,7 +14,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                     com.zentalia.message.activity.ReceiveActivityRequest tmp0 = new com.zentalia.message.activity.ReceiveActivityRequest();
                     // Registers the new object with the reader before any field is stored on it,
                     // so later references in the stream can resolve to it.
-                    ProtoBuf.ProtoReader.NoteObject((object)tmp0, source);
+                    ProtoBuf.ProtoReader.NoteObject(tmp0, source);
                     instance = tmp0;
                 }
                 int value = source.ReadInt32();
@@ -50,7 +50,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
             } else {
                 if ((object)instance == null) {
                     com.zentalia.message.activity.ReceiveActivityRequest tmp1 = new com.zentalia.message.activity.ReceiveActivityRequest();
-                    ProtoBuf.ProtoReader.NoteObject((object)tmp1, source);
+                    ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                     instance = tmp1;
                 }
                 string tmp2 = source.ReadString();
@@ -62,7 +62,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
             }
             if ((object)instance == null) {
                 com.zentalia.message.activity.ReceiveActivityRequest tmp3 = new com.zentalia.message.activity.ReceiveActivityRequest();
-                ProtoBuf.ProtoReader.NoteObject((object)tmp3, source);
+                ProtoBuf.ProtoReader.NoteObject(tmp3, source);
                 instance = tmp3;
             }
             // Fields other than 1 and 2 are stored as extension data so they are written back out
@@ -72,7 +72,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         // Covers an empty stream, where no field created the instance.
         if ((object)instance == null) {
             com.zentalia.message.activity.ReceiveActivityRequest tmp4 = new com.zentalia.message.activity.ReceiveActivityRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)tmp4, source);
+            ProtoBuf.ProtoReader.NoteObject(tmp4, source);
             instance = tmp4;
         }
         return instance;

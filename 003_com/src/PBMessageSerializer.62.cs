@@ -10,10 +10,10 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 
             // Only the exact type is accepted. A derived instance would have fields this writer
             // does not know about, so it is rejected rather than partly written.
-            if (object.ReferenceEquals(((object) obj).GetType(), typeof(global::com.zentalia.message.activity.ReceiveChallengeQuestRequest)) == false)
+            if (object.ReferenceEquals(obj.GetType(), typeof(global::com.zentalia.message.activity.ReceiveChallengeQuestRequest)) == false)
             {
               global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.activity.ReceiveChallengeQuestRequest),
-              ((object) obj).GetType());
+              obj.GetType());
             } // end if
             
             

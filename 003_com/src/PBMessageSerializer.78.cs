@@ -13,7 +13,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel
 			// Only the exact type is accepted. A derived type would have members this writer does
 			// not know about, so it is rejected up front instead of being serialized with those
 			// members silently dropped.
-			if(((object)obj).GetType() != typeof(global::com.zentalia.message.activity.ReceiveLivenessQuestResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.activity.ReceiveLivenessQuestResponse), ((object)obj).GetType());
+			if(obj.GetType() != typeof(global::com.zentalia.message.activity.ReceiveLivenessQuestResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.activity.ReceiveLivenessQuestResponse), obj.GetType());
 // 34023 is treated as the default for cmd and is never written. A reader that leaves the field out
 // gets 34023 back only if its own default for field 1 is also 34023. Changing this number on one
 // side alone makes replies carrying that code decode as a different command.

@@ -19,7 +19,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
                 // returned.
                 if ((object)value == null) {
                     com.zentalia.message.activity.ReceiveLivenessQuestResponse receiveLivenessQuestResponse = new com.zentalia.message.activity.ReceiveLivenessQuestResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)receiveLivenessQuestResponse, source);
+                    ProtoBuf.ProtoReader.NoteObject(receiveLivenessQuestResponse, source);
                     value = receiveLivenessQuestResponse;
                 }
                 enumValue = source.ReadInt32();
@@ -79,7 +79,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
             if (num == 2) {
                 if ((object)value == null) {
                     com.zentalia.message.activity.ReceiveLivenessQuestResponse receiveLivenessQuestResponse = new com.zentalia.message.activity.ReceiveLivenessQuestResponse();
-                    ProtoBuf.ProtoReader.NoteObject((object)receiveLivenessQuestResponse, source);
+                    ProtoBuf.ProtoReader.NoteObject(receiveLivenessQuestResponse, source);
                     value = receiveLivenessQuestResponse;
                 }
                 enumValue = source.ReadInt32();
@@ -119,7 +119,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
             // this client does not know.
             if ((object)value == null) {
                 com.zentalia.message.activity.ReceiveLivenessQuestResponse receiveLivenessQuestResponse = new com.zentalia.message.activity.ReceiveLivenessQuestResponse();
-                ProtoBuf.ProtoReader.NoteObject((object)receiveLivenessQuestResponse, source);
+                ProtoBuf.ProtoReader.NoteObject(receiveLivenessQuestResponse, source);
                 value = receiveLivenessQuestResponse;
             }
             // This needs value to implement ProtoBuf.IExtensible. The cast throws if it does not.
@@ -129,7 +129,7 @@ public sealed partial class PBMessageSerializer : TypeModel {
         // instance with default cmd and state.
         if ((object)value == null) {
             com.zentalia.message.activity.ReceiveLivenessQuestResponse receiveLivenessQuestResponse = new com.zentalia.message.activity.ReceiveLivenessQuestResponse();
-            ProtoBuf.ProtoReader.NoteObject((object)receiveLivenessQuestResponse, source);
+            ProtoBuf.ProtoReader.NoteObject(receiveLivenessQuestResponse, source);
             value = receiveLivenessQuestResponse;
         }
         return value;

@@ -25,7 +25,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                         // Registers the new instance with the reader before any of its fields are
                         // read, so that reference tracking can resolve back-references to this
                         // object. It must run immediately after construction.
-                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                     }
                     // The command travels as a plain varint int32 and is checked against the
                     // accepted values below before it is cast to the enum.
@@ -356,7 +356,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         com.zentalia.message.activity.ReceiveSignInRequest created;
                         obj = created = new com.zentalia.message.activity.ReceiveSignInRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                     }
                     // The identifier is read as a length-prefixed UTF-8 string.
                     string value = source.ReadString();
@@ -373,7 +373,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
                     if (obj == null) {
                         com.zentalia.message.activity.ReceiveSignInRequest created;
                         obj = created = new com.zentalia.message.activity.ReceiveSignInRequest();
-                        ProtoBuf.ProtoReader.NoteObject((object)created, source);
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
                     }
                     // The cast requires ReceiveSignInRequest to implement IExtensible; otherwise
                     // any unknown field makes this cast throw. The call consumes the field's
@@ -389,7 +389,7 @@ public sealed partial class PBMessageSerializer : ProtoBuf.Meta.TypeModel {
         if (obj == null) {
             com.zentalia.message.activity.ReceiveSignInRequest created;
             obj = created = new com.zentalia.message.activity.ReceiveSignInRequest();
-            ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            ProtoBuf.ProtoReader.NoteObject(created, source);
         }
         return obj;
     }

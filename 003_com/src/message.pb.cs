@@ -11,7 +11,7 @@
             // Only the exact CreateRoomResponse type is accepted. An instance of a derived type
             // throws before any byte is written, because this writer knows only this type's fields
             // and would silently drop anything a subtype adds.
-            if((object)((object) obj).GetType() != (object)typeof(global::com.zentalia.message.pvp.CreateRoomResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.pvp.CreateRoomResponse), ((object) obj).GetType());
+            if((object)obj.GetType() != (object)typeof(global::com.zentalia.message.pvp.CreateRoomResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.zentalia.message.pvp.CreateRoomResponse), obj.GetType());
             // 40015 is treated as the default for cmd, so a message carrying it writes no field 1
             // at all. It also has no case in the switch below; it is never written here and comes
             // back only through the reader's default. If this default changes, the skip test and

@@ -27,7 +27,7 @@ using ProtoBuf;
             if (obj == null)
             {
               obj = new com.zentalia.message.activity.ReceiveAchievementResponse();
-              ProtoReader.NoteObject((object) obj, source);
+              ProtoReader.NoteObject(obj, source);
             }
             // The wire value is read as a plain int and cast without checking. The cast alone
             // accepts any number, so the switch below is what limits the result to the known
@@ -195,7 +195,7 @@ using ProtoBuf;
             if (obj == null)
             {
               obj = new com.zentalia.message.activity.ReceiveAchievementResponse();
-              ProtoReader.NoteObject((object) obj, source);
+              ProtoReader.NoteObject(obj, source);
             }
             // This copies the raw field into the object's extension store, so a later write of the
             // same object emits the field again. This requires the message type to implement
@@ -209,7 +209,7 @@ using ProtoBuf;
           if (obj == null)
           {
             obj = new com.zentalia.message.activity.ReceiveAchievementResponse();
-            ProtoReader.NoteObject((object) obj, source);
+            ProtoReader.NoteObject(obj, source);
           }
           // The command id is read as an int first and only becomes an enum value after it matches
           // one of the cases. For example, 2003 becomes (ProtobufMessageCommand)2003, while 2005
@@ -1160,7 +1160,7 @@ using ProtoBuf;
       if (obj == null)
       {
         obj = new com.zentalia.message.activity.ReceiveAchievementResponse();
-        ProtoReader.NoteObject((object) obj, source);
+        ProtoReader.NoteObject(obj, source);
       }
       return obj;
     }

@@ -11,8 +11,8 @@ using ProtoBuf; using ProtoBuf.Meta;
         private static void Write(com.zentalia.message.chat.BroadcastMarqueeResponse obj, ProtoBuf.ProtoWriter writer) {
             // Only the exact type is accepted; a derived instance throws here, because this writer
             // knows only the two fields declared on this type.
-            if ((object) ((object) obj).GetType() != (object) typeof(com.zentalia.message.chat.BroadcastMarqueeResponse)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((Type) typeof(com.zentalia.message.chat.BroadcastMarqueeResponse), (Type) ((object) obj).GetType());
+            if ((object) obj.GetType() != (object) typeof(com.zentalia.message.chat.BroadcastMarqueeResponse)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((Type) typeof(com.zentalia.message.chat.BroadcastMarqueeResponse), (Type) obj.GetType());
             }
             com.zentalia.message.ProtobufMessageCommand val = obj.cmd;
             // 35001 is treated as the default and omitted from the output, so a reader that gets
