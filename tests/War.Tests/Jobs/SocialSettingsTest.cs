@@ -94,6 +94,16 @@ namespace War.Tests
                     "click " + MAILS + " QuickCollectClick", "wait 1", "show");
                 Assert.Contains(HEAD + "/gold  text=\"1800\"", all);
                 Assert.True(GameRoot.instance.gamePlayer.heroManager.HeroMap.ContainsKey("2"));
+
+                // A mail of two currencies, claimed from its page, opens one reward panel.
+                Assert.True(server.MailTo("mailer1", "Double gift", "currency#gold#100", "currency#diamond#10"));
+                string listed = Run(root, "click Layer3/Panel_CommReceiveUI(Clone) OnClick_Close", "click " + MAILS + " OnBack", "wait 1",
+                    "click " + HEAD + " onButtonMailClick", "wait 1", "show");
+                int row = Array.FindIndex(Array.FindAll(listed.Split('\n'), l => l.StartsWith(SYSTEM + "/title")), l => l.Contains("Double gift"));
+                string claimed = Run(root, "click " + SYSTEM + "[" + row + "] OnClick", "wait 1", "click " + MAILS + "/objReceiveContent receiveRewards",
+                    "wait 5", "show");
+                Assert.Contains(HEAD + "/gold  text=\"1900\"", claimed);
+                Assert.Single(Array.FindAll(claimed.Split('\n'), l => l == "Layer3/Panel_CommReceiveUI(Clone)"));
             });
         }
 
@@ -170,6 +180,22 @@ namespace War.Tests
                 Assert.Contains(WIDGET + "/tog_List  toggle=True", details);
                 Assert.Contains(WIDGET + "/tog_Request  toggle=False", details);
                 Assert.DoesNotContain(Logic.CommMethod.GetStrLanguage(130526), details);
+                // pal1 comes online, goes offline and comes back: the chat menu's friends tab, asking every 5 seconds, drops
+                // pal1's row and shows it again.
+                Action palLogsIn = () =>
+                {
+                    var palAccount = Account(server, "pal1");
+                    var palLogin = new com.zentalia.message.general.LoginGameRequest { userId = palAccount.userId, token = palAccount.token };
+                    server.Answer(new Server.GameServer.Session { push = _ => { } }, (int)palLogin.cmd, Server.GameServer.Write((int)palLogin.cmd, palLogin));
+                };
+                const string INVITE = "Layer4/ChatUIPanel(Clone)/obj_Friend/obj_FriendParent/FriendInvideUIItem(Clone)";
+                palLogsIn();
+                Assert.Contains(INVITE, Run(root, "click " + HEAD + " OnClickTalk", "wait 1", "click Layer4/ChatUIPanel(Clone)/tog_Friend", "wait 1", "show"));
+                Act(server, "pal1", new com.zentalia.message.friend.PlayerFriendListRequest());
+                Assert.DoesNotContain(INVITE, Run(root, "wait 6", "show"));
+                palLogsIn();
+                Assert.Contains(INVITE, Run(root, "wait 6", "show"));
+                Run(root, "click Layer4/ChatUIPanel(Clone) OnClickClose", "wait 1");
 
                 Assert.Contains("Layer2/FriendRemoveUIWindow(Clone)/txt_Desc  text=\"确定删除好友pal1吗？\"",
                     Run(root, "click " + ROW + " OnClick", "wait 1", "click Layer3/FriendClickUIWindow(Clone) OnClickRemove", "wait 1", "show"));
@@ -238,6 +264,10 @@ namespace War.Tests
                 Assert.Contains(WORLD + "/Panel_ChatItem(Clone)/Text_ChatContent  text=\"and me\"", shielded);
                 Assert.DoesNotContain("once more", shielded);
                 Assert.Contains(third, msg => (msg as com.zentalia.message.chat.BroadcastChatResponse)?.content == "once more");
+                // The menu's world tab sends a line: the player's own row shows it, and talker2 hears it.
+                string sent = Run(root, "set Layer2/Panel_Chat(Clone)/Input_ChatText from the menu", "click Layer2/Panel_Chat(Clone) OnClickSend", "wait 1", "show");
+                Assert.Contains(WORLD + "/Panel_ChatItem_Self(Clone)/Text_ChatContent  text=\"from the menu\"", sent);
+                Assert.Contains(third, msg => (msg as com.zentalia.message.chat.BroadcastChatResponse)?.content == "from the menu");
 
                 // A private line to the player.
                 Act(server, "talker1", new com.zentalia.message.chat.SecretChatRequest { playerId = IdOf(server, "talker1", "listener1"), content = "psst" });
