@@ -126,15 +126,6 @@ namespace War.GameMode.Logic
             return node;
         }
 
-        /// <summary>
-        /// Random comparer: the cast truncates a value in (-2, 2) to -1, 0 or 1.
-        /// The result is not consistent between calls, so the order comes from the sort's path, and
-        /// it repeats only when logicRandom is seeded the same way.
-        /// </summary>
-        int RadomCompare(SkillGroupNode a,SkillGroupNode b)
-        {
-            return a == b ? 0 : (int)__ownerLogic.mainLogic.logicRandom.NextFloat(-2, 2);
-        }
         void RefreshSkillQueue()
         {
             int count = __skillGroupList.Length;
