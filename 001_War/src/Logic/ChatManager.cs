@@ -561,9 +561,8 @@ namespace Logic
                 playerId = PlayerID
             };
 
-            // Waits on the same ChatResponse id as Request_Chat, so a chat and a shield request in
-            // flight together share one handler slot.
-            LogicSystem.Single.netMsgMap.RegisterEvent((ushort)ServerCmd.ChatResponse, Response_ShieldChat);
+            // ShieldChatResponse (350012) is past the ushort range, so its id is kept as an int.
+            LogicSystem.Single.netMsgMap.RegisterEvent((int)ServerCmd.ShieldChatResponse, Response_ShieldChat);
             GameRoot.instance.SendData((int)msg.cmd, msg, true);
         }
         /// <summary>
@@ -577,7 +576,7 @@ namespace Logic
             chat.ShieldChatResponse msg = ProtoMsgHeader.GetMsg<chat.ShieldChatResponse>(memStream, length);
             if (null != ShieldChat_Event) ShieldChat_Event((int)msg.state);
 
-            LogicSystem.Single.netMsgMap.UnRegisterEvent((ushort)ServerCmd.ChatResponse);
+            LogicSystem.Single.netMsgMap.UnRegisterEvent((int)ServerCmd.ShieldChatResponse);
         }
         /// <summary>
         /// Union chat and union system lists are not cleared here.

@@ -490,10 +490,10 @@ namespace Server
             answers.Add(response);
         });
 
-        /// <summary>A player shielded from the chat menu joins the shield list; the answer goes under the chat answer's id, where the client waits for it.</summary>
+        /// <summary>A player shielded from the chat menu joins the shield list.</summary>
         static readonly bool shieldChatRegistered = On<ShieldChatRequest>(ProtobufMessageCommand.ShieldChatRequest, (player, request, answers) =>
         {
-            ShieldChatResponse response = new ShieldChatResponse { cmd = ProtobufMessageCommand.ChatResponse };
+            ShieldChatResponse response = new ShieldChatResponse();
             if (Find(player, request.playerId) == null)
                 response.state = ErrorCode.DATA_NOT_EXIST;
             else if (!player.shields.Contains(request.playerId))
