@@ -310,8 +310,8 @@ namespace Home
         /// </summary>
         public void OnClick_ChatMenu_AddFriend()
         {
-            // Subscribes only; the add request itself is sent from elsewhere.
             GameRoot.instance.gamePlayer.friendsManager.AddFriend_Event += FriendsManager_AddFriend_Event;
+            GameRoot.instance.gamePlayer.friendsManager.Request_AddFriend(Select_PlayerID, com.zentalia.message.friend.AddFriedType.FIND);
         }
         /// <summary>
         /// 请求添加好友返回

@@ -19,6 +19,7 @@ namespace Home
             // Removes any earlier subscription first so repeated clicks keep a single handler.
             GameRoot.instance.gamePlayer.friendsManager.AddFriend_Event -= FriendsManager_AddFriend_Event;
             GameRoot.instance.gamePlayer.friendsManager.AddFriend_Event += FriendsManager_AddFriend_Event;
+            GameRoot.instance.gamePlayer.friendsManager.Request_AddFriend(PlayerID, com.zentalia.message.friend.AddFriedType.FIND);
         }
 
         private void OnDestroy()

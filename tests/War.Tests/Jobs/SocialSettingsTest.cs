@@ -240,12 +240,14 @@ namespace War.Tests
                 Assert.Contains(CHAT + "/txt_Desc  text=\"hello all\"", Run(root, "click " + PANEL + "/tog_Word", "wait 1", "show"));
 
                 // The chat menu's world tab lists every line, the player's own too; the head of talker3's row opens its menu
-                // (the player's own head nothing), which shields talker3 (whose apply is refused then).
+                // (the player's own head nothing), which asks talker3 to be friends and shields talker3 (whose apply is refused then).
                 const string WORLD = "Layer2/Panel_Chat(Clone)/Panel_Content/WorldChat_ScrollView(Clone)/WorldChat_ScrollView/Viewport/Content";
                 Assert.DoesNotContain("Panel_ChatMenu", Run(root, "click Layer4/ChatUIPanel(Clone) OnClickClose", "click Layer0/HomeRootPanelNew(Clone)/MainUIChat OnClick_OpenChat", "wait 1",
                     "click " + WORLD + "/Panel_ChatItem_Self(Clone)/Btn_HeadFrame", "show"));
-                string menu = Run(root, "click " + WORLD + "/Panel_ChatItem(Clone)[1]/Btn_HeadFrame", "click Layer2/Panel_Chat(Clone) OnClick_ShieldChat",
-                    "click Layer4/Panel_OKCancelBox(Clone) OnOK", "wait 1", "show");
+                string menu = Run(root, "click " + WORLD + "/Panel_ChatItem(Clone)[1]/Btn_HeadFrame", "click Layer2/Panel_Chat(Clone) OnClick_ChatMenu_AddFriend",
+                    "click Layer2/Panel_Chat(Clone) OnClick_ShieldChat", "click Layer4/Panel_OKCancelBox(Clone) OnOK", "wait 1", "show");
+                var asked = (com.zentalia.message.friend.AddFriendListResponse)Act(server, "talker3", new com.zentalia.message.friend.AddFriendListRequest())[0];
+                Assert.Contains(asked.addFriendInfos, info => info.name == "listener1");
                 Assert.Contains(WORLD + "/Panel_ChatItem(Clone)/Text_ChatContent  text=\"me too\"", menu);
                 Assert.Contains(WORLD + "/Panel_ChatItem_Self(Clone)/Text_ChatContent  text=\"hi all\"", menu);
                 Assert.Contains("Layer2/Panel_Chat(Clone)/Text_UserName  text=\"talker3\"", menu);
