@@ -396,7 +396,7 @@ namespace Home
                 // mode name and the count of occupied seats, for example 2 out of 4 slots gives 2.
                 Content = string.Format(Content, RoomManager.Single.Room.RoomID, (int)RoomManager.Single.Room.GameMod, CommMethod.GetGameMode(RoomManager.Single.Room.GameMod), count);
                  Content = Content.Replace("\\n", "\n");
-                
+                ChatManager.Single.Request_Chat(com.zentalia.message.chat.ChatType.WORLD, Content);
             }
             else
             {

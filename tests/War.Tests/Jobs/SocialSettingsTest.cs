@@ -353,6 +353,15 @@ namespace War.Tests
                 string two = Run(root, "click " + TV + " OnClick_Send", "wait 1", "show");
                 Assert.Contains(TV + "/MinTVNum  text=\"2\"", two);
                 Assert.Contains("Layer4/Img_Msg(Clone)/Text_Msg  text=\"" + Logic.CommMethod.GetStrLanguage(140014) + "\"", two);
+
+                // The team room (LivenessQuest 1's go-to) calls for players on the world chat by its fast-team button: sent, and
+                // talker1 hears it.
+                string called = Run(root, "click " + TV + " OnClick_Cancel", "click Layer2/Panel_Chat(Clone) OnCloseChat", "wait 1",
+                    "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList8", "wait 1",
+                    "click Layer1/Panel_MainTaskUI(Clone)/Panel_ShowTaskUI/Panel_LivenessTask(Clone)/ScrollContent/Panel_LivenessTaskItem(Clone)[1] OnClike_GoTo",
+                    "wait 1", "click Layer1/Panel_zuduimoshi(Clone) OnClick_FastTeam", "wait 1", "show");
+                Assert.Contains("Layer4/Img_Msg(Clone)/Text_Msg  text=\"" + Logic.CommMethod.GetStrLanguage(908) + "\"", called);
+                Assert.Contains(heard, msg => (msg as com.zentalia.message.chat.BroadcastChatResponse)?.name == "listener1");
             });
         }
     }
