@@ -9,9 +9,9 @@ namespace com.zentalia.message.mail {
 		/// The initializer must equal the DefaultValue below. protobuf-net skips a field whose
 		/// value matches that default, so a receiver falls back on its own initializer.
 		/// </summary>
-		private com.zentalia.message.ProtobufMessageCommand _cmd = com.zentalia.message.ProtobufMessageCommand.MESSAGE_CATEGORY_MAIL_DELETE_RESPONSE;
+		private com.zentalia.message.ProtobufMessageCommand _cmd = com.zentalia.message.ProtobufMessageCommand.ExtractMailResponse;
 		[global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(com.zentalia.message.ProtobufMessageCommand.MESSAGE_CATEGORY_MAIL_DELETE_RESPONSE)]
+		[global::System.ComponentModel.DefaultValue(com.zentalia.message.ProtobufMessageCommand.ExtractMailResponse)]
 		public com.zentalia.message.ProtobufMessageCommand cmd {
 			get { return _cmd; }
 			set { _cmd = value; }
