@@ -61,7 +61,7 @@ namespace Table
                 {
                     // The format is "a,b|c,d": '|' separates talents and ',' separates level ids.
                     // For example "10,11|20" gives [[idx(10),idx(11)],[idx(20)]]. When talentIds
-                    // is "-1", talentLevelIndices stays null.
+                    // is "-1", talentLevelIndices is empty.
                     strTemps = config.talentIds.Split('|');
                     int talentIdLength = strTemps.Length;
                     config.talentLevelIndices = new int[talentIdLength][];
@@ -77,6 +77,10 @@ namespace Table
                             config.talentLevelIndices [j][k] = buffTable.indexMap[int.Parse(talentIdArrFenStr[k])];
                         }
                     }
+                }
+                else
+                {
+                    config.talentLevelIndices = new int[0][];
                 }
                 // levelExpLimit has no "-1" sentinel, so every row needs parsable '|'-separated
                 // ints.
