@@ -712,7 +712,7 @@ namespace Home
                 SkillTable.Config skillModel = GameRoot.instance.gamePlayer.itemManager.GetSkillModel(data.Value.GroupItemID, data.Value.Level);
                 int iCurExp = data.Value.Exp;
                 int iLevelUpExp = skillModel.levelUpExp;
-                if ((iCurExp >= iLevelUpExp))
+                if (iLevelUpExp >= 0 && iCurExp >= iLevelUpExp)
                 {
                     RedDotModel.Single.SkillItem_RedDot = true;
                     break;

@@ -311,7 +311,7 @@ namespace Logic
                 
                 // The flag stops at the first card whose exp reaches the level-up requirement;
                 // with an empty map it is left unchanged.
-                if (expVar1 >= expVar2)
+                if (expVar2 >= 0 && expVar1 >= expVar2)
                 {
                     RedDotModel.Single.SkillItem_RedDot = true;
                     break;

@@ -1026,15 +1026,15 @@ namespace ObriMex{
         public void setItemPromptDate()
         {
             // The red dot turns on as soon as one owned skill's exp reaches its levelUpExp, and
-            // the loop stops there. At max level, levelUpExp is negative, so any exp of 0 or more
-            // meets it. With an empty map the flag is left unchanged.
+            // the loop stops there. At max level, levelUpExp is negative, and that skill never
+            // counts. With an empty map the flag is left unchanged.
             foreach (KeyValuePair<string, Logic.SkillItemInfo> skillItemInfo in GameRoot.instance.gamePlayer.itemManager.ItemSkillMap)
             {
                 var skillItem = GameRoot.instance.gamePlayer.itemManager.GetSkillModel(skillItemInfo.Value.GroupItemID, skillItemInfo.Value.Level);
                 int ItemExp = skillItemInfo.Value.Exp;
                 int SkillExp = skillItem.levelUpExp;
                 // An exp of 60 against a levelUpExp of 60 counts as ready.
-                if (ItemExp >= SkillExp)
+                if (SkillExp >= 0 && ItemExp >= SkillExp)
                 {
                     RedDotModel.Single.SkillItem_RedDot = true;
                     break;
