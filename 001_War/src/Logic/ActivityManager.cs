@@ -192,8 +192,7 @@ namespace Logic
 		/// <summary> 请求七日 </summary>
         public void Request_SevenDayList()
         {
-            // A response message type is sent as the request for the seven-day list.
-            com.zentalia.message.activity.SevenDayListResponse request = new com.zentalia.message.activity.SevenDayListResponse();
+            com.zentalia.message.activity.SevenDayListRequest request = new com.zentalia.message.activity.SevenDayListRequest();
             LogicSystem.Single.netMsgMap.RegisterEvent((int)com.zentalia.message.ProtobufMessageCommand.SevenDayListResponse, Response_SevenDayList);
             GameRoot.instance.SendData((int)request.cmd, request);
         }

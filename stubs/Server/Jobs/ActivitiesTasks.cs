@@ -115,6 +115,9 @@ namespace Server
             return response;
         }
 
+        static readonly bool sevenDayListRegistered = On<SevenDayListRequest>(ProtobufMessageCommand.SevenDayListRequest,
+            (player, request, answers) => answers.Add(SevenDays(player)));
+
         static readonly bool receiveSevenDayRegistered = On<ReceiveSevenDayRequest>(ProtobufMessageCommand.ReceiveSevenDayRequest, (player, request, answers) =>
         {
             ReceiveSevenDayResponse response = new ReceiveSevenDayResponse();
