@@ -29,7 +29,7 @@ public class OpenBoxUIPanel : MonoBehaviour
     }
 
     /// <summary>
-    /// ORANGE adds no animation; NO skips the box and shows the item button at once.
+    /// NO skips the box and shows the item button at once.
     /// </summary>
     public void Init(BoxType boxType)
     {
@@ -44,7 +44,8 @@ public class OpenBoxUIPanel : MonoBehaviour
                 PurpleObj.transform.SetParent(btn_Box.transform, false);
                 break;
             case BoxType.ORANGE:
-
+                GameObject OrangeObj = Instantiate(Resources.Load<GameObject>("UI/AniPreabs/baoxiangdaiji/baoxiangdaiji.hong"));
+                OrangeObj.transform.SetParent(btn_Box.transform, false);
                 break;
             case BoxType.NO:
                 btn_Box.gameObject.SetActive(false);

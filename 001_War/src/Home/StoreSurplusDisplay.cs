@@ -76,6 +76,8 @@ namespace Home
                     break;
                 case BoxType.ORANGE:
                     obj_Box.SetActive(true);
+                    goBox = Instantiate(Resources.Load<GameObject>("UI/AniPreabs/baoxiangdaiji/baoxiangdaiji.hong"));
+                    goBox.transform.SetParent(img_BoxBg.transform, false);
                     break;
                 case BoxType.NO:
                     obj_Items.SetActive(true);
