@@ -212,8 +212,8 @@ public class MallHeroAndSkillUIItem : MonoBehaviour
 
                 img_HeroIcon.gameObject.SetActive(false);
                 img_PropIcon.gameObject.SetActive(true);
-                // Skills are looked up by item[1] among owned skills. Unowned skills keep the
-                // previous quality, icon and exp.
+                // Skills are looked up by item[1] among owned skills. Unowned skills take the
+                // quality and icon of their first level and keep the previous exp.
                 if (GameRoot.instance.gamePlayer.itemManager.ItemSkillMap.ContainsKey(item[1]))
                 {
                     Logic.SkillItemInfo skillItemInfo = GameRoot.instance.gamePlayer.itemManager.ItemSkillMap[item[1]];
@@ -247,6 +247,13 @@ public class MallHeroAndSkillUIItem : MonoBehaviour
                         img_Exp.gameObject.SetActive(true);
                         img_ExpMax.gameObject.SetActive(false);
                     }
+                }
+                else
+                {
+                    Table.SkillTable.Config skillData = GameRoot.instance.gamePlayer.itemManager.GetSkillModel(item[1], 1);
+                    imgQuality.sprite = spritesQuality[skillData.raity - 1];
+                    imgIcon.sprite = Resources.Load(skillData.icon, typeof(Sprite)) as Sprite;
+                    imgIcon.rectTransform.sizeDelta = new Vector2(145, 145);
                 }
                 break;
 

@@ -87,8 +87,8 @@ public class MallReconfirmHeroUIItem : MonoBehaviour
             case "skillItem":
                 img_HeroIcon.gameObject.SetActive(false);
                 img_PropIcon.gameObject.SetActive(true);
-                // Progress is set only for a skill item the player holds. Otherwise the quality,
-                // icon and exp widgets keep their earlier state.
+                // Progress is set only for a skill item the player holds. Otherwise the quality and
+                // icon come from the skill's first level, and the exp widgets keep their earlier state.
                 if (GameRoot.instance.gamePlayer.itemManager.ItemSkillMap.ContainsKey(color[1]))
                 {
                     Logic.SkillItemInfo skill = GameRoot.instance.gamePlayer.itemManager.ItemSkillMap[color[1]];
@@ -118,6 +118,12 @@ public class MallReconfirmHeroUIItem : MonoBehaviour
                         sld_Exp.gameObject.SetActive(true);
                         img_ExpMax.gameObject.SetActive(false);
                     }
+                }
+                else
+                {
+                    Table.SkillTable.Config skillConfig = GameRoot.instance.gamePlayer.itemManager.GetSkillModel(color[1], 1);
+                    imgQuality.sprite = spritesQuality[skillConfig.raity - 1];
+                    imgIcon.sprite = GameUtils.GameTools.GetResource<Sprite>(skillConfig.icon);
                 }
                 break;
             default:
