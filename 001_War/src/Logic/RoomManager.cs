@@ -135,8 +135,9 @@ namespace Logic
         /// <param name="type"></param>
         public void Request_CreateRoom(GameMode type)
         {
-            // No fields are set on the request here, so the game mode passed in is not sent.
+            // The game mode goes as the war mode id (MATCH, 1, is the match mode's row).
             CreateRoomRequest request = new CreateRoomRequest();
+            request.warModeId = ((int)type).ToString();
 
             // The response handler is registered before sending so that a fast reply cannot arrive
             // with no handler in place; Response_CreateRoom removes it again.

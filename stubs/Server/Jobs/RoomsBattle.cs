@@ -137,6 +137,8 @@ namespace Server
             else
             {
                 Room room = RoomOf(player);
+                // The room plays the war mode the request names.
+                room.warModeId = player.warModeId = request.warModeId;
                 response.roomId = room.id;
                 response.leaderId = room.leaderId;
             }

@@ -284,6 +284,8 @@ namespace War.Tests
                 string room = Run(root, "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList8", "wait 1",
                     "click " + LIVENESS_TASK + "[1] OnClike_GoTo", "wait 1", "show");
                 Assert.Contains("Layer1/Panel_zuduimoshi(Clone)/TeamItem_List/Child0/Text_Name  text=\"inviterH\"", room);
+                // The room plays the match mode (WarMode 1) that the go-to asks for.
+                Assert.Equal("1", host.player.room.warModeId);
                 // Jobs 8, 15: its two tabs share a group. Near lists the nearby players (nothing fills them: the blank) with the
                 // friend tab off; friends brings back the one friend list and its count, the near tab off.
                 const string ROOM = "Layer1/Panel_zuduimoshi(Clone)", LIST = ROOM + "/ScrollView_Viewport/Viewport/";
