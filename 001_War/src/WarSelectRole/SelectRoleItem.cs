@@ -18,6 +18,7 @@ namespace WarSelectRole{
 
             SelectRoleItem roleItem = Instantiate(itemFactory);
 
+            roleItem.uiRoleIcon.sprite = GameUtils.GameTools.GetResource<Sprite>(roleConfig.icon);
             roleItem.uiRoleIcon.SetNativeSize();
 
             // roleBackGround is 1-based. A value of 1 picks selectSprites[0], and 0 or a value
