@@ -21,6 +21,24 @@ namespace War.BuffScript.Talent
             __bindRole.roleDartOKHandler += OnDartSuccess;
             __currentDamage = 0;
         }
+
+        public override void OnEnd()
+        {
+            base.OnEnd();
+            __Remove();
+        }
+
+        protected override void OnTimeEnd()
+        {
+            base.OnTimeEnd();
+            __Remove();
+        }
+
+        private void __Remove()
+        {
+            __bindRole.roleHPChangedHandler -= OnRoleHPChanged;
+            __bindRole.roleDartOKHandler -= OnDartSuccess;
+        }
         
         private void OnRoleHPChanged(int sourceHP, int currentHP, int sourceRoleIndex)
         {
