@@ -15,6 +15,23 @@ namespace War.BuffScript.Talent
             __bindRole.roleHitDamageHandler += OnDartDamage;
         }
 
+        public override void OnEnd()
+        {
+            base.OnEnd();
+            __Remove();
+        }
+
+        protected override void OnTimeEnd()
+        {
+            base.OnTimeEnd();
+            __Remove();
+        }
+
+        private void __Remove()
+        {
+            __bindRole.roleHitDamageHandler -= OnDartDamage;
+        }
+
         private void OnDartDamage(int sourceRoleIndex, int sourceDamage, int destDamage, bool isCrit)
         {
             __mainLogic.logicActionManager.AddHP(__bindRole.index,

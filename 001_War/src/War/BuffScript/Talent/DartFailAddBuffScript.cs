@@ -23,6 +23,23 @@ namespace War.BuffScript.Talent
             __bindRole.roleDartFailHandler += OnCommonAttackFail;
         }
 
+        public override void OnEnd()
+        {
+            base.OnEnd();
+            __Remove();
+        }
+
+        protected override void OnTimeEnd()
+        {
+            base.OnTimeEnd();
+            __Remove();
+        }
+
+        private void __Remove()
+        {
+            __bindRole.roleDartFailHandler -= OnCommonAttackFail;
+        }
+
         private void OnCommonAttackFail(WarRole warRole)
         {            
             __dartFailCount++;

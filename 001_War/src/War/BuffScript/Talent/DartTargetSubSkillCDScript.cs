@@ -15,6 +15,23 @@ namespace War.BuffScript.Talent
             __bindRole.roleDartOKHandler += OnCommonAttackOK;
         }
 
+        public override void OnEnd()
+        {
+            base.OnEnd();
+            __Remove();
+        }
+
+        protected override void OnTimeEnd()
+        {
+            base.OnTimeEnd();
+            __Remove();
+        }
+
+        private void __Remove()
+        {
+            __bindRole.roleDartOKHandler -= OnCommonAttackOK;
+        }
+
         private void OnCommonAttackOK(List<LogicActionManager.RoleNode> targetNodes)
         {
             SkillBag.SkillNode skillNode = __bindRole.skillBag.GetHeroSkillNode();

@@ -22,6 +22,23 @@ namespace War.BuffScript.Talent
                 .indexMap[__currentScriptValues[ADD_BUFF_ID_INDEX].nValue];
         }
 
+        public override void OnEnd()
+        {
+            base.OnEnd();
+            __Remove();
+        }
+
+        protected override void OnTimeEnd()
+        {
+            base.OnTimeEnd();
+            __Remove();
+        }
+
+        private void __Remove()
+        {
+            __bindRole.roleDarttedRepelHandler -= OnDarttedRepel;
+        }
+
         private void OnDarttedRepel(WarRole sourceRole,WarRole warRole)
         {
             __darttedRepelCount++;

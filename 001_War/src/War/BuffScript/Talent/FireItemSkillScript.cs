@@ -20,6 +20,25 @@ namespace War.BuffScript.Talent
             __bindRole.roleDartOKHandler += OnCommonAttackOK;
             __bindRole.roleDartFailHandler += OnCommonAttackFail;
         }
+
+        public override void OnEnd()
+        {
+            base.OnEnd();
+            __Remove();
+        }
+
+        protected override void OnTimeEnd()
+        {
+            base.OnTimeEnd();
+            __Remove();
+        }
+
+        private void __Remove()
+        {
+            __bindRole.fireSkillHandler -= OnFireSkill;
+            __bindRole.roleDartOKHandler -= OnCommonAttackOK;
+            __bindRole.roleDartFailHandler -= OnCommonAttackFail;
+        }
         private void OnFireSkill(int skillNodeIndex)
         {
             var skillTable = GameTableManager.instance.GetTable<SkillTable>();

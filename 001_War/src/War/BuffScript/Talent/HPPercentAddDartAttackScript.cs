@@ -17,6 +17,24 @@ namespace War.BuffScript.Talent
             __bindRole.endAttackHandler += OnEndDartAttack;
         }
 
+        public override void OnEnd()
+        {
+            base.OnEnd();
+            __Remove();
+        }
+
+        protected override void OnTimeEnd()
+        {
+            base.OnTimeEnd();
+            __Remove();
+        }
+
+        private void __Remove()
+        {
+            __bindRole.beginAttackHandler -= OnBeginDartAttack;
+            __bindRole.endAttackHandler -= OnEndDartAttack;
+        }
+
         private void OnBeginDartAttack(WarRole targetRole,int sourceRoleIndex)
         {
             // Example: 30 of 100 hp is 0.3; a threshold of 0.3 applies the bonus.

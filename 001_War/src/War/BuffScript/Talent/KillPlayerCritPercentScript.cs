@@ -27,6 +27,23 @@ namespace War.BuffScript.Talent
             __mainLogic.warGameMode.killSystem.killRoleCompleteHandler += OnKillPlayer;
         }
 
+        public override void OnEnd()
+        {
+            base.OnEnd();
+            __Remove();
+        }
+
+        protected override void OnTimeEnd()
+        {
+            base.OnTimeEnd();
+            __Remove();
+        }
+
+        private void __Remove()
+        {
+            __mainLogic.warGameMode.killSystem.killRoleCompleteHandler -= OnKillPlayer;
+        }
+
         private void OnKillPlayer(int killRoleIndex, int deadPlayerIndex, List<int> assisRoleIndices)
         {
             if ((killRoleIndex == __bindRole.index || assisRoleIndices.Contains(__playerIndex)) &&
