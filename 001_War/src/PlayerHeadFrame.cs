@@ -76,7 +76,7 @@ public class PlayerHeadFrame : MonoBehaviour
             }
             // Limit rules run before ownership, so for owned frames the ownership check decides
             // the final imgHave state.
-            SetLimitData(headBoxData.limitCondition, headFrameItem);
+            SetLimitData(headBoxData.limitCondition, headBoxData.parameter, headFrameItem);
             Debug.Log("显示是否已拥有");
             if (GameRoot.instance.gamePlayer.headBoxList.Contains(headBoxData.id.ToString()))
             {
@@ -103,17 +103,17 @@ public class PlayerHeadFrame : MonoBehaviour
     /// 判断是否已拥有，是否可以更换头像框
     /// </summary>
     /// <param name="limitCondition"></param>
+    /// <param name="parameter"></param>
     /// <param name="headFrameItem"></param>
-    void SetLimitData(int limitCondition, HeadFrameItem headFrameItem)
+    void SetLimitData(int limitCondition, string parameter, HeadFrameItem headFrameItem)
     {
         switch (limitCondition)
         {
             case 1:
                 break;
             case 2:
-                // Compares the VIP level with the condition value itself, so only VIP level 2
-                // qualifies.
-                if (GameRoot.instance.gamePlayer.VipLevel == limitCondition)
+                // The frame's parameter is the least VIP level that qualifies.
+                if (GameRoot.instance.gamePlayer.VipLevel >= int.Parse(parameter))
                 {
                     headFrameItem.imgHave.gameObject.SetActive(false);
                     btnChangeHeadFarme.gameObject.SetActive(true);
