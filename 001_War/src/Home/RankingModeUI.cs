@@ -194,9 +194,9 @@ namespace Home
                     HomeCommMethod.SetVipDate(v.vipLevel, rankingItem.objVip, v.vipHide);
 
                     var headData = GameTableManager.instance.GetTable<HeadDataTable>()
-                        .GetModelById(int.Parse(GameRoot.instance.gamePlayer.HeadImg)) as HeadDataTable.Config;
+                        .GetModelById(int.Parse(v.head)) as HeadDataTable.Config;
                     var headBoxData = GameTableManager.instance.GetTable<HeadBoxDataTable>()
-                        .GetModelById(int.Parse(GameRoot.instance.gamePlayer.HeadFrame)) as HeadBoxDataTable.Config;
+                        .GetModelById(int.Parse(v.photoFrame)) as HeadBoxDataTable.Config;
                     rankingItem.imgHead.sprite = GameTools.GetResource<Sprite>(headData.resourceAdress);
                     rankingItem.imgHeadFrame.sprite = GameTools.GetResource<Sprite>(headBoxData.resourceAdress);
 
