@@ -32,11 +32,12 @@ namespace Home
         }
 
         /// <summary>
-        /// Only subscribes to the result event; the handler unsubscribes itself after one result.
+        /// Asks to add the row's player; the handler unsubscribes itself after one result.
         /// </summary>
         public void OnAddFriendClick()
         {
             GameRoot.instance.gamePlayer.friendsManager.AddFriend_Event += FriendsManager_AddFriend_Event;
+            GameRoot.instance.gamePlayer.friendsManager.Request_AddFriend(playerId, com.zentalia.message.friend.AddFriedType.FIND);
 
         }
 

@@ -172,6 +172,7 @@ namespace Home
                         Instantiate(Resources.Load(CommStaticVariable.UI_Ranking + "PanelRankingItem")) as GameObject;
                     useritem.transform.SetParent(scrollRankingContent.transform, false);
                     var rankingItem = useritem.GetComponent<RankingItem>();
+                    rankingItem.playerId = v.playerId;
                     if (GameRoot.instance.gamePlayer.friendsManager.FriendInfoMap.ContainsKey(v.playerId))
                     {
                         rankingItem.btnAddFriend.gameObject.SetActive(false);
