@@ -218,32 +218,29 @@ public class GameRoot : MonoBehaviour
     {
         if(netClient == null)
         {
-            // With no client yet, this call only creates one and the message is dropped.
+            // With no client yet, one is made here and connected below, like a client whose link is down.
             ResetNetClient();
         }
-        else
+        if (!netClient.netPeer.IsConnected())
         {
-            if (!netClient.netPeer.IsConnected())
-            {
-                // Reconnect is started and the send follows at once, without waiting for the
-                // connection.
-                netClient.Connect(instance.constantDefine.connectIP,instance.constantDefine.connectPort);
-            }
-
-
-            System.UInt16 l_buffLen;
-            byte[] buffer = Message.ProtoMsgHeader.WriteMsg(msgId, msg, out l_buffLen);
-            netClient.Send(buffer, 0, l_buffLen);
-
-            //带旋转的loading
-            if (IsLoading)
-            {
-                // The spinner appears only if DestroyLoading has not cancelled it within 0.3 s, so
-                // quick replies show no spinner.
-                Invoke("ShowLoading", 0.3f);
-            }
-            
+            // Reconnect is started and the send follows at once, without waiting for the
+            // connection.
+            netClient.Connect(instance.constantDefine.connectIP,instance.constantDefine.connectPort);
         }
+
+
+        System.UInt16 l_buffLen;
+        byte[] buffer = Message.ProtoMsgHeader.WriteMsg(msgId, msg, out l_buffLen);
+        netClient.Send(buffer, 0, l_buffLen);
+
+        //带旋转的loading
+        if (IsLoading)
+        {
+            // The spinner appears only if DestroyLoading has not cancelled it within 0.3 s, so
+            // quick replies show no spinner.
+            Invoke("ShowLoading", 0.3f);
+        }
+            
     }
 
     // 带旋转的loading
