@@ -240,12 +240,14 @@ namespace War.Tests
                 Assert.Contains(CHAT + "/txt_Desc  text=\"hello all\"", Run(root, "click " + PANEL + "/tog_Word", "wait 1", "show"));
 
                 // The chat menu's world tab lists every line, the player's own too; the head of talker3's row opens its menu
-                // (the player's own head nothing), which shields talker3 (whose apply is refused then).
+                // (the player's own head nothing), which asks talker3 to be friends and shields talker3 (whose apply is refused then).
                 const string WORLD = "Layer2/Panel_Chat(Clone)/Panel_Content/WorldChat_ScrollView(Clone)/WorldChat_ScrollView/Viewport/Content";
                 Assert.DoesNotContain("Panel_ChatMenu", Run(root, "click Layer4/ChatUIPanel(Clone) OnClickClose", "click Layer0/HomeRootPanelNew(Clone)/MainUIChat OnClick_OpenChat", "wait 1",
                     "click " + WORLD + "/Panel_ChatItem_Self(Clone)/Btn_HeadFrame", "show"));
-                string menu = Run(root, "click " + WORLD + "/Panel_ChatItem(Clone)[1]/Btn_HeadFrame", "click Layer2/Panel_Chat(Clone) OnClick_ShieldChat",
-                    "click Layer4/Panel_OKCancelBox(Clone) OnOK", "wait 1", "show");
+                string menu = Run(root, "click " + WORLD + "/Panel_ChatItem(Clone)[1]/Btn_HeadFrame", "click Layer2/Panel_Chat(Clone) OnClick_ChatMenu_AddFriend",
+                    "click Layer2/Panel_Chat(Clone) OnClick_ShieldChat", "click Layer4/Panel_OKCancelBox(Clone) OnOK", "wait 1", "show");
+                var asked = (com.zentalia.message.friend.AddFriendListResponse)Act(server, "talker3", new com.zentalia.message.friend.AddFriendListRequest())[0];
+                Assert.Contains(asked.addFriendInfos, info => info.name == "listener1");
                 Assert.Contains(WORLD + "/Panel_ChatItem(Clone)/Text_ChatContent  text=\"me too\"", menu);
                 Assert.Contains(WORLD + "/Panel_ChatItem_Self(Clone)/Text_ChatContent  text=\"hi all\"", menu);
                 Assert.Contains("Layer2/Panel_Chat(Clone)/Text_UserName  text=\"talker3\"", menu);
@@ -351,6 +353,15 @@ namespace War.Tests
                 string two = Run(root, "click " + TV + " OnClick_Send", "wait 1", "show");
                 Assert.Contains(TV + "/MinTVNum  text=\"2\"", two);
                 Assert.Contains("Layer4/Img_Msg(Clone)/Text_Msg  text=\"" + Logic.CommMethod.GetStrLanguage(140014) + "\"", two);
+
+                // The team room (LivenessQuest 1's go-to) calls for players on the world chat by its fast-team button: sent, and
+                // talker1 hears it.
+                string called = Run(root, "click " + TV + " OnClick_Cancel", "click Layer2/Panel_Chat(Clone) OnCloseChat", "wait 1",
+                    "click Layer0/HomeRootPanelNew(Clone)/PanelFooterUI(Clone)/ArrayList8", "wait 1",
+                    "click Layer1/Panel_MainTaskUI(Clone)/Panel_ShowTaskUI/Panel_LivenessTask(Clone)/ScrollContent/Panel_LivenessTaskItem(Clone)[1] OnClike_GoTo",
+                    "wait 1", "click Layer1/Panel_zuduimoshi(Clone) OnClick_FastTeam", "wait 1", "show");
+                Assert.Contains("Layer4/Img_Msg(Clone)/Text_Msg  text=\"" + Logic.CommMethod.GetStrLanguage(908) + "\"", called);
+                Assert.Contains(heard, msg => (msg as com.zentalia.message.chat.BroadcastChatResponse)?.name == "listener1");
             });
         }
     }
