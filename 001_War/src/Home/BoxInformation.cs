@@ -50,12 +50,15 @@ namespace Home
 
             Debug.Log("boxitemID " + packInfo.itemId);
             Debug.Log("boxitemCount " + packInfo.count);
-            // A count of zero or less removes the entry. Note that it destroys the first object in
-            // Obj_PackList, not one tied to this itemId.
+            // A count of zero or less removes the entry: the pack objects of this itemId are
+            // destroyed and taken out of Obj_PackList.
             if (packInfo.count >= 1) {
                 textCount.text = "X" + packInfo.count.ToString();
             } else {
-                Destroy(PackManager.SinglePack.Obj_PackList[0]);
+                foreach (GameObject box in PackManager.SinglePack.Obj_PackList.FindAll(obj => obj.GetComponent<global::ObriMex.BoxItem>().itemId == packInfo.itemId)) {
+                    Destroy(box);
+                    PackManager.SinglePack.Obj_PackList.Remove(box);
+                }
                 PackManager.SinglePack.packItemMap.Remove(packInfo.itemId);
             }
 
