@@ -584,15 +584,14 @@ namespace Home
                 textNextMoveCount.text = "  +" + MovespeedII.ToString();//下一级相应的移动速度
 
                 // Crit is converted to a percentage and rounded before subtracting. For example,
-                // 0.05 and 0.052 become 5.00 and 5.2, a difference of 0.2, which is shown times 10
-                // as "+2".
+                // 0.05 and 0.052 become 5.00 and 5.2, a difference of 0.2, which is shown as "+0.2".
                 double critRateI = Math.Round(progressCrit * 100f, 2);
 
                 double critRateII = Math.Round(critRate * 100f, 2);
 
                 double critRateIII = critRateII - critRateI;
 
-                textNextCritCount.text = "  +" + Math.Round(critRateIII * 10f, 2);//下一级相应的暴击概率
+                textNextCritCount.text = "  +" + Math.Round(critRateIII, 2);//下一级相应的暴击概率
 
 
 
@@ -601,7 +600,7 @@ namespace Home
                 textHpCount.text = progressHp.ToString() + "<color=#71FF13FF> +" + HealthII.ToString() + "</color>";//当前Hp
                 textAttCount.text = progressAtt.ToString() + "<color=#71FF13FF> +" + AttackII.ToString() + "</color>";//当前攻击力
                 textMoveCount.text = progressMove.ToString() + "<color=#71FF13FF> +" + MovespeedII + "</color>";//当前移动速度
-                textCritCount.text = Math.Round(progressCrit * 100f, 2) + "%" + "<color=#71FF13FF> +" + Math.Round(critRateIII * 10f, 2) + "</color>";//当前暴击率
+                textCritCount.text = Math.Round(progressCrit * 100f, 2) + "%" + "<color=#71FF13FF> +" + Math.Round(critRateIII, 2) + "</color>";//当前暴击率
             }
 
         }

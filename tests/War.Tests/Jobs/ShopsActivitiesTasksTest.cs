@@ -137,6 +137,9 @@ namespace War.Tests
                 string heroes = Run(root, "click Layer1/ActivityUI(Clone) OnCloseBtnClick", "wait 1", "click " + POSTERS + "AdItem(Clone)/ButtonGoto", "wait 1",
                     "click " + TILE + " OnRoleItemClick", "click " + TILE + " buttonAdvanceHaveClick", "wait 0.5", "show");
                 Assert.Contains("PanelHeroUI(Clone)/scrollRoleItem/PanelRoleItem(Clone)/textName  text=\"蜜蜂\"", heroes);
+                // Its crit, Role.crit 0.05 and critGrowth 0.005, rises half a percent to the next level.
+                Assert.Contains("PanelHeroUI(Clone)/panelRoleFaceSkin/textCritCount  text=\"5%<color=#71FF13FF> +0.5</color>\"", heroes);
+                Assert.Contains("PanelHeroUI(Clone)/panelRoleFaceSkin/textNextCritCount  text=\"  +0.5\"", heroes);
                 Assert.Contains("Layer3/PanelBuyHero(Clone)/textMoneyCount  text=\"2000\"", heroes);
                 Assert.Contains("Layer4/Img_Msg(Clone)/Text_Msg  text=\"金币不足\"", Run(root, "click Layer3/PanelBuyHero(Clone) OnBuyHeroClick", "wait 1", "show"));
                 string bought = Run(root, "click Layer3/PanelBuyHero(Clone) OnBackClick", "click Layer4/PanelHeadUI(Clone) OnButtonGoldClick", "wait 1",
