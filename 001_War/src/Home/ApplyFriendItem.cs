@@ -58,14 +58,22 @@ namespace Home
 
             // The reply handler is attached only after the user confirms in the dialog.
             MessageBox.Instance().BtnBoxOK_Event += MessageBox_BtnBoxOK_No_Event;
+            MessageBox.Instance().BtnBoxCancel_Event += MessageBox_BtnBoxCancel_No_Event;
             MessageBox.Instance().ShowOKCancelMsgBox(CommMethod.GetStrLanguage(CommStaticVariable.PopUp_No_LanguageID));
         }
 
         private void MessageBox_BtnBoxOK_No_Event()
         {
             MessageBox.Instance().BtnBoxOK_Event -= MessageBox_BtnBoxOK_No_Event;
+            MessageBox.Instance().BtnBoxCancel_Event -= MessageBox_BtnBoxCancel_No_Event;
             GameRoot.instance.gamePlayer.friendsManager.FeedbackAddFriend_No_Event += FriendsManager_FeedbackAddFriend_No_Event;
             GameRoot.instance.gamePlayer.friendsManager.Request_FeedbackAddFriend(PlayerID, false, false);
+        }
+
+        private void MessageBox_BtnBoxCancel_No_Event()
+        {
+            MessageBox.Instance().BtnBoxOK_Event -= MessageBox_BtnBoxOK_No_Event;
+            MessageBox.Instance().BtnBoxCancel_Event -= MessageBox_BtnBoxCancel_No_Event;
         }
 
         /// <summary>
@@ -85,14 +93,22 @@ namespace Home
         {
 
             MessageBox.Instance().BtnBoxOK_Event += MessageBox_BtnBoxOK_Shield_Event;
+            MessageBox.Instance().BtnBoxCancel_Event += MessageBox_BtnBoxCancel_Shield_Event;
             MessageBox.Instance().ShowOKCancelMsgBox(CommMethod.GetStrLanguage(CommStaticVariable.PopUp_Shield_LanguageID));
         }
 
         private void MessageBox_BtnBoxOK_Shield_Event()
         {
             MessageBox.Instance().BtnBoxOK_Event -= MessageBox_BtnBoxOK_Shield_Event;
+            MessageBox.Instance().BtnBoxCancel_Event -= MessageBox_BtnBoxCancel_Shield_Event;
             GameRoot.instance.gamePlayer.friendsManager.FeedbackAddFriend_Shield_Event += FriendsManager_FeedbackAddFriend_Shield_Event;
             GameRoot.instance.gamePlayer.friendsManager.Request_FeedbackAddFriend(PlayerID, false, true);
+        }
+
+        private void MessageBox_BtnBoxCancel_Shield_Event()
+        {
+            MessageBox.Instance().BtnBoxOK_Event -= MessageBox_BtnBoxOK_Shield_Event;
+            MessageBox.Instance().BtnBoxCancel_Event -= MessageBox_BtnBoxCancel_Shield_Event;
         }
 
         private void FriendsManager_FeedbackAddFriend_Shield_Event(int state)

@@ -53,6 +53,7 @@ namespace Home {
 
                 // The purchase request is sent only after the OK handler confirms.
                 MessageBox.Instance().BtnBoxOK_Event += BuyGold_BtnBoxOK_Event;
+                MessageBox.Instance().BtnBoxCancel_Event += BuyGold_BtnBoxCancel_Event;
 
                 string dec = CommMethod.GetStrLanguage(130236);
                 string gold = textButtonGemCount.text;
@@ -82,9 +83,17 @@ namespace Home {
         /// </summary>
         private void BuyGold_BtnBoxOK_Event()
         {
+            MessageBox.Instance().BtnBoxOK_Event -= BuyGold_BtnBoxOK_Event;
+            MessageBox.Instance().BtnBoxCancel_Event -= BuyGold_BtnBoxCancel_Event;
             ShopManager.Instance.PayGold_Event += Instance_PayGold_Event;
             ShopManager.Instance.Request_PayGold(goldItemId);
 
+        }
+
+        private void BuyGold_BtnBoxCancel_Event()
+        {
+            MessageBox.Instance().BtnBoxOK_Event -= BuyGold_BtnBoxOK_Event;
+            MessageBox.Instance().BtnBoxCancel_Event -= BuyGold_BtnBoxCancel_Event;
         }
 
         /// <summary>

@@ -341,6 +341,7 @@ namespace Home
         {
             // Blocking waits for confirmation; the request is sent only from the OK handler.
             MessageBox.Instance().BtnBoxOK_Event += Single_BtnOK_Event;
+            MessageBox.Instance().BtnBoxCancel_Event += Single_BtnCancel_Event;
             MessageBox.Instance().ShowOKCancelMsgBox(CommMethod.GetStrLanguage(130602));
         }
         /// <summary>
@@ -349,10 +350,17 @@ namespace Home
         private void Single_BtnOK_Event()
         {
             MessageBox.Instance().BtnBoxOK_Event -= Single_BtnOK_Event;
+            MessageBox.Instance().BtnBoxCancel_Event -= Single_BtnCancel_Event;
 
             ChatManager.Single.ShieldChat_Event += Single_ShieldChat_Event;
             // Select_PlayerID must be set when the menu opens, before this confirmation.
             ChatManager.Single.Request_ShieldChat(this.Select_PlayerID);
+        }
+
+        private void Single_BtnCancel_Event()
+        {
+            MessageBox.Instance().BtnBoxOK_Event -= Single_BtnOK_Event;
+            MessageBox.Instance().BtnBoxCancel_Event -= Single_BtnCancel_Event;
         }
         /// <summary>
         /// 屏蔽返回

@@ -163,9 +163,9 @@ namespace Home
                 if (system.mainPannel.zuduimoshiJiemian != null)
                 {
                     MessageBox.Instance().ShowOKCancelMsgBox(Logic.CommMethod.GetStrLanguage(140051));
-                    // The OK handler removes itself when it runs. A cancel leaves it attached to
-                    // the shared message box.
+                    // Either handler removes both, so nothing stays attached to the shared message box.
                     MessageBox.Instance().BtnBoxOK_Event += ChatItem_BtnBoxOK_Event;
+                    MessageBox.Instance().BtnBoxCancel_Event += ChatItem_BtnBoxCancel_Event;
                 }
                 else
                 {
@@ -190,6 +190,13 @@ namespace Home
                 Logic.RoomManager.Single.Request_EnterRoom(Logic.RoomManager.Single.Room.RoomID);
             }
             MessageBox.Instance().BtnBoxOK_Event -= ChatItem_BtnBoxOK_Event;
+            MessageBox.Instance().BtnBoxCancel_Event -= ChatItem_BtnBoxCancel_Event;
+        }
+
+        private void ChatItem_BtnBoxCancel_Event()
+        {
+            MessageBox.Instance().BtnBoxOK_Event -= ChatItem_BtnBoxOK_Event;
+            MessageBox.Instance().BtnBoxCancel_Event -= ChatItem_BtnBoxCancel_Event;
         }
 
         private void Room_Manager_EnterRoom_Event(int state, Logic.RoomInfo Info)

@@ -57,20 +57,28 @@ namespace Home
         //删除好友
         public void OnClick_DelNormalFriend()
         {
-            // Subscribed before the box opens. The handler and OnDestroy both remove it, so one
-            // confirm runs the delete once.
+            // Subscribed before the box opens. The OK and cancel handlers and OnDestroy remove it,
+            // so one confirm runs the delete once.
             MessageBox.Instance().BtnBoxOK_Event += Single_BtnOK_Event;
+            MessageBox.Instance().BtnBoxCancel_Event += Single_BtnCancel_Event;
             MessageBox.Instance().ShowOKCancelMsgBox(CommMethod.GetStrLanguage(CommStaticVariable.PopUp_Del_LanguageID));
         }
 
         private void Single_BtnOK_Event()
         {
             MessageBox.Instance().BtnBoxOK_Event -= Single_BtnOK_Event;
+            MessageBox.Instance().BtnBoxCancel_Event -= Single_BtnCancel_Event;
 
             // Subscribe before sending the request so the reply is not missed. The handler
             // unsubscribes itself.
             GameRoot.instance.gamePlayer.friendsManager.DeleteFriend_Event += FriendsManager_DeleteFriend_Event;
             GameRoot.instance.gamePlayer.friendsManager.Request_DeleteFriend(PlayerID);
+        }
+
+        private void Single_BtnCancel_Event()
+        {
+            MessageBox.Instance().BtnBoxOK_Event -= Single_BtnOK_Event;
+            MessageBox.Instance().BtnBoxCancel_Event -= Single_BtnCancel_Event;
         }
 
         private void FriendsManager_DeleteFriend_Event(int state)
@@ -264,13 +272,21 @@ namespace Home
         public void OnClick_DelCloseFriend()
         {
             MessageBox.Instance().BtnBoxOK_Event += Single_BtnOKAddCloseFriend_Event;
+            MessageBox.Instance().BtnBoxCancel_Event += Single_BtnCancelAddCloseFriend_Event;
             MessageBox.Instance().ShowOKCancelMsgBox(CommMethod.GetStrLanguage(930));
         }
 
         private void Single_BtnOKAddCloseFriend_Event()
         {
             MessageBox.Instance().BtnBoxOK_Event -= Single_BtnOKAddCloseFriend_Event;
+            MessageBox.Instance().BtnBoxCancel_Event -= Single_BtnCancelAddCloseFriend_Event;
             GameRoot.instance.gamePlayer.friendsManager.DelCloseFriend_Event += FriendsManager_DelCloseFriend_Event;
+        }
+
+        private void Single_BtnCancelAddCloseFriend_Event()
+        {
+            MessageBox.Instance().BtnBoxOK_Event -= Single_BtnOKAddCloseFriend_Event;
+            MessageBox.Instance().BtnBoxCancel_Event -= Single_BtnCancelAddCloseFriend_Event;
         }
 
 

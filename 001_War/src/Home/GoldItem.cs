@@ -40,9 +40,10 @@ namespace Home
             int cost = int.Parse(this.textCostGem.text);
             if (cost <= diamond)
             {
-                // The OK handler is attached before the box opens; it removes itself when pressed,
-                // and OnDestroy removes it if the box is dismissed otherwise.
+                // The OK handler is attached before the box opens; OK or cancel removes it, and
+                // OnDestroy removes it if the box is dismissed otherwise.
                 MessageBox.Instance().BtnBoxOK_Event += new BtnOK_EventHandler(this.BuyGold_BtnBoxOK_Event);
+                MessageBox.Instance().BtnBoxCancel_Event += new BtnCancel_EventHandler(this.BuyGold_BtnBoxCancel_Event);
                 string prefix = CommMethod.GetStrLanguage(130911);
                 string suffix = CommMethod.GetStrLanguage(0x186A0);
                 string countText = this.textCount.text;
@@ -60,10 +61,17 @@ namespace Home
         private void BuyGold_BtnBoxOK_Event()
         {
             MessageBox.Instance().BtnBoxOK_Event -= new BtnOK_EventHandler(this.BuyGold_BtnBoxOK_Event);
+            MessageBox.Instance().BtnBoxCancel_Event -= new BtnCancel_EventHandler(this.BuyGold_BtnBoxCancel_Event);
             // The pay handler is attached before the request so the reply cannot arrive unheard;
             // it unsubscribes on the first reply.
             ShopManager.Instance.PayGold_Event += new PayGold_EventHandler(this.Instance_PayGold_Event);
             ShopManager.Instance.Request_PayGold(this.goldItemId);
+        }
+
+        private void BuyGold_BtnBoxCancel_Event()
+        {
+            MessageBox.Instance().BtnBoxOK_Event -= new BtnOK_EventHandler(this.BuyGold_BtnBoxOK_Event);
+            MessageBox.Instance().BtnBoxCancel_Event -= new BtnCancel_EventHandler(this.BuyGold_BtnBoxCancel_Event);
         }
 
         private void Instance_PayGold_Event(int state)

@@ -23,6 +23,7 @@ namespace Home
 		public void OnUnShield()
 		{
 			MessageBox.Instance().BtnBoxOK_Event += Single_BtnOK_Event;
+			MessageBox.Instance().BtnBoxCancel_Event += Single_BtnCancel_Event;
 			MessageBox.Instance().ShowOKCancelMsgBox(CommMethod.GetStrLanguage(CommStaticVariable.PopUp_UnShield_LanguageID));
 			
 		}
@@ -31,10 +32,17 @@ namespace Home
 		{
 			// Subscribes once per confirmation and only until the result arrives.
 			MessageBox.Instance().BtnBoxOK_Event -= Single_BtnOK_Event;
+			MessageBox.Instance().BtnBoxCancel_Event -= Single_BtnCancel_Event;
 			GameRoot.instance.gamePlayer.friendsManager.UnShield_Event -= FriendsManager_UnShield_Event;
 			GameRoot.instance.gamePlayer.friendsManager.UnShield_Event += FriendsManager_UnShield_Event;
 
 			GameRoot.instance.gamePlayer.friendsManager.Request_RemoveFeedbackFriend(PlayerID);
+		}
+
+		private void Single_BtnCancel_Event()
+		{
+			MessageBox.Instance().BtnBoxOK_Event -= Single_BtnOK_Event;
+			MessageBox.Instance().BtnBoxCancel_Event -= Single_BtnCancel_Event;
 		}
 
 		private void FriendsManager_UnShield_Event(int state)

@@ -57,8 +57,9 @@ namespace War.Tests
                 Assert.Contains(SHOP + "/scrollBuyShop/PanelGoldItem(Clone)/textCostGem  text=\"10\"", gold);
                 Assert.DoesNotContain("PanelGemItem", gold);
                 Assert.Contains(SHOP + "/ArrayList1  toggle=False", gold);
-                // GoldShop 1: 1000 gold for 10 gems.
-                Run(root, "click " + SHOP + "/scrollBuyShop/PanelGoldItem(Clone) OnGoldItemClick", "wait 1", "click Layer4/Panel_OKCancelBox(Clone) OnOK", "wait 1");
+                // GoldShop 1: 1000 gold for 10 gems, bought once after a first box is cancelled.
+                Run(root, "click " + SHOP + "/scrollBuyShop/PanelGoldItem(Clone) OnGoldItemClick", "wait 1", "click Layer4/Panel_OKCancelBox(Clone) OnCancel", "wait 1",
+                    "click " + SHOP + "/scrollBuyShop/PanelGoldItem(Clone) OnGoldItemClick", "wait 1", "click Layer4/Panel_OKCancelBox(Clone) OnOK", "wait 1");
                 Assert.Equal(3000, GameRoot.instance.gamePlayer.gold);
                 Assert.Equal(10, GameRoot.instance.gamePlayer.diamond);
                 gems = Run(root, "click " + SHOP + "/ArrayList1", "wait 1", "show");

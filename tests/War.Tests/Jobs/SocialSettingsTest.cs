@@ -244,6 +244,13 @@ namespace War.Tests
                 const string WORLD = "Layer2/Panel_Chat(Clone)/Panel_Content/WorldChat_ScrollView(Clone)/WorldChat_ScrollView/Viewport/Content";
                 Assert.DoesNotContain("Panel_ChatMenu", Run(root, "click Layer4/ChatUIPanel(Clone) OnClickClose", "click Layer0/HomeRootPanelNew(Clone)/MainUIChat OnClick_OpenChat", "wait 1",
                     "click " + WORLD + "/Panel_ChatItem_Self(Clone)/Btn_HeadFrame", "show"));
+                // Talker1's shield cancelled, the gold shop's OK buys gold and shields nobody (talker1's line below still shows).
+                Run(root, "click " + WORLD + "/Panel_ChatItem(Clone)[0]/Btn_HeadFrame", "click Layer2/Panel_Chat(Clone) OnClick_ShieldChat",
+                    "click Layer4/Panel_OKCancelBox(Clone) OnCancel", "click Layer0/HomeRootPanelNew(Clone)/PanelActivity(Clone) OnRechargeClick", "wait 1",
+                    "click Layer4/Huodong(Clone)/objActivityOne OnBtnRechargeClick", "wait 1", "click Layer4/PanelBuyShop(Clone)/ArrayList0", "wait 1",
+                    "click Layer4/PanelBuyShop(Clone)/scrollBuyShop/PanelGoldItem(Clone) OnGoldItemClick", "wait 1", "click Layer4/Panel_OKCancelBox(Clone) OnOK",
+                    "wait 1", "click Layer4/PanelBuyShop(Clone) OnBackClick", "click Layer4/Huodong(Clone) buttonBackClick", "wait 1");
+                Assert.Equal(2000, GameRoot.instance.gamePlayer.gold);
                 string menu = Run(root, "click " + WORLD + "/Panel_ChatItem(Clone)[1]/Btn_HeadFrame", "click Layer2/Panel_Chat(Clone) OnClick_ChatMenu_AddFriend",
                     "click Layer2/Panel_Chat(Clone) OnClick_ShieldChat", "click Layer4/Panel_OKCancelBox(Clone) OnOK", "wait 1", "show");
                 var asked = (com.zentalia.message.friend.AddFriendListResponse)Act(server, "talker3", new com.zentalia.message.friend.AddFriendListRequest())[0];
