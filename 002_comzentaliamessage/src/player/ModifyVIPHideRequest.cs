@@ -5,13 +5,13 @@ namespace com.zentalia.message.player
   public partial class ModifyVIPHideRequest : global::ProtoBuf.IExtensible
   {
     /// <summary>
-    /// The field starts at MODIFY_VIP_HIDE and the DefaultValue attribute names the same value, so
+    /// The field starts at ModifyVIPHideRequest and the DefaultValue attribute names the same value, so
     /// protobuf-net skips writing cmd when it equals that and restores it on read; both must change
     /// together.
     /// </summary>
-    private com.zentalia.message.ProtobufMessageCommand _cmd = com.zentalia.message.ProtobufMessageCommand.MODIFY_VIP_HIDE;
+    private com.zentalia.message.ProtobufMessageCommand _cmd = com.zentalia.message.ProtobufMessageCommand.ModifyVIPHideRequest;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(com.zentalia.message.ProtobufMessageCommand.MODIFY_VIP_HIDE)]
+    [global::System.ComponentModel.DefaultValue(com.zentalia.message.ProtobufMessageCommand.ModifyVIPHideRequest)]
     public com.zentalia.message.ProtobufMessageCommand cmd
     {
       get { return _cmd; }

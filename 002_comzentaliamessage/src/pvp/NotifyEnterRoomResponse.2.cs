@@ -4,15 +4,15 @@ namespace com.zentalia.message.pvp
     public partial class NotifyEnterRoomResponse : global::ProtoBuf.IExtensible
     {
         private global::com.zentalia.message.MemberMsgInfo _playerInfo;
-        private com.zentalia.message.ProtobufMessageCommand _cmd = com.zentalia.message.ProtobufMessageCommand.NOTIFY_ENTER_ROOM_RESPONSE;
+        private com.zentalia.message.ProtobufMessageCommand _cmd = com.zentalia.message.ProtobufMessageCommand.NotifyEnterRoomResponse;
         private global::ProtoBuf.IExtension extensionObject;
         /// <summary>
         /// With IsRequired false and a DefaultValue equal to the field initializer, protobuf-net
-        /// omits cmd from the wire when it holds NOTIFY_ENTER_ROOM_RESPONSE. Changing either value
+        /// omits cmd from the wire when it holds NotifyEnterRoomResponse. Changing either value
         /// alone makes decoders misread an absent field.
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = false)]
-        [global::System.ComponentModel.DefaultValue(com.zentalia.message.ProtobufMessageCommand.NOTIFY_ENTER_ROOM_RESPONSE)]
+        [global::System.ComponentModel.DefaultValue(com.zentalia.message.ProtobufMessageCommand.NotifyEnterRoomResponse)]
         public com.zentalia.message.ProtobufMessageCommand cmd
         {
             get { return _cmd; }
